@@ -1,0 +1,15 @@
+using DalroRel.Model;
+using DalroRel.Model.Errors;
+using DalroRel.Util;
+
+namespace DalroRel.GUI.Process.PortfolioDownload
+{
+	/// <summary>
+	/// Person is zero, so it is the default value of this enum.
+	/// </summary>
+	internal enum DefaultWorkItem
+	{
+		Person = 0,
+		Institution
+	}
+}

@@ -1,0 +1,16 @@
+namespace DalroRel.Util.Message{
+	/// <summary>
+	/// Message severity level
+	/// </summary>
+	public enum Severity 
+	{
+		/// <summary>
+		/// The values are spaced apart as powers of two, so they are ordered by severity and could
+		/// also be combined as flags.
+		/// </summary>
+		None=0,
+		Info=2,
+		Warn=8,
+		Error=32
+	};
+}
