@@ -9,6 +9,12 @@ namespace DalroRel.Model
     [Serializable]
     public class Client : AbstractBO, IIsLoadable
     {
+        // Client type codes (TypeCode) and address type codes as a transfer carries them.
+        public const char ClientTypePerson = 'P';
+        public const char ClientTypeInstitution = 'I';
+        public const string HomeAddressCode = "H";
+        public const string PostalAddressCode = "P";
+
         #region Construction
         public Client()
         {

@@ -9,6 +9,9 @@ namespace DalroRel.Model
     [Serializable]
     public class ContactInfo : AbstractBO, Interfaces.IIsLoadable
     {
+        // Width of the electronic communication code on a transfer (Constants.CONTACTINFO_*).
+        public const int CodeLength = 2;
+
 
         #region Private Variables
 

@@ -11,6 +11,14 @@ namespace DalroRel.Model
 	[Serializable]
 	public class DebitOrder : AbstractBO 
 	{
+		// Field widths of the debit order instruction on a transfer.
+		public const int AccountHolderNameLength = 50;
+		public const int BankAccountNumberLength = 17;
+		public const int BranchCodeLength = 6;
+		public const int BranchNameLength = 50;
+		public const int CityNameLength = 50;
+		public const int EmployerCodeLength = 17;
+
 		private DataItem<System.DateTime> m_firstDeduction;
 		/// <summary>
 		/// Account numbers and branch codes are held as strings so leading zeros survive.

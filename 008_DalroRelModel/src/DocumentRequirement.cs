@@ -12,6 +12,9 @@ namespace DalroRel.Model
     [Serializable]
     public class DocumentRequirement : AbstractBO
     {
+        // Width of the document type code on a transfer.
+        public const int DocumentTypeCodeLength = 4;
+
         #region properties
 
         #region relationships

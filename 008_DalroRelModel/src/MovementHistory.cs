@@ -10,6 +10,10 @@ namespace DalroRel.Model {
     /// </summary>
     [Serializable]
     public class MovementHistory {
+        // Widths of the movement codes on a transfer (Constants.MOVEMENT_*).
+        public const int CommissionBasisCodeLength = 2;
+        public const int MovementTypeLength = 2;
+
         private DataItem<decimal> m_commissionAmount;
         private DataItem<String> m_commissionBasisCode;
         private DataItem<DateTime> m_effectiveDate;

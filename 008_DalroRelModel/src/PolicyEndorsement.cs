@@ -11,6 +11,9 @@ namespace DalroRel.Model
 	[Serializable]
 	public class PolicyEndorsement: AbstractBO
 	{
+		// Width of the endorsement code on a transfer.
+		public const int EndorsementCodeLength = 4;
+
         #region local members - alphabetically sorted
         private DataItem<string> m_endorsementCode;
 		private DataItem<string> m_productRelationCode;

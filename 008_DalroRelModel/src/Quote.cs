@@ -14,6 +14,85 @@ namespace DalroRel.Model
     [Serializable]
     public class Quote : AbstractBO, ICloneable
     {
+        #region Transfer message formats and field widths
+
+        // Dates and time stamps as the transfer message carries them (DalroRel.Model.Map TransferMapper).
+        public const string DateFormat = "ddMMyyyy";
+        public const int DateLength = 26;
+        /// <summary>
+        /// DateTime.MinValue written in DateFormat, as Constants.EMPTY_TRANSFER_DATE_STRING.
+        /// </summary>
+        public const string MinDateString = Constants.EMPTY_TRANSFER_DATE_STRING;
+        public const string TimeStampFormat = "yyyy-MM-dd HH:mm:ss.ffffff";
+        public const int TotalTimeStampLength = 26;
+
+        // Product relation codes of the lives on a transfer.
+        public const string FirstLifeInsured = Constants.INSUREDLIFE_LIFE1;
+        public const string SecondLifeInsured = Constants.INSUREDLIFE_LIFE2;
+        public const string OwnerInsured = Constants.INSUREDLIFE_OWNER;
+        public const string PayerInsured = Constants.INSUREDLIFE_PAYER;
+        public const string PayorChild = "P02";
+        public const string PayorChildInsured = "V03";
+        public const string NewBorn = "N01";
+        public const string NewBornInsured = "V09";
+        public const string ProductRelationBlank = Constants.PRODUCT_RELATIONSHIP_CODE_NA;
+
+        public const char FullProposalValue = Constants.PROPOSAL_NEW_BUSINESS;
+        public const char ModeOfPaymentDebitOrderValue = Constants.PAYMENT_DEBIT_ORDER;
+        public const char ModeOfPaymentStopOrderValue = Constants.PAYMENT_STOP_ORDER;
+
+        public const int PolicyNumberLength = 17;
+        public const int QuoteNumberLength = 3;
+        public const int QuoteDescriptionLength = 50;
+        public const int IntermediaryNoLength = 5;
+        public const int BenefitCodeLength = 4;
+        public const int PackageCodeLength = 4;
+        public const int PackageGroupCodeLength = 4;
+        public const int PackageClassCodeLength = 2;
+        public const int ProductRelationCodeLength = 3;
+        public const int RelationshipCodeLength = 3;
+        public const int TableCodeLength = 4;
+        public const int TableTypeLength = 2;
+        public const int CompanyCodeLength = 3;
+        public const int CurrencyUnitCodeLength = 3;
+        public const int GIOCodeLength = 2;
+        public const int PersonalBrandCodeLength = 27;
+        public const int BankAccountTypeCodeLength = 2;
+        public const int PayPointDepartmentLength = 17;
+        public const int PensionLength = 17;
+        public const int StopOrderAgencyBookNumberLength = 17;
+        public const int StopOrderAgencyIndustryNumberLength = 17;
+        public const int FirstNameLength = 50;
+        public const int SecondNameLength = 50;
+        public const int SurnameLength = 50;
+        public const int MaidenNameLength = 50;
+        public const int ClientInitialsLength = 5;
+        public const int FullInitialsLength = 5;
+        public const int HomeLanguageCodeLength = 2;
+        public const int LanguageCodeLength = 2;
+        public const int IncomeGroupingCodeLength = 2;
+        public const int OccupationTypeCodeLength = 4;
+        public const int OccupationTypeLength = 4;
+        public const int InstitutionNameLength = 75;
+        public const int InstitutionRegistrationNumberLength = 17;
+        public const int InstitutionVATNumberLength = 17;
+        public const int ContactPersonNameLength = 50;
+        public const int BranchNameLength = 50;
+        public const int TaxOfficeNameLength = 50;
+        public const int TaxReferenceNbLength = 17;
+        public const int UnitNumberLength = 50;
+        public const int BuildingNameLength = 50;
+        public const int StreetNumberLength = 50;
+        public const int StreetNameLength = 50;
+        public const int SuburbAreaLength = 50;
+        public const int NewSuburbLength = 50;
+        public const int CareOfNameLength = 50;
+        public const int BoxNumberLength = 50;
+        public const int PostalCodeLength = 6;
+        public const int CountryCodeLength = 3;
+
+        #endregion
+
         #region Member Variables
 
         bool m_quoteDetailsInitialised = false;

@@ -10,6 +10,10 @@ namespace DalroRel.Model
     [Serializable]
     public class QuoteExistingInsurance : AbstractBO
     {
+        // Widths of the other-insurance fields on a transfer.
+        public const int CoverTypeLength = 2;
+        public const int ReferenceNbLength = 17;
+
 
         #region Constructor
 

@@ -10,6 +10,9 @@ namespace DalroRel.Model
     [Serializable]
     public class RecurringClaim : AbstractBO
     {
+        // Width of the frequency codes on a transfer.
+        public const int FrequencyCodeLength = 2;
+
         /// <summary>
         /// Terms of a recurring claim or annuity. Every property creates its item on first read, so
         /// reads never return null.
