@@ -11,6 +11,8 @@ namespace DalroRel.Util.Message{
 		None=0,
 		Info=2,
 		Warn=8,
-		Error=32
+		Warning=Warn,
+		Error=32,
+		All=Info|Warn|Error
 	};
 }

@@ -92,5 +92,12 @@ namespace DalroRel.Model.Container
 
 
         #endregion //public properties
+
+        // Declared here rather than beside DataItem<T>'s implicit cast to T, so that for a
+        // DataItem<string> the cast to string is not ambiguous and takes the implicit one.
+        public static explicit operator string(AbstractDataItem item)
+        {
+            return item.ToString();
+        }
     }
 }

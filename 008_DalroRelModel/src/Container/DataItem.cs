@@ -160,10 +160,6 @@ namespace DalroRel.Model.Container
         {
             return item.m_val;
         }
-        public static explicit operator string(DataItem<T> item)
-        {
-            return Convert.ToString(item.m_val);
-        }
         // comparison
         public static bool operator ==(DataItem<T> lhs, DataItem<T> rhs)
         {

@@ -1,7 +1,6 @@
 using System;
 using DalroRel.Model.Interfaces;
 using DalroRel.Util;
-using DalroRel.Util.Collections;
 using DalroRel.Util.Message;
 
 namespace DalroRel.Model.Errors

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using DalroRel.Model.Interfaces;
 using DalroRel.Util;
-using DalroRel.Util.Collections;
 using DalroRel.Util.Message;
 
 namespace DalroRel.Model.Errors

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using DalroRel.Util;
-using DalroRel.Util.Collections;
 using DalroRel.Util.Containers;
 
 namespace DalroRel.Model.LookupData

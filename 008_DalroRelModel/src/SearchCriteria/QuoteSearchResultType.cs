@@ -8,6 +8,7 @@ namespace DalroRel.Model.SearchCriteria
         //began numbering at 1, because the combobox that holds these enums is populate through
         //a xml lookup and assumes that this xml lookup will hold typeid.
         Quotes=1,
-        Policies=2
+        Policies=2,
+        PolicyAndIP
     }
 }
