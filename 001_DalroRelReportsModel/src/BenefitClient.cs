@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 
-using DalroRel.Utilities;
 namespace DalroRel.Reports.Model
 {
 	/// <summary>
