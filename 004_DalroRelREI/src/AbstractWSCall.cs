@@ -273,12 +273,12 @@ namespace DalroRel.REI
             try
             {
 
-                finalResults.AddAll(ConversionMapper.Map(conversionInput, ref newlifeConversionObj));
+                finalResults.AddAll(ConversionMapper.Map(conversionInput, out newlifeConversionObj));
 
                 // Filled only by deserialization, so it stays null whenever an earlier step has
                 // failed.
                 conversionNewlifeType newlifeConversionObjResponse = null;
-                finalResults.AddAll(ConversionMapper.Serialize(newlifeConversionObj, ref reqXML));
+                finalResults.AddAll(ConversionMapper.Serialize(newlifeConversionObj, out reqXML));
 
                 if (LOG.IsDebugEnabled)
                 {
@@ -306,7 +306,7 @@ namespace DalroRel.REI
 
                 if (!finalResults.HasError && newlifeConversionObjResponse != null)
                 {
-                    finalResults.AddAll(ConversionMapper.Map(newlifeConversionObjResponse, ref conversionOutput, out ignoreMinTransferAmount));
+                    finalResults.AddAll(ConversionMapper.Map(newlifeConversionObjResponse, out conversionOutput, out ignoreMinTransferAmount));
                 }
             }
             catch (Exception e)

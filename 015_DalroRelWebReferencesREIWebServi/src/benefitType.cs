@@ -11,10 +11,6 @@ namespace DalroRel.WebReferences.REIWebService {
         
         private benefitOccurrenceViewType benefitOccurrenceViewField;
         
-        private benefitOccurrenceExtensionViewType[] benefitOccurrenceExtensionViewField;
-        
-        private commissionBenefitInformationViewType[] commissionBenefitInformationViewField;
-        
         private claimPayoutPatternViewType[] claimPayoutPatternViewField;
         
         private investmentFundViewType[] investmentFundViewField;
@@ -29,26 +25,6 @@ namespace DalroRel.WebReferences.REIWebService {
             }
             set {
                 this.benefitOccurrenceViewField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("benefitOccurrenceExtensionView")]
-        public benefitOccurrenceExtensionViewType[] benefitOccurrenceExtensionView {
-            get {
-                return this.benefitOccurrenceExtensionViewField;
-            }
-            set {
-                this.benefitOccurrenceExtensionViewField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("commissionBenefitInformationView")]
-        public commissionBenefitInformationViewType[] commissionBenefitInformationView {
-            get {
-                return this.commissionBenefitInformationViewField;
-            }
-            set {
-                this.commissionBenefitInformationViewField = value;
             }
         }
         

@@ -17,7 +17,7 @@ namespace DalroRel.WebReferences.REIWebService {
         
         private intermediaryClientLinkType[] intermediaryClientLinkField;
         
-        private object ItemField;
+        private object itemField;
         
         private wPreviousPolicyViewType[] wPreviousPolicyViewField;
         
@@ -66,10 +66,10 @@ namespace DalroRel.WebReferences.REIWebService {
         [System.Xml.Serialization.XmlElementAttribute("clientPersonView", typeof(clientPersonViewType))]
         public object Item {
             get {
-                return this.ItemField;
+                return this.itemField;
             }
             set {
-                this.ItemField = value;
+                this.itemField = value;
             }
         }
         

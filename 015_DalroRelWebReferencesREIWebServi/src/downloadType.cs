@@ -121,6 +121,8 @@ namespace DalroRel.WebReferences.REIWebService {
         
         private additionalSignatureInformationViewType[] additionalSignatureInformationViewField;
         
+        private costRecoveryViewType[] costRecoveryViewField;
+        
         [System.Xml.Serialization.XmlElementAttribute("policyContractView")]
         public policyContractViewType[] policyContractView {
             get {
@@ -664,6 +666,16 @@ namespace DalroRel.WebReferences.REIWebService {
             }
             set {
                 this.additionalSignatureInformationViewField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("costRecoveryView")]
+        public costRecoveryViewType[] costRecoveryView {
+            get {
+                return this.costRecoveryViewField;
+            }
+            set {
+                this.costRecoveryViewField = value;
             }
         }
     }

@@ -47,7 +47,7 @@ namespace DalroRel.WebReferences.REIWebService {
         
         private benefitMovementHistoryViewType[] benefitMovementHistoryViewField;
         
-        private object ItemField;
+        private object itemField;
         
         public policyContractViewType policyContractView {
             get {
@@ -242,10 +242,10 @@ namespace DalroRel.WebReferences.REIWebService {
         [System.Xml.Serialization.XmlElementAttribute("stopOrderInstructionView", typeof(stopOrderInstructionViewType))]
         public object Item {
             get {
-                return this.ItemField;
+                return this.itemField;
             }
             set {
-                this.ItemField = value;
+                this.itemField = value;
             }
         }
     }

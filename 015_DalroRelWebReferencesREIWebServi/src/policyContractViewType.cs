@@ -305,7 +305,7 @@ namespace DalroRel.WebReferences.REIWebService {
         
         private bool switchingPeriodInMonthSpecifiedField;
         
-        private string LengthField;
+        private string lengthField;
         
         public string policySequenceNumber {
             get {
@@ -1671,10 +1671,10 @@ namespace DalroRel.WebReferences.REIWebService {
         
         public string Length {
             get {
-                return this.LengthField;
+                return this.lengthField;
             }
             set {
-                this.LengthField = value;
+                this.lengthField = value;
             }
         }
     }

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-using DalroRel.Model.Comparer;
+
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
@@ -314,6 +314,22 @@ namespace DalroRel.Model.Map.REI.Download
                         }
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Loads what hangs on details loaded before it: the cost recoveries of each benefit's
+        /// selected investment funds, which exist only once LoadPortfolio has made the funds.
+        /// </summary>
+        private static void ResolveRemainingQuoteDetails(Portfolio portfolio, downloadType download)
+        {
+            if (portfolio == null || download == null)
+            {
+                return;
+            }
+            foreach (Quote quote in portfolio.QuoteList)
+            {
+                MakeCostRecovery(quote.Benefits, quote.PolicyNb, quote.QuoteNb, download.costRecoveryView);
             }
         }
 
