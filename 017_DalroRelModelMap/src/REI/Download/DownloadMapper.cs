@@ -4,7 +4,6 @@ using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Xml.Serialization;
-
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
