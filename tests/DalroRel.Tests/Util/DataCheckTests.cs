@@ -14,5 +14,18 @@ namespace DalroRel.Tests.Util
             Assert.True(DataCheck.IsInRange(0m, 1000m, 5000m, 500m, true));
             Assert.False(DataCheck.IsInRange(0m, 1000m, 5000m, 500m, false));
         }
+
+        [Fact]
+        public void DatesAndListsFollowTheirRules()
+        {
+            Assert.True(DataCheck.IsDate("20200131"));
+            Assert.True(DataCheck.IsDate("200131"));
+            Assert.False(DataCheck.IsDate("20200231"));
+            Assert.False(DataCheck.IsDate("2020013"));
+            Assert.True(DataCheck.IsInList('B', 'A', 'B'));
+            Assert.False(DataCheck.IsInList<string>(null, "A"));
+            Assert.False(DataCheck.ListIsNotAllNulls('\0', '\0'));
+            Assert.True(DataCheck.ListIsNotAllNulls("", "X"));
+        }
     }
 }
