@@ -73,7 +73,7 @@ namespace Product.Rules.Extern
                     return 1;
                 }
 
-                LND999 runIT = (LND999)Marshal.GetDelegateForFunctionPointer(pAddress, typeof(LND999));
+                LND999 runIT = (LND999)NativeMethods.GetDelegateForFunctionPointer(pAddress, typeof(LND999));
 
                 runIT(ref cma, ref CommunicationArea, ref cmaSize, ref Validation, ref Error);
                 // The library is loaded and freed on every call, so no state in the library

@@ -51,7 +51,7 @@ namespace Product.Rules.Extern
 				return;
 			}
 
-			MakeCMADumpFile MakeCMA = (MakeCMADumpFile)Marshal.GetDelegateForFunctionPointer(
+			MakeCMADumpFile MakeCMA = (MakeCMADumpFile)NativeMethods.GetDelegateForFunctionPointer(
 				pAddressOfFunctionToCall,
 				typeof(MakeCMADumpFile));
 			// The second argument is passed as 0 to the native routine.

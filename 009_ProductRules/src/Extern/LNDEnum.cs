@@ -117,7 +117,7 @@ namespace Product.Rules.Extern
 					_Error.SetError(1, "Could not load Process - EnumPackageCode from " + m_path, "LNDCOMNRunner.EnumPackage", "", 0, "");
 					return (1);
 				}
-				EnumPackageCode EnumPackage = (EnumPackageCode)Marshal.GetDelegateForFunctionPointer(
+				EnumPackageCode EnumPackage = (EnumPackageCode)NativeMethods.GetDelegateForFunctionPointer(
 					pAddressOfFunctionToCall,
 					typeof(EnumPackageCode));
 				// The result is assigned to the ref parameter before the error check, so the
@@ -170,7 +170,7 @@ namespace Product.Rules.Extern
 					_Error.SetError(1, "Could not load Process - EnumPackageGroupCode from " + m_path, "LNDCOMNRunner.EnumPackageGroup", "", 0, "");
 					return (1);
 				}
-				EnumPackageGroupCode EnumPackageGroup = (EnumPackageGroupCode)Marshal.GetDelegateForFunctionPointer(
+				EnumPackageGroupCode EnumPackageGroup = (EnumPackageGroupCode)NativeMethods.GetDelegateForFunctionPointer(
 					pAddressOfFunctionToCall,
 					typeof(EnumPackageGroupCode));
 				ePcgGrpCde = (ePackageGroupCode)EnumPackageGroup(szPC, ref VS, ref ErrStruct); ;
@@ -219,7 +219,7 @@ namespace Product.Rules.Extern
 					_Error.SetError(1, "Could not load Process - EnumBenefitCode from " + m_path, "LNDCOMNRunner.EnumBenefit", "", 0, "");
 					return (1);
 				}
-				EnumBenefitCode EnumBenefit = (EnumBenefitCode)Marshal.GetDelegateForFunctionPointer(
+				EnumBenefitCode EnumBenefit = (EnumBenefitCode)NativeMethods.GetDelegateForFunctionPointer(
 					pAddressOfFunctionToCall,
 					typeof(EnumBenefitCode));
 				eBnfCde = (eBenefitCode)EnumBenefit(szPC, ref VS, ref ErrStruct);
@@ -272,7 +272,7 @@ namespace Product.Rules.Extern
 					_Error.SetError(1, "Could not load Process - UnEnumBenefitCode2 from " + m_path, "LNDCOMNRunner.UnEnumBenefit", "", 0, "");
 					return (" ");
 				}
-				UnEnumBenefitCode2 UnEnumBenefit = (UnEnumBenefitCode2)Marshal.GetDelegateForFunctionPointer(
+				UnEnumBenefitCode2 UnEnumBenefit = (UnEnumBenefitCode2)NativeMethods.GetDelegateForFunctionPointer(
 					pAddressOfFunctionToCall,
 					typeof(UnEnumBenefitCode2));
 				UnEnumBenefit(ref BU, ref VS, ref ErrStruct);
@@ -324,7 +324,7 @@ namespace Product.Rules.Extern
 					_Error.SetError(1, "Could not load Process - UnEnumPackageCode2 from " + m_path, "LNDCOMNRunner.UnEnumPackage", "", 0, "");
 					return (" ");
 				}
-				UnEnumPackageCode2 UnEnumPackage = (UnEnumPackageCode2)Marshal.GetDelegateForFunctionPointer(
+				UnEnumPackageCode2 UnEnumPackage = (UnEnumPackageCode2)NativeMethods.GetDelegateForFunctionPointer(
 					pAddressOfFunctionToCall,
 					typeof(UnEnumPackageCode2));
 				UnEnumPackage(ref PU, ref VS, ref ErrStruct);
@@ -374,7 +374,7 @@ namespace Product.Rules.Extern
 					_Error.SetError(1, "Could not load Process - UnEnumPackageGroupCode2 from " + m_path, "LNDCOMNRunner.UnEnumPackageGroup", "", 0, "");
 					return (" ");
 				}
-				UnEnumPackageGroupCode2 UnEnumPackageGroup = (UnEnumPackageGroupCode2)Marshal.GetDelegateForFunctionPointer(
+				UnEnumPackageGroupCode2 UnEnumPackageGroup = (UnEnumPackageGroupCode2)NativeMethods.GetDelegateForFunctionPointer(
 					pAddressOfFunctionToCall,
 					typeof(UnEnumPackageGroupCode2));
 				UnEnumPackageGroup(ref PUG, ref VS, ref ErrStruct);

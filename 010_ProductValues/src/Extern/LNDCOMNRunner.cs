@@ -74,7 +74,7 @@ namespace Product.Values.Extern
                 return;
             }
 
-            Make17DumpFile functionToCall = (Make17DumpFile)Marshal.GetDelegateForFunctionPointer(addressOfFunctionToCall, typeof(Make17DumpFile));
+            Make17DumpFile functionToCall = (Make17DumpFile)NativeMethods.GetDelegateForFunctionPointer(addressOfFunctionToCall, typeof(Make17DumpFile));
             // If the native call throws, FreeLibrary is not reached and the library stays loaded.
             functionToCall(ref inp, useDumpMiledex, ref lnd717Vals, ref ErrStruct);
             NativeMethods.FreeLibrary(libraryHandle);

@@ -67,7 +67,7 @@ namespace Product.Values.Extern
                  return;
              }
 
-             CheckCRC functionToCall = (CheckCRC)Marshal.GetDelegateForFunctionPointer(addressOfFunctionToCall, typeof(CheckCRC));
+             CheckCRC functionToCall = (CheckCRC)NativeMethods.GetDelegateForFunctionPointer(addressOfFunctionToCall, typeof(CheckCRC));
              functionToCall(ref input,  ref CRCValStruct, ref ErrStruct);
              NativeMethods.FreeLibrary(libraryHandle);
              #endregion

@@ -82,7 +82,7 @@ namespace Product.Values.Extern
            // The delegate type must match the export's parameters, return type and StdCall
            // convention exactly. A mismatch corrupts the native stack rather than raising a clean
            // error.
-           PR_MonthlyPremium _fsDelegate = (PR_MonthlyPremium)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(PR_MonthlyPremium));
+           PR_MonthlyPremium _fsDelegate = (PR_MonthlyPremium)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(PR_MonthlyPremium));
            // The ref structs are marshalled in and then copied back after the call returns. The
            // library must stay loaded until this call has finished, which is why FreeLibrary comes
            // only afterwards.
@@ -121,7 +121,7 @@ namespace Product.Values.Extern
            {
                // The output struct is passed before VALSTRUCT and ErrStruct. This order must match
                // the native parameter order.
-               CM_CommissionCalc _fsDelegate = (CM_CommissionCalc)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(CM_CommissionCalc));
+               CM_CommissionCalc _fsDelegate = (CM_CommissionCalc)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(CM_CommissionCalc));
                _fsDelegate(ref input, ref output, ref _VALSTRUCT, ref ErrStruct);
                NativeMethods.FreeLibrary(_library);
            }
@@ -153,7 +153,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               CPP_AnnuityCalculations _fsDelegate = (CPP_AnnuityCalculations)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(CPP_AnnuityCalculations));
+               CPP_AnnuityCalculations _fsDelegate = (CPP_AnnuityCalculations)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(CPP_AnnuityCalculations));
                _fsDelegate(ref Input, ref Output, ref _VALSTRUCT, ref ErrStruct);
                NativeMethods.FreeLibrary(_library);
            }
@@ -186,7 +186,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               CPP_ValuesCalculations _fsDelegate = (CPP_ValuesCalculations)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(CPP_ValuesCalculations));
+               CPP_ValuesCalculations _fsDelegate = (CPP_ValuesCalculations)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(CPP_ValuesCalculations));
                _fsDelegate(ref Input, ref Output, ref _VALSTRUCT, ref ErrStruct);
                NativeMethods.FreeLibrary(_library);
            }
@@ -223,7 +223,7 @@ namespace Product.Values.Extern
                return returnValue;
            }
 
-           PR_GRIP_MonthlyPremium _fsDelegate = (PR_GRIP_MonthlyPremium)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(PR_GRIP_MonthlyPremium));
+           PR_GRIP_MonthlyPremium _fsDelegate = (PR_GRIP_MonthlyPremium)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(PR_GRIP_MonthlyPremium));
            returnValue = _fsDelegate(ref Input, ref _VALSTRUCT, ref ErrStruct);
            NativeMethods.FreeLibrary(_library);
            return returnValue;
@@ -257,7 +257,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               BonusHistory _fsDelegate = (BonusHistory)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(BonusHistory));
+               BonusHistory _fsDelegate = (BonusHistory)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(BonusHistory));
                _fsDelegate(ref input, ref Output, ref _VALSTRUCT, ref ErrStruct);
                NativeMethods.FreeLibrary(_library);
            }
@@ -292,7 +292,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               IA_ImmediateAnnuityCalculation _fsDelegate = (IA_ImmediateAnnuityCalculation)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(IA_ImmediateAnnuityCalculation));
+               IA_ImmediateAnnuityCalculation _fsDelegate = (IA_ImmediateAnnuityCalculation)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(IA_ImmediateAnnuityCalculation));
                _fsDelegate(ref Input, ref Output, ref eac_vals, ref _VALSTRUCT, ref ErrStruct);
                NativeMethods.FreeLibrary(_library);
            }
@@ -327,7 +327,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               URO_IncomeFundProjection _fsDelegate = (URO_IncomeFundProjection)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(URO_IncomeFundProjection));
+               URO_IncomeFundProjection _fsDelegate = (URO_IncomeFundProjection)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(URO_IncomeFundProjection));
                _fsDelegate(ref Input, ref myOutput, ref eac_vals, ref _VALSTRUCT, ref ErrStruct);
                NativeMethods.FreeLibrary(_library);
            }
@@ -360,7 +360,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               URO_IncomeOptionAmounts _fsDelegate = (URO_IncomeOptionAmounts)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(URO_IncomeOptionAmounts));
+               URO_IncomeOptionAmounts _fsDelegate = (URO_IncomeOptionAmounts)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(URO_IncomeOptionAmounts));
                _fsDelegate(ref Input, ref myOutput2, ref _VALSTRUCT, ref ErrStruct);
                NativeMethods.FreeLibrary(_library);
            }
@@ -395,7 +395,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               URA_CalculateURAFundValues _fsDelegate = (URA_CalculateURAFundValues)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(URA_CalculateURAFundValues));
+               URA_CalculateURAFundValues _fsDelegate = (URA_CalculateURAFundValues)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(URA_CalculateURAFundValues));
                // The parameter order is input, output, length, VALSTRUCT, error. It must match the
                // delegate declared below.
                _fsDelegate(ref input, ref Output, ref iI, ref _VALSTRUCT, ref ErrStruct);
@@ -433,7 +433,7 @@ namespace Product.Values.Extern
            }
            else
            {
-               EMV_LND717Q _fsDelegate = (EMV_LND717Q)Marshal.GetDelegateForFunctionPointer(_fsProcAddress, typeof(EMV_LND717Q));
+               EMV_LND717Q _fsDelegate = (EMV_LND717Q)NativeMethods.GetDelegateForFunctionPointer(_fsProcAddress, typeof(EMV_LND717Q));
                String Msg = "";
                
                // Only the native call is inside the try block, so a managed exception raised

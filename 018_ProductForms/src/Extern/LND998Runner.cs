@@ -45,7 +45,7 @@ namespace Product.Forms.Extern
 				NativeMethods.FreeLibrary(hLibModule);
 				return;
 			}		
-			LND998 fnLND998 = (LND998)Marshal.GetDelegateForFunctionPointer(procAddrMethod1, typeof(LND998));
+			LND998 fnLND998 = (LND998)NativeMethods.GetDelegateForFunctionPointer(procAddrMethod1, typeof(LND998));
             fnLND998(ref cma, ref temp, ref _ValStruct, ref ErrStruct);
 			NativeMethods.FreeLibrary(hLibModule);
 		}

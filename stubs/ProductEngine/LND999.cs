@@ -1,0 +1,226 @@
+// Stands in for LND999.DLL, the native product-rules engine: answers the query whose function code
+// the wrappers put in cma.query.liQryFncCde from the rows of ProductEngine.dat matched on the
+// query's package group, package, benefit, company and quote date, and computes what is arithmetic
+// on the inputs: client age (109), premiums (56, 331), stamp duty (58) and commission (12).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+
+namespace ProductEngine
+{
+    public static class LND999Library
+    {
+        static readonly Dictionary<string, string> Counters = new Dictionary<string, string>
+        {
+            { "results", "liRltOccCnr" }, { "results1", "liRltDteCnr" }, { "lives", "liLfeOccCnr" }, { "benefits", "liBnfOccCnr" },
+            { "children", "liCldOccCnr" }, { "parents", "liPatOccNbr" }, { "annuity", "liAnyOccCnr" }
+        };
+
+        /// <summary>LND999(ref cma, ref cma2, ref outLength, ref VALSTRUCT, ref ERRORSTRUCT).</summary>
+        public static void LND999(object[] a)
+        {
+            object cma = a[0], error = a[4];
+            uint code = (uint)Fields.Number(cma, "query.liQryFncCde");
+            Fields.Clear(cma, "results");
+            Fields.Set(cma, "liRltOccCnr", 0);
+            Fields.Set(cma, "liRltDteCnr", 0);
+            Fields.Set(cma, "query.cNonApcInd", "N");
+            switch (code)
+            {
+                case 109: Age(cma, error); break;
+                case 56: case 331: Premiums(cma, error); break;
+                case 58: StampDuty(cma, error); break;
+                case 12: Commission(cma, error); break;
+                default:
+                    foreach (Row row in Rows(cma, error, "LND999", code.ToString(), Benefit(cma), null)) Apply(cma, row);
+                    break;
+            }
+        }
+
+        static string Benefit(object cma)
+        {
+            string current = Fields.Text(cma, "query.eCurBnfCde");
+            return current != "" ? current : Fields.Text(cma, "query.eBasBnfCde");
+        }
+
+        /// <summary>
+        /// The rows for the query's keys (LND998's query keeps its date in liPslQteDte); none is
+        /// the engine's "no records found". Conditions name a query field, or a path from cma.
+        /// </summary>
+        internal static List<Row> Rows(object cma, object error, string module, string code, string benefit, Func<string, string> field)
+        {
+            return Rows(cma, error, module, code, "query.ePcgGrpCde", "query.ePcgCde", benefit, "query.cCmpCde", module == "LND998" ? "query.liPslQteDte" : "query.liQteDte", field);
+        }
+
+        /// <summary>The same, for a structure that keeps the keys in the fields named.</summary>
+        internal static List<Row> Rows(object box, object error, string module, string code, string groupField, string packageField, string benefit, string companyField, string dateField, Func<string, string> field)
+        {
+            Func<string, string> value = path => path.StartsWith("=") ? path.Substring(1) : Fields.Text(box, path);
+            string group = value(groupField), package = value(packageField), company = value(companyField);
+            List<Row> rows = Table.Find(code, group, package, benefit, company == "" ? '\0' : company[0], dateField.StartsWith("=") ? 0 : (uint)Fields.Number(box, dateField),
+                name => (field == null ? null : field(name)) ?? Fields.Text(box, name.Contains(".") || module != "LND999" && module != "LND998" ? name : "query." + name));
+            if (rows.Count == 0)
+                Engine.Fail(error, Engine.NoRecordsFound, "No records found", module, "liQryFncCde",
+                    string.Format("query {0}: no row for group {1}, package {2}, benefit {3}, company {4}, date {5}", code, group, package, benefit, company, value(dateField)));
+            return rows;
+        }
+
+        /// <summary>
+        /// Writes a row's answers: plain names into the next result entry, "query.x" into the query,
+        /// "results1.x" into the next result date, "lives.x" etc. into every occurrence in use.
+        /// </summary>
+        internal static void Apply(object cma, Row row)
+        {
+            var next = new Dictionary<string, int>();
+            foreach (var answer in row.Answer)
+            {
+                int dot = answer.Key.IndexOf('.');
+                string group = dot < 0 ? "results" : answer.Key.Substring(0, dot), name = answer.Key.Substring(dot + 1);
+                if (group == "query") { Fields.Set(cma, answer.Key, answer.Value); continue; }
+                string counter = Counters[group];
+                if (group == "results" || group == "results1")
+                {
+                    if (!next.ContainsKey(group))
+                    {
+                        next[group] = Fields.Count(cma, counter);
+                        Fields.Set(cma, counter, next[group] + 1);
+                    }
+                    Fields.Set(cma, group + "[" + next[group] + "]." + name, answer.Value);
+                    continue;
+                }
+                for (int i = 0; i < Fields.Count(cma, counter); i++) Fields.Set(cma, group + "[" + i + "]." + name, answer.Value);
+            }
+        }
+
+        internal static DateTime Date(uint yyyymmdd)
+        {
+            return DateTime.ParseExact(yyyymmdd.ToString(CultureInfo.InvariantCulture), "yyyyMMdd", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Age of a client born on dob at date: type 1 next birthday, 2 last birthday, otherwise
+        /// nearest birthday; an interpolation frequency of n adds the elapsed n-ths of the year.
+        /// </summary>
+        internal static double AgeAt(DateTime dob, DateTime at, uint type, uint frequency)
+        {
+            int last = at.Year - dob.Year;
+            if (at < dob.AddYears(last)) last--;
+            DateTime birthday = dob.AddYears(last);
+            if (frequency > 0)
+            {
+                int months = (at.Year - birthday.Year) * 12 + at.Month - birthday.Month - (at.Day < birthday.Day ? 1 : 0);
+                return last + Math.Floor(months * frequency / 12.0) / frequency;
+            }
+            if (type == 1) return last + 1;
+            if (type == 2) return last;
+            return at >= birthday.AddMonths(6) ? last + 1 : last;
+        }
+
+        static void Age(object cma, object error)
+        {
+            uint dob = (uint)Fields.Number(cma, "query.liClnDobDte"), entry = (uint)Fields.Number(cma, "query.liPolPrmEnyDte");
+            if (entry == 0) entry = (uint)Fields.Number(cma, "query.liQteDte");
+            DateTime born, at;
+            if (!DateTime.TryParseExact(dob.ToString(), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out born)
+                || !DateTime.TryParseExact(entry.ToString(), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out at) || born > at)
+            {
+                Engine.Fail(error, Engine.InvalidInput, "Invalid date", "LND999", "liClnDobDte", "date of birth " + dob + " at " + entry);
+                return;
+            }
+            Fields.Set(cma, "query.dMinAmt", AgeAt(born, at, (uint)Fields.Number(cma, "query.liAgeClcTypCde"), (uint)Fields.Number(cma, "query.liIplFrqCde")));
+        }
+
+        /// <summary>Payments a year of the query's frequency, from the package's frequency rows (3).</summary>
+        internal static double PaymentsPerYear(object cma, object error)
+        {
+            return PaymentsPerYear(Rows(cma, error, "LND999", "3", "", null), Fields.Text(cma, "query.cFrqCde"), error, "LND999");
+        }
+
+        internal static double PaymentsPerYear(List<Row> frequencies, string frequency, object error, string module)
+        {
+            Row row = frequencies.FirstOrDefault(r => r["szOtpRlt"] == frequency);
+            if (row == null && frequencies.Count > 0)
+                Engine.Fail(error, Engine.NoRecordsFound, "No records found", module, "cFrqCde", "frequency " + frequency + " is not offered");
+            return row == null ? 0 : row.Number("dRltAmt");
+        }
+
+        /// <summary>
+        /// Each benefit's premium: sum insured x the rate of its row (annual, per 1000) for the
+        /// insured life's age next birthday, sex and smoker status, spread over the payments a year,
+        /// plus its loadings (extra mortality percentages and per-mille rates).
+        /// </summary>
+        static void Premiums(object cma, object error)
+        {
+            double perYear = PaymentsPerYear(cma, error);
+            if (perYear == 0) return;
+            double total = 0, unloaded = 0;
+            for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
+            {
+                string b = "benefits[" + i + "].";
+                int life = Math.Max(0, Math.Min(Fields.Count(cma, b + "liInrLfeCde") - 1, Fields.Count(cma, "liLfeOccCnr") - 1));
+                string l = "lives[" + life + "].";
+                List<Row> rows = Rows(cma, error, "LND999", "56", Fields.Text(cma, b + "eBnfCde"), name =>
+                    name == "age" ? Fields.Text(cma, l + "liAgeNxtBtyNbr") : name == "sex" ? Fields.Text(cma, l + "cSexCde") : name == "smoker" ? Fields.Text(cma, l + "cSmkInd") : null);
+                if (rows.Count == 0) return;
+                double sumInsured = Fields.Number(cma, b + "dBnfSumInrAmt"), rate = rows[0].Number("rate");
+                double premium = Math.Round(sumInsured * rate / 1000 / perYear, 2);
+                double loading = premium * Fields.Number(cma, l + "dExtMttLfeCvrPct") / 100 + sumInsured * Fields.Number(cma, l + "dPnnFixRteLvlAmt") / 1000 / perYear;
+                for (int j = 0; j < Fields.Count(cma, "liLodOccCnr"); j++)
+                {
+                    if (Fields.Count(cma, "loadings[" + j + "].liLodSbtNbr") != i + 1) continue;
+                    for (int k = 0; k < Fields.Count(cma, "loadings[" + j + "].liLodDetOccCnr"); k++)
+                    {
+                        string d = "loadings[" + j + "].loading_dtl[" + k + "].";
+                        double amount = Math.Round(premium * Fields.Number(cma, d + "dXtrMttPrmPct") / 100 + sumInsured * Fields.Number(cma, d + "dXtrLodThoRteAmt") / 1000 / perYear, 2);
+                        Fields.Set(cma, d + "dLodOfcPrmAmt", amount);
+                        loading += amount;
+                    }
+                }
+                loading = Math.Round(loading, 2);
+                Fields.Set(cma, b + "dPrmRteAmt", rate);
+                Fields.Set(cma, b + "dCstCvrAmt", premium);
+                Fields.Set(cma, b + "dBnfOfcPrmAmt", premium + loading);
+                total += premium + loading;
+                unloaded += premium;
+            }
+            Fields.Set(cma, "query.cTotPrmCngInd", Math.Abs(Fields.Number(cma, "query.dTotPrmAmt") - total) > 0.005 ? "Y" : "N");
+            Fields.Set(cma, "query.dTotPrmAmt", Math.Round(total, 2));
+            Fields.Set(cma, "query.dTotUnlPrmAmt", Math.Round(unloaded, 2));
+        }
+
+        /// <summary>Stamp duty: each started unit of the package sum insured costs the row's duty.</summary>
+        static void StampDuty(object cma, object error)
+        {
+            List<Row> rows = Rows(cma, error, "LND999", "58", Benefit(cma), null);
+            if (rows.Count == 0) return;
+            double sumInsured = Fields.Number(cma, "query.dPcgSumInrAmt"), unit = rows[0].Number("unit");
+            Fields.Set(cma, "query.dStmDtyAmt", Math.Round(Math.Ceiling(sumInsured / unit) * rows[0].Number("duty"), 2));
+        }
+
+        /// <summary>
+        /// Commission on the premium: upfront = a year's premiums x the upfront percentage (the
+        /// query's own when given, else the row's) less the part reinvested; as-and-when = each
+        /// premium x the row's percentage; single premiums (investment amount) x the single rate.
+        /// </summary>
+        static void Commission(object cma, object error)
+        {
+            List<Row> rows = Rows(cma, error, "LND999", "12", Benefit(cma), null);
+            if (rows.Count == 0) return;
+            double perYear = PaymentsPerYear(cma, error);
+            if (perYear == 0) return;
+            double premium = Fields.Number(cma, "query.dTotPrmAmt"), single = Fields.Number(cma, "query.dInvAmt");
+            double percentage = Fields.Number(cma, "query.dUpfCmmPct");
+            if (percentage == 0) percentage = rows[0].Number("upfront");
+            double kept = 1 - Fields.Number(cma, "query.dCmmRnvPct") / 100;
+            double upfront = Math.Round(premium * perYear * percentage / 100 * kept, 2);
+            double upfrontSingle = Math.Round(single * rows[0].Number("single") / 100 * kept, 2);
+            Fields.Set(cma, "query.dUpfNewBsnCmmAmt", upfront);
+            Fields.Set(cma, "query.dNewCmmAmt", upfront);
+            Fields.Set(cma, "query.dUpfNewBsnCmmAmtSgl", upfrontSingle);
+            Fields.Set(cma, "query.dNewCmmAmtSgl", upfrontSingle);
+            Fields.Set(cma, "query.dUpfRnwCmmAmt", 0);
+            Fields.Set(cma, "query.dAwcAmt", Math.Round(premium * rows[0].Number("asandwhen") / 100, 2));
+        }
+    }
+}
