@@ -4,6 +4,7 @@
 // code enums (ePackageCode, ...) read as their code text ("pc7E" reads "7E").
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text.RegularExpressions;
 
 namespace ProductEngine
@@ -61,6 +62,8 @@ namespace ProductEngine
                 string s = System.Convert.ToString(value, CultureInfo.InvariantCulture);
                 return s.Length == 0 ? '\0' : s[0];
             }
+            if (type.IsEnum && value is string code && Enum.GetValues(type).Cast<object>().Any(member => Code(member) == code))
+                return Enum.GetValues(type).Cast<object>().First(member => Code(member) == code);
             if (type.IsEnum) return Enum.ToObject(type, System.Convert.ToInt64(value, CultureInfo.InvariantCulture));
             return System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
@@ -79,7 +82,7 @@ namespace ProductEngine
         public static string Code(object member)
         {
             string name = Regex.Replace(member.ToString(), "^[a-z]+", "");
-            return name == "NULL" || name == "Empty" || Regex.IsMatch(name, @"^\d+$") ? "" : name;
+            return name == "NULL" || name == "Empty" || !Enum.IsDefined(member.GetType(), member) ? "" : name;
         }
 
         public static double Number(object box, string path)

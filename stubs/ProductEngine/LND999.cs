@@ -68,7 +68,8 @@ namespace ProductEngine
 
         /// <summary>
         /// Writes a row's answers: plain names into the next result entry, "query.x" into the query,
-        /// "results1.x" into the next result date, "lives.x" etc. into every occurrence in use.
+        /// "results1.x" into the next result date, "lives.x" etc. into every occurrence in use and
+        /// "+benefits.x" etc. into a new occurrence.
         /// </summary>
         internal static void Apply(object cma, Row row)
         {
@@ -78,8 +79,10 @@ namespace ProductEngine
                 int dot = answer.Key.IndexOf('.');
                 string group = dot < 0 ? "results" : answer.Key.Substring(0, dot), name = answer.Key.Substring(dot + 1);
                 if (group == "query") { Fields.Set(cma, answer.Key, answer.Value); continue; }
+                bool append = group.StartsWith("+") || group == "results" || group == "results1";
+                group = group.TrimStart('+');
                 string counter = Counters[group];
-                if (group == "results" || group == "results1")
+                if (append)
                 {
                     if (!next.ContainsKey(group))
                     {
@@ -148,7 +151,8 @@ namespace ProductEngine
         /// <summary>
         /// Each benefit's premium: sum insured x the rate of its row (annual, per 1000) for the
         /// insured life's age next birthday, sex and smoker status, spread over the payments a year,
-        /// plus its loadings (extra mortality percentages and per-mille rates).
+        /// plus its loadings (extra mortality percentages and per-mille rates); an investment
+        /// benefit's premium is the one it was given.
         /// </summary>
         static void Premiums(object cma, object error)
         {
@@ -164,7 +168,7 @@ namespace ProductEngine
                     name == "age" ? Fields.Text(cma, l + "liAgeNxtBtyNbr") : name == "sex" ? Fields.Text(cma, l + "cSexCde") : name == "smoker" ? Fields.Text(cma, l + "cSmkInd") : null);
                 if (rows.Count == 0) return;
                 double sumInsured = Fields.Number(cma, b + "dBnfSumInrAmt"), rate = rows[0].Number("rate");
-                double premium = Math.Round(sumInsured * rate / 1000 / perYear, 2);
+                double premium = rows[0]["investment"] == "Y" ? Fields.Number(cma, b + "dBnfOfcPrmAmt") : Math.Round(sumInsured * rate / 1000 / perYear, 2);
                 double loading = premium * Fields.Number(cma, l + "dExtMttLfeCvrPct") / 100 + sumInsured * Fields.Number(cma, l + "dPnnFixRteLvlAmt") / 1000 / perYear;
                 for (int j = 0; j < Fields.Count(cma, "liLodOccCnr"); j++)
                 {

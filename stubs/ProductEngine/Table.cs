@@ -73,7 +73,7 @@ namespace ProductEngine
         /// </summary>
         public static List<Row> Find(string code, string group, string package, string benefit, char company, uint date, Func<string, string> field)
         {
-            return Rows.Where(r => r.Code == code && Fits(r.Group, group) && Fits(r.Package, package) && Fits(r.Benefit, benefit)
+            return Rows.Where(r => Fits(r.Code, code) && Fits(r.Group, group) && Fits(r.Package, package) && Fits(r.Benefit, benefit)
                 && Fits(r.Company, company == '\0' ? "" : company.ToString()) && (date == 0 || (r.From <= date && date <= r.To))
                 && r.When.All(w => Fits(w.Value, field(w.Key)))).ToList();
         }
