@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 
-using Crystal.Tools;
-using Crystal.Function;
-using Crystal.Function.Structures;
 
 namespace Product.Rules
 {

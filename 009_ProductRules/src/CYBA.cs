@@ -2,9 +2,6 @@ using System;
 using System.Xml;                        // Needed by LNDWrapper component
 using System.Runtime.InteropServices;    // Needed by LNDWrapper component
 
-using ZaldalioCommon.XMLUtil;
-using ZaldalioCommon.BaseClasses;
-using ZaldalioCommon.Rules;
 
 namespace Product.Rules
 {

@@ -23,6 +23,11 @@ namespace Product.Rules
                 k++; i++;
             }
         }
+
+        public void Convert(ref char[] Cchar, string myString, int SLength)
+        {
+            Convert(ref Cchar, myString, SLength, 0);
+        }
     }
 
 }

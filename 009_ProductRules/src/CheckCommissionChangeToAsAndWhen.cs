@@ -30,7 +30,7 @@ namespace Product.Rules
         public UInt32 Output_ResultCount;
         public char ReplacementCommissionChangeToAsAndWhen;
 
-        public void Execute(ref Extern.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             int ret = Populate(ref _Error);
             if (ret != LNDWrapper.ERROR_CALL_SUCESSFUL)

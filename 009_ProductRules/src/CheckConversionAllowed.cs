@@ -42,7 +42,7 @@ namespace Product.Rules
         /// Errors are reported only through _Error. On an early return the outputs keep whatever
         /// values they held before, so callers must check _Error and not the outputs.
         /// </summary>
-        public void Execute(ref Extern.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             int ret = Populate(ref _Error);
             if (ret != LNDWrapper.ERROR_CALL_SUCESSFUL)

@@ -1,5 +1,3 @@
-using xpc;
-using LNDBase;
 
 // ##PAGE: CheckConversionIsAnAlteration
 

@@ -28,7 +28,7 @@ namespace Product.Rules
         public char Output_DrarovexIndicator;
 
 
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (Populate(ref _Error) != 0)
             {

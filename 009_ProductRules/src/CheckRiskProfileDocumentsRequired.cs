@@ -1,6 +1,3 @@
-using LNRogue_Base;
-using cmanet_wrapperC;
-using cmanetCLI;
 using Product.Rules.Util;
 
 namespace Product.Rules

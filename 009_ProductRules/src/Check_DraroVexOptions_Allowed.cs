@@ -36,7 +36,7 @@ namespace Product.Rules
         public char Output_OB_Allowed = 'Y';
         public char Output_PV_Allowed = 'Y';
 
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
 
 

@@ -26,15 +26,20 @@ namespace Product.Rules
         /// m_subt is not reset here, so a subscript from an earlier SetError2 or engine error stays
         /// in place.
         /// </summary>
-        public void SetError(int _code, string _description, string _module, string _field, long _sqlCode, string _detail)
+        public void SetError(long _code, string _description, string _module, string _field, long _sqlCode, string _detail)
         {
 
-            m_code = _code;
+            m_code = (int)_code;
             m_description = Utils.TrimS(_description);
             m_module = Utils.TrimS(_module);
             m_field = Utils.TrimS(_field);
             m_sqlCode = _sqlCode;
             m_detail = Utils.TrimS(_detail);
+        }
+
+        public void SetError(int _code, string _description, string _module, string _field)
+        {
+            SetError(_code, _description, _module, _field, 0, "");
         }
 
         public void SetError2(int _code, string _description, string _module, string _field, long _sqlCode, string _detail, int _subt)

@@ -26,7 +26,7 @@ namespace Product.Rules
 
         public char Output_AllowConversionIndicator;
 
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (!InputsValid(ref _Error))
             {
@@ -55,7 +55,7 @@ namespace Product.Rules
         /// <summary>
         /// First failing field sets error 1000 and stops before Populate.
         /// </summary>
-        public bool InputsValid(ref ERP.Classes.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

@@ -24,7 +24,7 @@ namespace Product.Rules
 
         public double Output_CashBackBonusMultiplier;
 
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (Populate(ref _Error) != 0)
             {

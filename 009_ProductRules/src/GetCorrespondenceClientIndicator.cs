@@ -36,7 +36,7 @@ namespace Product.Rules
 
 
 
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (!InputsValid(ref _Error))
             {
@@ -74,7 +74,7 @@ namespace Product.Rules
         /// <summary>
         /// Validates the quote date and package codes only; IntermediaryNumber is not checked.
         /// </summary>
-        public bool InputsValid(ref ERP.Classes.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

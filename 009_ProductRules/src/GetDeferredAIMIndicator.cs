@@ -50,7 +50,7 @@ namespace Product.Rules
         public char Output_DeferredAIMIndicator;
 
 
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (!InputsValid(ref _Error))
             {
@@ -79,7 +79,7 @@ namespace Product.Rules
         /// Char inputs are checked against 0, the default char value, so an unset indicator or code
         /// is rejected before the engine runs.
         /// </summary>
-        public bool InputsValid(ref ERP.Classes.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

@@ -129,7 +129,7 @@ namespace Product.Rules
         /// Order matters: validate, then Populate, then set the function code, then run the engine.
         /// The function code is set after Populate, so Populate cannot overwrite it.
         /// </summary>
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (!InputsValid(ref _Error))
             {
@@ -170,7 +170,7 @@ namespace Product.Rules
         /// Only the quote date and the two package codes are checked; the first failure sets error
         /// 1000 naming the field and stops.
         /// </summary>
-        public bool InputsValid(ref ERP.Classes.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

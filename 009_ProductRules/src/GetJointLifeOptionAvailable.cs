@@ -68,7 +68,7 @@ namespace Product.Rules
         /// <summary>
         /// No input validation runs; errors come only from Populate or the engine.
         /// </summary>
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (Populate(ref _Error) != 0)
             {

@@ -1,8 +1,5 @@
 using System;
-using System.Data.SqlClient;
 
-using LNDAdaptor;
-using Level8RulesExecutionLibrary;
 
 namespace Product.Rules
 {

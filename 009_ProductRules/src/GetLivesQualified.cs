@@ -234,14 +234,14 @@ namespace Product.Rules
 
         public double[] Lives_ExistingObsaNiaHospitalCashAmount
         {
-            get { return LIVES_ExistingObsaNiaHospitalCashAmount; }
-            set { LIVES_ExistingObsaNiaHospitalCashAmount = value; }
+            get { return LIVES_ExistingMetropolitanLifeHospitalCashAmount; }
+            set { LIVES_ExistingMetropolitanLifeHospitalCashAmount = value; }
         }
 
         public double[] Lives_ExistingObsaNiaMajorMedicalAmount
         {
-            get { return LIVES_ExistingObsaNiaMajorMedicalAmount; }
-            set { LIVES_ExistingObsaNiaMajorMedicalAmount = value; }
+            get { return LIVES_ExistingMetropolitanLifeMajorMedicalAmount; }
+            set { LIVES_ExistingMetropolitanLifeMajorMedicalAmount = value; }
         }
 
         public double[] Lives_ExistingOtherMajorMedicalAmount
@@ -276,20 +276,20 @@ namespace Product.Rules
 
         public double[] Lives_ExistingObsaNiaDOAAmount
         {
-            get { return LIVES_ExistingObsaNiaDOAAmount; }
-            set { LIVES_ExistingObsaNiaDOAAmount = value; }
+            get { return LIVES_ExistingMetropolitanLifeDOAAmount; }
+            set { LIVES_ExistingMetropolitanLifeDOAAmount = value; }
         }
 
         public double[] Lives_ExistingObsaNiaLumpSumDisabilityAmount
         {
-            get { return LIVES_ExistingObsaNiaLumpSumDisabilityAmount; }
-            set { LIVES_ExistingObsaNiaLumpSumDisabilityAmount = value; }
+            get { return LIVES_ExistingMetropolitanLifeLumpSumDisabilityAmount; }
+            set { LIVES_ExistingMetropolitanLifeLumpSumDisabilityAmount = value; }
         }
 
         public double[] Lives_ExistingObsaNiaAccidentAmount
         {
-            get { return LIVES_ExistingObsaNiaAccidentAmount; }
-            set { LIVES_ExistingObsaNiaAccidentAmount = value; }
+            get { return LIVES_ExistingMetropolitanLifeAccidentAmount; }
+            set { LIVES_ExistingMetropolitanLifeAccidentAmount = value; }
         }
 
         public char[] Lives_SocialEconomicRaterCode

@@ -42,7 +42,7 @@ namespace Product.Rules
         /// <summary>
         /// No input validation runs; Populate is the first step.
         /// </summary>
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
 
             if (Populate(ref _Error) != 0)

@@ -44,7 +44,7 @@ namespace Product.Rules
         public double Output_CurrentMedicalAmountLife2;
         public double Output_CurrentAIDSCoverAmountLife2;
 
-        public void Execute(ref Extern.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (!InputsValid(ref _Error)) return;
 
@@ -69,7 +69,7 @@ namespace Product.Rules
         /// package code, BenefitCount must be nonzero and the benefit code, term, entry date and
         /// per-benefit quote date arrays must be non-empty.
         /// </summary>
-        public bool InputsValid(ref Extern.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

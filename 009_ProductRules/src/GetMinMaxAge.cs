@@ -71,11 +71,11 @@ namespace Product.Rules
         public uint Output_MaxAge;
 
 
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             ERRORSTRUCT errorSTR = new ERRORSTRUCT();
 
-            ERP.Classes.ErrorStructure localError = new ERP.Classes.ErrorStructure();
+            ErrorStructure localError = new ErrorStructure();
 
             LND999_PRGLOBAL_VRB v999VRB = new LND999_PRGLOBAL_VRB();
 

@@ -15,7 +15,7 @@ namespace Product.Rules
         public UInt32 Output_ResultCount;
         public char[] Output_PackageClassClientType;
 
-        public void Execute(ref Extern.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (!InputsValid(ref _Error)) return;
 
@@ -40,7 +40,7 @@ namespace Product.Rules
             }
         }
 
-        public bool InputsValid(ref Extern.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

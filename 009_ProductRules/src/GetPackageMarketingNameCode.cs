@@ -1,6 +1,4 @@
 using System;
-using xpc;
-using LNDBase;
 
 // ##PAGE: GetPackageMarketingNameCode
 

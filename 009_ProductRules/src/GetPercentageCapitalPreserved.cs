@@ -17,7 +17,7 @@ namespace Product.Rules
         public double Output_MaximumPercentageCapitalPreserved;
         public double Output_PercentageCapitalPreservedIncrement;
 
-        public void Execute(ref Extern.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             // Only QuoteDate is checked. Missing package codes are left for the engine to reject.
             if (!InputsValid(ref _Error)) return;
@@ -40,7 +40,7 @@ namespace Product.Rules
             Output_PercentageCapitalPreservedIncrement = cma.query.dIcmAmt;
         }
 
-        public bool InputsValid(ref Extern.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

@@ -1,5 +1,4 @@
 using System;
-using CM=ClaimsManager;
 
 namespace Product.Rules {
 	/// <summary>

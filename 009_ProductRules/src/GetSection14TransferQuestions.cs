@@ -46,7 +46,7 @@ namespace Product.Rules
         /// No input validation runs here; missing package codes reach Populate and the engine as
         /// they are.
         /// </summary>
-        public void Execute(ref ERP.Classes.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             if (Populate(ref _Error) != 0)
             {

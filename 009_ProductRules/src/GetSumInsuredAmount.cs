@@ -1,4 +1,3 @@
-using SyroRa.EventLogging;
 
 namespace Product.Rules
 {

@@ -19,6 +19,7 @@ namespace Product.Rules
         public const Int32 LND999_MAX_RESULTS1 = 15;
         public const Int32 LND999_MAX_BNFUNITLINK = 10;
         public const Int32 LND999_MAX_LOADINGDETAIL = 5;
+        public const Int32 ERROR_CALL_SUCESSFUL = 0;
         #endregion  //Constants
 
 

@@ -74,7 +74,7 @@ namespace Product.Rules
         public string[] Output_Benefit_LifeLinkCode2;
         public string[] Output_Benefit_LifeLinkCode3;
 
-        public void Execute(ref Extern.ErrorStructure _Error)
+        public void Execute(ref ErrorStructure _Error)
         {
             // Validation runs before Populate, so a request missing a required field never reaches
             // the engine.
@@ -144,7 +144,7 @@ namespace Product.Rules
         /// at the first failure and reports only that field under error code 1000. It does not
         /// check values or whether the array lengths agree.
         /// </summary>
-        public bool InputsValid(ref Extern.ErrorStructure _Error)
+        public bool InputsValid(ref ErrorStructure _Error)
         {
             if (Q_QuoteDate == 0)
             {

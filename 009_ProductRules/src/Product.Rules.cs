@@ -386,22 +386,22 @@ public class DoBenefitValidation : LNDWrapper
 	public double[] Lives_ExistingObsaNiaHospitalCashAmount {
 		get 
 		{
-			return  LIVES_ExistingObsaNiaHospitalCashAmount;
+			return  LIVES_ExistingMetropolitanLifeHospitalCashAmount;
 		}
 		set 
 		{
-			LIVES_ExistingObsaNiaHospitalCashAmount = value;
+			LIVES_ExistingMetropolitanLifeHospitalCashAmount = value;
 		}
 	}
 
 	public double[] Lives_ExistingObsaNiaMajorMedicalAmount {
 		get 
 		{
-			return  LIVES_ExistingObsaNiaMajorMedicalAmount;
+			return  LIVES_ExistingMetropolitanLifeMajorMedicalAmount;
 		}
 		set 
 		{
-			LIVES_ExistingObsaNiaMajorMedicalAmount = value;
+			LIVES_ExistingMetropolitanLifeMajorMedicalAmount = value;
 		}
 	}
 
@@ -463,33 +463,33 @@ public class DoBenefitValidation : LNDWrapper
 	public double[] Lives_ExistingObsaNiaDOAAmount {
 		get 
 		{
-			return  LIVES_ExistingObsaNiaDOAAmount;
+			return  LIVES_ExistingMetropolitanLifeDOAAmount;
 		}
 		set 
 		{
-			LIVES_ExistingObsaNiaDOAAmount = value;
+			LIVES_ExistingMetropolitanLifeDOAAmount = value;
 		}
 	}
 
 	public double[] Lives_ExistingObsaNiaLumpSumDisabilityAmount {
 		get 
 		{
-			return  LIVES_ExistingObsaNiaLumpSumDisabilityAmount;
+			return  LIVES_ExistingMetropolitanLifeLumpSumDisabilityAmount;
 		}
 		set 
 		{
-			LIVES_ExistingObsaNiaLumpSumDisabilityAmount = value;
+			LIVES_ExistingMetropolitanLifeLumpSumDisabilityAmount = value;
 		}
 	}
 
 	public double[] Lives_ExistingObsaNiaAccidentAmount {
 		get 
 		{
-			return  LIVES_ExistingObsaNiaAccidentAmount;
+			return  LIVES_ExistingMetropolitanLifeAccidentAmount;
 		}
 		set 
 		{
-			LIVES_ExistingObsaNiaAccidentAmount = value;
+			LIVES_ExistingMetropolitanLifeAccidentAmount = value;
 		}
 	}
 

@@ -1,5 +1,3 @@
-using Dratetor.CARS;
-using cma_statpak;
 namespace Product.Rules
 {
 	/// <summary>
@@ -56,7 +54,7 @@ namespace Product.Rules
 			int i;
 			for( i=0; i<Output_ResultCount; i++ )
 			{
-				cdq_resultset_Type result;
+				LND999_RESULTS result;
 				result = cma.results[i];
 
 				char[] ch = result.szOtpRlt;
@@ -464,7 +462,7 @@ namespace Product.Rules
 			int i;
 			for( i=0;i<Output_ResultCount;i++)
 			{
-				cdq_resultset_Type result;
+				LND999_RESULTS result;
 				result = cma.results[i];
 				// The pattern type comes from szOtp003Rlt, not szOtpRlt as in
 				// GetBenefitTakenOnAvailable. The whole char array becomes the string.
