@@ -14,10 +14,14 @@ namespace ProductEngine
 {
     public static class Engine
     {
-        /// <summary>The engine's return codes: no row for the query's keys; a code it does not know.</summary>
-        public const uint NoRecordsFound = 100;
-        public const uint InvalidCode = 101;
-        public const uint InvalidInput = 102;
+        /// <summary>
+        /// The engine's return codes: a check the inputs fail; no row for the query's keys (03, the
+        /// rules' Exceptions.NO_RECORDS_FOUND); a code it does not know; an input it can't use.
+        /// </summary>
+        public const uint CheckFailed = 1;
+        public const uint NoRecordsFound = 3;
+        public const uint InvalidCode = 4;
+        public const uint InvalidInput = 5;
 
         /// <summary>Fills the boxed ERRORSTRUCT as the engine reports an error.</summary>
         internal static void Fail(object error, uint code, string description, string module, string field, string detail)

@@ -14,7 +14,7 @@ namespace ProductEngine
             Fields.Set(cma, "liRltOccCnr", 0);
             string code = Fields.Text(cma, "query.liQryFncCde");
             foreach (Row row in LND999Library.Rows(cma, error, "LND998", code, Fields.Text(cma, "query.eBasBnfCde"), null))
-                LND999Library.Apply(cma, row);
+                LND999Library.Apply(cma, row, error);
         }
     }
 }

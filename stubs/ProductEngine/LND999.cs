@@ -32,8 +32,9 @@ namespace ProductEngine
                 case 56: case 331: Premiums(cma, error); break;
                 case 58: StampDuty(cma, error); break;
                 case 12: Commission(cma, error); break;
+                case 376: CoverLimitToIncome(cma, error); break;
                 default:
-                    foreach (Row row in Rows(cma, error, "LND999", code.ToString(), Benefit(cma), null)) Apply(cma, row);
+                    foreach (Row row in Rows(cma, error, "LND999", code.ToString(), Benefit(cma), null)) Apply(cma, row, error);
                     break;
             }
         }
@@ -69,10 +70,15 @@ namespace ProductEngine
         /// <summary>
         /// Writes a row's answers: plain names into the next result entry, "query.x" into the query,
         /// "results1.x" into the next result date, "lives.x" etc. into every occurrence in use and
-        /// "+benefits.x" etc. into a new occurrence.
+        /// "+benefits.x" etc. into a new occurrence; "fail=text" fails the check (return code 1).
         /// </summary>
-        internal static void Apply(object cma, Row row)
+        internal static void Apply(object cma, Row row, object error)
         {
+            if (row["fail"] != null)
+            {
+                Engine.Fail(error, Engine.CheckFailed, row["fail"], "LND999", "", "query " + Fields.Text(cma, "query.liQryFncCde"));
+                return;
+            }
             var next = new Dictionary<string, int>();
             foreach (var answer in row.Answer)
             {
@@ -191,6 +197,28 @@ namespace ProductEngine
             Fields.Set(cma, "query.cTotPrmCngInd", Math.Abs(Fields.Number(cma, "query.dTotPrmAmt") - total) > 0.005 ? "Y" : "N");
             Fields.Set(cma, "query.dTotPrmAmt", Math.Round(total, 2));
             Fields.Set(cma, "query.dTotUnlPrmAmt", Math.Round(unloaded, 2));
+        }
+
+        /// <summary>
+        /// Check 376: each life's cover (current, pending and existing) may be at most the row's
+        /// multiple of its annual income (12 x monthly income); past it the check fails (code 1).
+        /// </summary>
+        static void CoverLimitToIncome(object cma, object error)
+        {
+            List<Row> rows = Rows(cma, error, "LND999", "376", Benefit(cma), null);
+            if (rows.Count == 0) return;
+            for (int i = 0; i < Fields.Count(cma, "liLfeOccCnr"); i++)
+            {
+                string l = "lives[" + i + "].";
+                double cover = Fields.Number(cma, l + "dCurMdcAmt") + Fields.Number(cma, l + "dPngMdcAmt") + Fields.Number(cma, l + "dExnMdcAmt");
+                double limit = rows[0].Number("multiple") * 12 * Fields.Number(cma, l + "liMthIncAmt");
+                if (cover > limit)
+                {
+                    Engine.Fail(error, Engine.CheckFailed, string.Format(CultureInfo.InvariantCulture, "Cover of life {0} exceeds {1} times its annual income", i + 1, rows[0]["multiple"]),
+                        "LND999", "liMthIncAmt", string.Format(CultureInfo.InvariantCulture, "cover {0:0.00}, limit {1:0.00}", cover, limit));
+                    return;
+                }
+            }
         }
 
         /// <summary>Stamp duty: each started unit of the package sum insured costs the row's duty.</summary>
