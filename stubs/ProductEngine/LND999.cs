@@ -59,6 +59,8 @@ namespace ProductEngine
         {
             Func<string, string> value = path => path.StartsWith("=") ? path.Substring(1) : Fields.Text(box, path);
             string group = value(groupField), package = value(packageField), company = value(companyField);
+            // A query that names a package only belongs to the package's group (rows 74).
+            if (group == "" && package != "") group = Table.Find("74", "", package, "", '\0', 0, name => "").Select(r => r["szOtpRlt"]).FirstOrDefault() ?? "";
             List<Row> rows = Table.Find(code, group, package, benefit, company == "" ? '\0' : company[0], dateField.StartsWith("=") ? 0 : (uint)Fields.Number(box, dateField),
                 name => (field == null ? null : field(name)) ?? Fields.Text(box, name.Contains(".") || module != "LND999" && module != "LND998" ? name : "query." + name));
             if (rows.Count == 0)

@@ -34,7 +34,8 @@ namespace ProductEngine
 
         public static string File
         {
-            get { return Path.Combine(Path.GetDirectoryName(typeof(Table).Assembly.Location), "ProductEngine.dat"); }
+            // CodeBase, not Location: a shadow-copied assembly's Location has no data file beside it.
+            get { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(Table).Assembly.CodeBase).LocalPath), "ProductEngine.dat"); }
         }
 
         static List<Row> Rows

@@ -1,0 +1,135 @@
+using Product.Forms;
+using Product.Rules;
+using Xunit;
+
+namespace DalroRel.Tests.ProductRules
+{
+    /// <summary>
+    /// The product rules and forms as the data layer's ProductRuleDAO calls them: inputs set on the
+    /// wrapper, Execute with an ErrorStructure, outputs read back; the engine is the stand-in.
+    /// </summary>
+    public class ProductRulesTests
+    {
+        const uint QuoteDate = 20240301;
+
+        static char[] PackageClasses(char capitalSource, char company, ErrorStructure err)
+        {
+            var rule = new GetPackageClassCodes { QuoteDate = QuoteDate, CapitalSourceCode = capitalSource, CompanyCode = company, ModeOfMarketingCode = 1 };
+            rule.Execute(ref err);
+            return rule.Output_PackageClassCodes;
+        }
+
+        [Fact]
+        public void PackageClassesFollowTheCapitalSourceAndAMissingRowIsTheEnginesError()
+        {
+            var err = new ErrorStructure();
+            Assert.Equal("LKNFCA", new string(PackageClasses('1', '1', err)));
+            Assert.Equal("AOP", new string(PackageClasses('A', '1', err)));
+            Assert.Equal(0, err.Code);
+
+            PackageClasses('1', '0', err);
+            Assert.Equal(Exceptions.NO_RECORDS_FOUND, err.Code);
+            Assert.Equal("No records found", err.Description);
+        }
+
+        [Fact]
+        public void AnUnknownPackageCodeIsTheEnginesErrorAndAKnownOneAnswers()
+        {
+            var rule = new GetPackageGroupCode { PackageCode = "7R", QuoteDate = QuoteDate };
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal(0, err.Code);
+            Assert.Equal("G7R", rule.Output_PackageGroupCode.TrimEnd('\0'));
+
+            rule = new GetPackageGroupCode { PackageCode = "QQ", QuoteDate = QuoteDate };
+            rule.Execute(ref err);
+            Assert.NotEqual(0, err.Code);
+            Assert.Equal("Invalid code", err.Description);
+        }
+
+        [Fact]
+        public void ClientAgeFollowsTheDates()
+        {
+            var rule = new CalculateClientAge { ClientDateOfBirthDate = 19800615, PolicyPremiumEntryDate = 20240301, QuoteDate = QuoteDate };
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal(44, rule.Output_ClientAge);   // 43 last birthday, nearest is 44
+            rule.ClientDateOfBirthDate = 19900101;
+            rule.Execute(ref err);
+            Assert.Equal(34, rule.Output_ClientAge);
+            Assert.Equal(0, err.Code);
+        }
+
+        static CalculatePremiums Premiums(double sumInsured, uint age, char frequency)
+        {
+            var rule = new CalculatePremiums { Lives_Count = 1, Benefit_Count = 1 };
+            rule.Query.PackageGroupCode = "G7R";
+            rule.Query.PackageCode = "7R";
+            rule.Query.BasicBenefitCode = "LV";
+            rule.Query.QuoteDate = QuoteDate;
+            rule.Query.FrequencyCode = frequency;
+            rule.Query.CompanyCode = '1';
+            rule.Life[0].AgeNextBirthdayNumber = age;
+            rule.Life[0].SexCode = 'M';
+            rule.Benefit[0].BenefitCode = "LV";
+            rule.Benefit[0].SumInsuredAmount = sumInsured;
+            rule.Benefit[0].InsuredLifeCode = 1;
+            return rule;
+        }
+
+        [Fact]
+        public void PremiumIsSumInsuredTimesTheRateOfTheAgeBandOverTheFrequency()
+        {
+            var err = new ErrorStructure();
+            var rule = Premiums(1000000, 35, '1');
+            rule.Execute(ref err);
+            Assert.Equal(0, err.Code);
+            Assert.Equal(216.67, rule.Output_Query.TotalPremiumAmount);   // 1 000 000 x 2.60 / 1000 / 12
+            Assert.Equal(2.60, rule.Output_Benefit[0].PremiumRate);
+
+            rule = Premiums(500000, 45, '0');
+            rule.Execute(ref err);
+            Assert.Equal(2450.00, rule.Output_Query.TotalPremiumAmount);  // 500 000 x 4.90 / 1000, yearly
+
+            rule = Premiums(500000, 45, '9');                             // no single premium on Dynamic Life
+            rule.Execute(ref err);
+            Assert.Equal(Exceptions.NO_RECORDS_FOUND, err.Code);
+        }
+
+        static CheckCoverLimitToIncome CoverCheck(uint monthlyIncome)
+        {
+            var rule = new CheckCoverLimitToIncome
+            {
+                PackageCode = "7R", PackageGroupCode = "G7R", QuoteDate = QuoteDate, FrequencyCode = '1', CurrentLifeCode = "1", Lives_Count = 1,
+                Lives_AgeNextBirthdayNumber = new uint[] { 40 }, Lives_LifeCode = new[] { "1" }, Lives_MonthlyIncomeAmount = new[] { monthlyIncome },
+                Lives_CurrentMedicalAmount = new[] { 2000000.0 }, Lives_PendingMedicalAmount = new[] { 0.0 }, Lives_ExistingMedicalAmount = new[] { 0.0 }
+            };
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal(rule.Output_CheckPassedIndicator == 'Y' ? 0 : 1, err.Code);
+            return rule;
+        }
+
+        [Fact]
+        public void CoverLimitCheckPassesWithinFortyTimesIncomeAndFailsPastIt()
+        {
+            Assert.Equal('Y', CoverCheck(5000).Output_CheckPassedIndicator);    // limit 2 400 000
+            var failed = CoverCheck(4000);                                       // limit 1 920 000
+            Assert.Equal('N', failed.Output_CheckPassedIndicator);
+            Assert.StartsWith("Cover of life 1 exceeds 40", failed.Output_ErrorMessage);
+        }
+
+        [Fact]
+        public void ApplicationFormTypeFollowsTheSecondLife()
+        {
+            var rule = new GetApplicationFormType { Company = '1', MethodOfMarketing = 1, NonDetSupInd = 'N', PackageCode = "7R", ProposalQuoteDate = QuoteDate, SystemTypeCode = "QX", LifeTwoExists = 'N' };
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal(new[] { "PA" }, System.Array.ConvertAll(rule.Output_ApplicationFormType, s => s.TrimEnd('\0')));
+            rule.LifeTwoExists = 'Y';
+            rule.Execute(ref err);
+            Assert.Equal(new[] { "PJ" }, System.Array.ConvertAll(rule.Output_ApplicationFormType, s => s.TrimEnd('\0')));
+            Assert.Equal(0, err.Code);
+        }
+    }
+}
