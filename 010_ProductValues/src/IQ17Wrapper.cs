@@ -1,0 +1,9 @@
+namespace Product.Values
+{
+	/// <summary>
+	/// The valuation query wrapper (Q17Wrapper, Query17). Nothing is called through it.
+	/// </summary>
+	public interface IQ17Wrapper
+	{
+	}
+}
