@@ -1,5 +1,6 @@
 using Product.Forms;
 using Product.Rules;
+using Product.Values;
 using Xunit;
 
 namespace DalroRel.Tests.ProductRules
@@ -130,6 +131,32 @@ namespace DalroRel.Tests.ProductRules
             rule.Execute(ref err);
             Assert.Equal(new[] { "PJ" }, System.Array.ConvertAll(rule.Output_ApplicationFormType, s => s.TrimEnd('\0')));
             Assert.Equal(0, err.Code);
+        }
+    
+        static CalculateCommission Commission(double premium, double reinvested)
+        {
+            var rule = new CalculateCommission();
+            rule.Input.PackageGroupCode = "G7R";
+            rule.Input.PackageCode = "7R";
+            rule.Input.BasicBenefitCode = "LV";
+            rule.Input.QuoteDate = QuoteDate;
+            rule.Input.CompanyCode = '1';
+            rule.Input.FrequencyCode = '1';
+            rule.Input.TotalPremiumAmount = premium;
+            rule.Input.CommissionReinvestPercentage = reinvested;
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal(0, err.Code);
+            return rule;
+        }
+
+        [Fact]
+        public void CommissionIsAYearsPremiumTimesTheUpfrontRateLessWhatIsReinvested()
+        {
+            Assert.Equal(2520.00, Commission(300, 0).Output.PolicyCommissionAmount);     // 300 x 12 x 70 %
+            var reinvested = Commission(300, 50);
+            Assert.Equal(1260.00, reinvested.Output.PolicyCommissionAmount);
+            Assert.Equal(15.00, reinvested.Output.TotalAsAndWhenCommissionAmount);      // 5 % of each premium
         }
     }
 }
