@@ -1,6 +1,6 @@
 // Stands in for LNDVAL.DLL, the native values engine: premium rates, commission, compulsory
 // purchase and immediate annuities, bonus history, living-annuity income and fund projections and
-// preservation fund values, computed from the call's inputs with the rates of ProductEngine.dat
+// preservation fund values and illustrative maturity values, computed from the call's inputs with the rates of ProductEngine.dat
 // (rows 3, 12, 56, ANNUITY, BONUS, PROJECTION, TAX).
 using System;
 using System.Collections.Generic;
@@ -32,7 +32,7 @@ namespace ProductEngine
         {
             double i = interest / 100, v = 1 / (1 + i);
             if (i == 0) return years;
-            return (1 - Math.Pow(v, years)) / (perYear * (Math.Pow(1 + i, 1 / perYear) - 1)) * perYear;
+            return (1 - Math.Pow(v, years)) / (perYear * (Math.Pow(1 + i, 1 / perYear) - 1));
         }
 
         /// <summary>PR_MonthlyPremium(ref PREMRATEINPUT_IN, ...): the monthly premium per 1000 sum insured.</summary>
@@ -264,6 +264,63 @@ namespace ProductEngine
             Fields.Set(output, "AllocationAmount", allocation);
             Fields.Set(output, "PPRInitialFee", Math.Round(Fields.Number(input, "dInvestmentAmount") * rates.Number("initialfee") / 100, 2));
             Fields.Set(output, "PPRCompulsoryFee", rates.Number("fundfee"));
+        }
+    
+        /// <summary>
+        /// EMV_LND717Q(ref LND717INP, ref LND717OUT, ref LND717OUT, ref LND717_EACVALUES, ...): for
+        /// each of the two images, the premiums and single premium of the package invested year by
+        /// year at the PROJECTION row's lower and higher rates less its fund fee; surrender values
+        /// less a charge running down from the row's surrender % to 0 at the end of the term,
+        /// paid-up values less the same charge, and the maturity values at the end of the term.
+        /// </summary>
+        public static void EMV_LND717Q(object[] a)
+        {
+            object input = a[0], eac = a[3], error = a[5];
+            for (int image = 0; image < 2; image++)
+            {
+                object output = a[1 + image];
+                string p = "Images[" + image + "].";
+                double monthly = Fields.Number(input, p + "Premium.dTotalPremium"), single = Fields.Number(input, p + "Premium.dSinglePremium");
+                if (monthly == 0 && single == 0) continue;
+                Row rates = LND999Library.Rows(input, error, "LNDVAL", "PROJECTION", p + "PkgInfo.ePcgGrpCde", p + "PkgInfo.ePcgCde", "", p + "PkgInfo.cCompanyCode", "=", null).FirstOrDefault();
+                if (rates == null) return;
+                int years = Math.Max(1, Math.Min(100, (int)(Fields.Number(input, p + "PkgInfo.liOrgTermMth") / 12)));
+                if (Fields.Number(input, p + "PkgInfo.liLastPolicyYear") > Fields.Number(input, p + "PkgInfo.liFirstPolicyYear"))
+                    years = Math.Min(100, (int)(Fields.Number(input, p + "PkgInfo.liLastPolicyYear") - Fields.Number(input, p + "PkgInfo.liFirstPolicyYear")));
+                double[] surrender = new double[200], paidUp = new double[200], fund = new double[1200], premiums = new double[100], charges = new double[100], maturity = new double[12];
+                for (int half = 0; half < 2; half++)
+                {
+                    double growth = rates.Number(half == 0 ? "low" : "high") / 100 - rates.Number("fundfee") / 100, value = single * (1 - rates.Number("initialfee") / 100);
+                    for (int y = 0; y < years; y++)
+                    {
+                        value = (value + monthly * 12) * (1 + growth);
+                        double charge = rates.Number("surrender") * (years - 1 - y) / years;
+                        fund[y * 2 + half] = Math.Round(value, 2);
+                        surrender[y * 2 + half] = Math.Round(value * (1 - charge / 100), 2);
+                        paidUp[y * 2 + half] = surrender[y * 2 + half];
+                        if (half == 0) { charges[y] = Math.Round(charge, 2); premiums[y] = monthly; }
+                    }
+                    maturity[half] = Math.Round(value, 2);
+                }
+                Fields.Set(output, "dFund", fund);
+                Fields.Set(output, "dPolSurrenderValue", surrender);
+                Fields.Set(output, "dPUPValue", paidUp);
+                Fields.Set(output, "dMaturityValue", maturity);
+                Fields.Set(output, "dSurrenderChargePct", charges);
+                Fields.Set(output, "dPUPChargePct", charges.ToArray());
+                Fields.Set(output, "dEarlyMaturityChargePct", charges.ToArray());
+                Fields.Set(output, "dTotalPremium", premiums);
+                Fields.Set(output, "dTotalPremiumFirstDuration", monthly * 12);
+                Fields.Set(output, "dFinalPremium", monthly);
+                if (image > 0) continue;
+                uint[] terms = { 1, 3, 5, 10 };
+                Fields.Set(eac, "liEAC_Term", terms);
+                Fields.Set(eac, "dEAC_IMC", terms.Select(t => rates.Number("fundfee")).ToArray());
+                Fields.Set(eac, "dEAC_Admin", terms.Select(t => Math.Round(rates.Number("initialfee") / t, 2)).ToArray());
+                Fields.Set(eac, "dEAC_Advice", terms.Select(t => Math.Round(rates.Number("advice") / t, 2)).ToArray());
+                Fields.Set(eac, "dEAC_Other", terms.Select(t => Math.Round(rates.Number("surrender") * Math.Max(0, years - t) / years / t, 2)).ToArray());
+                Fields.Set(eac, "dEAC_Total", terms.Select(t => Math.Round(rates.Number("fundfee") + (rates.Number("initialfee") + rates.Number("advice")) / t, 2)).ToArray());
+            }
         }
     }
 }
