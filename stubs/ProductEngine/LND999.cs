@@ -1,7 +1,8 @@
 // Stands in for LND999.DLL, the native product-rules engine: answers the query whose function code
 // the wrappers put in cma.query.liQryFncCde from the rows of ProductEngine.dat matched on the
 // query's package group, package, benefit, company and quote date, and computes what is arithmetic
-// on the inputs: client age (109), premiums (56, 331), stamp duty (58) and commission (12).
+// on the inputs: client age (109), premiums (56, 331, 171, 174, 374), stamp duty (58), commission
+// (12) and the cover-to-income check (376).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -30,6 +31,7 @@ namespace ProductEngine
             {
                 case 109: Age(cma, error); break;
                 case 56: case 331: Premiums(cma, error); break;
+                case 171: case 174: case 374: PackagePremium(cma, error, code); break;
                 case 58: StampDuty(cma, error); break;
                 case 12: Commission(cma, error); break;
                 case 376: CoverLimitToIncome(cma, error); break;
@@ -162,10 +164,10 @@ namespace ProductEngine
         /// plus its loadings (extra mortality percentages and per-mille rates); an investment
         /// benefit's premium is the one it was given.
         /// </summary>
-        static void Premiums(object cma, object error)
+        static bool Premiums(object cma, object error)
         {
             double perYear = PaymentsPerYear(cma, error);
-            if (perYear == 0) return;
+            if (perYear == 0) return false;
             double total = 0, unloaded = 0;
             for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
             {
@@ -174,7 +176,7 @@ namespace ProductEngine
                 string l = "lives[" + life + "].";
                 List<Row> rows = Rows(cma, error, "LND999", "56", Fields.Text(cma, b + "eBnfCde"), name =>
                     name == "age" ? Fields.Text(cma, l + "liAgeNxtBtyNbr") : name == "sex" ? Fields.Text(cma, l + "cSexCde") : name == "smoker" ? Fields.Text(cma, l + "cSmkInd") : null);
-                if (rows.Count == 0) return;
+                if (rows.Count == 0) return false;
                 double sumInsured = Fields.Number(cma, b + "dBnfSumInrAmt"), rate = rows[0].Number("rate");
                 double premium = rows[0]["investment"] == "Y" ? Fields.Number(cma, b + "dBnfOfcPrmAmt") : Math.Round(sumInsured * rate / 1000 / perYear, 2);
                 double loading = premium * Fields.Number(cma, l + "dExtMttLfeCvrPct") / 100 + sumInsured * Fields.Number(cma, l + "dPnnFixRteLvlAmt") / 1000 / perYear;
@@ -199,6 +201,40 @@ namespace ProductEngine
             Fields.Set(cma, "query.cTotPrmCngInd", Math.Abs(Fields.Number(cma, "query.dTotPrmAmt") - total) > 0.005 ? "Y" : "N");
             Fields.Set(cma, "query.dTotPrmAmt", Math.Round(total, 2));
             Fields.Set(cma, "query.dTotUnlPrmAmt", Math.Round(unloaded, 2));
+            return true;
+        }
+
+        /// <summary>
+        /// The premiums as 56, answered as 171 (gross premium), 174 (the basic benefits' unloaded
+        /// premium) or 374 (each benefit's package premium, the total, and the hobby 'H' and
+        /// occupational 'O' loadings).
+        /// </summary>
+        static void PackagePremium(object cma, object error, uint code)
+        {
+            if (!Premiums(cma, error)) return;
+            double basic = 0, hobby = 0, occupation = 0;
+            for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
+            {
+                string b = "benefits[" + i + "].";
+                Fields.Set(cma, b + "dPcgPrmAmt", Fields.Number(cma, b + "dBnfOfcPrmAmt"));
+                if (Fields.Text(cma, b + "cBasBnfInd") == "Y") basic += Fields.Number(cma, b + "dCstCvrAmt");
+            }
+            for (int j = 0; j < Fields.Count(cma, "liLodOccCnr"); j++)
+                for (int k = 0; k < Fields.Count(cma, "loadings[" + j + "].liLodDetOccCnr"); k++)
+                {
+                    string d = "loadings[" + j + "].loading_dtl[" + k + "].";
+                    if (Fields.Text(cma, d + "cLodTypCde") == "H") hobby += Fields.Number(cma, d + "dLodOfcPrmAmt");
+                    if (Fields.Text(cma, d + "cLodTypCde") == "O") occupation += Fields.Number(cma, d + "dLodOfcPrmAmt");
+                }
+            if (code == 374)
+            {
+                Fields.Set(cma, "query.dMinAmt", Fields.Number(cma, "query.dTotPrmAmt"));
+                Fields.Set(cma, "query.dMaxAmt", Math.Round(hobby, 2));
+                Fields.Set(cma, "query.dIcmAmt", Math.Round(occupation, 2));
+                return;
+            }
+            Fields.Set(cma, "liRltOccCnr", 1);
+            Fields.Set(cma, "results[0].dRltAmt", code == 171 ? Fields.Number(cma, "query.dTotPrmAmt") : Math.Round(basic, 2));
         }
 
         /// <summary>
