@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
-using DalroRel.ExceptionHandling;
 using DalroRel.IO.DalroRelSystemWS;
-using DalroRel.IO.DalroRelREIWS;
 using DalroRel.Model;
 using DalroRel.Model.Comms;
 using DalroRel.Model.Errors;
@@ -16,7 +14,6 @@ using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;
-using DalroRel.Util.Calculations.IncomeTax;
 using DalroRel.Util;
 using DataSync;
 using Microsoft.Win32;
@@ -52,13 +49,13 @@ namespace DalroRel.IO
 			// Source of funds '1' is fetched first. If it fails at maximum severity, the method
 			// returns before '3' is tried.
 			DalroRelResultList resultList = GetPackageClasses('1', quote, out metCorp);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// do FCI
 			IList<PackageClass> fci = null;
 			resultList.AddAll(GetPackageClasses('3', quote, out fci));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			
 			// A source of funds is added to the dictionary only when its list is not null. Both
@@ -89,7 +86,7 @@ namespace DalroRel.IO
 				resultList.AddAll(GetPackageClasses(ch, quote, out packageList));
 				// The error level is checked on the accumulated list, so a maximum-severity result
 				// from any earlier source of funds also stops the loop.
-				if (resultList.ErrorLevel == Message.MAXSEV)
+				if (resultList.ErrorLevel == Message.Severity.Error)
 					return resultList;
 
 				if (packageList != null) pkgList.Add(ch, packageList);
@@ -777,7 +774,7 @@ namespace DalroRel.IO
 
 			char[] pkgCodes;
 			DalroRelResultList resultList = ProductRuleDAO.GetPackageClassCodes(sourceOfFunds, quote, out pkgCodes);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// When the rule returns no codes, packageClassList stays null. The callers treat that
@@ -870,7 +867,7 @@ namespace DalroRel.IO
 			CharDataRange options;
 
 			resultList = GetUninsurableOptionCodes(quote, out options);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// get options
@@ -885,7 +882,7 @@ namespace DalroRel.IO
 			// do cover reduction
 			DecimalDataRange reductionRange;
 			resultList.AddAll(GetCoverReductionPercentage(quote, out reductionRange));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 
@@ -1877,7 +1874,7 @@ namespace DalroRel.IO
 			int resultCount = 0;
 			DalroRelResultList resultList = ProductRuleDAO.GetBenefitTakenOnAvailable(curQuote, curBenefitDetail.ProductRelationCode.Val,
 				out takenOnCodes, out resultCount);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			if ((takenOnCodes != null) && (takenOnCodes.Length > 0))
@@ -1943,7 +1940,7 @@ namespace DalroRel.IO
 							curBenefitDetail.ProductRelationCode.Val, curBenefit.TakeOnCode.Val,
 							out benefitsAvaible, out BenefitApproved, out childHCApproved, out childMMApproved, out parentFuneralApproved,
 							out resultCount);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			if ((benefitsAvaible != null) && (benefitsAvaible.Length > 0))
@@ -3629,7 +3626,7 @@ namespace DalroRel.IO
 			// Determine which Payment Frequency codes are available for a specific quote
 			char[] pfc = new char[] { };
 			resultList.AddAll(GetPaymentFrequency(quote, out pfc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			// Load the payment frequency list
 			IList<DataPair> frequencyCodeList;
@@ -3646,7 +3643,7 @@ namespace DalroRel.IO
 			// Determine which Client Policy Type codes are available for a specific quote
 			char[] pcc = new char[] { };
 			resultList.AddAll(GetClientPolicyTypeOptions(quote, out pcc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			// Load the policy type list
 			IList<DataPair> policyTypesList;
@@ -3663,7 +3660,7 @@ namespace DalroRel.IO
 			// Determine which mode of payment codes to display for the current quote
 			char[] mopc = new char[] { };
 			resultList.AddAll(GetModeOfPaymentCodes(quote, out mopc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			// Load the mode of payment list
 			IList<DataPair> mopList;
@@ -3693,7 +3690,7 @@ namespace DalroRel.IO
 			// Determine if the Level of Cover selection is needed
 			CharDataRange levelChoice;
 			resultList.AddAll(GetLevelOfCover(quote, out levelChoice));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			IList<DataPair> lolList;
 			if (levelChoice.ValidValues == null || levelChoice.ValidValues.Length == 0)
@@ -3709,7 +3706,7 @@ namespace DalroRel.IO
 			// Determine which types of AIM codes to display for the current quote
 			char[] aimc = new char[] { };
 			resultList.AddAll(GetAIMTypeOptions(quote, out aimc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 
@@ -3728,7 +3725,7 @@ namespace DalroRel.IO
 			// Determine which AIM premium increase types to display for the current quote
 			char[] aimic = new char[] { };
 			resultList.AddAll(GetAIMPremiumCoverTypes(quote, out aimic));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 
@@ -3786,7 +3783,7 @@ namespace DalroRel.IO
 			data.CoverReductionList = new decimal[] { };
 			DecimalDataRange reductionRange;
 			resultList.AddAll(GetCoverReductionPercentage(quote, out reductionRange));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			data.CoverReductionList = reductionRange.ValidValues;
 
@@ -3812,7 +3809,7 @@ namespace DalroRel.IO
 			DalroRelResultList optionsResultList = GetUninsurableOptionCodes(quote, out options);
 			// A failure of the uninsurable option rule returns only that rule's results, so
 			// messages already gathered in resultList are not passed on.
-			if (optionsResultList.ErrorLevel == Message.MAXSEV)
+			if (optionsResultList.ErrorLevel == Message.Severity.Error)
 				return optionsResultList;
 
 			// get options
@@ -4684,7 +4681,7 @@ namespace DalroRel.IO
 
 			CharDataRange options;
 			DalroRelResultList resultList = GetUninsurableOptionCodes(currQuote, out options);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// get options
@@ -4698,12 +4695,12 @@ namespace DalroRel.IO
 			// do cover reduction
 			DecimalDataRange reductionRange;
 			resultList.AddAll(GetCoverReductionPercentage(currQuote, out reductionRange));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			int[] funds;
 			resultList.AddAll(GetInvestmentFundAvailabilty(currQuote, out funds));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			IList<InvestmentFundRiskProfileData> fundRiskProfileList = new List<InvestmentFundRiskProfileData>();
@@ -5114,7 +5111,7 @@ namespace DalroRel.IO
 			// Determine which package codes are available
 			char[] sof;
 			resultList.AddAll(GetAvailableSourceOfFunds(currQuote, out sof));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			IList<DataPair> sofList;
 			// No available source of funds gives an empty list plus the "no packages" message.

@@ -8,7 +8,6 @@ using DalroRel.Model.Comms;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
-using DalroRel.Model.Party;
 using DalroRel.Util;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;

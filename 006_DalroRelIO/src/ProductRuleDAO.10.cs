@@ -6,12 +6,8 @@ using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.Container;
 using DalroRel.Model.ProductRuleHelper;
-using DalroRel.Principal;
 using DalroRel.Util;
 using DalroRel.Util.Message;
-using IBatisNet.DataMapper;
-using IBatisNet.DataMapper.Configuration;
-using DalroRel.ObjectFactory;
 
 namespace DalroRel.IO
 {

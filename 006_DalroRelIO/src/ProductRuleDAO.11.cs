@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using IBatisNet.DataMapper;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Util;
-using DalroRel.Util.Exceptions;
 using Product.Rules;
 using DalroRel.Model.Map;
 using DalroRel.Util.Containers;

@@ -1,24 +1,18 @@
 using System;
 using System.Collections.Generic;
 using DalroRel.Util;
-using DalroRel.Util.Reflection;
 #if !CPPEXPORT
 using log4net;
-using IBatisNet.DataMapper;
-using IBatisNet.Common.Utilities;
 #endif
 using DalroRel.Model;
 using DalroRel.Util.Containers;
 using DalroRel.Model.Container;
-using DalroRel.Util.Services;
-using DalroRel.IO.ControlFiles;
 using DalroRel.Model.Errors;
 using DalroRel.Model.ProductRuleHelper;
 using DalroRel.Util.Message;
 using Product.Rules;
 using Product.Forms;
 using Product.Values;
-using DalroRel.Model.Transactions;
 
 namespace DalroRel.IO
 {
@@ -216,7 +210,7 @@ namespace DalroRel.IO
                     RecurringClaim rClaim = benefit.RecurringClaim;
                     if (rClaim != null && rClaim.ClaimTypeCode != null && rClaim.ClaimTypeCode.HasValue)
                     {
-                        Money instalmentAmount = rClaim.Installment;
+                        DataItem<decimal> instalmentAmount = rClaim.Installment;
                         input.Annuity_BenefitInstalmentAmount[ptr] = (double)instalmentAmount.Val;
                         input.Annuity_ClaimFrequencyCode[ptr] = rClaim.FrequencyCode;
                         input.Annuity_IncomeTaxPercentage[ptr] = (double)rClaim.IncomeTaxPercentage.Val;

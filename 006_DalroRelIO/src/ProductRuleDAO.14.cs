@@ -5,8 +5,6 @@ using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.ProductRuleHelper;
-using DalroRel.Model.Structure;
-using DalroRel.Model.Structure.Reference_Lookup;
 using DalroRel.Util;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;

@@ -195,9 +195,9 @@ namespace DalroRel.IO
 			rule.CompanyCode = currQuote.CompanyCode.Val;
 
 			//determine the current life code
-			if (currBenefitCode == BenefitCode.HC && (AbstractBO)currQuote.Benefits.HC != null)
+			if (currBenefitCode == Constants.HC_BENEFIT && (AbstractBO)currQuote.Benefits.HC != null)
 				rule.CurrentLifeCode = currQuote.Benefits.HC.BenefitDetailList[0].ProductRelationCode;
-			else if (currBenefitCode == BenefitCode.MM && (AbstractBO)currQuote.Benefits.MM != null)
+			else if (currBenefitCode == Constants.MM_BENEFIT && (AbstractBO)currQuote.Benefits.MM != null)
 				rule.CurrentLifeCode = currQuote.Benefits.MM.BenefitDetailList[0].ProductRelationCode;
 			else
 				rule.CurrentLifeCode = currProductRelationCode;
@@ -246,7 +246,7 @@ namespace DalroRel.IO
 
 				foreach (Benefit b in currQuote.Benefits)
 				{
-					if (b.BenefitCode == BenefitCode.MM)
+					if (b.BenefitCode == Constants.MM_BENEFIT)
 					{
 						// Only the first MM benefit and the first HC benefit go into the rule
 						// arrays. Later ones of the same code are skipped before benIndex
@@ -254,7 +254,7 @@ namespace DalroRel.IO
 						if (mmCounter > 0) continue;
 						mmCounter++;
 					}
-					if (b.BenefitCode == BenefitCode.HC)
+					if (b.BenefitCode == Constants.HC_BENEFIT)
 					{
 						if (hcCounter > 0) continue;
 						hcCounter++;
@@ -267,7 +267,7 @@ namespace DalroRel.IO
 
 					// KV and FP carry no client detail list. They get a fixed life link code and
 					// the first life's stored age next birthday in place of a calculated one.
-					if (b.BenefitCode != BenefitCode.KV && b.BenefitCode != BenefitCode.FP)
+					if (b.BenefitCode != Constants.KV_BENEFIT && b.BenefitCode != Constants.FP_BENEFIT)
 					{
 						if (b.BenefitDetailList != null && b.BenefitDetailList.Count > 0)
 						{
@@ -297,12 +297,12 @@ namespace DalroRel.IO
 							}
 						}
 					}
-					else if (b.BenefitCode == BenefitCode.KV)
+					else if (b.BenefitCode == Constants.KV_BENEFIT)
 					{
 						rule.Benefit_LifeLinkCode1[benIndex] = "M00";
 						rule.Benefit_AgeNextBirthdayNumber[benIndex] = (uint)currQuote.InsuredLives.FirstLife.AgeNextBirthday.Val;
 					}
-					else if (b.BenefitCode == BenefitCode.FP)
+					else if (b.BenefitCode == Constants.FP_BENEFIT)
 					{
 						rule.Benefit_LifeLinkCode1[benIndex] = "I00";
 						rule.Benefit_AgeNextBirthdayNumber[benIndex] = (uint)currQuote.InsuredLives.FirstLife.AgeNextBirthday.Val;
@@ -363,7 +363,7 @@ namespace DalroRel.IO
 
 				foreach (Benefit b in currQuote.Benefits)
 				{
-					if (b.BenefitCode == BenefitCode.MM)
+					if (b.BenefitCode == Constants.MM_BENEFIT)
 					{
 						// As in GetPremiumIncreasePercentage, only the first MM and the first HC
 						// benefit are sent. The result filter below matches on benefitNb, so a
@@ -372,7 +372,7 @@ namespace DalroRel.IO
 						if (mmCounter > 0) continue;
 						mmCounter++;
 					}
-					if (b.BenefitCode == BenefitCode.HC)
+					if (b.BenefitCode == Constants.HC_BENEFIT)
 					{
 						if (hcCounter > 0) continue;
 						hcCounter++;
@@ -390,7 +390,7 @@ namespace DalroRel.IO
 					else
 						rule.Benefit_SumInsuredAmount[benIndex] = (double)b.SumInsured.Val;
 
-					if (b.BenefitCode != BenefitCode.KV && b.BenefitCode != BenefitCode.FP)
+					if (b.BenefitCode != Constants.KV_BENEFIT && b.BenefitCode != Constants.FP_BENEFIT)
 					{
 						if (b.BenefitDetailList != null && b.BenefitDetailList.Count > 0)
 						{
@@ -413,11 +413,11 @@ namespace DalroRel.IO
 							}
 						}
 					}
-					else if (b.BenefitCode == BenefitCode.KV)
+					else if (b.BenefitCode == Constants.KV_BENEFIT)
 					{
 						rule.Benefit_LifeLinkCode1[benIndex] = "M00";
 					}
-					else if (b.BenefitCode == BenefitCode.FP)
+					else if (b.BenefitCode == Constants.FP_BENEFIT)
 					{
 						rule.Benefit_LifeLinkCode1[benIndex] = "I00";
 					}
@@ -476,7 +476,7 @@ namespace DalroRel.IO
 		/// <param name="defaultValue">The payout pattern default value.</param>
 		/// <returns></returns>
 		internal static DalroRelResultList GetPayoutPatternDefaultValues(Quote currQuote, string currBenefitCode, string currBenefitTakenOnCode
-			, out ProductRuleHelper.PayoutPatternDefaultValue defaultValue)
+			, out Model.ProductRuleHelper.PayoutPatternDefaultValue defaultValue)
 		{
 			DalroRelResultList messages = new DalroRelResultList();
 
@@ -489,7 +489,7 @@ namespace DalroRel.IO
 			rule.PackageCode = currQuote.PackageCode;
 			rule.PackageGroupCode = currQuote.PackageGroupCode;
 
-			defaultValue = new ProductRuleHelper.PayoutPatternDefaultValue();
+			defaultValue = new Model.ProductRuleHelper.PayoutPatternDefaultValue();
 
 			if (currQuote.Benefits != null && currQuote.Benefits.Count > 0)
 			{
@@ -498,14 +498,14 @@ namespace DalroRel.IO
 				int hcCounter = 0;
 				foreach (Benefit b in currQuote.Benefits)
 				{
-					if (b.BenefitCode == BenefitCode.MM)
+					if (b.BenefitCode == Constants.MM_BENEFIT)
 					{
 						// As in the other rules, only the first MM and the first HC benefit are
 						// sent, so benIndex stays contiguous.
 						if (mmCounter > 0) continue;
 						mmCounter++;
 					}
-					if (b.BenefitCode == BenefitCode.HC)
+					if (b.BenefitCode == Constants.HC_BENEFIT)
 					{
 						if (hcCounter > 0) continue;
 						hcCounter++;
@@ -514,7 +514,7 @@ namespace DalroRel.IO
 					rule.Benefit_BasicBenefitIndicator[benIndex] = Formatter.AsChar(b.IsBasicBenefit);
 					rule.Benefit_BenefitCode[benIndex] = b.BenefitCode;
 					rule.Benefit_BenefitTaken001Code[benIndex] = GetTakenOnCode(b.TakeOnCode);
-					if (b.BenefitCode != BenefitCode.KV && b.BenefitCode != BenefitCode.FP)
+					if (b.BenefitCode != Constants.KV_BENEFIT && b.BenefitCode != Constants.FP_BENEFIT)
 					{
 						if (b.BenefitDetailList != null && b.BenefitDetailList.Count > 0)
 						{
@@ -537,11 +537,11 @@ namespace DalroRel.IO
 							}
 						}
 					}
-					else if (b.BenefitCode == BenefitCode.KV)
+					else if (b.BenefitCode == Constants.KV_BENEFIT)
 					{
 						rule.Benefit_LifeLinkCode1[benIndex] = "M00";
 					}
-					else if (b.BenefitCode == BenefitCode.FP)
+					else if (b.BenefitCode == Constants.FP_BENEFIT)
 					{
 						rule.Benefit_LifeLinkCode1[benIndex] = "I00";
 					}
@@ -635,7 +635,7 @@ namespace DalroRel.IO
 			// in the other methods.
 			foreach (Benefit b in currQuote.Benefits)
 			{
-				if (b.BenefitCode.Val == BenefitCode.LV)
+				if (b.BenefitCode.Val == Constants.LV_BENEFIT)
 				{
 					if ((AbstractBO)b.RecurringClaim != null)
 					{
@@ -644,7 +644,7 @@ namespace DalroRel.IO
 						rule.Input.WholeLifeEscalationRate = (double)b.RecurringClaim.IncreaseInPaymentPercentage.Val;
 					}
 				}
-				else if (b.BenefitCode.Val == BenefitCode.L1)
+				else if (b.BenefitCode.Val == Constants.L1_BENEFIT)
 				{
 					if ((AbstractBO)b.RecurringClaim != null)
 					{

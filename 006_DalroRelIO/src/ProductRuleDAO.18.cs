@@ -107,14 +107,14 @@ namespace DalroRel.IO
 
             // currQuote.Benefits is used here before the null check further down, so a quote with
             // no Benefits collection fails at this point for HC or MM codes.
-            if (currBenefitCode == BenefitCode.HC && currQuote.Benefits.HC != null)
+            if (currBenefitCode == Constants.HC_BENEFIT && currQuote.Benefits.HC != null)
             {
                 // Only the first detail of the HC benefit supplies the current life code, and
                 // currProductRelationCode is ignored here; an HC benefit with an empty
                 // BenefitDetailList would throw.
                 prd.CurrentLifeCode = currQuote.Benefits.HC.BenefitDetailList[0].ProductRelationCode;
             }
-            else if (currBenefitCode == BenefitCode.MM && currQuote.Benefits.MM != null)
+            else if (currBenefitCode == Constants.MM_BENEFIT && currQuote.Benefits.MM != null)
             {
                 prd.CurrentLifeCode = currQuote.Benefits.MM.BenefitDetailList[0].ProductRelationCode;
             }
@@ -148,7 +148,7 @@ namespace DalroRel.IO
                 //HC只加一次
                 foreach (Benefit benefit in currQuote.Benefits)
                 {
-                    if (benefit.BenefitCode == BenefitCode.MM)
+                    if (benefit.BenefitCode == Constants.MM_BENEFIT)
                     {
                         // Only the first MM benefit goes into the rule arrays; later MM benefits
                         // are skipped without using a slot, so idx1 and BenefitCount count
@@ -158,7 +158,7 @@ namespace DalroRel.IO
                         else
                             mmCount++;
                     }
-                    if (benefit.BenefitCode == BenefitCode.HC)
+                    if (benefit.BenefitCode == Constants.HC_BENEFIT)
                     {
                         if (hcCount > 0)
                             continue;
@@ -180,7 +180,7 @@ namespace DalroRel.IO
                     }
 
                     //if not KV/FP, deal with life link code that maybe multiple
-                    if (benefit.BenefitCode != BenefitCode.KV && benefit.BenefitCode != BenefitCode.FP)
+                    if (benefit.BenefitCode != Constants.KV_BENEFIT && benefit.BenefitCode != Constants.FP_BENEFIT)
                     {
                         if ((null != benefit.BenefitDetailList) && (benefit.BenefitDetailList.Count > 0))
                         {
@@ -203,13 +203,13 @@ namespace DalroRel.IO
                     else
                     {
                         //assign life link code by java code
-                        if (benefit.BenefitCode == BenefitCode.KV)
+                        if (benefit.BenefitCode == Constants.KV_BENEFIT)
                         {
                             // KV and FP benefits never read their BenefitDetailList; they always
                             // get a fixed life link code in slot 1 and nothing in slots 2 and 3.
                             prd.Benefit_LifeLinkCode1[idx1] = "M00";
                         }
-                        else if (benefit.BenefitCode == BenefitCode.FP)
+                        else if (benefit.BenefitCode == Constants.FP_BENEFIT)
                         {
                             prd.Benefit_LifeLinkCode1[idx1] = "I00";
                         }
@@ -319,14 +319,14 @@ namespace DalroRel.IO
                 int hcCnt2 = 0;
                 foreach (Benefit benefit in currQuote.Benefits)
                 {
-                    if (benefit.BenefitCode == BenefitCode.MM)
+                    if (benefit.BenefitCode == Constants.MM_BENEFIT)
                     {
                         if (mmCnt > 0)
                             continue;
                         else
                             mmCnt++;
                     }
-                    if (benefit.BenefitCode == BenefitCode.HC)
+                    if (benefit.BenefitCode == Constants.HC_BENEFIT)
                     {
                         if (hcCnt2 > 0)
                             continue;
@@ -347,7 +347,7 @@ namespace DalroRel.IO
                     prd.Benefit_BenefitTaken001Code[idx1] = GetTakenOnCode(benefit.TakeOnCode);
 
                     //if not KV/FP, deal with life link code that maybe multiple
-                    if (benefit.BenefitCode != BenefitCode.KV && benefit.BenefitCode != BenefitCode.FP)
+                    if (benefit.BenefitCode != Constants.KV_BENEFIT && benefit.BenefitCode != Constants.FP_BENEFIT)
                     {
                         if ((null != benefit.BenefitDetailList) && (benefit.BenefitDetailList.Count > 0))
                         {
@@ -378,11 +378,11 @@ namespace DalroRel.IO
                     else
                     {
                         //assign life link code by java code
-                        if (benefit.BenefitCode == BenefitCode.KV)
+                        if (benefit.BenefitCode == Constants.KV_BENEFIT)
                         {
                             prd.Benefit_LifeLinkCode1[idx1] = "M00";
                         }
-                        else if (benefit.BenefitCode == BenefitCode.FP)
+                        else if (benefit.BenefitCode == Constants.FP_BENEFIT)
                         {
                             prd.Benefit_LifeLinkCode1[idx1] = "I00";
                         }
@@ -470,14 +470,14 @@ namespace DalroRel.IO
                 //HC只加一次
                 foreach (Benefit benefit in currQuote.Benefits)
                 {
-                    if (benefit.BenefitCode == BenefitCode.MM)
+                    if (benefit.BenefitCode == Constants.MM_BENEFIT)
                     {
                         if (mmCount > 0)
                             continue;
                         else
                             mmCount++;
                     }
-                    if (benefit.BenefitCode == BenefitCode.HC)
+                    if (benefit.BenefitCode == Constants.HC_BENEFIT)
                     {
                         if (hcCount > 0)
                             continue;
@@ -490,7 +490,7 @@ namespace DalroRel.IO
                     prd.Benefit_BenefitTaken001Code[idx1] = GetTakenOnCode(benefit.TakeOnCode);
 
                     //if not KV/FP, deal with life link code that maybe multiple
-                    if (benefit.BenefitCode != BenefitCode.KV && benefit.BenefitCode != BenefitCode.FP)
+                    if (benefit.BenefitCode != Constants.KV_BENEFIT && benefit.BenefitCode != Constants.FP_BENEFIT)
                     {
                         if ((null != benefit.BenefitDetailList) && (benefit.BenefitDetailList.Count > 0))
                         {
@@ -511,11 +511,11 @@ namespace DalroRel.IO
                     else
                     {
                         //assign life link code by java code
-                        if (benefit.BenefitCode == BenefitCode.KV)
+                        if (benefit.BenefitCode == Constants.KV_BENEFIT)
                         {
                             prd.Benefit_LifeLinkCode1[idx1] = "M00";
                         }
-                        else if (benefit.BenefitCode == BenefitCode.FP)
+                        else if (benefit.BenefitCode == Constants.FP_BENEFIT)
                         {
                             prd.Benefit_LifeLinkCode1[idx1] = "I00";
                         }
@@ -616,14 +616,14 @@ namespace DalroRel.IO
                 int hcCount = 0;
                 foreach (Benefit benefit in currQuote.Benefits)
                 {
-                    if (benefit.BenefitCode == BenefitCode.MM)
+                    if (benefit.BenefitCode == Constants.MM_BENEFIT)
                     {
                         if (mmCount > 0)
                             continue;
                         else
                             mmCount++;
                     }
-                    if (benefit.BenefitCode == BenefitCode.HC)
+                    if (benefit.BenefitCode == Constants.HC_BENEFIT)
                     {
                         if (hcCount > 0)
                             continue;

@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.IO.WSInterface.WebIntegrator;
 using DataSync;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Calculation;
 using DalroRel.Model.Map;
-using DalroRel.Model.ValueObjects;
 using DalroRel.Util.Containers;
 using DalroRel.Util;
 using DalroRel.Util.Message;
 using Product.Rules;
-using PayOutPattern = DalroRel.Model.PayOutPattern;
-using LOG = DalroRel.Util.Logger.DalroRelLogger;
-using DalroRel.WebReferences.QuoteCalcService;
-using DalroRel.WebReferences.RGBaseService;
 namespace DalroRel.IO
 {
     public partial class ProductRuleDAO

@@ -12,12 +12,7 @@ using Product.Values;
 using Product.Forms;
 
 using MV = Product.Values;
-using MFOVR = DalroRel.Model.OfficeValueReferenceValues;
 using log4net;
-using DalroRel.Exceptions;
-using IBatisNet.Common;
-using IBatisNet.DataMapper;
-using IBatisNet.DataMapper.Scope;
 using DalroRel.Model.Map;
 
 namespace DalroRel.IO

@@ -6,12 +6,9 @@ using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Util;
-using DalroRel.Util.Constants;
 using DalroRel.Util.Containers;
-using DalroRel.Util.Extensions;
 using Product.Rules;
 using log4net;
-using IBatisNet.DataMapper.Exceptions;
 
 namespace DalroRel.IO
 {

@@ -6,10 +6,6 @@ using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Model.Errors;
 using Product.Rules;
-using mqApiParty = DalroRel.WebReferences.mqApiParty;
-using mqApiInsurable = DalroRel.WebReferences.mqApiInsurable;
-using DalroRel.Util.Calendar;
-using DalroRel.Reports.Model;
 using DalroRel.Model.Map;
 
 

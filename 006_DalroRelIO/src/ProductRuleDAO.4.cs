@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using DalroRel.IO.CIATransactionDAOTableAdapters;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Reinsurance;
-using DalroRel.Reports.Model;
 using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.WebReferences;
@@ -257,8 +254,8 @@ namespace DalroRel.IO
             }
             catch (Exception ex)
             {
-                log.Error("PopulateOccupationalLoading failed, error message below:");
-                log.Error(ex);
+                LOG.Error("PopulateOccupationalLoading failed, error message below:");
+                LOG.Error(ex);
                 // Rethrowing with "throw ex" resets the stack trace to this line. The original
                 // trace survives only in the log entry above.
                 throw ex;
@@ -467,8 +464,8 @@ namespace DalroRel.IO
             }
             catch (Exception ex)
             {
-                log.Error("GetLivesCoveredOption failed, error message below:");
-                log.Error(ex);
+                LOG.Error("GetLivesCoveredOption failed, error message below:");
+                LOG.Error(ex);
                 throw ex;
             }
         }
@@ -646,8 +643,8 @@ namespace DalroRel.IO
             }
             catch (Exception ex)
             {
-                log.Error("GetMortalityGuaranteeTerm failed, error message below:");
-                log.Error(ex);
+                LOG.Error("GetMortalityGuaranteeTerm failed, error message below:");
+                LOG.Error(ex);
                 throw ex;
             }
         }
@@ -766,8 +763,8 @@ namespace DalroRel.IO
             }
             catch (Exception ex)
             {
-                log.Error("GetMortalityGuaranteeTerm failed, error message below:");
-                log.Error(ex);
+                LOG.Error("GetMortalityGuaranteeTerm failed, error message below:");
+                LOG.Error(ex);
                 throw ex;
             }
         }
@@ -847,8 +844,8 @@ namespace DalroRel.IO
             }
             catch (Exception ex)
             {
-                log.Error("GetNonMedicalLimits failed, error message below:");
-                log.Error(ex);
+                LOG.Error("GetNonMedicalLimits failed, error message below:");
+                LOG.Error(ex);
                 throw ex;
             }
         }

@@ -5,9 +5,7 @@ using DalroRel.Util;
 using Product.Rules;
 using DalroRel.Util.Message;
 using DalroRel.Model.Errors;
-using DalroRel.Exceptions;
 using ProductValues = Product.Values;
-using DalroRel.Reports.Model;
 using DalroRel.Util.Containers;
 
 namespace DalroRel.IO

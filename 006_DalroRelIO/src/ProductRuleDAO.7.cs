@@ -4,13 +4,8 @@ using System.Collections.Generic;
 
 using DalroRel.Util;
 using DalroRel.Util.Message;
-using DalroRel.Utility;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Reports.Model;
-using DalroRel.IO.BenefitRuleService;
-using DalroRel.IO.PackageRuleService;
-using DalroRel.IO.PolicyRuleService;
 using Product.Rules;
 using Product.Values;
 using Product.Forms;

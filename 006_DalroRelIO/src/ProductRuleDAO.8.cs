@@ -3,7 +3,6 @@ using Product.Rules;
 using DalroRel.Model.Errors;
 using DalroRel.Model;
 using DalroRel.Model.Container;
-using DalroRel.Util.Log;
 using log4net;
 using DalroRel.Util;
 using Rule = Product.Rules;
