@@ -2122,7 +2122,7 @@ namespace DalroRel.IO
 
 			string xmlString = string.Empty;
 			REIWebService.transferType transferObject = null;
-			resultList.AddAll(TransferMapper.Map(transferInput, ref transferObject));
+			resultList.AddAll(TransferMapper.Map(transferInput, out transferObject));
 
 			if (resultList.HasError || transferObject == null)
 			{
@@ -2130,7 +2130,7 @@ namespace DalroRel.IO
 				return string.Empty;
 			}
 
-			resultList.AddAll(TransferMapper.Serialize_MetCap(transferObject, ref xmlString));
+			resultList.AddAll(TransferMapper.Serialize_MetCap(transferObject, out xmlString));
 
 			// An empty serialised string counts as a failure, just as a null string does.
 			if (resultList.HasError || xmlString == null || xmlString.Length == 0)
@@ -2686,7 +2686,7 @@ namespace DalroRel.IO
 				return resultList;
 			}
 
-			resultList.AddAll(callObject.GetConversionDetails(conversionInput, ref conversionOutput, ref ignoreMinTransferAmount));
+			resultList.AddAll(callObject.GetConversionDetails(conversionInput, out conversionOutput, out ignoreMinTransferAmount));
 
 			return resultList;
 		}
@@ -2733,7 +2733,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetPortfolioDownload(downloadInput, ref clientList));
+			resultList.AddAll(callObject.GetPortfolioDownload(downloadInput, out clientList));
 
 			return resultList;
 		}
@@ -2762,7 +2762,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetFlipDownload(downloadInput, ref intermediary, ref clientList, ref portfolio));
+			resultList.AddAll(callObject.GetFlipDownload(downloadInput, out intermediary, out clientList, out portfolio));
 
 			return resultList;
 		}
@@ -2791,7 +2791,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetPrintOfferDownload(downloadInput, ref intermediary, ref clientList, ref portfolio));
+			resultList.AddAll(callObject.GetPrintOfferDownload(downloadInput, out intermediary, out clientList, out portfolio));
 
 			return resultList;
 		}
@@ -2820,7 +2820,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetQuoteHODownload(downloadInput, ref intermediary, ref clientList, ref portfolio));
+			resultList.AddAll(callObject.GetQuoteHODownload(downloadInput, out intermediary, out clientList, out portfolio));
 
 			return resultList;
 		}
@@ -2844,7 +2844,7 @@ namespace DalroRel.IO
 				return resultList;
 			}
 
-			resultList.AddAll(callObject.SearchClientOnClientDetails(searchInput, ref clientList));
+			resultList.AddAll(callObject.SearchClientOnClientDetails(searchInput, out clientList));
 
 
 			return resultList;
@@ -2869,7 +2869,7 @@ namespace DalroRel.IO
 				return resultList;
 			}
 
-			resultList.AddAll(callObject.SearchClientOnPolicyNb(searchInput, ref clientList));
+			resultList.AddAll(callObject.SearchClientOnPolicyNb(searchInput, out clientList));
 
 			return resultList;
 		}
@@ -4296,7 +4296,7 @@ namespace DalroRel.IO
 			// Unlike the download methods, this one makes no null check before using the call
 			// object.
 			REI.AbstractWSCall callObject = MakeWSCallObject();
-			resultList.AddAll(callObject.CheckVersionExpiry(versionNb, userSignon, password, ref daysLeft));
+			resultList.AddAll(callObject.CheckVersionExpiry(versionNb, userSignon, password, out daysLeft));
 
 			return resultList;
 		}
@@ -4532,7 +4532,7 @@ namespace DalroRel.IO
 
 			REI.AbstractWSCall callObject = MakeWSCallObject();
 
-			resultList.AddAll(callObject.GetNewInterestRateCodes(userSignon, password, ref codesList));
+			resultList.AddAll(callObject.GetNewInterestRateCodes(userSignon, password, out codesList));
 
 			// codesList must be set by the call when no error is reported, since its Length is
 			// read here. An empty array saves nothing.
@@ -4849,7 +4849,7 @@ namespace DalroRel.IO
 
 						String patchCriterionValue = null;
 						//Get GUID from online
-						resultList.AddAll(callObject.GetPatchUpdateGUID(userSignon, password, currentVersion, ref patchCriterionValue));
+						resultList.AddAll(callObject.GetPatchUpdateGUID(userSignon, password, currentVersion, out patchCriterionValue));
 
 						//Test if GUID different
 						if (patchCriterionValue != null && !patchCriterionValue.Equals(lastGUID))

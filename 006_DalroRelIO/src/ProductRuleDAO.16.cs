@@ -393,7 +393,7 @@ namespace DalroRel.IO
 			// Only the first result row is used. The date arrives as yyyyMMdd text and is trimmed
 			// before parsing, so a value of 20240315 gives the suffix "(V032024)".
 			DateTime	testDate = new DateTime();
-			if (getApplicationFormVR.Output_ResultCount > 0 && Formatter.TryParseDate(Formatter.Trim(getApplicationFormVR.Output_FormVersionDate[0].ToString()), "yyyyMMdd", ref testDate))
+			if (getApplicationFormVR.Output_ResultCount > 0 && Formatter.TryParseDate(Formatter.Trim(getApplicationFormVR.Output_FormVersionDate[0].ToString()), "yyyyMMdd", out testDate))
 			{
 				formVersionDate = testDate;
 				applicationFormVersion = Formatter.Trim(getApplicationFormVR.Output_AvailableApplicationForm[0]) + "(V" + testDate .ToString("MMyyyy") + ")";

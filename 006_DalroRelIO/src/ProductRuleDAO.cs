@@ -721,7 +721,7 @@ namespace DalroRel.IO
             DateTime dateSwap = default(DateTime);
             // This is the reverse of MakeProdRuleDate. Numbers that do not parse as yyyyMMdd give
             // DateTime.MinValue instead of an exception.
-            if (!Formatter.TryParseDate(Formatter.Trim(date.ToString()), "yyyyMMdd", ref dateSwap))
+            if (!Formatter.TryParseDate(Formatter.Trim(date.ToString()), "yyyyMMdd", out dateSwap))
             {
                 return DateTime.MinValue;
             }

@@ -311,8 +311,8 @@ namespace DalroRel.IO
 			string polNumber = currQuote.PolicyNb.Val;
 			try
 			{
-				result.AddAll(ExportMapper.Map(currQuote, userSignon, ref service));
-				result.AddAll(ExportMapper.Serialize(service, ref xmlString));
+				result.AddAll(ExportMapper.Map(currQuote, userSignon, out service));
+				result.AddAll(ExportMapper.Serialize(service, out xmlString));
 			}
 			catch
 			{
