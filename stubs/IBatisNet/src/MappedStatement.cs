@@ -1,0 +1,114 @@
+// Stand-in for the iBATIS.NET DataMapper's statement, result map and type lookup (internal parts of IBatisNet.DataMapper).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+using IBatisNet.DataMapper.TypeHandlers;
+
+namespace IBatisNet.DataMapper
+{
+    /// <summary>
+    /// One statement of a sqlmap: its SQL with #path# (or #path,handler=Alias#) parameters, and
+    /// how its rows map onto objects.
+    /// </summary>
+    internal class MappedStatement
+    {
+        public readonly string Id;
+        public string Sql;
+        public Type ResultClass;
+        public string ResultMapId;
+        public Type ListClass;
+        public string SelectKeySql;
+        public string SelectKeyProperty;
+        public Type SelectKeyClass;
+
+        public MappedStatement(string id)
+        {
+            Id = id;
+        }
+    }
+
+    /// <summary>
+    /// A result class with columns that map through a type handler (or onto another property);
+    /// columns it does not list map onto the property path named by the column.
+    /// </summary>
+    internal class ResultMap
+    {
+        public readonly Type Class;
+        public readonly IDictionary<string, ResultProperty> Columns = new Dictionary<string, ResultProperty>(StringComparer.OrdinalIgnoreCase);
+
+        public ResultMap(Type resultClass)
+        {
+            Class = resultClass;
+        }
+    }
+
+    internal class ResultProperty
+    {
+        public readonly string Property;
+        public readonly ITypeHandlerCallback Handler;
+
+        public ResultProperty(string property, ITypeHandlerCallback handler)
+        {
+            Property = property;
+            Handler = handler;
+        }
+    }
+
+    /// <summary>
+    /// Resolves the class names of the sqlmaps: aliases, the short names of simple types, and
+    /// assembly-qualified names.
+    /// </summary>
+    internal class TypeResolver
+    {
+        private readonly IDictionary<string, string> m_aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private readonly IDictionary<string, ITypeHandlerCallback> m_handlers = new Dictionary<string, ITypeHandlerCallback>(StringComparer.OrdinalIgnoreCase);
+
+        private static readonly IDictionary<string, Type> s_simple = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "int", typeof(int) }, { "Int32", typeof(int) }, { "long", typeof(long) }, { "short", typeof(short) },
+            { "string", typeof(string) }, { "char", typeof(char) }, { "decimal", typeof(decimal) },
+            { "double", typeof(double) }, { "bool", typeof(bool) }, { "boolean", typeof(bool) },
+            { "DateTime", typeof(DateTime) }, { "date", typeof(DateTime) }, { "Guid", typeof(Guid) },
+            { "object", typeof(object) }, { "map", typeof(System.Collections.Hashtable) },
+            { "hashtable", typeof(System.Collections.Hashtable) }
+        };
+
+        public void AddAlias(string alias, string typeName)
+        {
+            m_aliases[alias] = typeName;
+        }
+
+        public Type Resolve(string name)
+        {
+            string aliased;
+            if (m_aliases.TryGetValue(name, out aliased))
+                name = aliased;
+            Type type;
+            if (s_simple.TryGetValue(name, out type))
+                return type;
+            type = Type.GetType(name, false);
+            if (type == null)
+            {
+                // A name without its assembly: look through the loaded assemblies.
+                type = AppDomain.CurrentDomain.GetAssemblies()
+                    .Select(a => a.GetType(name, false)).FirstOrDefault(t => t != null);
+            }
+            if (type == null)
+                throw new Configuration.ConfigurationException("The class " + name + " could not be found.");
+            return type;
+        }
+
+        public ITypeHandlerCallback Handler(string name)
+        {
+            ITypeHandlerCallback handler;
+            if (!m_handlers.TryGetValue(name, out handler))
+            {
+                handler = (ITypeHandlerCallback)Activator.CreateInstance(Resolve(name), true);
+                m_handlers[name] = handler;
+            }
+            return handler;
+        }
+    }
+}
