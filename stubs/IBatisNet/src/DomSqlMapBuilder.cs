@@ -85,7 +85,7 @@ namespace IBatisNet.DataMapper.Configuration
             {
                 XmlElement element = (XmlElement)node;
                 MappedStatement statement = new MappedStatement(element.GetAttribute("id"));
-                statement.Sql = Text(element);
+                statement.Element = element;
                 if (element.HasAttribute("resultClass"))
                     statement.ResultClass = types.Resolve(element.GetAttribute("resultClass"));
                 if (element.HasAttribute("resultMap"))
@@ -96,7 +96,7 @@ namespace IBatisNet.DataMapper.Configuration
                 XmlElement selectKey = (XmlElement)element.GetElementsByTagName("selectKey")[0];
                 if (selectKey != null)
                 {
-                    statement.SelectKeySql = Text(selectKey);
+                    statement.SelectKeySql = selectKey.InnerText.Trim();
                     statement.SelectKeyProperty = selectKey.GetAttribute("property");
                     statement.SelectKeyClass = types.Resolve(selectKey.HasAttribute("resultClass") ? selectKey.GetAttribute("resultClass") : "int");
                 }
@@ -106,17 +106,6 @@ namespace IBatisNet.DataMapper.Configuration
             }
         }
 
-        /// <summary>
-        /// The SQL text of a statement: its text and CDATA parts, without the selectKey element.
-        /// </summary>
-        private static string Text(XmlElement element)
-        {
-            System.Text.StringBuilder sql = new System.Text.StringBuilder();
-            foreach (XmlNode child in element.ChildNodes)
-                if (child.NodeType == XmlNodeType.Text || child.NodeType == XmlNodeType.CDATA)
-                    sql.Append(child.Value);
-            return sql.ToString().Trim();
-        }
     }
 
     public class ConfigurationException : Exception

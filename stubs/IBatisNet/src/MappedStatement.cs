@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Xml;
 
 using IBatisNet.DataMapper.TypeHandlers;
 
@@ -15,7 +16,7 @@ namespace IBatisNet.DataMapper
     internal class MappedStatement
     {
         public readonly string Id;
-        public string Sql;
+        public XmlElement Element;
         public Type ResultClass;
         public string ResultMapId;
         public Type ListClass;
@@ -26,6 +27,35 @@ namespace IBatisNet.DataMapper
         public MappedStatement(string id)
         {
             Id = id;
+        }
+
+        /// <summary>
+        /// The SQL text for a parameter object: the statement's text, with the parts inside
+        /// &lt;isNotEmpty property="path"&gt; kept only when the value there is neither null nor an
+        /// empty string or list (&lt;isEmpty&gt; the other way round); selectKey is left out.
+        /// </summary>
+        public string Sql(object parameter, Func<object, string, object> getPath)
+        {
+            System.Text.StringBuilder sql = new System.Text.StringBuilder();
+            Append(Element, sql, parameter, getPath);
+            return sql.ToString().Trim();
+        }
+
+        private static void Append(XmlElement element, System.Text.StringBuilder sql, object parameter, Func<object, string, object> getPath)
+        {
+            foreach (XmlNode child in element.ChildNodes)
+            {
+                if (child.NodeType == XmlNodeType.Text || child.NodeType == XmlNodeType.CDATA)
+                    sql.Append(child.Value);
+                else if (child.Name == "isNotEmpty" || child.Name == "isEmpty")
+                {
+                    object value = getPath(parameter, ((XmlElement)child).GetAttribute("property"));
+                    bool empty = value == null || "".Equals(value)
+                                 || (value is System.Collections.ICollection && ((System.Collections.ICollection)value).Count == 0);
+                    if (empty == (child.Name == "isEmpty"))
+                        Append((XmlElement)child, sql, parameter, getPath);
+                }
+            }
         }
     }
 

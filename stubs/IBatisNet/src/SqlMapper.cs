@@ -103,7 +103,7 @@ namespace IBatisNet.DataMapper
             DbConnection connection = session != null ? session.Connection : Open();
             try
             {
-                using (DbCommand command = Command(connection, session, statement.Sql, parameter))
+                using (DbCommand command = Command(connection, session, statement.Sql(parameter, GetPath), parameter))
                 {
                     return work(command);
                 }
@@ -164,11 +164,14 @@ namespace IBatisNet.DataMapper
         }
 
         /// <summary>
-        /// The rows keyed by the value at keyProperty (a property path) of each.
+        /// The rows (in an object of the statement's listClass when it names one) keyed by the value at keyProperty (a property path) of each.
         /// </summary>
         public IDictionary<K, V> QueryForDictionary<K, V>(string statementName, object parameterObject, string keyProperty)
         {
-            IDictionary<K, V> dictionary = new Dictionary<K, V>();
+            MappedStatement statement = Statement(statementName);
+            IDictionary<K, V> dictionary = statement.ListClass != null
+                ? (IDictionary<K, V>)Activator.CreateInstance(statement.ListClass, true)
+                : new Dictionary<K, V>();
             foreach (V row in QueryForList<V>(statementName, parameterObject))
                 dictionary[(K)ConvertTo(GetPath(row, keyProperty), typeof(K))] = row;
             return dictionary;
