@@ -289,7 +289,8 @@ namespace IBatisNet.DataMapper
         {
             DbParameter parameter = command.CreateParameter();
             parameter.ParameterName = "@p" + command.Parameters.Count;
-            if (value == null)
+            // A NUL char and DateTime.MinValue are the unset values of char and date properties.
+            if (value == null || (value is char && (char)value == '\0') || (value is DateTime && (DateTime)value == DateTime.MinValue))
                 value = DBNull.Value;
             else if (value is char)
                 value = value.ToString();
