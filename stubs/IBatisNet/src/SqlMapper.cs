@@ -362,11 +362,11 @@ namespace IBatisNet.DataMapper
 
         /// <summary>
         /// The value at a dotted property path of the object; the object itself when it is a
-        /// simple value; null when the object or a step on the path is null.
+        /// simple value or an array; null when the object or a step on the path is null.
         /// </summary>
         private static object GetPath(object target, string path)
         {
-            if (target == null || IsSimple(target.GetType()))
+            if (target == null || IsSimple(target.GetType()) || target is Array)
                 return target;
             if (target is IDictionary)
                 return ((IDictionary)target)[path];
