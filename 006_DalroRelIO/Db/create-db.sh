@@ -6,6 +6,7 @@ db="${1:?usage: create-db.sh DATABASE_FILE}"
 here="$(cd "$(dirname "$0")" && pwd)"
 if [ ! -e "$db" ]; then
   mkdir -p "$(dirname "$db")"
+  rm -f "$db.tmp"
   cat "$here/schema.sql" "$here/lookups.sql" | sqlite3 -bail "$db.tmp"
   mv "$db.tmp" "$db"
 fi
