@@ -249,6 +249,7 @@ namespace DalroRel.Reports.Model
         Illustration,
         BenefitSummaryOnly,
         Application,
+        PendingApproved,
     }
 
     public enum FundCode

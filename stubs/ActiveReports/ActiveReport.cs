@@ -97,6 +97,9 @@ namespace DataDynamics.ActiveReports
         public object DataSource { get; set; }
         /// <summary>Script text the designer keeps with the report; the stand-in runs no scripts.</summary>
         public string Script { get; set; }
+        /// <summary>The number of the page being printed while the report runs.</summary>
+        public int PageNumber { get { return writer == null ? 0 : writer.PageNumber; } }
+        private PageWriter writer;
 
         public void Run() { Run(false); }
 
@@ -104,7 +107,7 @@ namespace DataDynamics.ActiveReports
         public void Run(bool syncDocument)
         {
             Document.Document doc = new Document.Document();
-            PageWriter writer = new PageWriter(this, doc);
+            PageWriter writer = this.writer = new PageWriter(this, doc);
             try
             {
                 writer.StartPage();
@@ -118,6 +121,7 @@ namespace DataDynamics.ActiveReports
 
         internal void RunInto(PageWriter writer)
         {
+            this.writer = writer;
             if (ReportStart != null) ReportStart(this, EventArgs.Empty);
             if (DataInitialize != null) DataInitialize(this, EventArgs.Empty);
 
@@ -198,6 +202,8 @@ namespace DataDynamics.ActiveReports
         private bool inPageSection;
 
         public PageWriter(ActiveReport master, Document.Document doc) { this.master = master; this.doc = doc; }
+
+        public int PageNumber { get { return doc.Pages.Count; } }
 
         private float Capacity
         {

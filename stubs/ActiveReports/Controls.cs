@@ -149,6 +149,8 @@ namespace DataDynamics.ActiveReports
         public SizeModes SizeMode { get; set; }
         public PictureAlignment PictureAlignment { get; set; }
         public Color LineColor { get; set; }
+        public float LineWeight { get; set; }
+        public string HyperLink { get; set; }
     }
 
     /// <summary>Runs another report in place, where its section prints.</summary>

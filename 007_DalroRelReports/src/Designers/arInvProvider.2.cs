@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DalroRel.Reports.Classes;
 using DalroRel.Reports.Model;
 
 #endregion

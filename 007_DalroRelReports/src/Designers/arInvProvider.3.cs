@@ -1,4 +1,3 @@
-using DalroRel.Reports.Scripts;
 
 namespace DalroRel.Reports.Designers
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Data;
 using DataDynamics.ActiveReports.Document;
 
 namespace DalroRel.Reports.Designers

@@ -1556,7 +1556,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             if (this.CurrentQuote.PackageClass.Code == "P")
             {
                 this.grpAA1.Visible = true;
-                this.SubReport_AA1.Report = new AA2_FutureChoiceInvestmentPlan(this.CurrentQuote);
+                this.SubReport_AA1.Report = new SubReports.Section_A.AA2_FutureChoiceInvestmentPlan(this.CurrentQuote);
             }
 
             if (this.CurrentQuote.ConvertedPolicies.Count > 0)

@@ -9,12 +9,12 @@ namespace DalroRel.Reports.SubReports.EAC_Section_F
             if (CurrentQuote.PackageClass.Code == "P")
             {
                 grpF3A.Visible = true;
-                SubReport_F3A.Report = new DalroRel.Reports.SubReports.Section_F.v26_16.F6_PreservationPlan(CurrentQuote);
+                SubReport_F3A.Report = new DalroRel.Reports.SubReports.EAC_Section_F.F6_PreservationPlan(CurrentQuote);
             }
             else if (CurrentQuote.PackageGroupCode == "GURO")
             {
                 grpF3A.Visible = true;
-                SubReport_F3A.Report = new DalroRel.Reports.SubReports.Section_F.v88_76.F3A_URO(CurrentQuote);
+                SubReport_F3A.Report = new DalroRel.Reports.SubReports.EAC_Section_F.F3A_URO(CurrentQuote);
             }
             else if (((CurrentQuote.CountryCode.Code == "ZAF") && (CurrentQuote.IsNewCommissionStructure)) &&
                       ((CurrentQuote.PackageGroupCode == "G7E") || (CurrentQuote.PackageGroupCode == "G7R") || (CurrentQuote.PackageGroupCode == "G7H") || (CurrentQuote.PackageGroupCode == "G7D") || (CurrentQuote.PackageGroupCode == "G4F") || (CurrentQuote.PackageGroupCode == "GURA")) || (CurrentQuote.ProposalTypeCode.Code == "F") && ((CurrentQuote.PackageGroupCode == "G7E") || (CurrentQuote.PackageGroupCode == "G7R") || (CurrentQuote.PackageGroupCode == "G7H") || (CurrentQuote.PackageGroupCode == "G7D")) && (CurrentQuote.CountryCode.Code == "ZAF"))
@@ -27,7 +27,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_F
                 {
                     grpF3A.Visible = true;
 
-                    SubReport_F3A.Report = new DalroRel.Reports.SubReports.Section_F.v50_38.F3_PolicyChargesAndFees(CurrentQuote);
+                    SubReport_F3A.Report = new DalroRel.Reports.SubReports.EAC_Section_F.F3_PolicyChargesAndFees(CurrentQuote);
                     DisplayLoyaltyBonus();
                 }
             }
@@ -40,21 +40,21 @@ namespace DalroRel.Reports.SubReports.EAC_Section_F
                     || CurrentQuote.PackageGroupCode == "G7H" || CurrentQuote.PackageGroupCode == "G7D")
                 {
                     grpF5.Visible = true;
-                    SubReport_F5.Report = new DalroRel.Reports.SubReports.Section_F.v54_42.F10_EarlyTerminationCharges(CurrentQuote);
+                    SubReport_F5.Report = new DalroRel.Reports.SubReports.EAC_Section_F.F10_EarlyTerminationCharges(CurrentQuote);
                 }
             }
 
             if (CurrentQuote.PackageClass.Code == "P")
             {
                 grpF20.Visible = true;
-                SubReport_F20.Report = new DalroRel.Reports.SubReports.Section_F.v26_16.F20_FinancialAdviserServices(CurrentQuote);
+                SubReport_F20.Report = new DalroRel.Reports.SubReports.EAC_Section_F.F20_FinancialAdviserServices(CurrentQuote);
             }
             // Classes P and F never get the remuneration section, even under the new commission
             // structure.
             if (CurrentQuote.IsNewCommissionStructure && CurrentQuote.PackageClass.Code != "P" && CurrentQuote.PackageClass.Code != "F")
             {
                 grpF30.Visible = true;
-                SubReport_F30.Report = new DalroRel.Reports.SubReports.RemunerationOfIntermediary.v88_76.F30_RemunerationOfIntermediary(CurrentQuote);
+                SubReport_F30.Report = new DalroRel.Reports.SubReports.EAC_Section_F.F30_RemunerationOfIntermediary(CurrentQuote);
             }
         }
 

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DalroRel.Reports.Model;
-using DalroRel.Reports.Controls;
 
 namespace DalroRel.Reports.SubReports.EAC_Section_G
 {

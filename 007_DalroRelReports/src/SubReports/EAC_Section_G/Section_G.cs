@@ -5,7 +5,6 @@ using DDCssLib;
 using DalroRel.Reports.Model;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
 
 namespace DalroRel.Reports.SubReports.EAC_Section_G
 {

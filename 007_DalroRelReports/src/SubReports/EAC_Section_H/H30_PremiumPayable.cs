@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
 using System.Collections.Generic;
 
 using DalroRel.Reports.Util;

@@ -7,8 +7,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DalroRel.Reports.Model;
 using DalroRel.Reports.Util;
-using DalroRel.Reports.Constant;
-using DalroRel.Reports.HtmlTools;
 
 namespace DalroRel.Reports.SubReports.Section_A
 {

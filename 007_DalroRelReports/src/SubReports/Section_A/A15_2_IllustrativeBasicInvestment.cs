@@ -1,5 +1,4 @@
 using DataDynamics.ActiveReports;
-using DalroRel.Reports.Helpers;
 using DalroRel.Reports.Model;
 using System.Collections.Generic;
 using System.Web;

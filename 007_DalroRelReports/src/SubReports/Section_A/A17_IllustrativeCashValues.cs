@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Resources;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DalroRel.Reports.Properties;
 
 namespace DalroRel.Reports.SubReports.Section_A
 {

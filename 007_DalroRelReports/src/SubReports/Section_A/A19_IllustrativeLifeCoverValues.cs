@@ -1,6 +1,5 @@
 using DalroRel.Reports.Model;
 using DDCssLib;
-using DalroRel.Reports.DataView;
 using System;
 using System.CodeDom;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using DalroRel.Reports.Util;
-using DalroRel.Reports.SpecialReports;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

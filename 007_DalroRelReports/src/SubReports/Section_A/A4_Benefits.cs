@@ -6,7 +6,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 using DalroRel.Reports.Model;
-using DalroRel.Reports.Resources;
 using DalroRel.Reports.Util;
 
 namespace DalroRel.Reports.SubReports.Section_A

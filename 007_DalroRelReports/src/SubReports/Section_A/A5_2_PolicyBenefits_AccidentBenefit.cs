@@ -149,7 +149,7 @@ namespace DalroRel.Reports.SubReports.Section_A
 
 				Fields["BenPremium"].Value = policyBenefits[counter].ClientBenefitDetails[0].Premium.ToString();
 
-				DateTime dob = policyBenefits[counter].ClientBenefitDetails[0].InsuredLife.Client.DOB;
+				DateTime dob = ((Person)policyBenefits[counter].ClientBenefitDetails[0].InsuredLife.Client).DOB;
 				Fields["BenDOB"].Value = dob.ToString("dd MMMM yyy");
                 
 				eArgs.EOF = false;

@@ -108,7 +108,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                 // benefit with no details throws here.
                 this.Fields["BenLife"].Value = this.policyBenefits[this.counter].ClientBenefitDetails[0].InsuredLife.Client.DisplayName;
                 this.Fields["BenSum"].Value = this.policyBenefits[this.counter].SumInsured;
-                DateTime dob = this.policyBenefits[this.counter].ClientBenefitDetails[0].InsuredLife.Client.DOB;
+                DateTime dob = ((Person)this.policyBenefits[this.counter].ClientBenefitDetails[0].InsuredLife.Client).DOB;
                 this.Fields["BenDOB"].Value = dob.ToString("dd MMMM yyy");
                 // A zero term leaves BenTerm unset for this row; the Detail_Format check then
                 // prints "-".

@@ -434,7 +434,7 @@ namespace DalroRel.Reports.SubReports.Section_A
 							m_hospitalBenefit.BenTerm = (int)CurrentQuote.Benefits[j].BenefitTerm / 12;
 						else
 							m_hospitalBenefit.BenTerm = (int)CurrentQuote.Benefits[j].BenefitTerm;
-						DateTime dtCStart2 = CurrentQuote.Benefits[j].ClientBenefitDetails[i].InsuredLife.Client.DOB;
+						DateTime dtCStart2 = ((Person)CurrentQuote.Benefits[j].ClientBenefitDetails[i].InsuredLife.Client).DOB;
 						// Prints a date like "05 March 1980"; "yyy" gives at least three year
 						// digits, so four-digit years are unchanged.
 						m_hospitalBenefit.BenDOB = dtCStart2.ToString("dd MMMM yyy");

@@ -57,12 +57,12 @@ namespace DalroRel.Reports.SubReports.Section_A
             // leaves both subreports without a report.
             if ((this.CurrentQuote.PackageGroupCode == "GURA" && this.CurrentQuote.ProposalTypeCode.Code != "F") || CurrentQuote.PackageGroupCode == "G7R") 
 			{
-                sarRetireBnf1.Report = new Section_A.SubReports.A6_Sub_RetireBenefit1(this.CurrentQuote);
+                sarRetireBnf1.Report = new A6_Sub_RetireBenefit1(this.CurrentQuote);
 			}
 
 			if(this.CurrentQuote.PackageGroupCode == "GURA" || CurrentQuote.PackageGroupCode == "G7R") 
 			{
-				sarRetireBnf2.Report = new Section_A.SubReports.A6_Sub_RetireBenefit2(this.CurrentQuote);
+				sarRetireBnf2.Report = new A6_Sub_RetireBenefit2(this.CurrentQuote);
 			}
 		}
 

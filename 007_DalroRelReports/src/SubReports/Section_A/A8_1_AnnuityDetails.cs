@@ -4,7 +4,6 @@ using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using ReportsRes = DalroRel.Reports.Resources.ReportResources;
 
 namespace DalroRel.Reports.SubReports.Section_A
 {

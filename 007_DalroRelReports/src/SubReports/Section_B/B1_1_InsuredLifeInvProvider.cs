@@ -2,7 +2,6 @@
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
 using DalroRel.Reports.Model;
 using DalroRel.Reports.Util;
 

@@ -4,12 +4,9 @@ using System;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Toc;
 using System.Data;
 using System.Data.SqlClient;
-using DalroRel.Reports.Core;
 using DalroRel.Reports.Model;
-using DalroRel.Reports.Functions;
 
 #endregion
 

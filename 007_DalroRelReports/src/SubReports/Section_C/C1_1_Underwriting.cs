@@ -68,28 +68,28 @@ namespace DalroRel.Reports.SubReports.Section_C
 		/// </summary>
 		private void DoForLife1()
 		{
-			this.fldProposalLabel.Text = DalroRel.Reports.Resources.ReportsRes.C1_ProposalLabel;
-			this.lblMedicalRequirements.Text = DalroRel.Reports.Resources.ReportsRes.C1_MedicalRequirements;
+			this.fldProposalLabel.Text = DalroRel.Reports.ReportsRes.C1_ProposalLabel;
+			this.lblMedicalRequirements.Text = DalroRel.Reports.ReportsRes.C1_MedicalRequirements;
 
 			string proposalInfo = "";
 			if (CurrentQuote.UnderwritingLife1.InsurabilityFull == true)
 			{
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection;
 				// Package "1U" never gets the medical questions text under full insurability for
 				// this life.
 				if (CurrentQuote.PackageCode.Code != "1U" && CurrentQuote.UnderwritingLife1.UndergoMedical == true)
 				{
 					if (this.CurrentQuote.PackageCode.Code == "F1" || this.CurrentQuote.PackageCode.Code == "F2" || this.CurrentQuote.PackageCode.Code == "F3")
-						proposalInfo = proposalInfo + DalroRel.Reports.Resources.ReportsRes.C1_MedicalQuestions1;
+						proposalInfo = proposalInfo + DalroRel.Reports.ReportsRes.C1_MedicalQuestions1;
 					else
-						proposalInfo = proposalInfo + DalroRel.Reports.Resources.ReportsRes.C1_MedicalQuestions2;
+						proposalInfo = proposalInfo + DalroRel.Reports.ReportsRes.C1_MedicalQuestions2;
 				}
 				this.fldUnderwritingProposal.Text = proposalInfo;
 			}
 			else if (CurrentQuote.UnderwritingLife1.InsurabilityAbbreviated == true)
 			{
 
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection2;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection2;
                 // For brand names tagged "(NM)", "(CU)" or "(ST)", the text depends only on
                 // whether there is a sum assured. The package and medical flags are ignored for
                 // these brands.
@@ -97,31 +97,31 @@ namespace DalroRel.Reports.SubReports.Section_C
                 {
                     if (GetInitialSumAssured() != 0)
                     {
-                       proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection1;
+                       proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection1;
                     }
                     else
                     {
-                        proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection2;
+                        proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection2;
                     }
                 }
                 else
                 {
 				    if (this.CurrentQuote.PackageCode.Code == "1U")
-					    proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection;
+					    proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection;
 				    if (CurrentQuote.UnderwritingLife1.UndergoMedical == true)
-					    proposalInfo = proposalInfo + DalroRel.Reports.Resources.ReportsRes.C1_MedicalQuestions3;
+					    proposalInfo = proposalInfo + DalroRel.Reports.ReportsRes.C1_MedicalQuestions3;
                 }
 				this.fldUnderwritingProposal.Text = proposalInfo;
 
 			}
 			else if (CurrentQuote.UnderwritingLife1.InsurabilityComplete == true)
 			{
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection;
 				this.fldUnderwritingProposal.Text = proposalInfo;
 			}
 			else
 			{
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection3;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection3;
 				this.fldUnderwritingProposal.Text = proposalInfo;
 			}
 
@@ -202,41 +202,41 @@ namespace DalroRel.Reports.SubReports.Section_C
 		/// </summary>
 		private void DoForLife2()
 		{
-			this.fldProposalLabel.Text = DalroRel.Reports.Resources.ReportsRes.C1_ProposalLabel;
-			this.lblMedicalRequirements.Text = DalroRel.Reports.Resources.ReportsRes.C1_MedicalRequirements;
+			this.fldProposalLabel.Text = DalroRel.Reports.ReportsRes.C1_ProposalLabel;
+			this.lblMedicalRequirements.Text = DalroRel.Reports.ReportsRes.C1_MedicalRequirements;
 
 			string proposalInfo = "";
 			if (CurrentQuote.UnderwritingLife2.InsurabilityFull == true)
 			{
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection;
 				if (CurrentQuote.UnderwritingLife2.UndergoMedical == true)
 				{
 					if (this.CurrentQuote.PackageCode.Code == "F1" || this.CurrentQuote.PackageCode.Code == "F2" || this.CurrentQuote.PackageCode.Code == "F3")
-						proposalInfo = proposalInfo + DalroRel.Reports.Resources.ReportsRes.C1_MedicalQuestions1;
+						proposalInfo = proposalInfo + DalroRel.Reports.ReportsRes.C1_MedicalQuestions1;
 					else
-						proposalInfo = proposalInfo + DalroRel.Reports.Resources.ReportsRes.C1_MedicalQuestions2;
+						proposalInfo = proposalInfo + DalroRel.Reports.ReportsRes.C1_MedicalQuestions2;
 				}
 				this.fldUnderwritingProposal.Text = proposalInfo;
 			}
 			else if (CurrentQuote.UnderwritingLife2.InsurabilityAbbreviated == true)
 			{
 
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection2;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection2;
 				if (this.CurrentQuote.PackageCode.Code == "1U")
-					proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection;
+					proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection;
 				if (CurrentQuote.UnderwritingLife2.UndergoMedical == true)
-					proposalInfo = proposalInfo + DalroRel.Reports.Resources.ReportsRes.C1_MedicalQuestions3;
+					proposalInfo = proposalInfo + DalroRel.Reports.ReportsRes.C1_MedicalQuestions3;
 				this.fldUnderwritingProposal.Text = proposalInfo;
 
 			}
 			else if (CurrentQuote.UnderwritingLife2.InsurabilityComplete == true)
 			{
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection;
 				this.fldUnderwritingProposal.Text = proposalInfo;
 			}
 			else
 			{
-				proposalInfo = DalroRel.Reports.Resources.ReportsRes.C1_CompleteInsurabilitySection3;
+				proposalInfo = DalroRel.Reports.ReportsRes.C1_CompleteInsurabilitySection3;
 				this.fldUnderwritingProposal.Text = proposalInfo;
 			}
 			//Client name
@@ -290,8 +290,8 @@ namespace DalroRel.Reports.SubReports.Section_C
 					// Children get no insurability text, only the name and the documents.
 					this.ghProposals.Visible = false;
 
-					this.fldProposalLabel.Text = DalroRel.Reports.Resources.ReportsRes.C1_ProposalLabel;
-					this.lblMedicalRequirements.Text = DalroRel.Reports.Resources.ReportsRes.C1_MedicalRequirements;
+					this.fldProposalLabel.Text = DalroRel.Reports.ReportsRes.C1_ProposalLabel;
+					this.lblMedicalRequirements.Text = DalroRel.Reports.ReportsRes.C1_MedicalRequirements;
 
 					string clientName = CurrentQuote.UnderwritingChildrenList[i].ClientFullName;
 					// An empty name hides the field rather than printing a blank line. The field

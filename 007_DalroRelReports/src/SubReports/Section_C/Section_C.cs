@@ -1,6 +1,5 @@
 using System;
 using DataDynamics.ActiveReports;
-using DalroRel.Reports.Utility;
 using DalroRel.Reports.Model;
 using System.Collections.Generic;
 namespace DalroRel.Reports.SubReports.Section_C

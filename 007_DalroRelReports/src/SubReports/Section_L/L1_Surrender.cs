@@ -5,10 +5,8 @@ using DalroRel.Reports.Model;
 using DalroRel.Reports.SubReports.Section_A;
 using System.Text;
 using DalroRel.Reports.Util;
-using DalroRel.Reports.Data.Products;
 using DDCssLib;
 using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Interfaces;
 
 namespace DalroRel.Reports.SubReports.Section_L {
 	/// <summary>

@@ -105,7 +105,7 @@ namespace DalroRel.Reports.SubReports.Section_P
                     continue;
                 }
 
-                endingDate = tempEntryDate.GetYearEnding();
+                endingDate = Data.GetYearEnding(tempEntryDate);
 
                 // For the first 15 years, print all values
                 // subsequently only print every 5th year and the last year., 

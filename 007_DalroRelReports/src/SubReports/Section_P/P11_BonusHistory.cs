@@ -1,8 +1,6 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DalroRel.Reports.Model;
-using DalroRel.Reports.CashFlows;
-using DataDynamics.ActiveReports.Document.Drawing;
 using System.Linq;
 
 namespace DalroRel.Reports.SubReports.Section_P

@@ -2,7 +2,6 @@ using System;
 using DataDynamics.ActiveReports;
 using DalroRel.Reports.Util;
 using DalroRel.Reports.Model;
-using DalroRel.Reports.Resources;
 
 namespace DalroRel.Reports.SubReports.Section_P
 {

@@ -13,7 +13,6 @@ namespace DalroRel.Reports.SubReports.Section_P
     using DalroRel.Reports.Model;
     using DalroRel.Reports.Util;
 
-    using Shared;
 
     public class P7_IllustrativeFuneralBenefitLifeCoverValuesLife2 : AbstractReport
     {

@@ -92,7 +92,7 @@ namespace DalroRel.Reports.SubReports.Section_P
                 List<HighLowRange> list = new List<HighLowRange>();
                 for (int quote = 0; quote < CurrentPortfolio.Count; quote++)
                 {
-                    HighLowRange highLowRange = new HighLowRange(0, 0);
+                    HighLowRange highLowRange = new HighLowRange(0m, 0m);
                     list.Add(highLowRange);
                 }
 

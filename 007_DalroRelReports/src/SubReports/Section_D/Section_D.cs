@@ -1,0 +1,28 @@
+using DalroRel.Reports.Model;
+
+namespace DalroRel.Reports.SubReports.Section_D
+{
+    /// <summary>
+    /// Section D of the quotation. The class was missing: this is its plainest form, a section with an empty
+    /// detail, so its callers build; what it shows is still to be written.
+    /// </summary>
+    public class Section_D : AbstractReport
+    {
+        private DataDynamics.ActiveReports.Detail Detail;
+
+        public Section_D(Quote quote)
+        {
+            CurrentQuote = quote;
+            InitializeComponent();
+            PopulateData();
+        }
+
+        public void InitializeComponent()
+        {
+            this.Detail = new DataDynamics.ActiveReports.Detail();
+            this.Detail.Height = 0F;
+            this.Detail.Name = "Detail";
+            this.Sections.Add(this.Detail);
+        }
+    }
+}
