@@ -52,10 +52,10 @@ namespace DalroRel.Reports.Mapper
 
                 if (metAddress.CountryCode.HasValue)
                 {
-                    // personContactDetailLookupData is passed by ref starting as null; line 50
+                    // personContactDetailLookupData is passed as out; line 50
                     // reads CountryList from it straight after, so the call is relied on to fill
                     // it.
-                    results.AddAll(DalroRel.IO.IO.GetPersonContactDetailLookupData(ref personContactDetailLookupData, languageCode));
+                    results.AddAll(DalroRel.IO.IO.GetPersonContactDetailLookupData(out personContactDetailLookupData, languageCode));
                     // desc is reassigned here, so the address type description from line 39 is not
                     // carried into the country item.
                     desc = (string)ContainersUtil.GetLookupText(personContactDetailLookupData.CountryList, metAddress.CountryCode);

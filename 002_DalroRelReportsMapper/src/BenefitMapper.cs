@@ -46,10 +46,10 @@ namespace DalroRel.Reports.Mapper
                 // BenefitCode
                 if (metBenefit.BenefitCode.HasValue)
                 {
-                    // LookUps is passed by ref and shared by every code in this method. Each IO
+                    // LookUps is passed as out and shared by every code in this method. Each IO
                     // call is expected to fill it with its own table before GetLookupText runs, so
                     // the lookup calls must stay directly before the text reads that use them.
-                    results.AddAll(IO.IO.GetBenefitCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetBenefitCodes(out LookUps, languageCode));
                     // BenefitCode is passed as the nullable wrapper, not as .Val like the other
                     // codes. GetLookupText must therefore have an overload for that wrapper type.
                     Description = LookUps.GetLookupText(metBenefit.BenefitCode);
@@ -74,7 +74,7 @@ namespace DalroRel.Reports.Mapper
                 // BenefitWaitingPeriodCode
                 if (metBenefit.BenefitWaitingPeriodCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetBenefitWaitPeriodCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetBenefitWaitPeriodCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metBenefit.BenefitWaitingPeriodCode.Val);
                     repBenefit.BenefitWaitingPeriodCode = new CodeItem(metBenefit.BenefitWaitingPeriodCode.Val.ToString(), Description);
                 }
@@ -145,7 +145,7 @@ namespace DalroRel.Reports.Mapper
                 // LevelOfLifeCoverCode
                 if (metBenefit.LevelOfLifeCoverCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetLevelOfLifeCoverList(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetLevelOfLifeCoverList(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metBenefit.LevelOfLifeCoverCode);
                     repBenefit.LevelOfLifeCoverCode = new CodeItem(metBenefit.LevelOfLifeCoverCode.Val.ToString(), Description);
                 }
@@ -209,7 +209,7 @@ namespace DalroRel.Reports.Mapper
                 // TakeOnCode
                 if (metBenefit.TakeOnCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetBenefitTakenOnCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetBenefitTakenOnCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metBenefit.TakeOnCode);
                     repBenefit.TakenOnCode = new CodeItem(metBenefit.TakeOnCode.Val.ToString(), Description);
                 }
@@ -294,7 +294,7 @@ namespace DalroRel.Reports.Mapper
                 // AnnuityIncomeLevelCode
                 if (metRecurringClaim.AnnuityIncomeLevelCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetAnnuityIncomeLevelCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetAnnuityIncomeLevelCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metRecurringClaim.AnnuityIncomeLevelCode.Val.ToString());
                     repRecurringClaim.AnnuityIncomeLevelCode = new CodeItem(metRecurringClaim.AnnuityIncomeLevelCode.Val.ToString(), Description);
                 }
@@ -322,7 +322,7 @@ namespace DalroRel.Reports.Mapper
                 // AnnuityReductionTypeCode
                 if (metRecurringClaim.AnnuityReductionTypeCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetAnnuityReductionTypeCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetAnnuityReductionTypeCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metRecurringClaim.AnnuityReductionTypeCode);
                     repRecurringClaim.AnnuityReductionTypeCode = new CodeItem(metRecurringClaim.AnnuityReductionTypeCode.Val.ToString(), Description);
                 }
@@ -366,7 +366,7 @@ namespace DalroRel.Reports.Mapper
                 // FrequencyCode
                 if (metRecurringClaim.FrequencyCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetFrequencyCodeList(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetFrequencyCodeList(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metRecurringClaim.FrequencyCode);
                     repRecurringClaim.FrequencyCode = new CodeItem(metRecurringClaim.FrequencyCode.Val.ToString(), Description);
                 }
@@ -388,7 +388,7 @@ namespace DalroRel.Reports.Mapper
                 // PaymentTimingCode
                 if (metRecurringClaim.PaymentTimingCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetPaymentTimingCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetPaymentTimingCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metRecurringClaim.PaymentTimingCode);
                     repRecurringClaim.PaymentTimingCode = new CodeItem(metRecurringClaim.PaymentTimingCode.Val.ToString(), Description);
                 }
@@ -413,7 +413,7 @@ namespace DalroRel.Reports.Mapper
                 {
                     // The income boost lookup takes no language code, so its descriptions do not
                     // follow languageCode.
-                    results.AddAll(IO.IO.GetIncomeBoostCodes(ref LookUps));
+                    results.AddAll(IO.IO.GetIncomeBoostCodes(out LookUps));
                     Description = LookUps.GetLookupText(metRecurringClaim.IncomeBoostCode.Val.ToString());
                     repRecurringClaim.IncomeBoostCode = new CodeItem(metRecurringClaim.IncomeBoostCode.Val.ToString(), Description);
                 }
@@ -452,7 +452,7 @@ namespace DalroRel.Reports.Mapper
                         // The fund code lookup takes no language code. The value is cast to short
                         // before the lookup, so a fund code outside the short range would wrap to
                         // a different key.
-                        results.AddAll(IO.IO.GetInvestmentFundCodeList(ref LookUps));
+                        results.AddAll(IO.IO.GetInvestmentFundCodeList(out LookUps));
                         // Description is shared across loop iterations, but it is always
                         // reassigned here before it is used.
                         Description = LookUps.GetLookupText((short)metInvestmentFundSelected.InvestmentFundCode.Val);
@@ -550,7 +550,7 @@ namespace DalroRel.Reports.Mapper
                 // ProductRelationCode
                 if (metClientBenefitDetail.ProductRelationCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetProductRelationCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetProductRelationCodes(out LookUps, languageCode));
                     string codeToLookup = metClientBenefitDetail.ProductRelationCode.Val;
                     // Only the last character of the relation code is used for the lookup, and it
                     // must parse as a short. For example, a code ending in 3 is looked up as 3. An
@@ -621,7 +621,7 @@ namespace DalroRel.Reports.Mapper
                 // TypeCode
                 if (metBenefitLoading.TypeCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetBenefitLoadingTypeCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetBenefitLoadingTypeCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metBenefitLoading.TypeCode.Val.ToString());
                     repBenefitLoading.TypeCode = new CodeItem(metBenefitLoading.TypeCode.Val.ToString(), Description);
                 }
@@ -670,7 +670,7 @@ namespace DalroRel.Reports.Mapper
                 // FrequencyCode
                 if (metClaimPayoutPattern.FrequencyCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetFrequencyCodeList(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetFrequencyCodeList(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metClaimPayoutPattern.FrequencyCode);
                     repClaimPayoutPattern.FrequencyCode = new CodeItem(metClaimPayoutPattern.FrequencyCode.Val.ToString(), Description);
                 }
@@ -693,7 +693,7 @@ namespace DalroRel.Reports.Mapper
                 // TimingCode
                 if (metClaimPayoutPattern.TimingCode.HasValue)
                 {
-                    results.AddAll(IO.IO.GetPaymentTimingCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetPaymentTimingCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metClaimPayoutPattern.TimingCode);
                     repClaimPayoutPattern.TimingCode = new CodeItem(metClaimPayoutPattern.TimingCode.Val.ToString(), Description);
                 }
@@ -708,7 +708,7 @@ namespace DalroRel.Reports.Mapper
                 {
                     // The pattern type description comes from the benefit loading type table, not
                     // from a table of its own.
-                    results.AddAll(IO.IO.GetBenefitLoadingTypeCodes(ref LookUps, languageCode));
+                    results.AddAll(IO.IO.GetBenefitLoadingTypeCodes(out LookUps, languageCode));
                     Description = LookUps.GetLookupText(metClaimPayoutPattern.TypeCode);
                     repClaimPayoutPattern.TypeCode = new CodeItem(metClaimPayoutPattern.TypeCode.Val.ToString(), Description);
                 }

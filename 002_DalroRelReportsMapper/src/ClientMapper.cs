@@ -156,7 +156,7 @@ namespace DalroRel.Reports.Mapper
                     // The type list is fetched for each entry, and only when that entry has a
                     // cover type. Any lookup errors are recorded, and the text lookup still runs
                     // against whatever list came back.
-                    resultMessageList.AddAll(IO.IO.GetExistingInsuranceTypeList(ref lookupList, languageCode));
+                    resultMessageList.AddAll(IO.IO.GetExistingInsuranceTypeList(out lookupList, languageCode));
 
                     string text = ContainersUtil.GetLookupText(lookupList, metExistingInsurance.CoverType);
                     // The raw code is kept alongside its translated text, so the report can show

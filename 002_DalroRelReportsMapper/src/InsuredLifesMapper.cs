@@ -67,7 +67,7 @@ if(metInsuredLife.AgeNextBirthday.HasValue)
     repInsuredLife.AgeNextBirthday = (int)metInsuredLife.AgeNextBirthday;
 else if(isOffer && metInsuredLife.InsuredClient.TypeCode.ToString()=="P")
 {
-    IO.IO.GetAgeNextBirthday(dalroRel,(Person) metInsuredLife.InsuredClient, ref age);
+    IO.IO.GetAgeNextBirthday(dalroRel,(Person) metInsuredLife.InsuredClient, out age);
     repInsuredLife.AgeNextBirthday = age;
 }
 Model.Client repClient;
@@ -96,7 +96,7 @@ if (metInsuredLife.DocumentRequirement != null)
     // adds no test document.
     warnings.AddAll(IO.IO.GetContinineTestRequired(dalroRel,
     dalroRel.Benefits.BasicBenefit.BenefitCode,dalroRel.Benefits.BasicBenefit.TakeOnCode,
-    ref testRequired, ref testRequired1));
+    out testRequired, out testRequired1));
     if (metInsuredLife.ProductRelationCode == "V01")
     {
         if ((testRequired))
@@ -143,7 +143,7 @@ if (metInsuredLife.DocumentRequirement != null)
     // two entries when the relation is V02. An empty code or "N" means no document is needed.
     List<String> finInsuranceUW = null;
     List<String> finDeptUW = null;
-    warnings.AddAll(IO.IO.GetFinancialUnderwriting(dalroRel, ref finInsuranceUW, ref finDeptUW));
+    warnings.AddAll(IO.IO.GetFinancialUnderwriting(dalroRel, out finInsuranceUW, out finDeptUW));
     if (finInsuranceUW != null && finInsuranceUW.Count > 0)
     {
         if (metInsuredLife.ProductRelationCode =="V01")
@@ -200,7 +200,7 @@ if (metInsuredLife.DocumentRequirement != null)
 // "Z" and an unset code both give an empty relation item.
 if (metInsuredLife.ProductRelationCode.HasValue && metInsuredLife.ProductRelationCode.Val != "Z")
 {                           
-    warnings.AddAll(IO.IO.GetProductRelationCodes(ref productRelationCodeList, languageCode));
+    warnings.AddAll(IO.IO.GetProductRelationCodes(out productRelationCodeList, languageCode));
     string strProductRelationCodeVal = metInsuredLife.ProductRelationCode.Val;                   
     // Only the last character of the code is used as the numeric lookup key, e.g. "V02" gives 2; a
     // non-digit last character makes Int16.Parse throw.
@@ -254,15 +254,15 @@ if (metSocioEconomicInfo != null)
 {
 repSocioEconomicInfo = new Model.SocioEconomicInfo();
 
-warnings.AddAll(IO.IO.GetPremiumRatingLookupData(ref premiumRatingLookupData,
+warnings.AddAll(IO.IO.GetPremiumRatingLookupData(out premiumRatingLookupData,
 languageCode,companyCode));                         
-warnings.AddAll(IO.IO.GetAIDSClassCodes(ref aidsClassCodeList,languageCode));
-warnings.AddAll(IO.IO.GetNonInsurableOptionCodes(ref nonInsurableOptionCodeList, languageCode));
-warnings.AddAll(IO.IO.GetRaterCodes(ref raterCodeList, languageCode));
+warnings.AddAll(IO.IO.GetAIDSClassCodes(out aidsClassCodeList,languageCode));
+warnings.AddAll(IO.IO.GetNonInsurableOptionCodes(out nonInsurableOptionCodeList, languageCode));
+warnings.AddAll(IO.IO.GetRaterCodes(out raterCodeList, languageCode));
 // The occupation data read here holds the U markers checked below, so it has to be loaded before
 // the class codes are built.
 warnings.AddAll(IO.IO.GetOccupationDisabilityData(metSocioEconomicInfo.OccupationTypeCode.Val,
-ref premiumRatingData));
+out premiumRatingData));
 
 if(metSocioEconomicInfo.AidsClassCode.HasValue)
 {
@@ -406,7 +406,7 @@ if (metDocumentRequirement != null)
 repDocumentRequirement = new Model.DocumentRequirement();
 if (metDocumentRequirement.DocumentTypeCode.HasValue)
 {
-warnings.AddAll(IO.IO.GetDocumentTypeDescriptions(ref descVal,
+warnings.AddAll(IO.IO.GetDocumentTypeDescriptions(out descVal,
 languageCode,quoteDate, metDocumentRequirement.DocumentTypeCode.Val));
 repDocumentRequirement.DocumentTypeCode = new Model.CodeItem(metDocumentRequirement.DocumentTypeCode,descVal);
 }
@@ -469,7 +469,7 @@ if (metDocumentRequirement != null)
 repDocumentRequirement = new Model.DocumentRequirement();
 if (metDocumentRequirement.DocumentTypeCode.HasValue)
 {
-warnings.AddAll(IO.IO.GetOtherDocumentTypeDescriptions(ref descVal,
+warnings.AddAll(IO.IO.GetOtherDocumentTypeDescriptions(out descVal,
 languageCode, metDocumentRequirement.DocumentTypeCode.Val));
 repDocumentRequirement.DocumentTypeCode = new Model.CodeItem(metDocumentRequirement.DocumentTypeCode, descVal);
 }

@@ -7,6 +7,15 @@ using DalroRel.Reports.Model;
 using DalroRel.Util;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;
+using Quote = DalroRel.Model.Quote;
+using Benefit = DalroRel.Model.Benefit;
+using BenefitList = DalroRel.Reports.Model.BenefitList;
+using BenefitLoading = DalroRel.Model.BenefitLoading;
+using ClientBenefitDetail = DalroRel.Model.ClientBenefitDetail;
+using InsuredLife = DalroRel.Model.InsuredLife;
+using Person = DalroRel.Model.Person;
+using MaturityValueImage = DalroRel.Reports.Model.MaturityValueImage;
+using ProductRuleHelper = DalroRel.Model.ProductRuleHelper;
 
 ///
 ///Description: This classs is responsible for mapping ProductRules values 

@@ -30,7 +30,7 @@ namespace DalroRel.Reports.Mapper
             DalroRelResultList returnResult = new DalroRelResultList();
             FLIPValues = new FLIP();
 
-            // One list is reused for every lookup. Each IO call refills it through ref, so a
+            // One list is reused for every lookup. Each IO call refills it through out, so a
             // description must be read before the next lookup call.
             IList<DataPair> lookupResult = null;
             string lookupDescription = "";
@@ -38,7 +38,7 @@ namespace DalroRel.Reports.Mapper
             {
                 // Lookup errors are gathered into the result and not thrown, and the code item is
                 // still built with whatever description the lookup gave.
-                returnResult.AddAll(IO.IO.GetBankAccountTypes(ref lookupResult, languageCode));
+                returnResult.AddAll(IO.IO.GetBankAccountTypes(out lookupResult, languageCode));
                 lookupDescription = ContainersUtil.GetLookupText(lookupResult, dalroRel.FLIPPolicyInfo.BankAccountTypeCode);
                 FLIPValues.BankAccountTypeCode = new CodeItem(dalroRel.FLIPPolicyInfo.BankAccountTypeCode.Val.ToString(), lookupDescription);
             }
@@ -74,7 +74,7 @@ namespace DalroRel.Reports.Mapper
 
             if (dalroRel.FLIPPolicyInfo.AimIncreaseTypeCode.HasValue)
             {
-                returnResult.AddAll(IO.IO.GetAIMIncreaseTypesList(ref lookupResult, languageCode));
+                returnResult.AddAll(IO.IO.GetAIMIncreaseTypesList(out lookupResult, languageCode));
                 lookupDescription = ContainersUtil.GetLookupText(lookupResult, dalroRel.FLIPPolicyInfo.AimIncreaseTypeCode);
                 FLIPValues.AimIncreaseTypeCode = new CodeItem(dalroRel.FLIPPolicyInfo.AimIncreaseTypeCode.Val.ToString(), lookupDescription);
             }
@@ -85,7 +85,7 @@ namespace DalroRel.Reports.Mapper
 
             if (dalroRel.FLIPPolicyInfo.AimTypeCode.HasValue)
             {
-                returnResult.AddAll(IO.IO.GetAIMTypesList(ref lookupResult, languageCode));
+                returnResult.AddAll(IO.IO.GetAIMTypesList(out lookupResult, languageCode));
                 lookupDescription = ContainersUtil.GetLookupText(lookupResult, dalroRel.FLIPPolicyInfo.AimTypeCode);
                 FLIPValues.AimTypeCode = new CodeItem(dalroRel.FLIPPolicyInfo.AimTypeCode.Val.ToString(), lookupDescription);
             }
@@ -101,7 +101,7 @@ namespace DalroRel.Reports.Mapper
 
             if (dalroRel.FLIPPolicyInfo.ModeOfPaymentCode.HasValue)
             {
-                returnResult.AddAll(IO.IO.GetModeOfPaymentCodes(ref lookupResult, languageCode));
+                returnResult.AddAll(IO.IO.GetModeOfPaymentCodes(out lookupResult, languageCode));
                 lookupDescription = ContainersUtil.GetLookupText(lookupResult, dalroRel.FLIPPolicyInfo.ModeOfPaymentCode);
                 FLIPValues.ModeOfPaymentCode = new CodeItem(dalroRel.FLIPPolicyInfo.ModeOfPaymentCode.Val.ToString(), lookupDescription);
             }
@@ -130,7 +130,7 @@ namespace DalroRel.Reports.Mapper
                 // Reads RegionCode.Val without a HasValue check, so the region code must be set
                 // whenever an intermediary is present.
                 returnResult.AddAll(IO.IO.GetIntermediaryBranchData(metIntermediary.RegionCode.Val, languageCode,
-                ref intermediaryBranchData));
+                out intermediaryBranchData));
                 // ErrorLevel covers every message gathered so far, so any error-level message
                 // leaves the branch manager and telephone unset.
                 if (returnResult.ErrorLevel != DalroRel.Util.Message.Severity.Error && intermediaryBranchData != null)

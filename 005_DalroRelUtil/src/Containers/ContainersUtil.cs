@@ -4,9 +4,9 @@ using System.Collections.Generic;
 
 namespace DalroRel.Util.Containers
 {
-	public class ContainersUtil
+	public static class ContainersUtil
 	{
-		public ContainersUtil()
+		static ContainersUtil()
 		{
 		}
 
@@ -14,7 +14,7 @@ namespace DalroRel.Util.Containers
 		/// Returns an empty string when there is no match; a match whose Item2 is null throws on
 		/// ToString.
 		/// </summary>
-		public static string GetLookupText(IList<DataPair> lookupList, object key)
+		public static string GetLookupText(this IList<DataPair> lookupList, object key)
 		{
 			DataPair lookupPair = GetLookupPair(lookupList, key);
 			if (lookupPair != null)

@@ -13,6 +13,7 @@ namespace DalroRel.Util.Message{
 		Warn=8,
 		Warning=Warn,
 		Error=32,
+		Critical=128,
 		All=Info|Warn|Error
 	};
 }
