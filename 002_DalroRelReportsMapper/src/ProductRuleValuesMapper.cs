@@ -809,6 +809,39 @@ namespace DalroRel.Reports.Mapper
             return Qoe;
         }
 
+        /// <summary>
+        /// One entry per maturity value: entry 0 from the low and entry 1 from the high maturity
+        /// value of the illustrative maturity values. The retirement age is the first life's age
+        /// last birthday plus the basic benefit's term in years.
+        /// </summary>
+        private static DalroRelResultList PopulateRetirementAnnuityAmounts(Quote dalroRel, out List<RetirementAnnuityAmounts> retirementAnnuityAmounts)
+        {
+            DalroRelResultList Qoe = new DalroRelResultList();
+            retirementAnnuityAmounts = new List<RetirementAnnuityAmounts>();
+
+            int lastBirthdayYear = 0;
+            InsuredLife firstLife = dalroRel.InsuredLives.FirstLife;
+            Benefit basicBenefit = dalroRel.Benefits.BasicBenefit;
+            if (firstLife != null && firstLife.AgeNextBirthday.HasValue && basicBenefit != null && basicBenefit.Term.HasValue)
+                lastBirthdayYear = (int)firstLife.AgeNextBirthday - 1 + (int)basicBenefit.Term / 12;
+
+            foreach (decimal maturityValue in new decimal[] { m_lowMaturity, m_highMaturity })
+            {
+                decimal oneThirdCashAmount, oneThirdCashAnnuityAmount, zeroCashAmount, zeroCashAnnuityAmount;
+                Qoe.AddAll(IO.IO.GetRetirementAnnuityAmounts(dalroRel, maturityValue, out oneThirdCashAmount, out oneThirdCashAnnuityAmount,
+                    out zeroCashAmount, out zeroCashAnnuityAmount));
+
+                RetirementAnnuityAmounts amounts = new RetirementAnnuityAmounts();
+                amounts.OneThirdCashAmount = oneThirdCashAmount;
+                amounts.OneThirdCashAnnuityAmount = oneThirdCashAnnuityAmount;
+                amounts.ZeroCashAmount = zeroCashAmount;
+                amounts.ZeroCashAnnuityAmount = zeroCashAnnuityAmount;
+                amounts.LastBirthdayYear = lastBirthdayYear;
+                retirementAnnuityAmounts.Add(amounts);
+            }
+            return Qoe;
+        }
+
         private static DalroRelResultList PopulateInvestmentBonusHistory(Quote dalroRel, out List<InvestmentBonusHistory> investmentBonusHistoryList)
         {
             DalroRelResultList Qoe = null;
