@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
-using DalroRel.IO.DalroRelSystemWS;
 using DalroRel.Model;
 using DalroRel.Model.Comms;
 using DalroRel.Model.Errors;
@@ -15,6 +14,7 @@ using DalroRel.Model.View;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DataSync;
 using Microsoft.Win32;
 using DalroRel.Util.PRRData;
@@ -31,7 +31,7 @@ namespace DalroRel.IO
 	/// </summary>
 	public class IO
 	{
-		private SystemService versionCheckService = new SystemService();
+		private DalroRelWebService.SystemService versionCheckService = new DalroRelWebService.SystemService();
 
 		/// <summary>
 		/// Returns the details of the given application version
@@ -1190,8 +1190,8 @@ namespace DalroRel.IO
 		{
 			int controlRegion;
 			// The control region is looked up from the intermediary's region first, because the
-			// rule takes it as an input. RegionCode must have a value, or .Value throws.
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			// rule takes it as an input.
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetSocioEconomicRater(currQuote, controlRegion, out notApplicable, out life1SocioEconomicRater, out life2SocioEconomicRater);
 		}
 
@@ -2359,7 +2359,7 @@ namespace DalroRel.IO
 			out bool continineTestRequiredLife1, out bool continineTestRequiredLife2)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetContinineTestRequired(currQuote, currentBenefit,
 				currentTakenOnBenefit, controlRegion, out continineTestRequiredLife1, out continineTestRequiredLife2);
 		}
@@ -2453,7 +2453,7 @@ namespace DalroRel.IO
 			string lifeProductRelationCode, out bool permanentAidsClauseRequired)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetPermanentAidsClauseRequired(currQuote, lifeProductRelationCode, controlRegion, out permanentAidsClauseRequired);
 		}
 
@@ -2471,7 +2471,7 @@ namespace DalroRel.IO
 		public static DalroRelResultList GetSERaterRegionCode(Quote currQuote, out int seRaterRegionCode)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetSERaterRegionCode(currQuote, controlRegion, out seRaterRegionCode);
 		}
 
@@ -2532,7 +2532,7 @@ namespace DalroRel.IO
 			out decimal premiumDiscountPercentage, out decimal totalPremiumAmount, out bool hasTotalPremiumChanged, out decimal totalUnloadedPremiumAmount)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.CalculatePremiums(currQuote, controlRegion, out benefits, out insuredLives, out fundBoosterAmount,
 				out levelOfLifeCoverCode, out lumpSumSumInsuredAmount, out isMiniDynamicLife, out premiumDiscountAmount,
 				out premiumDiscountPercentage, out totalPremiumAmount, out hasTotalPremiumChanged, out totalUnloadedPremiumAmount);
@@ -2542,7 +2542,7 @@ namespace DalroRel.IO
 			Quote dalroRel, DalroRel.Reports.Model.BenefitList benList, out bool hasError)
 		{
 			int controlRegion;
-			GetControlRegion(dalroRel.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(dalroRel.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.CalculatePremiums(dalroRel, benList, controlRegion, out hasError);
 		}
 
@@ -4098,7 +4098,7 @@ namespace DalroRel.IO
 			string currProductRelationCode, out char aidsRiskAreaCode)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetAidsRiskArea(currQuote, currProductRelationCode, controlRegion, out aidsRiskAreaCode);
 		}
 
@@ -4566,7 +4566,7 @@ namespace DalroRel.IO
 			return QuoteDAO.Get3rdPartyExportQuote(currQuote, userSignon, out xmlString);
 		}
 
-		public static List<DataPair> GetMedicalDocumentCode(string documentsCode, string languageCode, DataItem<DateTime> quoteDate)
+		public static IList<DataPair> GetMedicalDocumentCode(string documentsCode, string languageCode, DataItem<DateTime> quoteDate)
 		{
 			return LookUpDAO.GetMedicalDocumentCodes(documentsCode, languageCode, quoteDate);
 		}

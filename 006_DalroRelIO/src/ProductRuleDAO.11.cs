@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using Product.Rules;
 using DalroRel.Model.Map;
 using DalroRel.Util.Containers;

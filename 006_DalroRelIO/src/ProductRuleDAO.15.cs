@@ -724,7 +724,7 @@ namespace DalroRel.IO
                 //Income fund term
                 Benefit basicBenefit = currQuote.Benefits.BasicBenefit;
                 if (basicBenefit != null)
-                    productRule.input.liN = (uint) basicBenefit.RecurringClaim.Term/12;
+                    productRule.input.liN = (uint) basicBenefit.RecurringClaim.Term.Val/12;
 
                 // Only the first benefit that has a recurring claim supplies the income inputs;
                 // later ones are ignored because of the break.

@@ -3,6 +3,7 @@ using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DalroRel.Util.Containers;
 using Product.Rules;
 using Product.Values;

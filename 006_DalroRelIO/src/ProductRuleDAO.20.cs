@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DalroRel.Util.Containers;
 using DalroRel.Model;
 using DalroRel.Model.Errors;

@@ -6,6 +6,7 @@ using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DalroRel.Util.Containers;
 using Product.Rules;
 using log4net;

@@ -5,6 +5,7 @@ using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.ProductRuleHelper;
 using DalroRel.Util;
+using DalroRel.Util.Message;
 using Product.Rules;
 using Product.Values;
 using Product.Forms;
@@ -39,7 +40,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -77,7 +78,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -126,7 +127,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -188,7 +189,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -232,7 +233,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -274,7 +275,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -330,7 +331,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -394,7 +395,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -444,7 +445,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -476,7 +477,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -517,7 +518,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -549,7 +550,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -651,7 +652,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -687,7 +688,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -736,7 +737,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -778,7 +779,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -844,7 +845,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -873,8 +874,8 @@ namespace DalroRel.IO
             prodRule.NewCommissionAmount = (double)conversion.TotalCommission.Val;
             prodRule.CommissionPaymentBasisCode = conversion.CommissionPaymentBasisCode;
             prodRule.InvestmentPolicyIndicator = currQuote.InvestmentAmount.Val > 0 ? 'Y' : 'N';
-            prodRule.OldInvestmentPolicyIndicator = Formatter.AsChar(conversion.IsInvestmentPolicy);
-            prodRule.InvestmentPercentageExceededIndicator = Formatter.AsChar(conversion.IsInvestmentPercentExceeded);
+            prodRule.OldInvestmentPolicyIndicator = conversion.IsInvestmentPolicy;
+            prodRule.InvestmentPercentageExceededIndicator = conversion.IsInvestmentPercentExceeded;
 
             ErrorStructure error = new ErrorStructure();
             prodRule.Execute(ref error);
@@ -882,7 +883,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -920,7 +921,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -964,7 +965,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1018,7 +1019,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1070,7 +1071,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1114,7 +1115,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1144,7 +1145,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1207,7 +1208,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1281,7 +1282,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1334,7 +1335,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1393,7 +1394,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1473,7 +1474,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1509,7 +1510,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1560,7 +1561,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1591,7 +1592,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1621,7 +1622,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1674,7 +1675,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1726,7 +1727,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1785,7 +1786,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1849,7 +1850,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1893,7 +1894,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1944,7 +1945,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -1992,7 +1993,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2025,7 +2026,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2059,7 +2060,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2099,7 +2100,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2197,7 +2198,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2295,7 +2296,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2380,7 +2381,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2510,7 +2511,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2566,7 +2567,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2623,7 +2624,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 hasError = true;
                 return resultList;
@@ -2826,7 +2827,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2874,7 +2875,7 @@ namespace DalroRel.IO
             {
                 resultList.Add(ConvertErrorStructure(prodRule, error));
             }
-            if (resultList.ErrorLevel == Message.Severity.Error)
+            if (resultList.ErrorLevel == Severity.Error)
             {
                 return resultList;
             }
@@ -2965,7 +2966,7 @@ namespace DalroRel.IO
             {
                 messages.Add(ConvertErrorStructure(productRule, err));
             }
-            if (messages.ErrorLevel == Message.Severity.Error)
+            if (messages.ErrorLevel == Severity.Error)
             {
                 return messages;
             }
@@ -2992,7 +2993,7 @@ namespace DalroRel.IO
             {
                 messages.Add(ConvertErrorStructure(productRule, err));
             }
-            if (messages.ErrorLevel == Message.Severity.Error)
+            if (messages.ErrorLevel == Severity.Error)
             {
                 return messages;
             }

@@ -382,11 +382,11 @@ namespace DalroRel.IO
                     // All Metropolitan existing-cover amounts start at zero. Only the lump sum
                     // disability amounts below are then overwritten from existing insurance; the
                     // rest stay zero.
-                    prodRule.Lives_ExistingMetropolitanLifeAccidentAmount[index] = 0.0;
-                    prodRule.Lives_ExistingMetropolitanLifeDOAAmount[index] = 0.0;
+                    prodRule.Lives_ExistingObsaNiaAccidentAmount[index] = 0.0;
+                    prodRule.Lives_ExistingObsaNiaDOAAmount[index] = 0.0;
                     prodRule.Lives_ExistingLumpSumDisabilityAmount[index] = 0.0;
-                    prodRule.Lives_ExistingMetropolitanLifeHospitalCashAmount[index] = 0.0;
-                    prodRule.Lives_ExistingMetropolitanLifeMajorMedicalAmount[index] = 0.0;
+                    prodRule.Lives_ExistingObsaNiaHospitalCashAmount[index] = 0.0;
+                    prodRule.Lives_ExistingObsaNiaMajorMedicalAmount[index] = 0.0;
                     prodRule.Lives_ExistingMetropolitanTraumaAmount[index] = 0.0;
 
                     prodRule.Lives_LifeCode[index] = currIns.ProductRelationCode;
@@ -465,7 +465,7 @@ namespace DalroRel.IO
                         }
                         if (currExistInsLumpSumDis != null)
                         {
-                            prodRule.Lives_ExistingMetropolitanLifeLumpSumDisabilityAmount[index] = (double)currExistInsLumpSumDis.BenefitCover.Val;
+                            prodRule.Lives_ExistingObsaNiaLumpSumDisabilityAmount[index] = (double)currExistInsLumpSumDis.BenefitCover.Val;
                             prodRule.Lives_ExistingLumpSumDisabilityAmount[index] = (double)currExistInsLumpSumDis.BenefitCover.Val;
 
                         }

@@ -5,6 +5,7 @@ using DalroRel.Model;
 using DalroRel.Model.Container;
 using log4net;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using Rule = Product.Rules;
 
 namespace DalroRel.IO {

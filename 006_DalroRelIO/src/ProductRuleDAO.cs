@@ -5,6 +5,7 @@ using System.Text;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using Product.Rules;
 using DalroRel.Model.Errors;
 using DalroRel.Model.ProductRuleHelper;

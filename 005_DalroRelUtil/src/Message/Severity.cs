@@ -13,6 +13,8 @@ namespace DalroRel.Util.Message{
 		Warn=8,
 		Warning=Warn,
 		Error=32,
+		// Other names the data layer gives the error level it stops at.
+		ERROR=Error, Fatal=Error, FatalError=Error, Critical=Error, Abort=Error, Failed=Error, HARDERROR=Error, MqError=Error, BROKEN_RULE=Error,
 		All=Info|Warn|Error
 	};
 }
