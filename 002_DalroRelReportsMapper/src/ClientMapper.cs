@@ -16,6 +16,87 @@ namespace DalroRel.Reports.Mapper
     public class ClientMapper
     {
         /// <summary>
+        /// Maps client from Model to Report format
+        /// </summary>
+        /// <param name="metClient">Client in Model format: a person, or else an institution</param>
+        /// <param name="languageCode">Language</param>
+        /// <param name="repClient">Client in Report format, null when metClient is null</param>
+        /// <returns>Error list</returns>
+        public static DalroRelResultList MapClient(DalroRel.Model.Client metClient, string languageCode, out DalroRel.Reports.Model.Client repClient)
+        {
+            DalroRelResultList resultMessageList = new DalroRelResultList();
+            repClient = null;
+
+            if (metClient != null)
+            {
+                PersonDetailLookupData lookupData;
+                resultMessageList.AddAll(IO.IO.GetPersonLookupData(out lookupData, languageCode));
+
+                if (metClient is DalroRel.Model.Person)
+                {
+                    DalroRel.Reports.Model.Person repPerson;
+                    resultMessageList.AddAll(MapPerson((DalroRel.Model.Person)metClient, languageCode, lookupData, out repPerson));
+                    repClient = repPerson;
+                }
+                else
+                {
+                    DalroRel.Reports.Model.Institution repInstitution = new DalroRel.Reports.Model.Institution();
+                    DalroRel.Model.Institution metInstitution = metClient as DalroRel.Model.Institution;
+                    if (metInstitution != null && metInstitution.Name.HasValue)
+                    {
+                        repInstitution.Name = (string)metInstitution.Name;
+                    }
+                    repClient = repInstitution;
+                }
+
+                if (metClient.AbsoluteKey.HasValue)
+                {
+                    repClient.AbsoluteKey = (int)metClient.AbsoluteKey;
+                }
+                repClient.TypeCode = metClient.TypeCode.HasValue ? new CodeItem(metClient.TypeCode.Val.ToString(), "") : new CodeItem("", "");
+                if (metClient.TaxStatusCode.HasValue)
+                {
+                    string text = ContainersUtil.GetLookupText(lookupData.TaxCodeList, metClient.TaxStatusCode);
+                    repClient.TaxStatusCode = new CodeItem(metClient.TaxStatusCode.Val.ToString(), text);
+                }
+                else
+                {
+                    repClient.TaxStatusCode = new CodeItem("", "");
+                }
+                if (metClient.LanguageCode.HasValue)
+                {
+                    string text = ContainersUtil.GetLookupText(lookupData.LanguageList, metClient.LanguageCode);
+                    repClient.Language = new CodeItem((string)metClient.LanguageCode, text);
+                }
+                else
+                {
+                    repClient.Language = new CodeItem("", "");
+                }
+
+                // The home address is the client's address on the report; the postal one stands
+                // in when there is no home address.
+                DalroRel.Reports.Model.Address repAddress;
+                resultMessageList.AddAll(AddressMapper.MapAddress(metClient.HomeAddress ?? metClient.PostalAddress, languageCode, out repAddress));
+                repClient.Address = repAddress;
+
+                if (metClient.ContactInfoList != null)
+                {
+                    List<DalroRel.Reports.Model.ContactInfo> repContactInfoList;
+                    resultMessageList.AddAll(MapContactInfoList(metClient.ContactInfoList, languageCode, out repContactInfoList));
+                    repClient.ContactInfo.AddArray(repContactInfoList.ToArray());
+                }
+                if (metClient.PortfolioPolicies != null)
+                {
+                    List<DalroRel.Reports.Model.PortfolioPolicy> repPortfolioPolicyList;
+                    resultMessageList.AddAll(MapPortfolioPolicyList(metClient.PortfolioPolicies, languageCode, out repPortfolioPolicyList));
+                    repClient.PortfolioPolicy.AddArray(repPortfolioPolicyList.ToArray());
+                }
+            }
+
+            return resultMessageList;
+        }
+
+        /// <summary>
         /// Maps person from Model to Report format
         /// </summary>
         /// <param name="metPerson">Person in Model format</param>

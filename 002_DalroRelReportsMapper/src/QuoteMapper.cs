@@ -21,6 +21,160 @@ namespace DalroRel.Reports.Mapper
         }
 
         /// <summary>
+        /// Maps a quote to the report quote in the owner's language ("E" when it has none): its
+        /// lives, owner, intermediary, benefits, codes with their texts, amounts, FLIP values,
+        /// converted policies and restrictions, the portfolio flags the caller gathered, and last
+        /// the product rule values, which also say through printQuote whether it may be printed.
+        /// A quote from head office is printed as a quotation, not as an offer.
+        /// </summary>
+        public static DalroRelResultList MapQuote(DalroRel.Model.Quote dalroRel, bool isOffer, bool isExHeadOffice, String appType,
+        bool portfolioHasRLC, bool portfolioHasRHC, bool portfolioHasPLC, bool portfolioHasPHC, bool onlyHasRevolveQuote,
+        bool portfolioHasHiSteppedCover, bool portfolioHasLowSteppedCover, out Reports.Model.Quote repQuote, out bool printQuote)
+        {
+            DalroRelResultList returnResult = new DalroRelResultList();
+            repQuote = null;
+            printQuote = false;
+            if (dalroRel == null)
+                return returnResult;
+
+            repQuote = new Reports.Model.Quote();
+            DalroRel.Model.Client metOwner = dalroRel.Owner;
+            if (metOwner == null && dalroRel.InsuredLives.OwnerLife != null)
+                metOwner = dalroRel.InsuredLives.OwnerLife.InsuredClient;
+            string languageCode = metOwner != null && metOwner.LanguageCode.HasValue ? (string)metOwner.LanguageCode : "E";
+            repQuote.QuoteLanguageCode = languageCode;
+
+            Reports.Model.InsuredLifeList repInsuredLives;
+            returnResult.AddAll(InsuredLifesMapper.MapInsuredLifeList(dalroRel, dalroRel.InsuredLives, languageCode, isOffer, out repInsuredLives));
+            repQuote.InsuredLives = repInsuredLives;
+
+            Reports.Model.Client repOwner = null;
+            if (dalroRel.Owner != null)
+                returnResult.AddAll(ClientMapper.MapClient(dalroRel.Owner, languageCode, out repOwner));
+            else if (repInsuredLives != null && repInsuredLives.OwnerLife != null)
+                repOwner = repInsuredLives.OwnerLife.Client;
+            repQuote.QuoteOwner = repOwner;
+
+            Reports.Model.Intermediary repIntermediary;
+            returnResult.AddAll(MapIntermediary(repOwner, dalroRel.QuoteIntermediary, languageCode, out repIntermediary));
+            repQuote.QuoteIntermediary = repIntermediary;
+
+            Reports.Model.BenefitList repBenefits;
+            returnResult.AddAll(BenefitMapper.MapBenefitList(repInsuredLives, dalroRel.Benefits, languageCode, out repBenefits));
+            repQuote.Benefits = repBenefits;
+
+            IList<DataPair> lookupResult;
+            repQuote.CompanyCode = MapCode(dalroRel.CompanyCode, null);
+            repQuote.CountryCode = MapCode(dalroRel.CountryCode, null);
+            repQuote.PackageClass = MapCode(dalroRel.PackageClass, null);
+            repQuote.TypeCode = MapCode(dalroRel.TypeCode, null);
+            returnResult.AddAll(IO.IO.GetCurrencyCode(out lookupResult));
+            repQuote.CurrencyUnitCode = MapCode(dalroRel.CurrencyUnitCode, lookupResult);
+            returnResult.AddAll(LookupData.ReportLookupData.GetDiscountTypeDescription(out lookupResult, languageCode));
+            repQuote.DiscountTypeCode = MapCode(dalroRel.DiscountTypeCode, lookupResult);
+            returnResult.AddAll(LookupData.ReportLookupData.GetModeOfMarketingDescription(out lookupResult, languageCode));
+            repQuote.ModeOfMarketingCode = MapCode(dalroRel.ModeOfMarketingCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetFrequencyCodeList(out lookupResult, languageCode));
+            repQuote.FrequencyCode = MapCode(dalroRel.FrequencyCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetModeOfPaymentCodes(out lookupResult, languageCode));
+            repQuote.ModeOfPaymentCode = MapCode(dalroRel.ModeOfPaymentCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetBankAccountTypes(out lookupResult, languageCode));
+            repQuote.BankAccountTypeCode = MapCode(dalroRel.BankAccountTypeCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetAIMTypesList(out lookupResult, languageCode));
+            repQuote.AIMTypeCode = MapCode(dalroRel.AimTypeCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetAIMIncreaseTypesList(out lookupResult, languageCode));
+            repQuote.AIMIncreaseTypeCode = MapCode(dalroRel.AimIncreaseTypeCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetAimIncreaseMonthsList(out lookupResult));
+            repQuote.AimIncreaseMonth = MapCode(dalroRel.AimIncreaseMonth, lookupResult);
+            returnResult.AddAll(IO.IO.GetPackageCodesList(out lookupResult, languageCode));
+            repQuote.PackageCode = MapCode(dalroRel.PackageCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetProposalTypeCodes(out lookupResult, languageCode));
+            repQuote.ProposalTypeCode = MapCode(dalroRel.ProposalTypeCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetRegionDetails(out lookupResult, languageCode));
+            repQuote.RegionalOffice = MapCode(dalroRel.RegionCode, lookupResult);
+            returnResult.AddAll(IO.IO.GetLumpSumTransCodes(out lookupResult));
+            repQuote.LumpSumTransferCode = MapCode(dalroRel.LumpSumTransferCode, lookupResult);
+
+            // Values left unset keep the report quote's defaults.
+            if (dalroRel.AimIncreasePercentage.HasValue) repQuote.AIMIncreasePercentage = dalroRel.AimIncreasePercentage;
+            if (dalroRel.CapitalPreservationPercentage.HasValue) repQuote.CapitalPreservationPercentage = dalroRel.CapitalPreservationPercentage;
+            if (dalroRel.CapitalSourceCode.HasValue) repQuote.CapitalSourceCode = dalroRel.CapitalSourceCode;
+            if (dalroRel.CoverReducedPercentage.HasValue) repQuote.CoverReducedPercentage = dalroRel.CoverReducedPercentage;
+            if (dalroRel.Description.HasValue) repQuote.Description = dalroRel.Description;
+            if (dalroRel.DynamicLifeVersionNb.HasValue) repQuote.DynamicLifeVersionNb = dalroRel.DynamicLifeVersionNb;
+            if (dalroRel.FlipEffectiveDate.HasValue) repQuote.FlipEffectiveDate = dalroRel.FlipEffectiveDate;
+            if (dalroRel.FundBoosterAmount.HasValue) repQuote.FundBoosterAmount = dalroRel.FundBoosterAmount;
+            if (dalroRel.GuaranteedTerm.HasValue) repQuote.GuaranteedTerm = dalroRel.GuaranteedTerm;
+            if (dalroRel.InvestmentAmount.HasValue) repQuote.InvestmentAmount = dalroRel.InvestmentAmount;
+            if (dalroRel.IsAimApproved.HasValue) repQuote.IsAIMApproved = dalroRel.IsAimApproved;
+            if (dalroRel.IsDeferredAim.HasValue) repQuote.IsDeferredAIM = dalroRel.IsDeferredAim;
+            if (dalroRel.IsDratatiaStaff.HasValue) repQuote.IsDratatiaStaff = dalroRel.IsDratatiaStaff;
+            if (dalroRel.IsKvNoChildren.HasValue) repQuote.IsKvNoChildren = dalroRel.IsKvNoChildren;
+            if (dalroRel.IsNewCommissionStructure.HasValue) repQuote.IsNewCommissionStructure = dalroRel.IsNewCommissionStructure;
+            if (dalroRel.IsNonAdviceNBProcessIndicator.HasValue) repQuote.IsNonAdviceNBProcessIndicator = dalroRel.IsNonAdviceNBProcessIndicator;
+            if (dalroRel.IsUroReview.HasValue) repQuote.IsUroReview = dalroRel.IsUroReview;
+            if (dalroRel.MaxPremiumIncreasePercentage.HasValue) repQuote.MaxPremiumIncreasePercentage = dalroRel.MaxPremiumIncreasePercentage;
+            if (dalroRel.PackageGroupCode.HasValue) repQuote.PackageGroupCode = dalroRel.PackageGroupCode;
+            if (dalroRel.PackageUnits.HasValue) repQuote.PackageUnits = dalroRel.PackageUnits;
+            if (dalroRel.PersonalBrandName.HasValue) repQuote.PersonalBrandName = dalroRel.PersonalBrandName;
+            if (dalroRel.PolicyEntryDate.HasValue) repQuote.PolicyEntryDate = dalroRel.PolicyEntryDate;
+            if (dalroRel.PolicyNb.HasValue) repQuote.PolicyNb = dalroRel.PolicyNb;
+            if (dalroRel.Premium.HasValue) repQuote.Premium = dalroRel.Premium;
+            if (dalroRel.PremiumDiffRecoveryAmount.HasValue) repQuote.PremiumDiffRecoveryAmount = dalroRel.PremiumDiffRecoveryAmount;
+            if (dalroRel.PremiumDiscount.HasValue) repQuote.PremiumDiscount = dalroRel.PremiumDiscount;
+            if (dalroRel.PremiumEntryDate.HasValue) repQuote.PremiumEntryDate = dalroRel.PremiumEntryDate;
+            if (dalroRel.PremiumInterest.HasValue) repQuote.PremiumInterest = dalroRel.PremiumInterest;
+            if (dalroRel.PremiumSkipMonth.HasValue) repQuote.PremiumSkipMonth = dalroRel.PremiumSkipMonth;
+            if (dalroRel.ProposalVersionNumber.HasValue) repQuote.ProposalVersionNumber = dalroRel.ProposalVersionNumber;
+            if (dalroRel.QuoteDate.HasValue) repQuote.QuoteDate = dalroRel.QuoteDate;
+            if (dalroRel.ActualQuoteDate.HasValue) repQuote.ActualQuoteDate = dalroRel.ActualQuoteDate;
+            if (dalroRel.QuoteNb.HasValue) repQuote.QuoteNb = dalroRel.QuoteNb;
+            if (dalroRel.StopOrderAgencyCode.HasValue) repQuote.StopOrderAgencyCode = dalroRel.StopOrderAgencyCode;
+            repQuote.AppVersionNb = dalroRel.DalroRelVersionNumber;
+            repQuote.IsOffer = isOffer && !isExHeadOffice;
+            repQuote.IsDalroRel = appType == null || appType.ToUpper().Trim() != "WEB";
+
+            FLIP flipValues;
+            returnResult.AddAll(MapFLIPValues(dalroRel, out flipValues, languageCode));
+            repQuote.FLIPValues = flipValues;
+
+            List<Reports.Model.ConvertedPolicy> convertedPolicies;
+            returnResult.AddAll(MapConvertedPolicyList(dalroRel.ConvertedPolicyList, languageCode, out convertedPolicies));
+            if (convertedPolicies != null)
+                repQuote.ConvertedPolicies.AddArray(convertedPolicies.ToArray());
+
+            Reports.Model.DemarcationRestrictionCollection demarcationRestrictions;
+            returnResult.AddAll(MapDemarcationRestriction(dalroRel, out demarcationRestrictions));
+            repQuote.DemarcationRestrictionPeriods = demarcationRestrictions;
+
+            SetBenefitIndicators(repQuote, dalroRel.Benefits);
+            repQuote.PortfolioHasRLC = portfolioHasRLC;
+            repQuote.PortfolioHasRHC = portfolioHasRHC;
+            repQuote.PortfolioHasPLC = portfolioHasPLC;
+            repQuote.PortfolioHasPHC = portfolioHasPHC;
+            repQuote.PortfolioOnlyHasRevolveQuote = onlyHasRevolveQuote;
+            repQuote.PortfolioHasHiSteppedCover = portfolioHasHiSteppedCover;
+            repQuote.PortfolioHasLowSteppedCover = portfolioHasLowSteppedCover;
+
+            ProductRulesValues productRuleValues;
+            returnResult.AddAll(ProductRuleValuesMapper.MapProductRulesValues(dalroRel, repBenefits, languageCode, isOffer, out productRuleValues, out printQuote));
+            repQuote.ProductRuleValues = productRuleValues;
+
+            return returnResult;
+        }
+
+        /// <summary>
+        /// A code with no value becomes an empty code item; otherwise its text is looked up in
+        /// the list given, and is empty when there is no list or no match.
+        /// </summary>
+        private static CodeItem MapCode<T>(DalroRel.Model.Container.DataItem<T> code, IList<DataPair> lookupList)
+        {
+            if (!code.HasValue)
+                return new CodeItem("", "");
+            return new CodeItem(code.Val.ToString(), ContainersUtil.GetLookupText(lookupList, code));
+        }
+
+        /// <summary>
         /// Copies the investment plan values into the report FLIP object. Null numeric values are
         /// left at the FLIP defaults, while null codes become an empty CodeItem, so the report
         /// never meets a null code.
