@@ -172,7 +172,7 @@ namespace IBatisNet.DataMapper
             IDictionary<K, V> dictionary = statement.ListClass != null
                 ? (IDictionary<K, V>)Activator.CreateInstance(statement.ListClass, true)
                 : new Dictionary<K, V>();
-            foreach (V row in QueryForList<V>(statementName, parameterObject))
+            foreach (V row in Query(statement, parameterObject, ResultType(statement, typeof(V)), 0, -1))
                 dictionary[(K)ConvertTo(GetPath(row, keyProperty), typeof(K))] = row;
             return dictionary;
         }
