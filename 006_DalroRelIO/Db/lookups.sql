@@ -396,7 +396,7 @@ INSERT INTO DocumentType (Category, Code, LanguageCode, Description, StartDate, 
 INSERT INTO Config (ConfigKey, ConfigValue) VALUES
     ('APPLICATION VERSION', '1.0.0'),
     ('DATABASE VERSION', '1'),
-    ('VERSION STATE', '0'),
+    ('VERSION STATE', '-1'),
     ('VERSION CHECK URL', 'http://127.0.0.1:8080/SystemService.asmx'),
     ('OLD QUOTE DAYS', '90'),
     ('HOUR FOR CLEANUP', '2'),
