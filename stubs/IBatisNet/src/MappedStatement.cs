@@ -32,7 +32,7 @@ namespace IBatisNet.DataMapper
         /// <summary>
         /// The SQL text for a parameter object: the statement's text, with the parts inside
         /// &lt;isNotEmpty property="path"&gt; kept only when the value there is neither null nor an
-        /// empty string or list (&lt;isEmpty&gt; the other way round); selectKey is left out.
+        /// empty string or list; selectKey is left out.
         /// </summary>
         public string Sql(object parameter, Func<object, string, object> getPath)
         {
@@ -47,12 +47,12 @@ namespace IBatisNet.DataMapper
             {
                 if (child.NodeType == XmlNodeType.Text || child.NodeType == XmlNodeType.CDATA)
                     sql.Append(child.Value);
-                else if (child.Name == "isNotEmpty" || child.Name == "isEmpty")
+                else if (child.Name == "isNotEmpty")
                 {
                     object value = getPath(parameter, ((XmlElement)child).GetAttribute("property"));
                     bool empty = value == null || "".Equals(value)
                                  || (value is System.Collections.ICollection && ((System.Collections.ICollection)value).Count == 0);
-                    if (empty == (child.Name == "isEmpty"))
+                    if (!empty)
                         Append((XmlElement)child, sql, parameter, getPath);
                 }
             }
