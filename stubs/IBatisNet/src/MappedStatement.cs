@@ -97,12 +97,7 @@ namespace IBatisNet.DataMapper
 
         private static readonly IDictionary<string, Type> s_simple = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
         {
-            { "int", typeof(int) }, { "Int32", typeof(int) }, { "long", typeof(long) }, { "short", typeof(short) },
-            { "string", typeof(string) }, { "char", typeof(char) }, { "decimal", typeof(decimal) },
-            { "double", typeof(double) }, { "bool", typeof(bool) }, { "boolean", typeof(bool) },
-            { "DateTime", typeof(DateTime) }, { "date", typeof(DateTime) }, { "Guid", typeof(Guid) },
-            { "object", typeof(object) }, { "map", typeof(System.Collections.Hashtable) },
-            { "hashtable", typeof(System.Collections.Hashtable) }
+            { "int", typeof(int) }, { "string", typeof(string) }, { "char", typeof(char) }
         };
 
         public void AddAlias(string alias, string typeName)

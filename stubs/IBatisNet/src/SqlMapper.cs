@@ -331,12 +331,6 @@ namespace IBatisNet.DataMapper
             {
                 string column = reader.GetName(i);
                 object value = reader.GetValue(i);
-                if (result is IDictionary)
-                {
-                    ((IDictionary)result)[column] = value == DBNull.Value ? null : value;
-                    continue;
-                }
-
                 ResultProperty property = null;
                 if (resultMap != null)
                     resultMap.Columns.TryGetValue(column, out property);
@@ -446,19 +440,8 @@ namespace IBatisNet.DataMapper
                     return underlying == type ? (object)'\0' : null;
                 return text[0];
             }
-            if (underlying.IsEnum)
-            {
-                string text = value as string;
-                if (text == null)
-                    return Enum.ToObject(underlying, Convert.ToInt64(value, CultureInfo.InvariantCulture));
-                if (text.Length == 1 && !char.IsDigit(text[0]))
-                    return Enum.ToObject(underlying, (int)text[0]);
-                return Enum.Parse(underlying, text, true);
-            }
             if (underlying == typeof(bool) && value is string)
                 return "Y".Equals(value) || "1".Equals(value) || "true".Equals(((string)value).ToLowerInvariant());
-            if (underlying == typeof(Guid))
-                return new Guid(value.ToString());
             return Convert.ChangeType(value, underlying, CultureInfo.InvariantCulture);
         }
 
