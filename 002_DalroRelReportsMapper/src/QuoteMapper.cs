@@ -90,7 +90,7 @@ namespace DalroRel.Reports.Mapper
             repQuote.PackageCode = MapCode(dalroRel.PackageCode, lookupResult);
             returnResult.AddAll(IO.IO.GetProposalTypeCodes(out lookupResult, languageCode));
             repQuote.ProposalTypeCode = MapCode(dalroRel.ProposalTypeCode, lookupResult);
-            returnResult.AddAll(IO.IO.GetRegionDetails(out lookupResult, languageCode));
+            returnResult.AddAll(IO.IO.GetRegionCodes(out lookupResult, languageCode));
             repQuote.RegionalOffice = MapCode(dalroRel.RegionCode, lookupResult);
             returnResult.AddAll(IO.IO.GetLumpSumTransCodes(out lookupResult));
             repQuote.LumpSumTransferCode = MapCode(dalroRel.LumpSumTransferCode, lookupResult);
