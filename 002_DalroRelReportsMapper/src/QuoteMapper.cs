@@ -72,8 +72,6 @@ namespace DalroRel.Reports.Mapper
             repQuote.CurrencyUnitCode = MapCode(dalroRel.CurrencyUnitCode, lookupResult);
             returnResult.AddAll(LookupData.ReportLookupData.GetDiscountTypeDescription(out lookupResult, languageCode));
             repQuote.DiscountTypeCode = MapCode(dalroRel.DiscountTypeCode, lookupResult);
-            returnResult.AddAll(LookupData.ReportLookupData.GetModeOfMarketingDescription(out lookupResult, languageCode));
-            repQuote.ModeOfMarketingCode = MapCode(dalroRel.ModeOfMarketingCode, lookupResult);
             returnResult.AddAll(IO.IO.GetFrequencyCodeList(out lookupResult, languageCode));
             repQuote.FrequencyCode = MapCode(dalroRel.FrequencyCode, lookupResult);
             returnResult.AddAll(IO.IO.GetModeOfPaymentCodes(out lookupResult, languageCode));
@@ -100,8 +98,6 @@ namespace DalroRel.Reports.Mapper
             if (dalroRel.CapitalPreservationPercentage.HasValue) repQuote.CapitalPreservationPercentage = dalroRel.CapitalPreservationPercentage;
             if (dalroRel.CapitalSourceCode.HasValue) repQuote.CapitalSourceCode = dalroRel.CapitalSourceCode;
             if (dalroRel.CoverReducedPercentage.HasValue) repQuote.CoverReducedPercentage = dalroRel.CoverReducedPercentage;
-            if (dalroRel.Description.HasValue) repQuote.Description = dalroRel.Description;
-            if (dalroRel.DynamicLifeVersionNb.HasValue) repQuote.DynamicLifeVersionNb = dalroRel.DynamicLifeVersionNb;
             if (dalroRel.FlipEffectiveDate.HasValue) repQuote.FlipEffectiveDate = dalroRel.FlipEffectiveDate;
             if (dalroRel.FundBoosterAmount.HasValue) repQuote.FundBoosterAmount = dalroRel.FundBoosterAmount;
             if (dalroRel.GuaranteedTerm.HasValue) repQuote.GuaranteedTerm = dalroRel.GuaranteedTerm;
@@ -117,7 +113,6 @@ namespace DalroRel.Reports.Mapper
             if (dalroRel.PackageGroupCode.HasValue) repQuote.PackageGroupCode = dalroRel.PackageGroupCode;
             if (dalroRel.PackageUnits.HasValue) repQuote.PackageUnits = dalroRel.PackageUnits;
             if (dalroRel.PersonalBrandName.HasValue) repQuote.PersonalBrandName = dalroRel.PersonalBrandName;
-            if (dalroRel.PolicyEntryDate.HasValue) repQuote.PolicyEntryDate = dalroRel.PolicyEntryDate;
             if (dalroRel.PolicyNb.HasValue) repQuote.PolicyNb = dalroRel.PolicyNb;
             if (dalroRel.Premium.HasValue) repQuote.Premium = dalroRel.Premium;
             if (dalroRel.PremiumDiffRecoveryAmount.HasValue) repQuote.PremiumDiffRecoveryAmount = dalroRel.PremiumDiffRecoveryAmount;
@@ -132,7 +127,8 @@ namespace DalroRel.Reports.Mapper
             if (dalroRel.StopOrderAgencyCode.HasValue) repQuote.StopOrderAgencyCode = dalroRel.StopOrderAgencyCode;
             repQuote.AppVersionNb = dalroRel.DalroRelVersionNumber;
             repQuote.IsOffer = isOffer && !isExHeadOffice;
-            repQuote.IsDalroRel = appType == null || appType.ToUpper().Trim() != "WEB";
+            // appType is the program's application type, "Win" for the desktop program or "Web".
+            repQuote.IsDalroRel = appType.ToUpper().Trim() != "WEB";
 
             FLIP flipValues;
             returnResult.AddAll(MapFLIPValues(dalroRel, out flipValues, languageCode));
