@@ -1,0 +1,132 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using DalroRel.Reports;
+using DalroRel.Reports.Model;
+using DalroRel.Reports.SubReports.Section_C;
+using DataDynamics.ActiveReports;
+using Xunit;
+
+namespace DalroRel.Tests.Reports
+{
+    public class ReportShellTests
+    {
+        /// <summary>
+        /// ReportsRes.resx holds only the 129 texts its doc comments give; the sections format
+        /// many of the other, absent, texts. For a run, an absent text reads as "[its key]".
+        /// </summary>
+        internal static void ReadAbsentTextsAsKeys()
+        {
+            Type res = typeof(ReportShell).Assembly.GetType("DalroRel.Reports.ReportsRes");
+            res.GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, new KeyFallbackResourceManager(res));
+        }
+
+        private class KeyFallbackResourceManager : ResourceManager
+        {
+            public KeyFallbackResourceManager(Type res) : base(res.FullName, res.Assembly) { }
+            public override string GetString(string name, CultureInfo culture) { return base.GetString(name, culture) ?? "[" + name + "]"; }
+        }
+
+        /// <summary>A quote of one life (Thandi Mokoena) with life cover of 500,000.00 at a premium of 1,234.56.</summary>
+        internal static Quote BuildQuote(string packageClass, string packageCode, string packageGroup, bool eac)
+        {
+            Quote quote = new Quote();
+            quote.PackageClass.Set(packageClass, "Class " + packageClass);
+            quote.PackageCode.Set(packageCode, "Package " + packageCode);
+            quote.PackageGroupCode = packageGroup;
+            quote.CompanyCode.Set("3", "Company");
+            quote.CountryCode.Set("ZAF", "South Africa");
+            quote.FrequencyCode.Set("1", "Monthly");
+            quote.TypeCode.Set("Q", "Quotation");
+            quote.RegionalOffice.Set("JHB", "Johannesburg");
+            quote.QuoteNb = "Q1234";
+            quote.PolicyNb = "000987";
+            quote.QuoteLanguageCode = "E";
+            quote.QuoteDate = new DateTime(2026, 3, 1);
+            quote.AppVersionNb = "9.9";
+            quote.ProductRuleValues = new ProductRulesValues { IsEAC = eac };
+            quote.ProductRuleValues.Commission = new CommissionInfo();
+            quote.ProductRuleValues.NetProjectionRates = new NetProjectionRates();
+            quote.ProductRuleValues.ReductionInYieldPercentages = new HighLowRange();
+            quote.ProductRuleValues.GrossProjectionRates = new GrossProjectionRates();
+            quote.ProductRuleValues.IllustrativeMaturityValue = new IllustrativeMaturityValues { PolicyImage = new MaturityValueImage() };
+            HighLowRangeCollection cover = new HighLowRangeCollection();
+            for (int year = 1; year <= 10; year++) cover.Add(new HighLowRange(500000m + year * 1000m, 500000m + year * 500m));
+            quote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.Cover.Add("BB", cover);
+            quote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.MaturityValues.Add(new HighLowRange(650000m, 600000m));
+            quote.ProductRuleValues.GrossPremium = 1234.56m;
+            quote.Premium = 1234.56m;
+            quote.QuoteIntermediary = new Intermediary { FirstName = "Pieter", Surname = "Botha" };
+
+            Person person = new Person { FirstName = "Thandi", Surname = "Mokoena", DOB = new DateTime(1980, 5, 17) };
+            person.TypeCode.Set("P", "Person");
+            person.TitleCode.Set("MS", "Ms");
+            person.SexTypeCode.Set("F", "Female");
+            person.Address = new Address();
+            person.Address.CountryCode.Set("ZAF", "South Africa");
+            quote.QuoteOwner = person;
+
+            InsuredLife life = new InsuredLife { Client = person, AgeNextBirthday = 46, IsPayer = true, SocioEconomicInfo = new SocioEconomicInfo() };
+            life.ProductRelationCode.Set("V01", "First life");
+            life.SocioEconomicInfo.AIDSClassCode.Set("1", "Class 1");
+            life.SocioEconomicInfo.RaterCode.Set("1", "Rater 1");
+            life.SocioEconomicInfo.OccupationTypeCode.Set("T", "Teacher");
+            quote.InsuredLives = new InsuredLifeList();
+            quote.InsuredLives.Add(life);
+
+            Benefit basic = new Benefit { IsBasicBenefit = true, SumInsured = 500000m, OfficePremium = 1234.56m, BenefitTerm = 120, PremiumTerm = 120 };
+            basic.BenefitCode.Set("OA", "Life Cover");
+            basic.LevelOfLifeCoverCode.Set("L", "Level");
+            ClientBenefitDetail detail = new ClientBenefitDetail { InsuredLife = life, Premium = 1234.56m };
+            detail.ProductRelationCode.Set("V01", "First life");
+            basic.ClientBenefitDetails.Add(detail);
+            quote.Benefits.Add(basic);
+            return quote;
+        }
+
+        internal static string Text(ActiveReport report)
+        {
+            return string.Join("\n", report.Document.Pages.SelectMany(p => p.Strings));
+        }
+
+        [Theory]
+        [InlineData("D", "DLP", "G7E", true, "[A23_Header_EAC]")]      // EAC: its own sections A, B, D, F, G, H
+        [InlineData("L", "FCL", "GFC", false, "[AG2_Heading_Field]")]  // Future Choice: the portfolio's sections
+        [InlineData("D", "DLP", "G7E", false, "[A1_DescriptionHeader]")] // standard
+        public void ReportShellRunsTheLayoutItPicksToTheEndWithTheQuotesValues(string packageClass, string packageCode, string group, bool eac, string layoutText)
+        {
+            ReadAbsentTextsAsKeys();
+            Quote quote = BuildQuote(packageClass, packageCode, group, eac);
+            Portfolio portfolio = new Portfolio();
+            portfolio.Add(quote);
+
+            ReportShell report = new ReportShell();
+            report.PopulateReport(portfolio);
+            report.Run(false);
+
+            string text = Text(report);
+            Assert.Contains("Ms Thandi Mokoena", text);
+            Assert.Contains("1234.56", text.Replace(",", "").Replace(" ", "").Replace("\u00A0", ""));
+            Assert.Contains("Life Cover", text);
+            Assert.Contains(layoutText, text);
+            Assert.True(report.Document.Pages.Count > 1);
+        }
+
+        [Fact]
+        public void SubReportFetchDataBindsEachRowToItsTextBox()
+        {
+            ReadAbsentTextsAsKeys();
+            Quote quote = BuildQuote("D", "DLP", "G7E", false);
+            quote.ProductRuleValues.ApplicationTypeList.Add(new ApplicationFormInfo("Form DL1", "v3", "2026"));
+            quote.ProductRuleValues.ApplicationTypeList.Add(new ApplicationFormInfo("Form DL2", "v4", "2026"));
+
+            C2_ApplicationForms report = new C2_ApplicationForms(quote);
+            report.Run();
+
+            Assert.Equal(new[] { "Form DL1", "Form DL2" }, report.Document.Pages.SelectMany(p => p.Strings).Where(s => s.StartsWith("Form")).ToArray());
+        }
+    }
+}
