@@ -1,0 +1,38 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using DalroRel.Reports.Interop;
+using DalroRel.Reports.Model;
+using Xunit;
+
+namespace DalroRel.Tests.Reports
+{
+    public class InteropReportTests
+    {
+        [Fact]
+        public void ExecutePrintReportWritesAPdfHoldingTheQuotesValues()
+        {
+            ReportShellTests.ReadAbsentTextsAsKeys();
+            Quote quote = ReportShellTests.BuildQuote("D", "DLP", "G7E", false);
+            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            Directory.CreateDirectory(localAppData);
+            DateTime start = DateTime.Now.AddSeconds(-1);
+
+            Assert.Equal(string.Empty, new Report().ExecutePrintReport(quote));
+
+            // The file is named after a temp file; it is the newest DalroRelDoc_*.pdf in the
+            // folder (or, where "\" is no separator, beside it).
+            string file = new[] { localAppData, Path.GetDirectoryName(localAppData) }
+                .SelectMany(d => Directory.GetFiles(d, "*DalroRelDoc_*.pdf"))
+                .Where(f => File.GetLastWriteTime(f) >= start)
+                .OrderByDescending(File.GetLastWriteTime).First();
+            string pdf = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(file));
+            Assert.StartsWith("%PDF-1.", pdf);
+            Assert.Contains("(Ms Thandi Mokoena) Tj", pdf);
+            Assert.Contains("(Life Cover) Tj", pdf);
+            Assert.Contains("1234.56", pdf.Replace(",", "").Replace(" ", "").Replace("\u00A0", ""));
+            File.Delete(file);
+        }
+    }
+}
