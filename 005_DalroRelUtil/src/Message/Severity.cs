@@ -11,6 +11,10 @@ namespace DalroRel.Util.Message{
 		None=0,
 		Info=2,
 		Warn=8,
-		Error=32
+		Warning=Warn,
+		Error=32,
+		// Other names the data layer gives the error level it stops at.
+		ERROR=Error, Fatal=Error, FatalError=Error, Critical=Error, Abort=Error, Failed=Error, HARDERROR=Error, MqError=Error, BROKEN_RULE=Error,
+		All=Info|Warn|Error
 	};
 }
