@@ -2759,6 +2759,12 @@ namespace DalroRel.IO
                     ClientBenefitDetail detail = benefit.BenefitDetailList[0];
                     prodRule.Benefit[b].AgeNextBirthdayNumber = (uint)detail.AgeNextBirthday.Val;
                     prodRule.Benefit[b].LifeLinkCode1 = detail.ProductRelationCode;
+                    // The insured life is the one-based place of the benefit's first life among the lives sent.
+                    for (int k = 0; k < l; k++)
+                    {
+                        if (prodRule.Life[k].LifeCode == detail.ProductRelationCode.Val)
+                            prodRule.Benefit[b].InsuredLifeCode = (uint)(k + 1);
+                    }
                     int ld = 0;
                     foreach (BenefitLoading loading in detail.LoadingList)
                     {
