@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 using System.Data.SqlServerCe;
-using System.Data.OleDb;
-using System.Data.Odbc;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 
