@@ -106,9 +106,9 @@ namespace WebServices
                 sig.serviceResponse.errorMessage = new[] { new errorMessageType { errorNumber = "1", errorCode = "E001", errorSystemDescription = error, errorUserDescription = error } };
             }
             typeof(T).GetProperty("serviceSignature").SetValue(message, sig);
-            StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, message);
-            return writer.ToString();
+            MemoryStream answer = new MemoryStream();
+            serializer.Serialize(new StreamWriter(answer, new UTF8Encoding(false)), message);
+            return Encoding.UTF8.GetString(answer.ToArray());
         }
 
         /// <summary>The head office's clients, policies, benefits and their links (Data/HeadOffice.xml), read afresh for each call.</summary>
