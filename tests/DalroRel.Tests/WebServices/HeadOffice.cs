@@ -2,6 +2,8 @@ using System;
 using System.Configuration;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using DalroRel.WebReferences.DalroRelWebService;
 
 namespace DalroRel.Tests.WebServices
 {
@@ -29,10 +31,15 @@ namespace DalroRel.Tests.WebServices
                 config.AppSettings.Settings.Remove(setting[0]);
                 config.AppSettings.Settings.Add(setting[0], url + setting[1]);
             }
-            if (config.AppSettings.Settings["XSD_Version"] == null)
-                config.AppSettings.Settings.Add("XSD_Version", "1.0");
             config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
+
+            // Under Mono RefreshSection does not read the file again, and the first SOAP client made
+            // in the test domain swaps in System.Web's configuration system, which sees no appSettings
+            // outside a web application: make that client now, then put in a fresh client
+            // configuration system.
+            new SystemService().Dispose();
+            typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null,
+                new[] { Activator.CreateInstance(typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true) });
             return url;
         });
 

@@ -58,6 +58,8 @@ namespace DalroRel.Tests.WebServices
             transfer.CurrentQuote.QuotePortfolio = new Portfolio();
             transfer.CurrentQuote.QuotePortfolio.PortfolioNb.Val = "P0001234";
             transfer.CurrentQuote.QuoteNb.Val = "001";
+            transfer.CurrentQuote.PolicyCommissionDetail.CalculationTermCode.Val = 'L';
+            transfer.CurrentQuote.PolicyCommissionDetail.CreditCode.Val = 'N';
             DalroRelResultList results = Call().CallTransfer(transfer);
             Assert.False(results.HasError, results.ToString());
             Assert.Equal("agent1-P0001234-001", transfer.TransactionRefNo.Val);
