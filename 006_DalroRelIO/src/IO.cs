@@ -3,9 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Diagnostics;
-using DalroRel.ExceptionHandling;
-using DalroRel.IO.DalroRelSystemWS;
-using DalroRel.IO.DalroRelREIWS;
 using DalroRel.Model;
 using DalroRel.Model.Comms;
 using DalroRel.Model.Errors;
@@ -16,8 +13,8 @@ using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;
-using DalroRel.Util.Calculations.IncomeTax;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DataSync;
 using Microsoft.Win32;
 using DalroRel.Util.PRRData;
@@ -34,7 +31,7 @@ namespace DalroRel.IO
 	/// </summary>
 	public class IO
 	{
-		private SystemService versionCheckService = new SystemService();
+		private DalroRelWebService.SystemService versionCheckService = new DalroRelWebService.SystemService();
 
 		/// <summary>
 		/// Returns the details of the given application version
@@ -52,13 +49,13 @@ namespace DalroRel.IO
 			// Source of funds '1' is fetched first. If it fails at maximum severity, the method
 			// returns before '3' is tried.
 			DalroRelResultList resultList = GetPackageClasses('1', quote, out metCorp);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// do FCI
 			IList<PackageClass> fci = null;
 			resultList.AddAll(GetPackageClasses('3', quote, out fci));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			
 			// A source of funds is added to the dictionary only when its list is not null. Both
@@ -89,7 +86,7 @@ namespace DalroRel.IO
 				resultList.AddAll(GetPackageClasses(ch, quote, out packageList));
 				// The error level is checked on the accumulated list, so a maximum-severity result
 				// from any earlier source of funds also stops the loop.
-				if (resultList.ErrorLevel == Message.MAXSEV)
+				if (resultList.ErrorLevel == Message.Severity.Error)
 					return resultList;
 
 				if (packageList != null) pkgList.Add(ch, packageList);
@@ -777,7 +774,7 @@ namespace DalroRel.IO
 
 			char[] pkgCodes;
 			DalroRelResultList resultList = ProductRuleDAO.GetPackageClassCodes(sourceOfFunds, quote, out pkgCodes);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// When the rule returns no codes, packageClassList stays null. The callers treat that
@@ -870,7 +867,7 @@ namespace DalroRel.IO
 			CharDataRange options;
 
 			resultList = GetUninsurableOptionCodes(quote, out options);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// get options
@@ -885,7 +882,7 @@ namespace DalroRel.IO
 			// do cover reduction
 			DecimalDataRange reductionRange;
 			resultList.AddAll(GetCoverReductionPercentage(quote, out reductionRange));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 
@@ -1193,8 +1190,8 @@ namespace DalroRel.IO
 		{
 			int controlRegion;
 			// The control region is looked up from the intermediary's region first, because the
-			// rule takes it as an input. RegionCode must have a value, or .Value throws.
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			// rule takes it as an input.
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetSocioEconomicRater(currQuote, controlRegion, out notApplicable, out life1SocioEconomicRater, out life2SocioEconomicRater);
 		}
 
@@ -1877,7 +1874,7 @@ namespace DalroRel.IO
 			int resultCount = 0;
 			DalroRelResultList resultList = ProductRuleDAO.GetBenefitTakenOnAvailable(curQuote, curBenefitDetail.ProductRelationCode.Val,
 				out takenOnCodes, out resultCount);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			if ((takenOnCodes != null) && (takenOnCodes.Length > 0))
@@ -1943,7 +1940,7 @@ namespace DalroRel.IO
 							curBenefitDetail.ProductRelationCode.Val, curBenefit.TakeOnCode.Val,
 							out benefitsAvaible, out BenefitApproved, out childHCApproved, out childMMApproved, out parentFuneralApproved,
 							out resultCount);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			if ((benefitsAvaible != null) && (benefitsAvaible.Length > 0))
@@ -2125,7 +2122,7 @@ namespace DalroRel.IO
 
 			string xmlString = string.Empty;
 			REIWebService.transferType transferObject = null;
-			resultList.AddAll(TransferMapper.Map(transferInput, ref transferObject));
+			resultList.AddAll(TransferMapper.Map(transferInput, out transferObject));
 
 			if (resultList.HasError || transferObject == null)
 			{
@@ -2133,7 +2130,7 @@ namespace DalroRel.IO
 				return string.Empty;
 			}
 
-			resultList.AddAll(TransferMapper.Serialize_MetCap(transferObject, ref xmlString));
+			resultList.AddAll(TransferMapper.Serialize_MetCap(transferObject, out xmlString));
 
 			// An empty serialised string counts as a failure, just as a null string does.
 			if (resultList.HasError || xmlString == null || xmlString.Length == 0)
@@ -2362,7 +2359,7 @@ namespace DalroRel.IO
 			out bool continineTestRequiredLife1, out bool continineTestRequiredLife2)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetContinineTestRequired(currQuote, currentBenefit,
 				currentTakenOnBenefit, controlRegion, out continineTestRequiredLife1, out continineTestRequiredLife2);
 		}
@@ -2456,7 +2453,7 @@ namespace DalroRel.IO
 			string lifeProductRelationCode, out bool permanentAidsClauseRequired)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetPermanentAidsClauseRequired(currQuote, lifeProductRelationCode, controlRegion, out permanentAidsClauseRequired);
 		}
 
@@ -2474,7 +2471,7 @@ namespace DalroRel.IO
 		public static DalroRelResultList GetSERaterRegionCode(Quote currQuote, out int seRaterRegionCode)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetSERaterRegionCode(currQuote, controlRegion, out seRaterRegionCode);
 		}
 
@@ -2535,7 +2532,7 @@ namespace DalroRel.IO
 			out decimal premiumDiscountPercentage, out decimal totalPremiumAmount, out bool hasTotalPremiumChanged, out decimal totalUnloadedPremiumAmount)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.CalculatePremiums(currQuote, controlRegion, out benefits, out insuredLives, out fundBoosterAmount,
 				out levelOfLifeCoverCode, out lumpSumSumInsuredAmount, out isMiniDynamicLife, out premiumDiscountAmount,
 				out premiumDiscountPercentage, out totalPremiumAmount, out hasTotalPremiumChanged, out totalUnloadedPremiumAmount);
@@ -2545,7 +2542,7 @@ namespace DalroRel.IO
 			Quote dalroRel, DalroRel.Reports.Model.BenefitList benList, out bool hasError)
 		{
 			int controlRegion;
-			GetControlRegion(dalroRel.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(dalroRel.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.CalculatePremiums(dalroRel, benList, controlRegion, out hasError);
 		}
 
@@ -2689,7 +2686,7 @@ namespace DalroRel.IO
 				return resultList;
 			}
 
-			resultList.AddAll(callObject.GetConversionDetails(conversionInput, ref conversionOutput, ref ignoreMinTransferAmount));
+			resultList.AddAll(callObject.GetConversionDetails(conversionInput, out conversionOutput, out ignoreMinTransferAmount));
 
 			return resultList;
 		}
@@ -2736,7 +2733,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetPortfolioDownload(downloadInput, ref clientList));
+			resultList.AddAll(callObject.GetPortfolioDownload(downloadInput, out clientList));
 
 			return resultList;
 		}
@@ -2765,7 +2762,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetFlipDownload(downloadInput, ref intermediary, ref clientList, ref portfolio));
+			resultList.AddAll(callObject.GetFlipDownload(downloadInput, out intermediary, out clientList, out portfolio));
 
 			return resultList;
 		}
@@ -2794,7 +2791,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetPrintOfferDownload(downloadInput, ref intermediary, ref clientList, ref portfolio));
+			resultList.AddAll(callObject.GetPrintOfferDownload(downloadInput, out intermediary, out clientList, out portfolio));
 
 			return resultList;
 		}
@@ -2823,7 +2820,7 @@ namespace DalroRel.IO
 			}
 
 			//Actual download from web service
-			resultList.AddAll(callObject.GetQuoteHODownload(downloadInput, ref intermediary, ref clientList, ref portfolio));
+			resultList.AddAll(callObject.GetQuoteHODownload(downloadInput, out intermediary, out clientList, out portfolio));
 
 			return resultList;
 		}
@@ -2847,7 +2844,7 @@ namespace DalroRel.IO
 				return resultList;
 			}
 
-			resultList.AddAll(callObject.SearchClientOnClientDetails(searchInput, ref clientList));
+			resultList.AddAll(callObject.SearchClientOnClientDetails(searchInput, out clientList));
 
 
 			return resultList;
@@ -2872,7 +2869,7 @@ namespace DalroRel.IO
 				return resultList;
 			}
 
-			resultList.AddAll(callObject.SearchClientOnPolicyNb(searchInput, ref clientList));
+			resultList.AddAll(callObject.SearchClientOnPolicyNb(searchInput, out clientList));
 
 			return resultList;
 		}
@@ -3629,7 +3626,7 @@ namespace DalroRel.IO
 			// Determine which Payment Frequency codes are available for a specific quote
 			char[] pfc = new char[] { };
 			resultList.AddAll(GetPaymentFrequency(quote, out pfc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			// Load the payment frequency list
 			IList<DataPair> frequencyCodeList;
@@ -3646,7 +3643,7 @@ namespace DalroRel.IO
 			// Determine which Client Policy Type codes are available for a specific quote
 			char[] pcc = new char[] { };
 			resultList.AddAll(GetClientPolicyTypeOptions(quote, out pcc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			// Load the policy type list
 			IList<DataPair> policyTypesList;
@@ -3663,7 +3660,7 @@ namespace DalroRel.IO
 			// Determine which mode of payment codes to display for the current quote
 			char[] mopc = new char[] { };
 			resultList.AddAll(GetModeOfPaymentCodes(quote, out mopc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			// Load the mode of payment list
 			IList<DataPair> mopList;
@@ -3693,7 +3690,7 @@ namespace DalroRel.IO
 			// Determine if the Level of Cover selection is needed
 			CharDataRange levelChoice;
 			resultList.AddAll(GetLevelOfCover(quote, out levelChoice));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			IList<DataPair> lolList;
 			if (levelChoice.ValidValues == null || levelChoice.ValidValues.Length == 0)
@@ -3709,7 +3706,7 @@ namespace DalroRel.IO
 			// Determine which types of AIM codes to display for the current quote
 			char[] aimc = new char[] { };
 			resultList.AddAll(GetAIMTypeOptions(quote, out aimc));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 
@@ -3728,7 +3725,7 @@ namespace DalroRel.IO
 			// Determine which AIM premium increase types to display for the current quote
 			char[] aimic = new char[] { };
 			resultList.AddAll(GetAIMPremiumCoverTypes(quote, out aimic));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 
@@ -3786,7 +3783,7 @@ namespace DalroRel.IO
 			data.CoverReductionList = new decimal[] { };
 			DecimalDataRange reductionRange;
 			resultList.AddAll(GetCoverReductionPercentage(quote, out reductionRange));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			data.CoverReductionList = reductionRange.ValidValues;
 
@@ -3812,7 +3809,7 @@ namespace DalroRel.IO
 			DalroRelResultList optionsResultList = GetUninsurableOptionCodes(quote, out options);
 			// A failure of the uninsurable option rule returns only that rule's results, so
 			// messages already gathered in resultList are not passed on.
-			if (optionsResultList.ErrorLevel == Message.MAXSEV)
+			if (optionsResultList.ErrorLevel == Message.Severity.Error)
 				return optionsResultList;
 
 			// get options
@@ -4101,7 +4098,7 @@ namespace DalroRel.IO
 			string currProductRelationCode, out char aidsRiskAreaCode)
 		{
 			int controlRegion;
-			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Value, out controlRegion);
+			GetControlRegion(currQuote.QuoteIntermediary.RegionCode.Val, out controlRegion);
 			return ProductRuleDAO.GetAidsRiskArea(currQuote, currProductRelationCode, controlRegion, out aidsRiskAreaCode);
 		}
 
@@ -4299,7 +4296,7 @@ namespace DalroRel.IO
 			// Unlike the download methods, this one makes no null check before using the call
 			// object.
 			REI.AbstractWSCall callObject = MakeWSCallObject();
-			resultList.AddAll(callObject.CheckVersionExpiry(versionNb, userSignon, password, ref daysLeft));
+			resultList.AddAll(callObject.CheckVersionExpiry(versionNb, userSignon, password, out daysLeft));
 
 			return resultList;
 		}
@@ -4535,7 +4532,7 @@ namespace DalroRel.IO
 
 			REI.AbstractWSCall callObject = MakeWSCallObject();
 
-			resultList.AddAll(callObject.GetNewInterestRateCodes(userSignon, password, ref codesList));
+			resultList.AddAll(callObject.GetNewInterestRateCodes(userSignon, password, out codesList));
 
 			// codesList must be set by the call when no error is reported, since its Length is
 			// read here. An empty array saves nothing.
@@ -4569,7 +4566,7 @@ namespace DalroRel.IO
 			return QuoteDAO.Get3rdPartyExportQuote(currQuote, userSignon, out xmlString);
 		}
 
-		public static List<DataPair> GetMedicalDocumentCode(string documentsCode, string languageCode, DataItem<DateTime> quoteDate)
+		public static IList<DataPair> GetMedicalDocumentCode(string documentsCode, string languageCode, DataItem<DateTime> quoteDate)
 		{
 			return LookUpDAO.GetMedicalDocumentCodes(documentsCode, languageCode, quoteDate);
 		}
@@ -4684,7 +4681,7 @@ namespace DalroRel.IO
 
 			CharDataRange options;
 			DalroRelResultList resultList = GetUninsurableOptionCodes(currQuote, out options);
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			// get options
@@ -4698,12 +4695,12 @@ namespace DalroRel.IO
 			// do cover reduction
 			DecimalDataRange reductionRange;
 			resultList.AddAll(GetCoverReductionPercentage(currQuote, out reductionRange));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			int[] funds;
 			resultList.AddAll(GetInvestmentFundAvailabilty(currQuote, out funds));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 
 			IList<InvestmentFundRiskProfileData> fundRiskProfileList = new List<InvestmentFundRiskProfileData>();
@@ -4852,7 +4849,7 @@ namespace DalroRel.IO
 
 						String patchCriterionValue = null;
 						//Get GUID from online
-						resultList.AddAll(callObject.GetPatchUpdateGUID(userSignon, password, currentVersion, ref patchCriterionValue));
+						resultList.AddAll(callObject.GetPatchUpdateGUID(userSignon, password, currentVersion, out patchCriterionValue));
 
 						//Test if GUID different
 						if (patchCriterionValue != null && !patchCriterionValue.Equals(lastGUID))
@@ -5114,7 +5111,7 @@ namespace DalroRel.IO
 			// Determine which package codes are available
 			char[] sof;
 			resultList.AddAll(GetAvailableSourceOfFunds(currQuote, out sof));
-			if (resultList.ErrorLevel == Message.MAXSEV)
+			if (resultList.ErrorLevel == Message.Severity.Error)
 				return resultList;
 			IList<DataPair> sofList;
 			// No available source of funds gives an empty list plus the "no packages" message.
