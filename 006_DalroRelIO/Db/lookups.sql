@@ -352,12 +352,12 @@ INSERT INTO EducationLevel (CompanyCode, EducationLevelCode, LanguageCode, Descr
     ('1', '4', 'A', 'Graad', '7'),
     ('0', '2', 'E', 'Grade 12', '4'), ('0', '4', 'E', 'Degree', '7');
 
-INSERT INTO HelpInfo (Number, Description) VALUES
+INSERT INTO TOOLTIP_SQL (Number, Description) VALUES
     (1, 'Call your branch for help with quotes.'),
     (2, 'Quotes are valid for 30 days from the quote date.'),
     (3, 'Lookup data is updated from head office on sign-on.');
 
-INSERT INTO AppVersion (VersionNb, StartDate, EndDate, GracePeriod) VALUES
+INSERT INTO QUOTE_APPLICATN_VERSN_SQL (VersionNb, StartDate, EndDate, GracePeriod) VALUES
     ('1.0.0', '2020-01-01 00:00:00', '2099-12-31 00:00:00', 30);
 
 INSERT INTO ProductVersion (VersionNb, StartDate, EndDate) VALUES

@@ -131,9 +131,11 @@ CREATE TABLE OccupationClass (
 CREATE TABLE EducationLevel (
     CompanyCode CHAR(1), EducationLevelCode CHAR(1), LanguageCode VARCHAR(2), Description VARCHAR(50), NQFCode VARCHAR(5));
 
-CREATE TABLE HelpInfo (Number INT, Description VARCHAR(255));
+-- the tool-tip texts (HelpInfo), under the name the lookup-data sync (016 DataSync) refreshes
+CREATE TABLE TOOLTIP_SQL (Number INT, Description VARCHAR(255));
 
-CREATE TABLE AppVersion (VersionNb VARCHAR(20), StartDate DATETIME, EndDate DATETIME, GracePeriod INT);
+-- the program versions in force (AppVersion), under the name the lookup-data sync refreshes
+CREATE TABLE QUOTE_APPLICATN_VERSN_SQL (VersionNb VARCHAR(20), StartDate DATETIME, EndDate DATETIME, GracePeriod INT);
 
 -- the product (rates) version in force on a quote date
 CREATE TABLE ProductVersion (VersionNb VARCHAR(20), StartDate DATETIME, EndDate DATETIME);

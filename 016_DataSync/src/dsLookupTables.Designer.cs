@@ -18,7 +18,7 @@ namespace DataSync
                     Columns.Add(column);
             }
         }
-        public class QUOTE_APPLICATN_VERSN_SQLDataTable : LookupDataTable { public QUOTE_APPLICATN_VERSN_SQLDataTable() : base("QUOTE_APPLICATN_VERSN_SQL") { } }
+        public class QUOTE_APPLICATN_VERSN_SQLDataTable : LookupDataTable { public QUOTE_APPLICATN_VERSN_SQLDataTable() : base("QUOTE_APPLICATN_VERSN_SQL", "VersionNb", "StartDate", "EndDate", "GracePeriod") { } }
         public class TABLE_SYNC_SQLDataTable : LookupDataTable { public TABLE_SYNC_SQLDataTable() : base("TABLE_SYNC_SQL") { } }
         public class TMBE001DataTable : LookupDataTable { public TMBE001DataTable() : base("TMBE001") { } }
         public class TMBE004DataTable : LookupDataTable { public TMBE004DataTable() : base("TMBE004") { } }
@@ -102,7 +102,7 @@ namespace DataSync
         public class TMRM177DataTable : LookupDataTable { public TMRM177DataTable() : base("TMRM177") { } }
         public class TMUW001DataTable : LookupDataTable { public TMUW001DataTable() : base("TMUW001") { } }
         public class TMUW002DataTable : LookupDataTable { public TMUW002DataTable() : base("TMUW002") { } }
-        public class TOOLTIP_SQLDataTable : LookupDataTable { public TOOLTIP_SQLDataTable() : base("TOOLTIP_SQL") { } }
+        public class TOOLTIP_SQLDataTable : LookupDataTable { public TOOLTIP_SQLDataTable() : base("TOOLTIP_SQL", "Number", "Description") { } }
         public class TPRR027DataTable : LookupDataTable { public TPRR027DataTable() : base("TPRR027") { } }
         public class TPRR028DataTable : LookupDataTable { public TPRR028DataTable() : base("TPRR028") { } }
         public class TPRR029DataTable : LookupDataTable { public TPRR029DataTable() : base("TPRR029") { } }

@@ -21,7 +21,8 @@ namespace System.Data.SqlServerCe
             {
                 m_connectionString = value;
                 string file = (string)new DbConnectionStringBuilder { ConnectionString = value }["Data Source"];
-                file = file.Replace("|DataDirectory|", Convert.ToString(AppDomain.CurrentDomain.GetData("DataDirectory")));
+                if (file.StartsWith("|DataDirectory|", StringComparison.OrdinalIgnoreCase))
+                    file = IO.Path.Combine(Convert.ToString(AppDomain.CurrentDomain.GetData("DataDirectory")), file.Substring(15).TrimStart('\\', '/'));
                 // as SQL CE, opening a database file that is not there fails
                 Inner.ConnectionString = new SqliteConnectionStringBuilder { DataSource = file, FailIfMissing = true }.ConnectionString;
             }
