@@ -1,0 +1,113 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using DalroRel.Model;
+using DalroRel.Model.Errors;
+using DalroRel.Reports.Mapper;
+using Xunit;
+using RepQuote = DalroRel.Reports.Model.Quote;
+
+namespace DalroRel.Tests.ReportsMapper
+{
+    /// <summary>
+    /// The report mappers on a term assurance quote, with the lookup data of 006's database
+    /// (created beside the tests, where the data mapper's |DataDirectory|DalroRel.db points) and
+    /// the product engine stand-in.
+    /// </summary>
+    public class QuoteMapperTests
+    {
+        public QuoteMapperTests()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory, root = dir;
+            while (!Directory.Exists(Path.Combine(root, "006_DalroRelIO")))
+                root = Path.GetDirectoryName(root);
+            Process.Start(new ProcessStartInfo("bash", string.Format("\"{0}\" \"{1}\"",
+                Path.Combine(root, "006_DalroRelIO", "Db", "create-db.sh"), Path.Combine(dir, "DalroRel.db"))) { UseShellExecute = false }).WaitForExit();
+            // other tests point |DataDirectory| elsewhere
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+        }
+
+        static Quote TermAssurance(string language, string quoteNb)
+        {
+            Quote q = new Quote();
+            q.CompanyCode.Val = '1'; q.PackageClass.Val = "K"; q.PackageGroupCode.Val = "GL1"; q.PackageCode.Val = "TAP";
+            q.ProposalTypeCode.Val = 'N'; q.FrequencyCode.Val = '1'; q.ModeOfPaymentCode.Val = 'D'; q.StatusCode.Val = "QT";
+            q.CapitalSourceCode.Val = '1'; q.CurrencyUnitCode.Val = "ZAR"; q.ModeOfMarketingCode.Val = 1; q.RegionCode.Val = 10;
+            q.QuoteDate.Val = new DateTime(2024, 3, 1); q.PremiumEntryDate.Val = new DateTime(2024, 4, 1);
+            q.QuoteNb.Val = quoteNb; q.Premium.Val = 150m;
+            q.PolicyCommissionDetail.CommissionPaymentBasisCode.Val = "UPF";
+            q.QuoteIntermediary.RegionCode.Val = 10;
+
+            Person owner = new Person();
+            owner.AbsoluteKey.Val = 7; owner.TypeCode.Val = 'P'; owner.LanguageCode.Val = language;
+            owner.FirstName.Val = "Jan"; owner.Surname.Val = "Smit"; owner.DOB.Val = new DateTime(1988, 5, 17);
+            owner.HomeAddress = new Address();
+            owner.HomeAddress.CountryCode.Val = "ZA"; owner.HomeAddress.PostalCode.Val = "2001";
+            q.Owner = owner;
+
+            InsuredLife life = new InsuredLife();
+            life.InsuredClient = owner; life.ProductRelationCode.Val = "V01"; life.AgeNextBirthday.Val = 36;
+            life.SocioEconomicInfo.OccupationTypeCode.Val = "0001";
+            q.InsuredLives.Add(life);
+
+            Benefit basic = new Benefit();
+            basic.BenefitCode.Val = "L1"; basic.IsBasicBenefit.Val = true; basic.StructureCode.Val = 'O';
+            basic.SumInsured.Val = 500000m; basic.Term.Val = 240; basic.PremiumTerm.Val = 240; basic.OfficePremium.Val = 150m;
+            ClientBenefitDetail detail = new ClientBenefitDetail();
+            detail.Life = life; detail.ProductRelationCode.Val = "V01"; detail.Premium.Val = 150m;
+            basic.BenefitDetailList.Add(detail);
+            q.Benefits.Add(basic);
+            return q;
+        }
+
+        [Theory]
+        [InlineData("E", "Term assurance", "Monthly", "Debit order", "Term Assurance")]
+        [InlineData("A", "Termynversekering", "Maandeliks", "Debietorder", "Termynversekering")]
+        public void AMappedQuoteCarriesItsClientLivesBenefitsPremiumsAndTextsInTheOwnersLanguage(
+            string language, string benefit, string frequency, string modeOfPayment, string package)
+        {
+            RepQuote rq;
+            bool printQuote;
+            QuoteMapper.MapQuote(TermAssurance(language, "001"), false, false, "Win", out rq, out printQuote);
+
+            Assert.True(printQuote);
+            Assert.Equal(language, rq.QuoteLanguageCode);
+            Assert.Equal("Jan Smit", rq.QuoteOwner.DisplayName);
+            Assert.Equal("2001", rq.QuoteOwner.Address.PostalCode);
+
+            var life = (DalroRel.Reports.Model.InsuredLife)Assert.Single(rq.InsuredLives);
+            Assert.Equal(7, life.Client.AbsoluteKey);
+            Assert.Equal(36, life.AgeNextBirthday);
+
+            var basic = rq.Benefits.BasicBenefit;
+            Assert.Equal("L1", basic.BenefitCode.Code);
+            Assert.Equal(benefit, basic.BenefitCode.Text);
+            Assert.Equal(500000m, basic.SumInsured);
+            Assert.Equal(150m, basic.ClientBenefitDetails[0].Premium);
+            Assert.Same(life, basic.ClientBenefitDetails[0].InsuredLife);
+            Assert.Equal(150m, rq.Premium);
+
+            Assert.Equal(frequency, rq.FrequencyCode.Text);
+            Assert.Equal(modeOfPayment, rq.ModeOfPaymentCode.Text);
+            Assert.Equal(package, rq.PackageCode.Text);
+            Assert.Equal("T Mokoena", rq.QuoteIntermediary.BranchManager);
+        }
+
+        [Fact]
+        public void APortfolioGivesOneReportQuotePerPrintableQuote()
+        {
+            Portfolio portfolio = new Portfolio();
+            portfolio.QuoteList.Add(TermAssurance("E", "001"));
+            portfolio.QuoteList.Add(TermAssurance("E", "002"));
+
+            DalroRel.Reports.Model.Portfolio repPortfolio;
+            bool printQuote;
+            DalroRelResultList results = PortfolioMapper.MapPortfolio(portfolio, false, false, "Win", out repPortfolio, out printQuote);
+
+            Assert.True(printQuote);
+            Assert.False(results.HasErrorCode("/Preview/QuoteOsisNoView"));
+            Assert.Equal(new[] { "001", "002" }, repPortfolio.Cast<RepQuote>().Select(q => q.QuoteNb));
+        }
+    }
+}
