@@ -28,20 +28,18 @@ namespace System.Data.SqlServerCe
             }
         }
 
-        public ConnectionState State { get { return Inner.State; } }
         public void Open() { Inner.Open(); }
         public void Close() { Inner.Close(); }
         public void Dispose() { Inner.Dispose(); }
     }
 
-    public class SqlCeCommand : IDisposable
+    public class SqlCeCommand
     {
-        internal readonly SqliteCommand Inner;
+        private readonly SqliteCommand Inner;
 
         public SqlCeCommand(string commandText, SqlCeConnection connection) { Inner = new SqliteCommand(commandText, connection.Inner); }
 
         public int ExecuteNonQuery() { return Inner.ExecuteNonQuery(); }
-        public void Dispose() { Inner.Dispose(); }
     }
 
     /// <summary>Fills a table from its select command and writes its added, changed and deleted rows back.</summary>
