@@ -11,7 +11,7 @@ using RepQuote = DalroRel.Reports.Model.Quote;
 namespace DalroRel.Tests.ReportsMapper
 {
     /// <summary>
-    /// The report mappers on a term assurance quote, with the lookup data of 006's database
+    /// The report mappers on a Dynamic Life quote, with the lookup data of 006's database
     /// (created beside the tests, where the data mapper's |DataDirectory|DalroRel.db points) and
     /// the product engine stand-in.
     /// </summary>
@@ -28,14 +28,14 @@ namespace DalroRel.Tests.ReportsMapper
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
         }
 
-        static Quote TermAssurance(string language, string quoteNb)
+        static Quote DynamicLife(string language, string quoteNb)
         {
             Quote q = new Quote();
-            q.CompanyCode.Val = '1'; q.PackageClass.Val = "K"; q.PackageGroupCode.Val = "GL1"; q.PackageCode.Val = "TAP";
+            q.CompanyCode.Val = '1'; q.PackageClass.Val = "L"; q.PackageGroupCode.Val = "G7R"; q.PackageCode.Val = "7R";
             q.ProposalTypeCode.Val = 'N'; q.FrequencyCode.Val = '1'; q.ModeOfPaymentCode.Val = 'D'; q.StatusCode.Val = "QT";
             q.CapitalSourceCode.Val = '1'; q.CurrencyUnitCode.Val = "ZAR"; q.ModeOfMarketingCode.Val = 1; q.RegionCode.Val = 10;
             q.QuoteDate.Val = new DateTime(2024, 3, 1); q.PremiumEntryDate.Val = new DateTime(2024, 4, 1);
-            q.QuoteNb.Val = quoteNb; q.Premium.Val = 150m;
+            q.QuoteNb.Val = quoteNb; q.PolicyNb.Val = "0000123" + quoteNb; q.Premium.Val = 150m; q.AimIncreaseMonth.Val = 3;
             q.PolicyCommissionDetail.CommissionPaymentBasisCode.Val = "UPF";
             q.QuoteIntermediary.RegionCode.Val = 10;
 
@@ -47,12 +47,12 @@ namespace DalroRel.Tests.ReportsMapper
             q.Owner = owner;
 
             InsuredLife life = new InsuredLife();
-            life.InsuredClient = owner; life.ProductRelationCode.Val = "V01"; life.AgeNextBirthday.Val = 36;
+            life.InsuredClient = owner; life.ProductRelationCode.Val = "V01"; life.AgeNextBirthday.Val = 36; life.IsPayer.Val = true;
             life.SocioEconomicInfo.OccupationTypeCode.Val = "0001";
             q.InsuredLives.Add(life);
 
             Benefit basic = new Benefit();
-            basic.BenefitCode.Val = "L1"; basic.IsBasicBenefit.Val = true; basic.StructureCode.Val = 'O';
+            basic.BenefitCode.Val = "LV"; basic.IsBasicBenefit.Val = true; basic.StructureCode.Val = 'O';
             basic.SumInsured.Val = 500000m; basic.Term.Val = 240; basic.PremiumTerm.Val = 240; basic.OfficePremium.Val = 150m;
             ClientBenefitDetail detail = new ClientBenefitDetail();
             detail.Life = life; detail.ProductRelationCode.Val = "V01"; detail.Premium.Val = 150m;
@@ -62,14 +62,14 @@ namespace DalroRel.Tests.ReportsMapper
         }
 
         [Theory]
-        [InlineData("E", "Term assurance", "Monthly", "Debit order", "Term Assurance")]
-        [InlineData("A", "Termynversekering", "Maandeliks", "Debietorder", "Termynversekering")]
+        [InlineData("E", "Dynamic Life", "Monthly", "Debit order")]
+        [InlineData("A", "Dinamiese Lewe", "Maandeliks", "Debietorder")]
         public void AMappedQuoteCarriesItsClientLivesBenefitsPremiumsAndTextsInTheOwnersLanguage(
-            string language, string benefit, string frequency, string modeOfPayment, string package)
+            string language, string product, string frequency, string modeOfPayment)
         {
             RepQuote rq;
             bool printQuote;
-            QuoteMapper.MapQuote(TermAssurance(language, "001"), false, false, "Win", out rq, out printQuote);
+            QuoteMapper.MapQuote(DynamicLife(language, "001"), false, false, "Win", out rq, out printQuote);
 
             Assert.True(printQuote);
             Assert.Equal(language, rq.QuoteLanguageCode);
@@ -81,8 +81,8 @@ namespace DalroRel.Tests.ReportsMapper
             Assert.Equal(36, life.AgeNextBirthday);
 
             var basic = rq.Benefits.BasicBenefit;
-            Assert.Equal("L1", basic.BenefitCode.Code);
-            Assert.Equal(benefit, basic.BenefitCode.Text);
+            Assert.Equal("LV", basic.BenefitCode.Code);
+            Assert.Equal(product, basic.BenefitCode.Text);
             Assert.Equal(500000m, basic.SumInsured);
             Assert.Equal(150m, basic.ClientBenefitDetails[0].Premium);
             Assert.Same(life, basic.ClientBenefitDetails[0].InsuredLife);
@@ -90,7 +90,7 @@ namespace DalroRel.Tests.ReportsMapper
 
             Assert.Equal(frequency, rq.FrequencyCode.Text);
             Assert.Equal(modeOfPayment, rq.ModeOfPaymentCode.Text);
-            Assert.Equal(package, rq.PackageCode.Text);
+            Assert.Equal(product, rq.PackageCode.Text);
             Assert.Equal("T Mokoena", rq.QuoteIntermediary.BranchManager);
         }
 
@@ -98,8 +98,8 @@ namespace DalroRel.Tests.ReportsMapper
         public void APortfolioGivesOneReportQuotePerPrintableQuote()
         {
             Portfolio portfolio = new Portfolio();
-            portfolio.QuoteList.Add(TermAssurance("E", "001"));
-            portfolio.QuoteList.Add(TermAssurance("E", "002"));
+            portfolio.QuoteList.Add(DynamicLife("E", "001"));
+            portfolio.QuoteList.Add(DynamicLife("E", "002"));
 
             DalroRel.Reports.Model.Portfolio repPortfolio;
             bool printQuote;
@@ -108,6 +108,33 @@ namespace DalroRel.Tests.ReportsMapper
             Assert.True(printQuote);
             Assert.False(results.HasErrorCode("/Preview/QuoteOsisNoView"));
             Assert.Equal(new[] { "001", "002" }, repPortfolio.Cast<RepQuote>().Select(q => q.QuoteNb));
+        }
+
+        [Fact]
+        public void AMappedPortfolioPrintsToAPdfHoldingItsValues()
+        {
+            DalroRel.Tests.Reports.ReportShellTests.ReadAbsentTextsAsKeys();
+            Portfolio portfolio = new Portfolio();
+            portfolio.QuoteList.Add(DynamicLife("E", "001"));
+            DalroRel.Reports.Model.Portfolio repPortfolio;
+            bool printQuote;
+            PortfolioMapper.MapPortfolio(portfolio, false, false, "Win", out repPortfolio, out printQuote);
+            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            Directory.CreateDirectory(localAppData);
+            DateTime start = DateTime.Now.AddSeconds(-1);
+
+            Assert.Equal(string.Empty, new DalroRel.Reports.Interop.Report().ExecutePortfolioPrintReport(repPortfolio));
+
+            string file = new[] { localAppData, Path.GetDirectoryName(localAppData) }
+                .SelectMany(d => Directory.GetFiles(d, "*DalroRelDoc_*.pdf"))
+                .Where(f => File.GetLastWriteTime(f) >= start)
+                .OrderByDescending(File.GetLastWriteTime).First();
+            string pdf = System.Text.Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(file));
+            File.Delete(file);
+            Assert.Contains("(Jan Smit) Tj", pdf);
+            Assert.Contains("(0000123001) Tj", pdf);
+            Assert.Contains("(Debit order) Tj", pdf);
+            Assert.Contains("(Gauteng) Tj", pdf);
         }
     }
 }
