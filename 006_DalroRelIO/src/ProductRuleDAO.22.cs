@@ -714,6 +714,9 @@ namespace DalroRel.IO
             prodRule.SystemTypeCode = "QX";
             if (currQuote.PackageQuoteDate.HasValue)
                 prodRule.PackageQuoteDate = MakeProdRuleDate(currQuote.PackageQuoteDate);
+            // "02" is the as-and-when basis, as ConversionsBC sets it for converted policies paid so.
+            prodRule.AsAndWhenCommissionIndicator = currQuote.PolicyCommissionDetail.CommissionPaymentBasisCode == "02" ? 'Y' : 'N';
+            prodRule.ConversionPolicyAsAndWhenCommissionIndicator = Formatter.AsChar(currQuote.ConvertedPolicyList.CommissionAsAndWhenOnOB);
             Benefit basicBenefit = currQuote.Benefits.BasicBenefit;
             if (basicBenefit != null)
             {
