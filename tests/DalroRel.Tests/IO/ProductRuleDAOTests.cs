@@ -13,6 +13,7 @@ namespace DalroRel.Tests.IO
     /// The engine is the stand-in, which answers from its table and computes premiums and
     /// commission.
     /// </summary>
+    [Collection("DataDirectory")]
     public class ProductRuleDAOTests
     {
         /// <summary>A Dynamic Life quote: one male life of 34 next birthday, R1 000 000 of life cover, monthly.</summary>
@@ -45,11 +46,34 @@ namespace DalroRel.Tests.IO
             benefit.SumInsured.Val = 1000000m;
             benefit.Term.Val = 240;
             benefit.PremiumTerm.Val = 240;
+            benefit.TakeOnCode.Val = "LV";
             ClientBenefitDetail detail = new ClientBenefitDetail();
             detail.ProductRelationCode.Val = "V01";
             benefit.BenefitDetailList.Add(detail);
             quote.Benefits.Add(benefit);
             return quote;
+        }
+
+        [Fact]
+        public void PremiumsAreCalculatedFromTheQuoteAndWrittenBackOnItsBenefits()
+        {
+            TestDatabase.Ensure();
+            Quote quote = DynamicLifeQuote();
+            quote.QuoteIntermediary.RegionCode.Val = 20;
+            BenefitList benefits;
+            InsuredLifeList lives;
+            decimal fundBooster, lumpSum, discountAmount, discountPercentage, total, unloaded;
+            char levelOfCover;
+            bool isMini, changed;
+
+            DalroRelResultList results = DalroRel.IO.IO.CalculatePremiums(quote, out benefits, out lives, out fundBooster,
+                out levelOfCover, out lumpSum, out isMini, out discountAmount, out discountPercentage, out total, out changed, out unloaded);
+
+            // 1 000 000 x 2.60 per 1000 a year (34 next birthday), paid monthly
+            Assert.Empty(results);
+            Assert.Equal(216.67m, total);
+            Assert.True(changed);
+            Assert.Equal(216.67m, benefits[0].OfficePremium.Val);
         }
 
         [Fact]
