@@ -10,8 +10,6 @@ using Xunit;
 
 namespace DalroRel.Tests.DataSync
 {
-    // Sets the AppDomain's DataDirectory, which the data layer's database path also goes by.
-    [Collection("DataDirectory")]
     public class SyncronizeTests
     {
         [Fact]

@@ -13,7 +13,6 @@ namespace DalroRel.Tests.IO
     /// The engine is the stand-in, which answers from its table and computes premiums and
     /// commission.
     /// </summary>
-    [Collection("DataDirectory")]
     public class ProductRuleDAOTests
     {
         /// <summary>A Dynamic Life quote: one male life of 34 next birthday, R1 000 000 of life cover, monthly.</summary>
