@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using DalroRel.Model;
@@ -11,21 +10,14 @@ using RepQuote = DalroRel.Reports.Model.Quote;
 namespace DalroRel.Tests.ReportsMapper
 {
     /// <summary>
-    /// The report mappers on a Dynamic Life quote, with the lookup data of 006's database
-    /// (created beside the tests, where the data mapper's |DataDirectory|DalroRel.db points) and
-    /// the product engine stand-in.
+    /// The report mappers on a Dynamic Life quote, with the lookup data of 006's test database
+    /// and the product engine stand-in.
     /// </summary>
     public class QuoteMapperTests
     {
         public QuoteMapperTests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory, root = dir;
-            while (!Directory.Exists(Path.Combine(root, "006_DalroRelIO")))
-                root = Path.GetDirectoryName(root);
-            Process.Start(new ProcessStartInfo("bash", string.Format("\"{0}\" \"{1}\"",
-                Path.Combine(root, "006_DalroRelIO", "Db", "create-db.sh"), Path.Combine(dir, "DalroRel.db"))) { UseShellExecute = false }).WaitForExit();
-            // other tests point |DataDirectory| elsewhere
-            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            DalroRel.Tests.IO.TestDatabase.Ensure();
         }
 
         static Quote DynamicLife(string language, string quoteNb)
