@@ -76,7 +76,8 @@ namespace IBatisNet.DataMapper.Configuration
                 {
                     string columnName = column.HasAttribute("column") ? column.GetAttribute("column") : column.GetAttribute("property");
                     result.Columns[columnName] = new ResultProperty(column.GetAttribute("property"),
-                        column.HasAttribute("typeHandler") ? types.Handler(column.GetAttribute("typeHandler")) : null);
+                        column.HasAttribute("typeHandler") ? types.Handler(column.GetAttribute("typeHandler")) : null,
+                        column.HasAttribute("type") ? types.Resolve(column.GetAttribute("type")) : null);
                 }
                 mapper.ResultMaps[resultMap.GetAttribute("id")] = result;
             }

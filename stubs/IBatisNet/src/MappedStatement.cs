@@ -60,7 +60,7 @@ namespace IBatisNet.DataMapper
     }
 
     /// <summary>
-    /// A result class with columns that map through a type handler (or onto another property);
+    /// A result class with columns that map through a type handler or to a given type (or onto another property);
     /// columns it does not list map onto the property path named by the column.
     /// </summary>
     internal class ResultMap
@@ -78,11 +78,14 @@ namespace IBatisNet.DataMapper
     {
         public readonly string Property;
         public readonly ITypeHandlerCallback Handler;
+        // The type named by the result's type attribute, for a property of type object.
+        public readonly Type Type;
 
-        public ResultProperty(string property, ITypeHandlerCallback handler)
+        public ResultProperty(string property, ITypeHandlerCallback handler, Type type)
         {
             Property = property;
             Handler = handler;
+            Type = type;
         }
     }
 
@@ -97,7 +100,7 @@ namespace IBatisNet.DataMapper
 
         private static readonly IDictionary<string, Type> s_simple = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
         {
-            { "int", typeof(int) }, { "string", typeof(string) }, { "char", typeof(char) }
+            { "int", typeof(int) }, { "short", typeof(short) }, { "string", typeof(string) }, { "char", typeof(char) }
         };
 
         public void AddAlias(string alias, string typeName)

@@ -338,7 +338,8 @@ namespace IBatisNet.DataMapper
                     SetPath(result, property.Property, property.Handler.GetResult(new ResultGetter { Got = value }));
                 else if (value != DBNull.Value)
                     // A null column leaves the property as the class built it.
-                    SetPath(result, property != null ? property.Property : column, value);
+                    SetPath(result, property != null ? property.Property : column,
+                        property != null && property.Type != null ? ConvertTo(value, property.Type) : value);
             }
             return result;
         }

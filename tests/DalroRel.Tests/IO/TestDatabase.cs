@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace DalroRel.Tests.IO
 {
@@ -19,15 +20,17 @@ namespace DalroRel.Tests.IO
                 string folder = AppDomain.CurrentDomain.BaseDirectory;
                 AppDomain.CurrentDomain.SetData("DataDirectory", folder);
                 string db = Path.Combine(folder, "DalroRel.db");
-                // An empty file is one a connection opened before the schema was in.
-                if (File.Exists(db) && new FileInfo(db).Length == 0)
-                    File.Delete(db);
-                if (File.Exists(db))
-                    return;
                 string dir = folder;
                 while (!Directory.Exists(Path.Combine(dir, "006_DalroRelIO")))
                     dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
                 string script = Path.Combine(dir, "006_DalroRelIO", "Db", "create-db.sh");
+                // An empty file is one a connection opened before the schema was in; one older than
+                // the SQL files holds the rows of an earlier seed.
+                if (File.Exists(db) && (new FileInfo(db).Length == 0 || Directory.GetFiles(Path.GetDirectoryName(script))
+                        .Any(f => File.GetLastWriteTimeUtc(f) > File.GetLastWriteTimeUtc(db))))
+                    File.Delete(db);
+                if (File.Exists(db))
+                    return;
                 using (Process process = Process.Start(new ProcessStartInfo("bash", "\"" + script + "\" \"" + db + "\"") { UseShellExecute = false }))
                 {
                     process.WaitForExit();
