@@ -48,7 +48,7 @@ namespace DalroRel.Reports.Interop
                 var path = Path.GetTempFileName();
                 targetFile = "DalroRelDoc_" + Path.GetFileNameWithoutExtension(path) + ".pdf";
                 string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-                string filepath = localAppData + "\\" + targetFile;
+                string filepath = Path.Combine(localAppData, targetFile);
 
                 // The type text is read before populating, so a later ReportException can name the
                 // quote.
@@ -102,7 +102,7 @@ namespace DalroRel.Reports.Interop
                 var path = Path.GetTempFileName();
                 targetFile = "DalroRelDoc_" + Path.GetFileNameWithoutExtension(path) + ".pdf";
                 string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-                string filepath = localAppData + "\\" + targetFile;
+                string filepath = Path.Combine(localAppData, targetFile);
 
                 // An empty portfolio throws here, and the general catch returns that exception's
                 // text.

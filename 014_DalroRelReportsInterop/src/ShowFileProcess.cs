@@ -32,7 +32,10 @@ namespace DalroRel.Reports.Interop
             // event.
             viewedApp.EnableRaisingEvents = true;
             viewedApp.StartInfo.FileName = m_FilePath;
-            viewedApp.Start();
+            // Where no viewer is registered for PDF files (no desktop), Start throws; on this
+            // thread that would end the program, so the file is left in place unopened.
+            try { viewedApp.Start(); }
+            catch (System.ComponentModel.Win32Exception) { }
         }
 
         /// <summary>
