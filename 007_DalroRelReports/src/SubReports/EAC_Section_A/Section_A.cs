@@ -1589,7 +1589,12 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                 this.CurrentQuote.PackageClass.Code != "F" && this.CurrentQuote.PackageGroupCode != "J1")
             {
                 this.grpA22.Visible = true;
-                this.SubReport_A22.Report = new A22_PremiumDetails(this.CurrentQuote);
+                // A single premium that earned interest shows the premium, the interest and the
+                // total invested.
+                if (this.CurrentQuote.PremiumInterest > decimal.Zero)
+                    this.SubReport_A22.Report = new A380_PremiumDetails(this.CurrentQuote);
+                else
+                    this.SubReport_A22.Report = new A22_PremiumDetails(this.CurrentQuote);
             }
             else if (this.CurrentQuote.FrequencyCode.Code != "9" && this.CurrentQuote.PackageClass.Code != "P" && 
                     this.CurrentQuote.PackageClass.Code != "F" && this.CurrentQuote.PackageClass.Code != "O")
@@ -1717,7 +1722,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             {
                 if (this.CurrentQuote.ProposalTypeCode.Code != "F")
                 {
-                    this.grpA20_5.Visible = true;
+                    this.grpA20.Visible = true;
                     this.SubReport_A20.Report = new SubReports.Section_A.A20_SpecialFeatures(this.CurrentQuote);
                 }
             }

@@ -1488,6 +1488,12 @@ namespace DalroRel.Reports.SubReports.Section_A
                 }
             }
 
+            if (CurrentQuote.PackageCode.Code == "IPI")
+            {
+                grpA7.Visible = true;
+                SubReport_A7.Report = new A7_InvestmentDetails(CurrentQuote);
+            }
+
             // Package "ILA" uses the A81 group and every other annuity uses A8.
             if (CurrentQuote.QuoteFormType == QuoteFormType.FutureChoiceAnnuity)
             {
@@ -1518,6 +1524,9 @@ namespace DalroRel.Reports.SubReports.Section_A
             {
                 grpAA1.Visible = true;
                 SubReport_AA1.Report = new AA1_PolicyDescription(CurrentQuote);
+
+                grpA10.Visible = true;
+                SubReport_A10.Report = new A10_PolicyDetails(CurrentQuote);
 
                 grpA11.Visible = true;
                 SubReport_A11.Report = new A11_LifeCoverBenefits(CurrentQuote);
@@ -1643,13 +1652,26 @@ namespace DalroRel.Reports.SubReports.Section_A
                 }
             }
 
+            if (CurrentQuote.PackageCode.Code == "TAP")
+            {
+                grpA17.Visible = true;
+                SubReport_A17.Report = new A17_IllustrativeCashValues(CurrentQuote);
+            }
+
+            if (CurrentQuote.QuoteFormType == QuoteFormType.FutureChoice && CurrentQuote.PackageGroupCode == "G7E" &&
+                CurrentQuote.Benefits.BasicBenefit.LevelOfLifeCoverCode.Code != "P")
+            {
+                grpA19.Visible = true;
+                SubReport_A19.Report = new A19_IllustrativeLifeCoverValues(CurrentQuote);
+            }
+
             // grpA20_5 has no hidden default in the designer, so it prints unless another rule
             // changes it.
             if (CurrentQuote.PackageCode.Code == "WMM" || CurrentQuote.PackageCode.Code == "WMS")
             {
                 if (CurrentQuote.ProposalTypeCode.Code != "F")
                 {
-                    grpA20_5.Visible = true;
+                    grpA20.Visible = true;
                     SubReport_A20.Report = new A20_SpecialFeatures(CurrentQuote);
                 }
             }
@@ -1766,7 +1788,7 @@ namespace DalroRel.Reports.SubReports.Section_A
             {
                 if (benefit.BenefitCode.Code == "DD")
                 {
-                    grpAG3.Visible = true;
+                    grpA25.Visible = true;
                     SubReport_A25.Report = new A25_CriticalIllnessBenefitDisclosure(CurrentQuote);
                     break;
                 }

@@ -1,28 +1,136 @@
+using System;
+using DataDynamics.ActiveReports;
 using DalroRel.Reports.Model;
 
 namespace DalroRel.Reports.SubReports.Section_F
 {
     /// <summary>
-    /// F5 - Cooling-off period. The class was missing: this is its plainest form, a section with an empty
-    /// detail, so its callers build; what it shows is still to be written.
+    /// F5 - Cooling-off period, worded for CPV or else for CPC.
     /// </summary>
     public class F5_CoolingOffPeriod : AbstractReport
     {
+        private DataDynamics.ActiveReports.GroupHeader GroupHeader1;
+        private DataDynamics.ActiveReports.Line Line10;
         private DataDynamics.ActiveReports.Detail Detail;
+        private DataDynamics.ActiveReports.GroupFooter GroupFooter1;
+        private Label lblHeader;
+        private TextBox fldText;
 
         public F5_CoolingOffPeriod(Quote quote)
         {
             CurrentQuote = quote;
             InitializeComponent();
+            // Runs after InitializeComponent, whose controls it fills.
             PopulateData();
         }
 
+        #region ActiveReports Designer generated code
+
         public void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(F5_CoolingOffPeriod));
             this.Detail = new DataDynamics.ActiveReports.Detail();
-            this.Detail.Height = 0F;
+            this.GroupHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+            this.GroupFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+            this.Line10 = new DataDynamics.ActiveReports.Line();
+            this.lblHeader = new DataDynamics.ActiveReports.Label();
+            this.fldText = new DataDynamics.ActiveReports.TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fldText)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            // 
+            // Detail
+            // 
+            this.Detail.CanShrink = true;
+            this.Detail.ColumnSpacing = 0F;
+            this.Detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.fldText});
+            this.Detail.Height = 0.325F;
             this.Detail.Name = "Detail";
+            // 
+            // GroupHeader1
+            // 
+            this.GroupHeader1.CanShrink = true;
+            this.GroupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.lblHeader,
+            this.Line10});
+            this.GroupHeader1.GroupKeepTogether = DataDynamics.ActiveReports.GroupKeepTogether.FirstDetail;
+            this.GroupHeader1.Height = 0.3263889F;
+            this.GroupHeader1.Name = "GroupHeader1";
+            // 
+            // GroupFooter1
+            // 
+            this.GroupFooter1.Height = 0.125F;
+            this.GroupFooter1.Name = "GroupFooter1";
+            // 
+            // Line10
+            // 
+            this.Line10.Height = 0F;
+            this.Line10.Left = 0F;
+            this.Line10.LineWeight = 1F;
+            this.Line10.Name = "Line10";
+            this.Line10.Top = 0.015625F;
+            this.Line10.Width = 7.5F;
+            this.Line10.X1 = 0F;
+            this.Line10.X2 = 7.5F;
+            this.Line10.Y1 = 0.015625F;
+            this.Line10.Y2 = 0.015625F;
+            // 
+            // lblHeader
+            // 
+            this.lblHeader.Height = 0.1875F;
+            this.lblHeader.HyperLink = null;
+            this.lblHeader.Left = 0F;
+            this.lblHeader.Name = "lblHeader";
+            this.lblHeader.Style = "font-weight: bold; font-size: 10pt";
+            this.lblHeader.Text = null;
+            this.lblHeader.Top = 0.125F;
+            this.lblHeader.Width = 7.0625F;
+            // 
+            // fldText
+            // 
+            this.fldText.CanGrow = true;
+            this.fldText.Height = 0.1875F;
+            this.fldText.Left = 0.5F;
+            this.fldText.Name = "fldText";
+            this.fldText.Text = null;
+            this.fldText.Top = 0.0625F;
+            this.fldText.Width = 7.0625F;
+            // 
+            // F5_CoolingOffPeriod
+            // 
+            this.MasterReport = false;
+            this.PageSettings.PaperHeight = 11.69F;
+            this.PageSettings.PaperWidth = 8.27F;
+            this.PrintWidth = 8.5F;
+            this.Sections.Add(this.GroupHeader1);
             this.Sections.Add(this.Detail);
+            this.Sections.Add(this.GroupFooter1);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule(resources.GetString("$this.StyleSheet"), "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+                        "d; font-size: 16pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-style: italic; font-variant: inherit; font-weigh" +
+                        "t: bold; font-size: 14pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: inherit; font-style: inherit; font-variant: inherit; font-weight: bol" +
+                        "d; font-size: 13pt; font-size-adjust: inherit; font-stretch: inherit; ", "Heading3", "Normal"));
+            ((System.ComponentModel.ISupportInitialize)(this.lblHeader)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fldText)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        #endregion
+
+        public override void PopulateData()
+        {
+            lblHeader.Text = ReportsRes.F5_Header;
+            if (CurrentQuote.PackageCode.Code == "CPV")
+            {
+                fldText.Text = ReportsRes.F5_CPV;
+            }
+            else
+            {
+                fldText.Text = ReportsRes.F5_CPC;
+            }
         }
     }
 }

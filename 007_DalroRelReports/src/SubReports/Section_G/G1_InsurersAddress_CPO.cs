@@ -3,26 +3,19 @@ using DalroRel.Reports.Model;
 namespace DalroRel.Reports.SubReports.Section_G
 {
     /// <summary>
-    /// G1 - Insurer's address (CPO). The class was missing: this is its plainest form, a section with an empty
-    /// detail, so its callers build; what it shows is still to be written.
+    /// G1 - Insurer's address for CPO and preservation quotes (classes "O" and "P"): G1's address
+    /// under the CPO heading.
     /// </summary>
-    public class G1_InsurersAddress_CPO : AbstractReport
+    public class G1_InsurersAddress_CPO : G1_InsurersAddress
     {
-        private DataDynamics.ActiveReports.Detail Detail;
-
-        public G1_InsurersAddress_CPO(Quote quote)
+        public G1_InsurersAddress_CPO(Quote quote) : base(quote)
         {
-            CurrentQuote = quote;
-            InitializeComponent();
-            PopulateData();
         }
 
-        public void InitializeComponent()
+        public override void PopulateData()
         {
-            this.Detail = new DataDynamics.ActiveReports.Detail();
-            this.Detail.Height = 0F;
-            this.Detail.Name = "Detail";
-            this.Sections.Add(this.Detail);
+            base.PopulateData();
+            lblHeader.Text = ReportsRes.G1_HeaderCPO;
         }
     }
 }

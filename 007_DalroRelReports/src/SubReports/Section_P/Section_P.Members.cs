@@ -78,13 +78,31 @@ namespace DalroRel.Reports.SubReports.Section_P
                                 && CurrentQuote.PackageGroupCode != "G7R"
                                     && CurrentQuote.PackageGroupCode != "GH1"
                                         && CurrentQuote.PackageGroupCode != "GURO"
-                                        && CurrentQuote.CountryCode.Code != "ZAF"
                                         )
                 {
-                    this.ghP4.Visible = true;
-                    this.ghP4.NewPage = DataDynamics.ActiveReports.NewPage.Before;
-                    m_annexureNb += 1;
-                    this.SubReport_P4.Report = new DalroRel.Reports.SubReports.Section_P.P4_IllustrativePolicyValues(CurrentQuote, m_annexureNb);
+                    // TAP shows life cover and policy values, South Africa (RSA) the policy values
+                    // with its assumptions footer, every other country P4.
+                    if (CurrentQuote.PackageCode.Code == "TAP")
+                    {
+                        this.ghP4_2.Visible = true;
+                        this.ghP4_2.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+                        m_annexureNb += 1;
+                        this.SubReport_P4_2.Report = new DalroRel.Reports.SubReports.Section_P.P4_2_IllustrativeLifeCoverAndPolicyValues(CurrentQuote, m_annexureNb);
+                    }
+                    else if (CurrentQuote.CountryCode.Code == "ZAF")
+                    {
+                        this.ghP4_1.Visible = true;
+                        this.ghP4_1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+                        m_annexureNb += 1;
+                        this.SubReport_P4_1.Report = new DalroRel.Reports.SubReports.Section_P.P4_1_IllustrativePolicyValues(CurrentQuote, m_annexureNb);
+                    }
+                    else
+                    {
+                        this.ghP4.Visible = true;
+                        this.ghP4.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+                        m_annexureNb += 1;
+                        this.SubReport_P4.Report = new DalroRel.Reports.SubReports.Section_P.P4_IllustrativePolicyValues(CurrentQuote, m_annexureNb);
+                    }
                 }
 
 
@@ -103,10 +121,21 @@ namespace DalroRel.Reports.SubReports.Section_P
                     // early termination charges block further down applies only to it.
                     if (CurrentQuote.CompanyCode.Code != ((int)0).ToString())
                     {
-                        this.ghP5.Visible = true;
-                        this.ghP5.NewPage = DataDynamics.ActiveReports.NewPage.Before;
-                        m_annexureNb += 1;
-                        this.SubReport_P5.Report = new DalroRel.Reports.SubReports.Section_P.P5_IllustrativePolicyValues(CurrentQuote, m_annexureNb);
+                        // South Africa (RSA) gets the policy values with its assumptions footer.
+                        if (CurrentQuote.CountryCode.Code == "ZAF")
+                        {
+                            this.ghP5_2.Visible = true;
+                            this.ghP5_2.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+                            m_annexureNb += 1;
+                            this.SubReport_P5_2.Report = new DalroRel.Reports.SubReports.Section_P.P5_2_IllustrativePolicyValues(CurrentQuote);
+                        }
+                        else
+                        {
+                            this.ghP5.Visible = true;
+                            this.ghP5.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+                            m_annexureNb += 1;
+                            this.SubReport_P5.Report = new DalroRel.Reports.SubReports.Section_P.P5_IllustrativePolicyValues(CurrentQuote, m_annexureNb);
+                        }
                     }
                 }
 
@@ -207,6 +236,14 @@ namespace DalroRel.Reports.SubReports.Section_P
                         this.ghP10_2.NewPage = DataDynamics.ActiveReports.NewPage.Before;
                         m_annexureNb += 1;
                         this.SubReport_P10_2.Report = new DalroRel.Reports.SubReports.Section_P.P10_IncomeAndFundAccountScheduleNonRSA(CurrentQuote, m_annexureNb);
+                    }
+                    else
+                    {
+                        // Company "0" is the RSA schedule.
+                        this.ghP10_1.Visible = true;
+                        this.ghP10_1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+                        m_annexureNb += 1;
+                        this.SubReport_P10_1.Report = new DalroRel.Reports.SubReports.Section_P.P10_IncomeAndFundAccountScheduleRSA(CurrentQuote, m_annexureNb);
                     }
 
                 }
