@@ -22,9 +22,8 @@ namespace DalroRel.Tests.Reports
             Assert.Equal(string.Empty, new Report().ExecutePrintReport(quote));
 
             // The file is named after a temp file; it is the newest DalroRelDoc_*.pdf in the
-            // folder (or, where "\" is no separator, beside it).
-            string file = new[] { localAppData, Path.GetDirectoryName(localAppData) }
-                .SelectMany(d => Directory.GetFiles(d, "*DalroRelDoc_*.pdf"))
+            // user's local application data folder.
+            string file = Directory.GetFiles(localAppData, "DalroRelDoc_*.pdf")
                 .Where(f => File.GetLastWriteTime(f) >= start)
                 .OrderByDescending(File.GetLastWriteTime).First();
             string pdf = Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(file));
