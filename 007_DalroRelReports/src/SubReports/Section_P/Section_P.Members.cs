@@ -121,12 +121,16 @@ namespace DalroRel.Reports.SubReports.Section_P
                     // early termination charges block further down applies only to it.
                     if (CurrentQuote.CompanyCode.Code != ((int)0).ToString())
                     {
-                        // South Africa (RSA) gets the policy values with its assumptions footer.
+                        // South Africa (RSA) gets the values in two parts under one annexure number:
+                        // with maximum withdrawals (P5_1), then without, with the assumptions footer
+                        // (P5_2).
                         if (CurrentQuote.CountryCode.Code == "ZAF")
                         {
-                            this.ghP5_2.Visible = true;
-                            this.ghP5_2.NewPage = DataDynamics.ActiveReports.NewPage.Before;
+                            this.ghP5_1.Visible = true;
+                            this.ghP5_1.NewPage = DataDynamics.ActiveReports.NewPage.Before;
                             m_annexureNb += 1;
+                            this.SubReport_P5_1.Report = new DalroRel.Reports.SubReports.Section_P.P5_1_IllustrativePolicyValues(CurrentQuote, m_annexureNb);
+                            this.ghP5_2.Visible = true;
                             this.SubReport_P5_2.Report = new DalroRel.Reports.SubReports.Section_P.P5_2_IllustrativePolicyValues(CurrentQuote);
                         }
                         else
