@@ -8,6 +8,7 @@ using Xunit;
 
 namespace DalroRel.Tests.Reports
 {
+    [Collection("ReportsRes")]
     public class InteropReportTests
     {
         [Fact]

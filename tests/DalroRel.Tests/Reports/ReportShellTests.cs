@@ -11,6 +11,7 @@ using Xunit;
 
 namespace DalroRel.Tests.Reports
 {
+    [Collection("ReportsRes")]
     public class ReportShellTests
     {
         /// <summary>
