@@ -714,6 +714,9 @@ namespace DalroRel.IO
             prodRule.SystemTypeCode = "QX";
             if (currQuote.PackageQuoteDate.HasValue)
                 prodRule.PackageQuoteDate = MakeProdRuleDate(currQuote.PackageQuoteDate);
+            // "02" is the as-and-when basis, as ConversionsBC sets it for converted policies paid so.
+            prodRule.AsAndWhenCommissionIndicator = currQuote.PolicyCommissionDetail.CommissionPaymentBasisCode == "02" ? 'Y' : 'N';
+            prodRule.ConversionPolicyAsAndWhenCommissionIndicator = Formatter.AsChar(currQuote.ConvertedPolicyList.CommissionAsAndWhenOnOB);
             Benefit basicBenefit = currQuote.Benefits.BasicBenefit;
             if (basicBenefit != null)
             {
@@ -2759,6 +2762,12 @@ namespace DalroRel.IO
                     ClientBenefitDetail detail = benefit.BenefitDetailList[0];
                     prodRule.Benefit[b].AgeNextBirthdayNumber = (uint)detail.AgeNextBirthday.Val;
                     prodRule.Benefit[b].LifeLinkCode1 = detail.ProductRelationCode;
+                    // The insured life is the one-based place of the benefit's first life among the lives sent.
+                    for (int k = 0; k < l; k++)
+                    {
+                        if (prodRule.Life[k].LifeCode == detail.ProductRelationCode.Val)
+                            prodRule.Benefit[b].InsuredLifeCode = (uint)(k + 1);
+                    }
                     int ld = 0;
                     foreach (BenefitLoading loading in detail.LoadingList)
                     {
