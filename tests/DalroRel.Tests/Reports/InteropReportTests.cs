@@ -8,7 +8,6 @@ using Xunit;
 
 namespace DalroRel.Tests.Reports
 {
-    [Collection("ReportsRes")]
     public class InteropReportTests
     {
         [Fact]

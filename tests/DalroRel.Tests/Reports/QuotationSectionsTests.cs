@@ -6,8 +6,6 @@ using Xunit;
 
 namespace DalroRel.Tests.Reports
 {
-    /// <summary>The report tests share ReportsRes's culture and texts, so they run one at a time.</summary>
-    [Collection("ReportsRes")]
     public class QuotationSectionsTests
     {
         private static string Run(Quote quote)

@@ -11,7 +11,6 @@ using Xunit;
 
 namespace DalroRel.Tests.Reports
 {
-    [Collection("ReportsRes")]
     public class ReportShellTests
     {
         /// <summary>
