@@ -12,7 +12,13 @@ namespace DalroRel.Util.Message{
 		Info=2,
 		Warn=8,
 		Warning=Warn,
+		WARNING=Warn,
 		Error=32,
+		error=Error,
+		ERROR=Error,
+		USER_ERROR=Error,
+		Major=Error,
+		FATAL=Error,
 		All=Info|Warn|Error
 	};
 }

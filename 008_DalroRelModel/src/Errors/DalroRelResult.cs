@@ -76,9 +76,9 @@ namespace DalroRel.Model.Errors
             if (result == null)
                 return "";
 
-            // Warning is spelled out explicitly; every other level uses the enum name as it
-            // stands.
-            string errorlevel = (result.ErrorLevel == Severity.Warning) ? "Warning" : result.ErrorLevel.ToString();
+            // Warning and Error are spelled out explicitly, as their values carry several names;
+            // every other level uses the enum name as it stands.
+            string errorlevel = (result.ErrorLevel == Severity.Warning) ? "Warning" : (result.ErrorLevel == Severity.Error) ? "Error" : result.ErrorLevel.ToString();
             return errorlevel + " :: " + result.Message;
         }
     }

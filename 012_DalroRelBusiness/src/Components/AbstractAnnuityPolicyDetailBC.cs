@@ -24,7 +24,7 @@ namespace DalroRel.Business.Components
             {
                 // The restricted list is reused across iterations and passed by ref, so a benefit
                 // whose lookup does not set it sees the previous benefit's codes.
-                resultList.AddAll(IO.IO.GetReductionOnDeathLife(currQuote, (string)benefit.BenefitCode, ref restrictedReductionOnDeathLifeList));
+                resultList.AddAll(IO.IO.GetReductionOnDeathLife(currQuote, (string)benefit.BenefitCode, out restrictedReductionOnDeathLifeList));
                 if(benefit.RecurringClaim == null)
                 {
                     benefit.RecurringClaim = new RecurringClaim();
@@ -119,7 +119,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             IntDataRange termRange = null;
-            resultList.AddAll(IO.IO.GetClientPackageTerm(currQuote, ref termRange));
+            resultList.AddAll(IO.IO.GetClientPackageTerm(currQuote, out termRange));
             foreach(Benefit benefit in currQuote.Benefits)
             {
                 if(benefit.RecurringClaim == null)
@@ -152,7 +152,7 @@ namespace DalroRel.Business.Components
             IntDataRange guaranteeTermRange = null;
             foreach(Benefit benefit in currQuote.Benefits)
             {
-                resultList.AddAll(IO.IO.GetGuaranteedAnnuityPeriod(currQuote, (string)benefit.BenefitCode, ref guaranteeTermRange));
+                resultList.AddAll(IO.IO.GetGuaranteedAnnuityPeriod(currQuote, (string)benefit.BenefitCode, out guaranteeTermRange));
                 if(benefit.RecurringClaim == null)
                 {
                     benefit.RecurringClaim = new RecurringClaim();
@@ -175,7 +175,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
             char[] restrictedVarAnnuityIncLvlOptions = null;
             bool notApplicable = false;
-            resultList.AddAll(IO.IO.GetVariableAnnuityIncomeLevels(currQuote, ref restrictedVarAnnuityIncLvlOptions, ref notApplicable));
+            resultList.AddAll(IO.IO.GetVariableAnnuityIncomeLevels(currQuote, out restrictedVarAnnuityIncLvlOptions, out notApplicable));
             if(currQuote.Benefits != null && currQuote.Benefits.Count > 0)
             {
                 Benefit benefit = currQuote.Benefits.BasicBenefit;
@@ -233,7 +233,7 @@ namespace DalroRel.Business.Components
                             {
                                 basicBenefit.RecurringClaim = new RecurringClaim();
                             }
-                            resultList.AddAll(IO.IO.GetSelectedIncome(currQuote, (string)cbd.Life.ProductRelationCode, ref selectedIncomeRange));
+                            resultList.AddAll(IO.IO.GetSelectedIncome(currQuote, (string)cbd.Life.ProductRelationCode, out selectedIncomeRange));
                             decimal dataOut;
                             // Each life overwrites the shared income range, so the instalment ends
                             // up checked against every life's range in turn. An error is added for
@@ -265,7 +265,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             IntDataRange termRange = null;
-            resultList.AddAll(IO.IO.GetClientPackageTerm(currQuote, ref termRange));
+            resultList.AddAll(IO.IO.GetClientPackageTerm(currQuote, out termRange));
             if(!resultList.HasError)
             {
                 if(termRange.IsApplicable)
@@ -297,7 +297,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
             List<char> restrictedPaymentTimingCode = null;
             bool notApplicable = false;
-            resultList.AddAll(IO.IO.GetAnnuityPaymentTiming(currQuote, ref restrictedPaymentTimingCode, ref notApplicable));
+            resultList.AddAll(IO.IO.GetAnnuityPaymentTiming(currQuote, out restrictedPaymentTimingCode, out notApplicable));
             if(!resultList.HasError)
             {
                 if(!notApplicable)
@@ -338,7 +338,7 @@ namespace DalroRel.Business.Components
                 {
                     if(cbd.Life != null)
                     {
-                        resultList.AddAll(IO.IO.GetSelectedIncome(currQuote, (string)cbd.Life.ProductRelationCode, ref selectedIncomeRange));
+                        resultList.AddAll(IO.IO.GetSelectedIncome(currQuote, (string)cbd.Life.ProductRelationCode, out selectedIncomeRange));
                         // This stops at the first failed lookup, including any error already
                         // collected earlier in this list, before the range is read.
                         if(resultList.HasError)
@@ -365,7 +365,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             IntDataRange premiumTermRange = null;
-            resultList.AddAll(IO.IO.GetPackagePremiumTerm(currQuote, ref premiumTermRange));
+            resultList.AddAll(IO.IO.GetPackagePremiumTerm(currQuote, out premiumTermRange));
             if(!resultList.HasError)
             {
                 foreach(Benefit benefit in currQuote.Benefits)
@@ -392,7 +392,7 @@ namespace DalroRel.Business.Components
             // The range comes from the first life and the basic benefit, and is then applied to
             // every benefit. The basic benefit and a first life must exist. Failures here add no
             // message.
-            resultList.AddAll(IO.IO.GetSumInsuredAmount(currQuote, (string)currQuote.InsuredLives.FirstLife.ProductRelationCode, (string)benefit.BenefitCode, (string)benefit.TakeOnCode, ref sumInsuredRange));
+            resultList.AddAll(IO.IO.GetSumInsuredAmount(currQuote, (string)currQuote.InsuredLives.FirstLife.ProductRelationCode, (string)benefit.BenefitCode, (string)benefit.TakeOnCode, out sumInsuredRange));
             if(!resultList.HasError)
             {
                 foreach(Benefit benefitModel in currQuote.Benefits)
@@ -410,7 +410,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             bool coverGuaranteed = false;
-            resultList.AddAll(IO.IO.GetGuaranteedCoverIndicator(currQuote, ref coverGuaranteed));
+            resultList.AddAll(IO.IO.GetGuaranteedCoverIndicator(currQuote, out coverGuaranteed));
             if(!resultList.HasError)
             {
                 // The flag is updated only when the lookup succeeded; otherwise the previous value
@@ -424,7 +424,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             DecimalDataRange coverReductionPercentageRange = null;
-            resultList.AddAll(IO.IO.GetCoverReductionPercentage(currQuote, ref coverReductionPercentageRange));
+            resultList.AddAll(IO.IO.GetCoverReductionPercentage(currQuote, out coverReductionPercentageRange));
             decimal dataOut;
             if(!resultList.HasError)
             {
@@ -446,7 +446,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             DecimalDataRange fundBoosterAmountRange = null;
-            resultList.AddAll(IO.IO.GetFundBoosterAmount(currQuote, ref fundBoosterAmountRange));
+            resultList.AddAll(IO.IO.GetFundBoosterAmount(currQuote, out fundBoosterAmountRange));
             decimal dataOut;
             if(!resultList.HasError)
             {
@@ -468,7 +468,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             DecimalDataRange investmentAmountRange = null;
-            resultList.AddAll(IO.IO.GetAdditionalInvestmentRange(currQuote, ref investmentAmountRange));
+            resultList.AddAll(IO.IO.GetAdditionalInvestmentRange(currQuote, out investmentAmountRange));
             decimal dataOut;
             if(!resultList.HasError)
             {
@@ -490,7 +490,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             char annuityCode = 'Z';
-            resultList.AddAll(IO.IO.GetAnnuityTypeCode(currQuote, ref annuityCode));
+            resultList.AddAll(IO.IO.GetAnnuityTypeCode(currQuote, out annuityCode));
             if(!resultList.HasError)
             {
                 foreach(Benefit benefit in currQuote.Benefits)
@@ -515,7 +515,7 @@ namespace DalroRel.Business.Components
                 {
                     benefit.RecurringClaim = new RecurringClaim();
                 }
-                resultList.AddAll(IO.IO.GetReductionOnDeathPercentage(currQuote, (string)benefit.BenefitCode, ref reductionPercentageRange));
+                resultList.AddAll(IO.IO.GetReductionOnDeathPercentage(currQuote, (string)benefit.BenefitCode, out reductionPercentageRange));
                 // A failed lookup earlier in the list also counts as an error here, so from then
                 // on every later benefit gets a zero percentage.
                 if(!resultList.HasError && reductionPercentageRange.IsApplicable)
@@ -543,7 +543,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             IntDataRange termRange = null;
-            resultList.AddAll(IO.IO.GetClientPackageTerm(currQuote, ref termRange));
+            resultList.AddAll(IO.IO.GetClientPackageTerm(currQuote, out termRange));
             if(!resultList.HasError)
             {
                 if(termRange.IsApplicable)
@@ -577,7 +577,7 @@ namespace DalroRel.Business.Components
                 {
                     benefit.RecurringClaim = new RecurringClaim();
                 }
-                resultList.AddAll(IO.IO.GetReductionOnDeathLife(currQuote, (string)benefit.BenefitCode, ref restrictedAnnuityReductionOnDeathTypeCodes));
+                resultList.AddAll(IO.IO.GetReductionOnDeathLife(currQuote, (string)benefit.BenefitCode, out restrictedAnnuityReductionOnDeathTypeCodes));
                 // The default is applied even when the lookup just failed, using whichever list
                 // the ref argument holds.
                 BusinessUtil.SetDefaultValue(benefit.RecurringClaim.AnnuityReductionTypeCode, restrictedAnnuityReductionOnDeathTypeCodes, 'Z');
@@ -595,7 +595,7 @@ namespace DalroRel.Business.Components
                 {
                     benefit.RecurringClaim = new RecurringClaim();
                 }
-                resultList.AddAll(IO.IO.GetGuaranteedAnnuityPeriod(currQuote, (string)benefit.BenefitCode, ref guaranteedTermRange));
+                resultList.AddAll(IO.IO.GetGuaranteedAnnuityPeriod(currQuote, (string)benefit.BenefitCode, out guaranteedTermRange));
                 if(!resultList.HasError)
                 {
                     if(guaranteedTermRange.IsApplicable)
@@ -624,7 +624,7 @@ namespace DalroRel.Business.Components
             // survive a package change.
             RemoveExistingCompulsoryBenefits(currQuote);
             BenefitList basicPackageBenefitList = null;
-            resultList.AddAll(IO.IO.PopulatePackageComponents(currQuote, ref basicPackageBenefitList));
+            resultList.AddAll(IO.IO.PopulatePackageComponents(currQuote, out basicPackageBenefitList));
             if(resultList.HasError)
             {
                 return resultList;
@@ -669,7 +669,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
             bool applicable = false;
             BenefitList compulsaryBenefitList = null;
-            resultList.AddAll(IO.IO.PopulatePackageCompulsoryBenefits(currQuote, ref compulsaryBenefitList, ref applicable));
+            resultList.AddAll(IO.IO.PopulatePackageCompulsoryBenefits(currQuote, out compulsaryBenefitList, out applicable));
             if(resultList.HasError)
             {
                 return resultList;

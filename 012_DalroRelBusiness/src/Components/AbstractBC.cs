@@ -1,8 +1,6 @@
 using System;
 
 using DalroRel.Model;
-using DalroRel.Model.Code;
-using DalroRel.Model.Constants;
 using DalroRel.IO;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
@@ -34,7 +32,7 @@ namespace DalroRel.Business.Components
             // A package code that is present but empty is treated the same as a missing one.
             if (!currQuote.PackageCode.HasValue || currQuote.PackageCode.Equals(String.Empty))
             {
-                errorList.Add(ErrorList.PackageCodeNecessaryToContinue);
+                errorList.Add(MsgConstants.PACKAGE_CODE_NECESSARY_TO_CONTINUE);
             }
             return errorList;
         }

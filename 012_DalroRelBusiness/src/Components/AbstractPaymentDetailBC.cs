@@ -7,10 +7,9 @@ using DalroRel.IO;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Parameters;
-using DalroRel.Model.Security;
 using DalroRel.Util.Containers;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 
 
 namespace DalroRel.Business.Components

@@ -1,6 +1,7 @@
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using System;
 using System.Collections.Generic;
 using DalroRel.Model.Container;
@@ -321,7 +322,7 @@ namespace DalroRel.Business.Components
                 {
                     // Each benefit gets its own copy of the premium entry date, so changing one
                     // benefit's date does not change the others or the quote.
-                    benefit.EntryDate = (Date)currQuote.PremiumEntryDate.Copy();
+                    benefit.EntryDate = currQuote.PremiumEntryDate.Copy();
                 }
             }
 

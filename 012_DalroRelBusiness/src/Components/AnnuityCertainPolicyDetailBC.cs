@@ -4,7 +4,6 @@ using DalroRel.Business.Util;
 using DalroRel.IO;
 using DalroRel.Model.Errors;
 using DalroRel.Model;
-using DalroRel.Model.Code;
 
 namespace DalroRel.Business.Components
 {

@@ -1,6 +1,5 @@
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Code;
 using DalroRel.Model.Container;
 using DalroRel.IO;
 using DalroRel.Util;

@@ -1,20 +1,13 @@
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Interface;
 using System;
 using System.Collections.Generic;
 using DalroRel.Model.Container;
 using DalroRel.Util;
 using DalroRel.Business.Util;
 using DalroRel.IO;
-using DalroRel.IO.Writer;
-using DalroRel.Util.Properties;
-using DalroRel.Util.DTO;
 using DalroRel.Util.Message;
-using DalroRel.Model.Calculate.DTO;
-using DalroRel.Model.Calculate;
 using DalroRel.Util.Containers;
-using DalroRel.Util.Core;
 
 namespace DalroRel.Business.Components
 {

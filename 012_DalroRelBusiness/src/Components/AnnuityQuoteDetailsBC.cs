@@ -1,10 +1,8 @@
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.IO;
-using DalroRel.IO.Quote;
 using DalroRel.Business.Util;
 using DalroRel.Model.Errors;
-using DalroRel.Util.Components;
 using DalroRel.Util;
 
 namespace DalroRel.Business.Components

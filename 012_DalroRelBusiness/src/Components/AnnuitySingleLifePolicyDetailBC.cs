@@ -4,12 +4,9 @@ using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.IO;
 using DalroRel.Business.Util;
+using DalroRel.Business.Constants;
 using DalroRel.Model.Errors;
-using DalroRel.IO.Quote;
-using DalroRel.IO.Benefit;
-using DalroRel.IO.QuoteClient;
 using DalroRel.Util;
-using DalroRel.Util.Components;
 
 namespace DalroRel.Business.Components
 {
@@ -72,10 +69,9 @@ namespace DalroRel.Business.Components
                     }
                     else
                     {
-                        // A term equal to the null marker means no term was entered, so the
-                        // single-life option is chosen. A term of zero or below leaves the current
-                        // value untouched.
-                        if ((int)benefit.Term == DalroRelConstants.TermNullValue)
+                        // A term of zero means no term was entered, so the single-life option is
+                        // chosen. A term below zero leaves the current value untouched.
+                        if ((int)benefit.Term == Model.Constants.DEFAULT_INT)
                         {
                             benefit.RecurringClaim.AnnuityTypeCode.Val = DalroRelEnums.AnnuityTypeCode.PayAnnuityForLifeOfSingleCoveredMemberOnly;
                         }
@@ -119,7 +115,7 @@ namespace DalroRel.Business.Components
                         // default, so the quote stays usable while the error is still returned.
                         if (!DataCheck.IsInList(benefit.RecurringClaim.PaymentTimingCode, guarTerms.ToArray()))
                         {
-                            errorList.Add(DalroRelConstants.Key_QuoteBenefit_BenefitGuaranteedTermInvalid, benefit.RecurringClaim.PaymentTimingCode);
+                            errorList.Add(MsgConstants.BENEFIT_GUARANTEED_TERM_INVALID, benefit.RecurringClaim.PaymentTimingCode);
                             BusinessUtil.SetDefaultValue(benefit.RecurringClaim.PaymentTimingCode, guarTerms.ToArray());
                         }
                     }

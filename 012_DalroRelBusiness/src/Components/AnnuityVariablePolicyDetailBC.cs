@@ -3,12 +3,9 @@ using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.IO;
 using DalroRel.Business.Util;
+using DalroRel.Business.Constants;
 using DalroRel.Model.Errors;
-using DalroRel.IO.Quote;
 using DalroRel.Util;
-using DalroRel.IO.Benefit;
-using DalroRel.IO.QuoteClient;
-using DalroRel.Util.Components;
 
 namespace DalroRel.Business.Components
 {
@@ -70,7 +67,7 @@ namespace DalroRel.Business.Components
                     // value 3.25 is rejected.
                     if (!BusinessUtil.SetDefaultValue(benefit.RecurringClaim.IncreaseInPaymentPercentage, incomePercentages, out defaultValue))
                     {
-                        errorList.Add(DalroRelConstants.Key_QuoteBenefit_BenefitAnnuityIncomeTaxPercentageInvalid, defaultValue, incomePercentages.MinVal, incomePercentages.MaxVal, incomePercentages.Increment);
+                        errorList.Add(MsgConstants.BENEFIT_ANNUITY_INCOME_TAX_PERCENTAGE_INVALID, defaultValue, incomePercentages.MinVal, incomePercentages.MaxVal, incomePercentages.Increment);
                     }
                 }
             }
@@ -132,7 +129,7 @@ namespace DalroRel.Business.Components
                         // level is defaulted silently.
                         if (!DataCheck.IsInList(benefit.RecurringClaim.AnnuityIncomeLevelCode, incomeLevels))
                         {
-                            errorList.Add(DalroRelConstants.Key_QuoteBenefit_BenefitAnnuityIncomeLevelInvalid, benefit.RecurringClaim.AnnuityIncomeLevelCode);
+                            errorList.Add(MsgConstants.BENEFIT_ANNUITY_INCOME_LEVEL_INVALID, benefit.RecurringClaim.AnnuityIncomeLevelCode);
                             BusinessUtil.SetDefaultValue(benefit.RecurringClaim.AnnuityIncomeLevelCode, incomeLevels);
                         }
                     }
@@ -166,7 +163,7 @@ namespace DalroRel.Business.Components
                     }
                     if (!DataCheck.IsInRange(benefit.RecurringClaim.IncreaseInPaymentPercentage, decimalDataRange.MinVal, decimalDataRange.MaxVal, decimalDataRange.Increment))
                     {
-                        errorList.Add(DalroRelConstants.Key_QuoteBenefit_BenefitAnnuityIncomeTaxPercentageInvalid, benefit.RecurringClaim.IncreaseInPaymentPercentage);
+                        errorList.Add(MsgConstants.BENEFIT_ANNUITY_INCOME_TAX_PERCENTAGE_INVALID, benefit.RecurringClaim.IncreaseInPaymentPercentage);
                         benefit.RecurringClaim.IncreaseInPaymentPercentage.HasError = true;
                     }
                 }

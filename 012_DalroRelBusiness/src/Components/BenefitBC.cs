@@ -81,7 +81,7 @@ namespace DalroRel.Business.Components
                 allResults.AddAll(SetMedicalBenefitSkipOption(currQuote, currDetail));
                 bool flagError = false;
                 string premiumTermDisplay = null;
-                allResults.AddAll(IO.IO.GetBenefit_PremiumTermDisplay(currQuote, currDetail.OwningBenefit.BenefitCode, ref premiumTermDisplay, ref flagError));
+                allResults.AddAll(IO.IO.GetBenefit_PremiumTermDisplay(currQuote, currDetail.OwningBenefit.BenefitCode, out premiumTermDisplay, out flagError));
 
                 // When the premium term display lookup fails softly, "T" is used as the fallback.
                 if (!allResults.HasError)
@@ -138,7 +138,7 @@ namespace DalroRel.Business.Components
                         benefit.BenefitCode,
                         benefit.TakeOnCode,
                         currDetail.ProductRelationCode,
-                        ref indicator));
+                        out indicator));
 
 
             if (!allResults.HasError)
@@ -552,8 +552,8 @@ namespace DalroRel.Business.Components
             allResults.AddAll(
                     IO.IO.GetPremiumBasisVersionNumber(
                         currQuote,
-                        ref indicator,
-                        ref flagError));
+                        out indicator,
+                        out flagError));
 
             if (!allResults.HasError)
             {
@@ -582,8 +582,8 @@ namespace DalroRel.Business.Components
                     IO.IO.GetInvestmentFundIndicator(
                         currQuote,
                         currDetail.OwningBenefit.BenefitCode,
-                        ref flagParticipatesIndicator,
-                        ref flagNotInList));
+                        out flagParticipatesIndicator,
+                        out flagNotInList));
 
             if (!allResults.HasError)
             {
@@ -612,8 +612,8 @@ namespace DalroRel.Business.Components
                         currQuote,
                         currDetail.OwningBenefit.BenefitCode,
                         currDetail.OwningBenefit.TakeOnCode,
-                        ref percentage,
-                        ref flagNotInList));
+                        out percentage,
+                        out flagNotInList));
 
             if (!allResults.HasError)
             {
@@ -641,8 +641,8 @@ namespace DalroRel.Business.Components
                     IO.IO.GetNonClaimPercentage(
                         currQuote,
                         currDetail.OwningBenefit.BenefitCode,
-                        ref percentage,
-                        ref flagNotInList));
+                        out percentage,
+                        out flagNotInList));
 
             if (!allResults.HasError)
             {
@@ -670,8 +670,8 @@ namespace DalroRel.Business.Components
                     IO.IO.GetMedicalBenefitSkipOption(
                         currQuote,
                         currDetail.OwningBenefit.BenefitCode,
-                        ref skipNumber,
-                        ref flagNotInList));
+                        out skipNumber,
+                        out flagNotInList));
 
             if (!allResults.HasError)
             {
@@ -700,7 +700,7 @@ namespace DalroRel.Business.Components
                         currQuote,
                         currDetail.ProductRelationCode,
                         benefit,
-                        ref sumInsuredRange));
+                        out sumInsuredRange));
 
 
             // A step of 0.083333 is one month as a fraction of a year. A message is added only
@@ -728,7 +728,7 @@ namespace DalroRel.Business.Components
                         currQuote,
                         currDetail.ProductRelationCode,
                         benefit,
-                        ref rng));
+                        out rng));
 
             if (!allResults.HasError
                 && !BusinessUtil.SetDefaultValue(benefit.PremiumTerm, rng, 0.0833333333333333333333333333m, out defaultValue)
@@ -753,7 +753,7 @@ namespace DalroRel.Business.Components
                         benefit.BenefitCode,
                         benefit.TakeOnCode,
                         currDetail.ProductRelationCode,
-                        ref decDataRange));
+                        out decDataRange));
 
             if (!allResults.HasError)
             {
@@ -827,7 +827,7 @@ namespace DalroRel.Business.Components
                         IO.IO.GetBenefitPremium(
                             currQuote,
                             benefit.BenefitCode,
-                            ref decDataRange));
+                            out decDataRange));
 
                 if (!allResults.HasError)
                 {
@@ -862,8 +862,8 @@ namespace DalroRel.Business.Components
                         currQuote,
                         benefit.BenefitCode,
                         benefit.TakeOnCode,
-                        ref possibleValues,
-                        ref flagNotInList));
+                        out possibleValues,
+                        out flagNotInList));
 
             if (!allResults.HasError)
             {
@@ -913,8 +913,8 @@ namespace DalroRel.Business.Components
                         currQuote,
                         benefit.BenefitCode,
                         currDetail.ProductRelationCode,
-                        ref possibleValues,
-                        ref flagNotInList));
+                        out possibleValues,
+                        out flagNotInList));
 
             if (!allResults.HasError)
             {
@@ -956,8 +956,8 @@ namespace DalroRel.Business.Components
                     IO.IO.GetAimAfterClaimIndicator(
                         currQuote,
                         benefit.BenefitCode,
-                        ref possibleValues,
-                        ref flagNotInList));
+                        out possibleValues,
+                        out flagNotInList));
 
             if (!allResults.HasError)
             {
@@ -1209,7 +1209,7 @@ namespace DalroRel.Business.Components
                     IO.IO.GetDisabilityCoverTypes(
                         currQuote,
                         benefit.BenefitCode,
-                        ref charDataRange));
+                        out charDataRange));
 
             // A cover option not found in the disability cover table is reset to the table
             // default, and both old and new values are reported.
@@ -1354,7 +1354,7 @@ namespace DalroRel.Business.Components
                         IO.IO.GetBenefitTakenOnAvailable(
                         tempQuote,
                         productRelationCode,
-                        ref benefitCode, ref numberOfResults));
+                        out benefitCode, out numberOfResults));
 
                     // Assumes the lookup always sets benefitCode. If it were left null, this loop
                     // would throw.
@@ -1481,12 +1481,12 @@ namespace DalroRel.Business.Components
                     tempQuote,
                     productRelationCode,
                     takenOnBenefit,
-                    ref benefits,
-                    ref childBenefitApproved,
-                    ref childHCApproved,
-                    ref childMMApproved,
-                    ref parentFuneralApproved,
-                    ref numberOfResults));
+                    out benefits,
+                    out childBenefitApproved,
+                    out childHCApproved,
+                    out childMMApproved,
+                    out parentFuneralApproved,
+                    out numberOfResults));
 
             }
 
@@ -1501,7 +1501,7 @@ namespace DalroRel.Business.Components
             int quoteState = 0;
             // The output arrays and quote state are discarded. Only the result messages are
             // returned.
-            DalroRelResultList result = IO.IO.DoBenefitValidation(quote, ref prodRelaCodes, ref units, ref childBenefits, ref childHCs, ref childMMs, ref funeralParents, ref quoteState);
+            DalroRelResultList result = IO.IO.DoBenefitValidation(quote, out prodRelaCodes, out units, out childBenefits, out childHCs, out childMMs, out funeralParents, out quoteState);
             return result;
         }
 
@@ -1509,7 +1509,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList results = new DalroRelResultList();
             bool flagreset = false;
-            results.AddAll(IO.IO.CheckConsistencyAIMAfterClaim(currQuote, ref flagreset));
+            results.AddAll(IO.IO.CheckConsistencyAIMAfterClaim(currQuote, out flagreset));
             return results;
         }
 
@@ -1553,7 +1553,7 @@ namespace DalroRel.Business.Components
             {
                 tempQuote.Benefits.Add(benefit);
                 results.AddAll(IO.IO.GetPayoutPatternAvailable(tempQuote,
-                    ref hasPayoutPatterns, ref hasLumpSumPayout));
+                    out hasPayoutPatterns, out hasLumpSumPayout));
 
                 // A lump sum pattern at 100% is added only when the product has payout patterns
                 // and allows a lump sum.
@@ -1588,7 +1588,7 @@ namespace DalroRel.Business.Components
 
             // This path reads ProductRuleDAO directly and does not clone the quote or exclude any
             // benefit.
-            results.AddAll(ProductRuleDAO.GetBenefitTakenOnAvailable(quote, productRelationCode, ref takenOnBenefits, ref numberOfResults));
+            results.AddAll(ProductRuleDAO.GetBenefitTakenOnAvailable(quote, productRelationCode, out takenOnBenefits, out numberOfResults));
             if (results.ErrorLevel == Severity.ERROR)
                 return results;
 
@@ -1598,12 +1598,12 @@ namespace DalroRel.Business.Components
                             quote,
                             productRelationCode,
                             takenOnBenefits[i],
-                            ref benefits,
-                            ref childBenefitApproved,
-                            ref childHCApproved,
-                            ref childMMApproved,
-                            ref parentFuneralApproved,
-                            ref numberOfResults));
+                            out benefits,
+                            out childBenefitApproved,
+                            out childHCApproved,
+                            out childMMApproved,
+                            out parentFuneralApproved,
+                            out numberOfResults));
                 if (results.ErrorLevel == Severity.ERROR)
                     return results;
 
@@ -1742,7 +1742,7 @@ namespace DalroRel.Business.Components
                         currBenefit.BenefitCode,
                         currBenefit.TakeOnCode,
                         currBenefit.BenefitNb,
-                        ref availableTypes));
+                        out availableTypes));
 
             if (results.HasError)
                 return results;
@@ -1771,7 +1771,7 @@ namespace DalroRel.Business.Components
                         currQuote,
                         currBenefit.BenefitCode,
                         currBenefit.TakeOnCode,
-                        ref currPatternDefaultValue));
+                        out currPatternDefaultValue));
 
             if (!results.HasError)
             {
@@ -1899,7 +1899,7 @@ namespace DalroRel.Business.Components
                         currQuote,
                         currBenefit.BenefitCode,
                         currBenefit.TakeOnCode,
-                        ref currPatternDefaultValue));
+                        out currPatternDefaultValue));
 
             if (!results.HasError)
             {
@@ -1937,7 +1937,7 @@ namespace DalroRel.Business.Components
                             currQuote,
                             curBenefit.BenefitCode,
                             curBenefit.TakeOnCode,
-                            ref currPatternDefaultValue));
+                            out currPatternDefaultValue));
 
                 // The variable is reused across benefits and is not reset, so a benefit whose
                 // lookup leaves it alone works from the previous benefit's default values.
@@ -1986,7 +1986,7 @@ namespace DalroRel.Business.Components
                 curBenefitDetail.ProductRelationCode,
                 currPattern.TypeCode,
                 currPattern.SplitPercentage,
-                ref availableTerms));
+                out availableTerms));
 
             int outVal;
             if (!BusinessUtil.SetDefaultValue(currPattern.Term, availableTerms, out outVal))
@@ -2009,7 +2009,7 @@ namespace DalroRel.Business.Components
                         currBenefit.BenefitCode,
                         currBenefit.TakeOnCode,
                         currBenefit.BenefitNb,
-                        ref possibleValues));
+                        out possibleValues));
 
             if (!results.HasError)
             {
@@ -2038,7 +2038,7 @@ namespace DalroRel.Business.Components
                 currBenefit.TakeOnCode,
                 curBenefitDetail.ProductRelationCode,
                 currPattern.TypeCode,
-                ref rng));
+                out rng));
 
             if (!results.HasError)
             {
@@ -2067,7 +2067,7 @@ namespace DalroRel.Business.Components
                 curBenefitDetail.ProductRelationCode,
                 currPattern.TypeCode,
                 currPattern.SplitPercentage,
-                ref availableTerms));
+                out availableTerms));
 
             string comboValues = "";
 
@@ -2126,7 +2126,7 @@ namespace DalroRel.Business.Components
                 currBenefit.TakeOnCode,
                 curBenefitDetail.ProductRelationCode,
                 currPattern.TypeCode,
-                ref rng));
+                out rng));
 
 
             // rng is used without checking the lookup result, so a failed lookup that leaves it
@@ -2147,7 +2147,7 @@ namespace DalroRel.Business.Components
             bool hasPayoutPatterns = false;
             bool hasLumpSumPayout = false;
             results.AddAll(IO.IO.GetPayoutPatternAvailable(currQuote,
-                ref hasPayoutPatterns, ref hasLumpSumPayout));
+                out hasPayoutPatterns, out hasLumpSumPayout));
 
 
             // Both flags must be true. The non-short-circuit & gives the same result here as &&.

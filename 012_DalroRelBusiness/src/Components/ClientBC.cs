@@ -8,6 +8,7 @@ namespace DalroRel.Business.Components
     using DalroRel.Model.LookupData;
     using DalroRel.Model.SearchCriteria;
     using DalroRel.Util;
+    using Message = DalroRel.Util.Message;
     using System;
     using System.Collections;
     using System.Collections.Generic;

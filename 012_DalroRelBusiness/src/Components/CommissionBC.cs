@@ -4,8 +4,6 @@ using System.Linq;
 
 using DalroRel.Util;
 using DalroRel.Util.Message;
-using DalroRel.Util.Format;
-using DalroRel.Util.Container;
 using DalroRel.Util.Containers;
 
 using DalroRel.Model;
@@ -35,7 +33,7 @@ namespace DalroRel.Business.Components
             DataPair firstLumpSumCode;
 
             // Get S14 Included Indicator and populate correct rules to logic
-            lblResult.AddAll(IO.IO.GetSection14TransferQuestions(currQuote, ref cSection14Applicable));
+            lblResult.AddAll(IO.IO.GetSection14TransferQuestions(currQuote, out cSection14Applicable));
             if (cSection14Applicable == 'N') // don't need enquiry return CAF-30 and CAF-31
             {
                 // Any indicator other than 'N', 'Y' or 'P' leaves all three questions and the lump
@@ -76,8 +74,8 @@ namespace DalroRel.Business.Components
                         currQuote.LumpSumTransferCode.ReadOnly = false;
                         // In the 'Y' branch both lookups always run. In the 'P' branch the code
                         // lookup is guarded by an error check and a non-empty transfer-type check.
-                        lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, ref transTypes));
-                        lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, ref lookupData));
+                        lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, out transTypes));
+                        lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, out lookupData));
 
                         // Default value actions
                         if (!currQuote.LumpSumTransferCode.HasValue || (currQuote.LumpSumTransferCode.Val == 'Z'))
@@ -112,12 +110,12 @@ namespace DalroRel.Business.Components
                 else // do enquiry to get CAF-30
                 {
                     currQuote.LumpSumTransferCode.ReadOnly = false;
-                    lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, ref transTypes));
+                    lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, out transTypes));
                     // HasError also includes anything GetSection14TransferQuestions reported
                     // earlier. Any earlier error therefore stops the lump sum code lookup here.
                     if (!lblResult.HasError && (transTypes.Length > 0))
                     {
-                        lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, ref lookupData));
+                        lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, out lookupData));
 
                         // Default value actions
                         if (!currQuote.LumpSumTransferCode.HasValue || (currQuote.LumpSumTransferCode.Val == 'Z'))
@@ -157,13 +155,13 @@ namespace DalroRel.Business.Components
             lookupData = new List<DataPair>();
 
             char[] transTypes = null;
-            lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, ref transTypes));
+            lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, out transTypes));
 
             // The codes are fetched only when transfer types came back without error. Otherwise
             // lookupData stays empty.
             if (!lblResult.HasError && (transTypes.Length > 0))
             {
-                lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, ref lookupData));
+                lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, out lookupData));
             }
             return lblResult;
         }
@@ -184,13 +182,13 @@ namespace DalroRel.Business.Components
             lookupData = new List<DataPair>();
 
             char[] transTypes = null;
-            lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, ref transTypes));
+            lblResult.AddAll(IO.IO.GetValidTransferTypes(currQuote, out transTypes));
 
             // The codes are fetched only when transfer types came back without error. Otherwise
             // lookupData stays empty.
             if (!lblResult.HasError && (transTypes.Length > 0))
             {
-                lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, ref lookupData));
+                lblResult.AddAll(IO.IO.GetValidLumpSumTransCodes(transTypes, out lookupData));
             }
             return lblResult;
         }
@@ -269,9 +267,9 @@ namespace DalroRel.Business.Components
             // The ref arguments are matched by position. annualInvestment2 comes before
             // annualInvestment1 and annualInvestment4 before annualInvestment3, so reordering them
             // would swap the figures.
-            resultList.AddAll(IO.IO.ImmediateAnnuityCalculation(currentQuote, ref annualInvestment, ref annualInvestment2, ref annualInvestment1, ref annualInvestment4, 
-                ref annualInvestment3, ref annualInvestment5, ref annualInvestment6, ref investmentIncPremInt, ref age, ref iReturnedPolicyTerm, ref immediateAnnuityPurchasePrice, 
-                ref annualInvestment7, ref annualInvestment8, ref annualInvestment9, ref isImmediateAnnuity));
+            resultList.AddAll(IO.IO.ImmediateAnnuityCalculation(currentQuote, out annualInvestment, out annualInvestment2, out annualInvestment1, out annualInvestment4, 
+                out annualInvestment3, out annualInvestment5, out annualInvestment6, out investmentIncPremInt, out age, out iReturnedPolicyTerm, out immediateAnnuityPurchasePrice, 
+                out annualInvestment7, out annualInvestment8, out annualInvestment9, out isImmediateAnnuity));
 
             // Save values not in benefit UC into Quote...
             currentQuote.Benefits.BasicBenefit.RecurringClaim.AnnuityPurchasePrice.Val = immediateAnnuityPurchasePrice;
@@ -321,7 +319,7 @@ namespace DalroRel.Business.Components
                 foreach (Benefit benefit in currentQuote.Benefits)
                 {
                     // The lookup runs once per benefit, keyed by that benefit's code.
-                    resultList.AddAll(IO.IO.GetLivesCoveredOption(currentQuote, benefit.BenefitCode, ref livesCoveredOptionCode));
+                    resultList.AddAll(IO.IO.GetLivesCoveredOption(currentQuote, benefit.BenefitCode, out livesCoveredOptionCode));
                     benefit.LivesCoveredOptionCode.Val = livesCoveredOptionCode;
                 }
             }
@@ -352,7 +350,7 @@ namespace DalroRel.Business.Components
                 }
             }
 
-            resultList.AddAll(IO.IO.PopulateOccupationalLoading(currQuote, ref loadingList, ref bLoadingNotApplicable));
+            resultList.AddAll(IO.IO.PopulateOccupationalLoading(currQuote, out loadingList, out bLoadingNotApplicable));
             // On error the quote is left with the cleared loadings only.
             if (resultList.ErrorLevel == Severity.Error)
             {
@@ -411,7 +409,7 @@ namespace DalroRel.Business.Components
             bool bMedicardNotApplicable = false;
             DalroRelResultList resultList = new DalroRelResultList();
 
-            resultList.AddAll(IO.IO.GetMedicalCardAvailableIndicator(currQuote, ref Medicard, ref bMedicardNotApplicable));
+            resultList.AddAll(IO.IO.GetMedicalCardAvailableIndicator(currQuote, out Medicard, out bMedicardNotApplicable));
             // An error leaves IsMedicCard untouched.
             if (resultList.ErrorLevel == Severity.Error)
             {
@@ -433,7 +431,7 @@ namespace DalroRel.Business.Components
             bool likeMV151No = false;
             DalroRelResultList resultList = new DalroRelResultList();
 
-            resultList.AddAll(IO.IO.GetPremiumDiscountTypeCode(currQuote, ref DiscountType, ref likeMV151No));
+            resultList.AddAll(IO.IO.GetPremiumDiscountTypeCode(currQuote, out DiscountType, out likeMV151No));
             // An error leaves DiscountTypeCode untouched.
             if (resultList.ErrorLevel == Severity.Error)
             {
@@ -453,7 +451,7 @@ namespace DalroRel.Business.Components
             decimal DiscountPercentage = 0;
             DalroRelResultList resultList = new DalroRelResultList();
 
-            resultList.AddAll(IO.IO.GetPremiumDiscountPercentage(currQuote, ref DiscountPercentage));
+            resultList.AddAll(IO.IO.GetPremiumDiscountPercentage(currQuote, out DiscountPercentage));
             // An error leaves the percentage untouched.
             if (resultList.ErrorLevel == Severity.Error)
             {
@@ -486,7 +484,7 @@ namespace DalroRel.Business.Components
             }
 
             DecimalDataRange lookupData = null;
-            resultList.AddAll(IO.IO.GetFixedCommissionFee(currentQuote, ref lookupData));
+            resultList.AddAll(IO.IO.GetFixedCommissionFee(currentQuote, out lookupData));
             // On a lookup error the entered amount is neither defaulted nor flagged.
             if (resultList.HasError) return resultList;
 
@@ -531,7 +529,7 @@ namespace DalroRel.Business.Components
             // Proposal type 'F' skips the term entirely: no lookup, no check and no hint.
             if (currentQuote.ProposalTypeCode.Val != 'F')
             {
-                resultList = IO.IO.GetCommissionTerm(currentQuote, ref lookupData);
+                resultList = IO.IO.GetCommissionTerm(currentQuote, out lookupData);
                 // An error returns the lookup result without touching the term or its hint.
                 if (resultList.ErrorLevel == Severity.Error) return resultList;
 
@@ -584,7 +582,7 @@ namespace DalroRel.Business.Components
             // review leaves the percentage untouched.
             if (currentQuote.ProposalTypeCode.Val != 'F' &&!currentQuote.IsUroReview)
             {
-                resultList = IO.IO.GetCommissionReinvestedPercentage(currentQuote, ref lookupData);
+                resultList = IO.IO.GetCommissionReinvestedPercentage(currentQuote, out lookupData);
                 if (resultList.ErrorLevel == Severity.Error) return resultList;
 
                 decimal setDefaultValueOut;
@@ -627,7 +625,7 @@ namespace DalroRel.Business.Components
             DecimalDataRange lookupData = null;
             // Unlike term and reinvested percentage, the upfront percentage is looked up for every
             // proposal type, including 'F'.
-            DalroRelResultList resultList = IO.IO.GetUpfrontCommissionPercentage(currentQuote, ref lookupData);
+            DalroRelResultList resultList = IO.IO.GetUpfrontCommissionPercentage(currentQuote, out lookupData);
             if (resultList.ErrorLevel == Severity.Error) return resultList;
 
             decimal setDefaultValueOut;
@@ -732,14 +730,14 @@ namespace DalroRel.Business.Components
             resultList.AddAll(GetBasicBenefit(currentQuote, out benefit));
             if (resultList.ErrorLevel == Severity.Error) return resultList;
 
-            resultList.AddAll(IO.IO.GetCommissionPaymentBasis(currentQuote, ref commissionPaymentBasisCode, ref dialogBoxMessageShown));
+            resultList.AddAll(IO.IO.GetCommissionPaymentBasis(currentQuote, out commissionPaymentBasisCode, out dialogBoxMessageShown));
             if (resultList.ErrorLevel == Severity.Error) return resultList;
 
             // When the basis lookup already showed a dialog, the basis code is not checked against
             // the lookup, but the defaulting below still runs.
             if (!dialogBoxMessageShown)
             {
-                resultList.AddAll(IO.IO.GetBenefitCommissionLookupData(commissionPaymentBasisCode, ref lookupData));
+                resultList.AddAll(IO.IO.GetBenefitCommissionLookupData(commissionPaymentBasisCode, out lookupData));
                 if (resultList.ErrorLevel == Severity.Error) return resultList;
 
                 // A missing basis code reaches this point only when it is system generated, and it

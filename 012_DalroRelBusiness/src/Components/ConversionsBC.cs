@@ -6,7 +6,6 @@ using log4net;
 
 using DalroRel.IO;
 using DalroRel.Model;
-using DalroRel.Model.Constants;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
@@ -14,12 +13,11 @@ using DalroRel.Model.LookupData;
 using DalroRel.Model.View;
 using DalroRel.Util;
 using DalroRel.Util.Containers;
-using DalroRel.Model.Errors.ErrorMessages;
 using System.Collections;
-using DalroRel.Util.Config;
 
 namespace DalroRel.Business.Components
 {
+    using Util = DalroRel.Util;
     public partial class ConversionsBC : AbstractBC
     {
         private static decimal m_transferAmount;

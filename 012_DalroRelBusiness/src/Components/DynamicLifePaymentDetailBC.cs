@@ -4,9 +4,6 @@ using DalroRel.Model.Errors;
 using DalroRel.IO;
 using DalroRel.Util.Message;
 using DalroRel.Util.Containers;
-using DalroRel.Util.ErrorHandling;
-using DalroRel.Util.Constants;
-using DalroRel.Util.Parsing.Mappers;
 using log4net;
 
 

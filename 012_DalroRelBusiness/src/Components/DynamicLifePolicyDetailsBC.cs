@@ -1,8 +1,8 @@
 using log4net;
 using DalroRel.Model;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DalroRel.Model.Container;
-using DalroRel.Util.Format;
 using DalroRel.Util.Message;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Util;
@@ -273,7 +273,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
 
             bool isCoverGauranteed = false;
-            resultList.AddAll(IO.GetGuaranteedCoverIndicator(currQuote, ref isCoverGauranteed));
+            resultList.AddAll(IO.GetGuaranteedCoverIndicator(currQuote, out isCoverGauranteed));
 
             // Only a product that does not allow guaranteed cover can make the captured flag
             // invalid; where it is allowed either value passes.
@@ -295,7 +295,7 @@ namespace DalroRel.Business.Components
 
             DecimalDataRange range = null;
 
-            resultList.AddAll(IO.GetCoverReductionPercentage(currQuote, ref range));
+            resultList.AddAll(IO.GetCoverReductionPercentage(currQuote, out range));
 
             // The range is only read when the lookup raised no error, because otherwise it may
             // still be null.
@@ -315,7 +315,7 @@ namespace DalroRel.Business.Components
 
             DecimalDataRange range = null;
 
-            resultList.AddAll(IO.GetFundBoosterAmount(currQuote, ref range));
+            resultList.AddAll(IO.GetFundBoosterAmount(currQuote, out range));
 
             if ((resultList.ErrorLevel != Message.Severity.ERROR) && !range.IsValid((decimal)currQuote.FundBoosterAmount))
             {
@@ -346,7 +346,7 @@ namespace DalroRel.Business.Components
 
             int[] validFunds = null;
 
-            resultList = IO.GetInvestmentFundAvailabilty(currQuote, ref validFunds);
+            resultList = IO.GetInvestmentFundAvailabilty(currQuote, out validFunds);
 
             IntDataRange range = new IntDataRange();
             range.ValidValues = validFunds;
@@ -385,7 +385,7 @@ namespace DalroRel.Business.Components
            
             CharDataRange range = null;
 
-             resultList = IO.GetUninsurableOptionCodes(currQuote, ref range);
+             resultList = IO.GetUninsurableOptionCodes(currQuote, out range);
 
             if (resultList.ErrorLevel == Message.Severity.ERROR) { return resultList; }
 
@@ -408,7 +408,7 @@ namespace DalroRel.Business.Components
         {
             DalroRelResultList resultList = new DalroRelResultList();
             DecimalDataRange range = null;
-            resultList.AddAll(IO.GetPackageUnits(currQuote, ref range));
+            resultList.AddAll(IO.GetPackageUnits(currQuote, out range));
 
             if (resultList.ErrorLevel != Message.Severity.ERROR)
             {
@@ -424,7 +424,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
 
             bool isCoverGauranteed = false;
-            resultList.AddAll(IO.GetGuaranteedCoverIndicator(currQuote, ref isCoverGauranteed));
+            resultList.AddAll(IO.GetGuaranteedCoverIndicator(currQuote, out isCoverGauranteed));
 
             if (resultList.ErrorLevel != Message.Severity.ERROR)
             {
@@ -451,7 +451,7 @@ namespace DalroRel.Business.Components
 
             DecimalDataRange range = null;
 
-            resultList.AddAll(IO.GetCoverReductionPercentage(currQuote, ref range));
+            resultList.AddAll(IO.GetCoverReductionPercentage(currQuote, out range));
 
             if (resultList.ErrorLevel != Message.Severity.ERROR)
             {
@@ -467,7 +467,7 @@ namespace DalroRel.Business.Components
 
             int[] validFunds = null;
 
-            resultList = IO.GetInvestmentFundAvailabilty(currQuote, ref validFunds);
+            resultList = IO.GetInvestmentFundAvailabilty(currQuote, out validFunds);
 
             IntDataRange range = new IntDataRange();
             range.ValidValues = validFunds;
@@ -521,7 +521,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
             DecimalDataRange range = null;
 
-            resultList.AddAll(IO.GetIncreaseInInvestmentPremiumRange(currQuote, ref range));
+            resultList.AddAll(IO.GetIncreaseInInvestmentPremiumRange(currQuote, out range));
 
             if (!resultList.HasError)
             {
@@ -565,7 +565,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
             DecimalDataRange range = null;
 
-            resultList.AddAll(IO.GetIncreaseInInvestmentPremiumRange(currQuote, ref range));
+            resultList.AddAll(IO.GetIncreaseInInvestmentPremiumRange(currQuote, out range));
 
             if (!resultList.HasError)
             {

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 
 using DalroRel.Model;
 using DalroRel.Util.Containers;
-using DalroRel.Util.Persistence;
 using DalroRel.Util.Message;
-using DalroRel.Business.Assurance;
 using System.Collections;
 using DalroRel.Model.Errors;
-using DalroRel.Util.Timing;
 
 namespace DalroRel.Business.Components {
     /// <summary>
@@ -136,7 +133,7 @@ namespace DalroRel.Business.Components {
                             // The age is worked out from the quote and the person, not copied from
                             // the life as for the second life; a client that is not a Person is
                             // passed as null.
-                            IO.IO.GetAgeNextBirthday(currQuote, child.InsuredClient as Person, ref agenextbday);
+                            IO.IO.GetAgeNextBirthday(currQuote, child.InsuredClient as Person, out agenextbday);
                             bennifitDetail.AgeNextBirthday.Val = agenextbday;
                             basicBenefit.BenefitDetailList.Add(bennifitDetail);
                             // Counts up from the zero set by RemoveH1LinkedLives, so that method

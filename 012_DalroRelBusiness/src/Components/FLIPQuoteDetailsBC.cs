@@ -1,7 +1,6 @@
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Util.Message;
-using DalroRel.Util.Assurance;
 
 namespace DalroRel.Business.Components
 {

@@ -4,11 +4,9 @@ using DalroRel.IO;
 using DalroRel.Util.Message;
 using DalroRel.Util;
 using DalroRel.Model.Container;
-using DalroRel.Model.Enums;
 using DalroRel.Model.Errors;
 using DalroRel.Util.Containers;
 using DalroRel.Business.Util;
-using DalroRel.Model.Exceptions;
 
 namespace DalroRel.Business.Components
 {
@@ -154,7 +152,7 @@ namespace DalroRel.Business.Components
             // it is not, joint life is forced off and locked.
             bool available = false;
 
-            resultList.AddAll(DalroRel.IO.IO.GetJointLifeOptionAvailable(currQuote, ref available));
+            resultList.AddAll(DalroRel.IO.IO.GetJointLifeOptionAvailable(currQuote, out available));
 
             if (available)
             {
@@ -182,7 +180,7 @@ namespace DalroRel.Business.Components
 
             if (currQuote.IsJointLife)
             {
-                resultList.AddAll(DalroRel.IO.IO.GetPercentagePayableOnFirstDeath(currQuote, ref percentage));
+                resultList.AddAll(DalroRel.IO.IO.GetPercentagePayableOnFirstDeath(currQuote, out percentage));
 
                 // Stops before touching the benefit when the lookup failed, so no percentage from
                 // a failed lookup is written.
@@ -196,7 +194,7 @@ namespace DalroRel.Business.Components
                 }
                 else
                 {
-                    resultList.Add(ErrorNameStrings.BASIC_BENEFIT_UNDEFINED_ERROR_NAME);
+                    resultList.Add(MsgConstants.BASIC_BENEFIT_UNDEFINED);
                 }
             }
             else
@@ -210,7 +208,7 @@ namespace DalroRel.Business.Components
                 }
                 else
                 {
-                    resultList.Add(ErrorNameStrings.BASIC_BENEFIT_UNDEFINED_ERROR_NAME);
+                    resultList.Add(MsgConstants.BASIC_BENEFIT_UNDEFINED);
                 }
             }
 
@@ -234,14 +232,14 @@ namespace DalroRel.Business.Components
             }
             else
             {
-                resultList.AddAll(DalroRel.IO.IO.GetAIMIncreaseMonth(currQuote, ref values));
+                resultList.AddAll(DalroRel.IO.IO.GetAIMIncreaseMonth(currQuote, out values));
                 if (resultList.ErrorLevel == Severity.Error)
                     return resultList;
                 // SetDefaultValue returns false when no value from the allowed range can be
                 // applied. The error lists the allowed months.
                 if (!BusinessUtil.SetDefaultValue(currQuote.AimIncreaseMonth, values))
                 {
-                    resultList.Add(ErrorNameStrings.AIMINCREASEMONTH_NOT_VALID_ERROR_NAME, 
+                    resultList.Add(MsgConstants.INVALID_AIMINCREASE_MONTH, 
                         currQuote.AimIncreaseMonth,
                         GetNiceString(values.ValidValues));
                     currQuote.AimIncreaseMonth.HasError = true;
@@ -273,7 +271,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList resultList = new DalroRelResultList();
             bool available = false;
 
-            resultList.AddAll(DalroRel.IO.IO.IsSkipOptionAvailable(currQuote, ref available));
+            resultList.AddAll(DalroRel.IO.IO.IsSkipOptionAvailable(currQuote, out available));
 
             if (resultList.ErrorLevel == Severity.Error)
                 return resultList;
@@ -305,12 +303,12 @@ namespace DalroRel.Business.Components
             // without looking up the allowed range.
             if (currQuote.AimIncreaseTypeCode.Val == '0' && currQuote.AimIncreaseMonth.Val != 0)
             {
-                resultList.Add(ErrorNameStrings.INVALID_AIMINCREASEMONTH_ERROR_NAME);
+                resultList.Add(MsgConstants.INVALID_AIMINCREASE_MONTH);
                 currQuote.AimIncreaseMonth.HasError = true;
             }
             else
             {
-                resultList.AddAll(DalroRel.IO.IO.GetAIMIncreaseMonth(currQuote, ref values));
+                resultList.AddAll(DalroRel.IO.IO.GetAIMIncreaseMonth(currQuote, out values));
 
                 if (resultList.ErrorLevel == Severity.Error)
                     return resultList;
@@ -327,7 +325,7 @@ namespace DalroRel.Business.Components
                 {
                     // Reports the rejected value given back by SetDefaultValue, rather than the
                     // field, together with the allowed months.
-                    resultList.Add(ErrorNameStrings.AIMINCREASEMONTH_NOT_VALID_ERROR_NAME, 
+                    resultList.Add(MsgConstants.INVALID_AIMINCREASE_MONTH, 
                         invalidValue,
                         GetNiceString(values.ValidValues));
                     currQuote.AimIncreaseMonth.HasError = true;
@@ -346,19 +344,19 @@ namespace DalroRel.Business.Components
             // skipping is unavailable, and 0 always passes.
             if(currQuote.PremiumSkipMonth < 0)
             {
-                resultList.Add(ErrorNameStrings.INVALID_SKIP_PAYMENT_OPTION);
+                resultList.Add(MsgConstants.INVALID_SKIP_PAYMENT_OPTION);
                 currQuote.PremiumSkipMonth.HasError = true;
             }
             else
             {
-                resultList.AddAll(DalroRel.IO.IO.IsSkipOptionAvailable(currQuote, ref available));
+                resultList.AddAll(DalroRel.IO.IO.IsSkipOptionAvailable(currQuote, out available));
 
                 if (resultList.ErrorLevel == Severity.Error)
                     return resultList;
 
                 if (!available && currQuote.PremiumSkipMonth > 0)
                 {
-                    resultList.Add(ErrorNameStrings.INVALID_SKIP_PAYMENT_OPTION);
+                    resultList.Add(MsgConstants.INVALID_SKIP_PAYMENT_OPTION);
                     currQuote.PremiumSkipMonth.HasError = true;
                 }
             }
@@ -375,7 +373,7 @@ namespace DalroRel.Business.Components
             // exactly, since the field is read-only when it is defaulted.
             if (currQuote.IsJointLife)
             {
-                resultList.AddAll(DalroRel.IO.IO.GetPercentagePayableOnFirstDeath(currQuote, ref expectedPercentage));
+                resultList.AddAll(DalroRel.IO.IO.GetPercentagePayableOnFirstDeath(currQuote, out expectedPercentage));
 
                 if (resultList.ErrorLevel == Severity.Error)
                     return resultList;
@@ -385,14 +383,14 @@ namespace DalroRel.Business.Components
                 {
                     if (basicBenefit.PayableFirstDeathPercentage != expectedPercentage)
                     {
-                        resultList.Add(ErrorNameStrings.INVALID_FIRST_DEATH_PERCENTAGE_ERROR_NAME,
+                        resultList.Add(MsgConstants.INVALID_FIRST_DEATH_PERCENTAGE,
                             basicBenefit.PayableFirstDeathPercentage);
                         basicBenefit.PayableFirstDeathPercentage.HasError = true;
                     }
                 }
                 else
                 {
-                    resultList.Add(ErrorNameStrings.BASIC_BENEFIT_UNDEFINED_ERROR_NAME);
+                    resultList.Add(MsgConstants.BASIC_BENEFIT_UNDEFINED);
                 }
             }
 

@@ -8,9 +8,8 @@ namespace DalroRel.Business.Components
     using DalroRel.Model.Errors;
     using DalroRel.Model.Container;
     using DalroRel.Util;
+    using Message = DalroRel.Util.Message;
     using DalroRel.Util.Containers;
-    using DalroRel.Util.Exceptions;
-    using DalroRel.Util.Resources;
 
     public class FutureChoicePolicyDetailBC : AbstractPolicyDetailsBC
     {
@@ -92,7 +91,7 @@ namespace DalroRel.Business.Components
             decimal val = decimal.Zero;
             // The value starts at zero, so if the lookup adds an error without setting it, the
             // quote's maximum premium increase is stored as zero.
-            errors.AddAll(DalroRel.IO.IO.GetMaxPremiumIncreaseAfterGuaranteePeriod(currQuote, ref val));
+            errors.AddAll(DalroRel.IO.IO.GetMaxPremiumIncreaseAfterGuaranteePeriod(currQuote, out val));
             currQuote.MaxPremiumIncreasePercentage.Val = val;
             return errors;
         }
@@ -112,7 +111,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList errors = new DalroRelResultList();
 
             IntDataRange range = null;
-            errors.AddAll(DalroRel.IO.IO.GetMortalityGuaranteeTerm(currQuote, ref range));
+            errors.AddAll(DalroRel.IO.IO.GetMortalityGuaranteeTerm(currQuote, out range));
 
             if (!errors.HasError)
             {
@@ -145,8 +144,8 @@ namespace DalroRel.Business.Components
                 DecimalDataRange coverReductionRateRange = null;
                 decimal defaultCoverReductionRate = decimal.Zero;
 
-                errors.AddAll(DalroRel.IO.IO.GetDefaultCoverReductionRate(currQuote, ref defaultCoverReductionRate));
-                errors.AddAll(DalroRel.IO.IO.GetCoverReductionRate(currQuote, ref coverReductionRateRange));
+                errors.AddAll(DalroRel.IO.IO.GetDefaultCoverReductionRate(currQuote, out defaultCoverReductionRate));
+                errors.AddAll(DalroRel.IO.IO.GetCoverReductionRate(currQuote, out coverReductionRateRange));
 
                 if (errors.ErrorLevel != Message.Severity.ERROR)
                 {
@@ -190,7 +189,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList errors = new DalroRelResultList();
             bool coverGuaranteed = false;
 
-            errors.AddAll(DalroRel.IO.IO.GetGuaranteedCoverIndicator(currQuote, ref coverGuaranteed));
+            errors.AddAll(DalroRel.IO.IO.GetGuaranteedCoverIndicator(currQuote, out coverGuaranteed));
 
             if (errors.ErrorLevel != Message.Severity.ERROR)
             {
@@ -209,19 +208,19 @@ namespace DalroRel.Business.Components
             DalroRelResultList errors = new DalroRelResultList();
 
             DecimalDataRange range = null;
-            errors.AddAll(DalroRel.IO.IO.GetPackageUnits(currQuote, ref range));
+            errors.AddAll(DalroRel.IO.IO.GetPackageUnits(currQuote, out range));
 
             if (!errors.HasError)
             {
 
                 DataItem<decimal> oldVal = currQuote.PackageUnits.Copy();
 
-                PolicyNumber polNumber = currQuote.Number as PolicyNumber;
+                DataItem<string> polNumber = currQuote.PolicyNb;
 
                 // Only when the policy number starts with 'G' and the range allows decimals is the
                 // helper called without the extra value; every other case, including a quote with
                 // no policy number, gets the extra decimal argument.
-                if (polNumber != null && polNumber.HasNumber && polNumber.Val[0] == 'G' && range.ContainsDecimals)
+                if (polNumber != null && polNumber.HasValue && polNumber.Val[0] == 'G' && range.ContainsDecimals)
                     BusinessUtil.SetDefaultValue(currQuote.PackageUnits, range);
                 else
                     BusinessUtil.SetDefaultValue(currQuote.PackageUnits, range, new decimal(0.1000000000000000055511151231));
@@ -241,7 +240,7 @@ namespace DalroRel.Business.Components
         {
             CharDataRange nonInsurableOptTypeRange = null;
 
-            DalroRelResultList errors = DalroRel.IO.IO.GetUninsurableOptionCodes(currQuote, ref nonInsurableOptTypeRange);
+            DalroRelResultList errors = DalroRel.IO.IO.GetUninsurableOptionCodes(currQuote, out nonInsurableOptTypeRange);
             if (errors.ErrorLevel == Message.Severity.ERROR)
                 return errors;
 
@@ -278,7 +277,7 @@ namespace DalroRel.Business.Components
             if (currQuote.Benefits.BasicBenefit != null)
             {
                 Benefit basicBenefit = currQuote.Benefits.BasicBenefit;
-                errors = DalroRel.IO.IO.GetDisabilityCoverTypes(currQuote, basicBenefit.BenefitCode.Val, ref disabCoverRange);
+                errors = DalroRel.IO.IO.GetDisabilityCoverTypes(currQuote, basicBenefit.BenefitCode.Val, out disabCoverRange);
                 if (errors.ErrorLevel != Message.Severity.ERROR)
                 {
                     char val;
@@ -295,7 +294,7 @@ namespace DalroRel.Business.Components
 
             // The premium is checked against the total unloaded premium range; when that range
             // does not apply, any positive premium is an error but zero is accepted.
-            errors.AddAll(DalroRel.IO.IO.GetTotalUnloadedPremiumAmount(currQuote, ref range));
+            errors.AddAll(DalroRel.IO.IO.GetTotalUnloadedPremiumAmount(currQuote, out range));
 
             if (errors.ErrorLevel != Message.Severity.ERROR)
             {
@@ -324,7 +323,7 @@ namespace DalroRel.Business.Components
             if (basicBenefit != null)
             {
                 DecimalDataRange range = null;
-                errors.AddAll(DalroRel.IO.IO.GetCoverReductionRate(currQuote, ref range));
+                errors.AddAll(DalroRel.IO.IO.GetCoverReductionRate(currQuote, out range));
 
                 if (errors.ErrorLevel != Message.Severity.ERROR)
                 {
@@ -354,7 +353,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList errors = new DalroRelResultList();
 
             IntDataRange range = null;
-            errors.AddAll(DalroRel.IO.IO.GetMortalityGuaranteeTerm(currQuote, ref range));
+            errors.AddAll(DalroRel.IO.IO.GetMortalityGuaranteeTerm(currQuote, out range));
             if (errors.ErrorLevel == Message.Severity.ERROR)
                 return errors;
 
@@ -374,7 +373,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList errors = new DalroRelResultList();
 
             bool coverGuaranteed = false;
-            errors.AddAll(DalroRel.IO.IO.GetGuaranteedCoverIndicator(currQuote, ref coverGuaranteed));
+            errors.AddAll(DalroRel.IO.IO.GetGuaranteedCoverIndicator(currQuote, out coverGuaranteed));
 
             if (errors.ErrorLevel == Message.Severity.ERROR)
                 return errors;
@@ -396,7 +395,7 @@ namespace DalroRel.Business.Components
             if (currQuote.Benefits.BasicBenefit != null)
             {
                 Benefit basicBenefit = currQuote.Benefits.BasicBenefit;
-                errors = DalroRel.IO.IO.GetDisabilityCoverTypes(currQuote, basicBenefit.BenefitCode.Val, ref range);
+                errors = DalroRel.IO.IO.GetDisabilityCoverTypes(currQuote, basicBenefit.BenefitCode.Val, out range);
                 if (errors.ErrorLevel != Message.Severity.ERROR)
                 {
                     if (!range.IsValid(basicBenefit.CoverOptionTypeCode))

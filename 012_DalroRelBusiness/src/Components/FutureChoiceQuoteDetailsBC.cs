@@ -5,9 +5,7 @@ using DalroRel.Model.Errors;
 
 using DalroRel.Util.Message;
 using DalroRel.Util.Containers;
-using DalroRel.Util.Assurance;
 using DalroRel.IO;
-using DalroRel.Library;
 
 namespace DalroRel.Business.Components {
     public class FutureChoiceQuoteDetailsBC : QuoteDetailsBC {

@@ -9,6 +9,7 @@ using DalroRel.Model.Errors;
 
 namespace DalroRel.Business.Components
 {
+    using Util = DalroRel.Util;
     /// <summary>
     /// Handles all business functions for Intermediary
     /// </summary>

@@ -7,8 +7,76 @@ using System.Collections.Generic;
 
 namespace DalroRel.Business.Components
 {
+    using Util = DalroRel.Util;
     public class QuoteDetailsBC
     {
+        #region Process Methods
+        /// <summary>
+        /// Description:
+        /// Set the defaults of the quote details screen.
+        /// </summary>
+        public virtual DalroRelResultList InitialiseQuoteDetails(Quote currQuote)
+        {
+            DalroRelResultList result = new DalroRelResultList();
+            result.AddAll(SetCaptureUserName(currQuote));
+            result.AddAll(SetCanCapturePersonalBrandName(currQuote));
+            result.AddAll(SetDefaultPackageCode(currQuote));
+            return result;
+        }
+
+        /// <summary>
+        /// Description:
+        /// Validate the quote details and, when nothing failed, fill out the fields that follow from them.
+        /// </summary>
+        internal virtual DalroRelResultList ProcessQuoteDetails(Quote currQuote, bool clearBenefitList)
+        {
+            DalroRelResultList result = new DalroRelResultList();
+            result.AddAll(Validate(currQuote));
+            if (result.ErrorLevel != Util.Message.Severity.Error)
+            {
+                result.AddAll(PostValidate(currQuote, clearBenefitList));
+            }
+            return result;
+        }
+
+        protected DalroRelResultList Validate(Quote currQuote)
+        {
+            DalroRelResultList result = new DalroRelResultList();
+            result.AddAll(ValidatePersonalBrandName(currQuote));
+            result.AddAll(ValidatePackageCode(currQuote));
+            return result;
+        }
+
+        protected virtual DalroRelResultList PostValidate(Quote currQuote, bool clearBenefitList)
+        {
+            DalroRelResultList result = new DalroRelResultList();
+            if (clearBenefitList && currQuote.Benefits != null)
+            {
+                currQuote.Benefits.Clear();
+            }
+            result.AddAll(DeterminePackageGroupCode(currQuote));
+            result.AddAll(CreateBasicBenefit(currQuote));
+            if (result.ErrorLevel == Util.Message.Severity.Error)
+            {
+                return result;
+            }
+            result.AddAll(DetermineCommisionCalculationTerm(currQuote));
+            result.AddAll(DetermineCommissionBasisCode(currQuote));
+            result.AddAll(DetermineDisabilityCoverTypeForBenefit(currQuote));
+            result.AddAll(GetSocioEconomicRaterCode(currQuote));
+            result.AddAll(SetCommissionSplitPercentage(currQuote));
+            result.AddAll(IsThisFutureBuilderPackage(currQuote));
+            if ((bool)currQuote.IsFutureBuilderPackage)
+            {
+                result.AddAll(ValidateFutureBuilderLives(currQuote));
+            }
+            result.AddAll(PresetPackageAndSmokerIndicator(currQuote));
+            result.AddAll(BlockDirectClientCorrespondence(currQuote));
+            result.AddAll(DetermineDynamicLifeVersionNb(currQuote));
+            return result;
+        }
+        #endregion
+
         #region Update Only Methods
         /// <summary>
         /// Description:

@@ -1,12 +1,10 @@
 using System;
 
 using DalroRel.Model;
-using DalroRel.Model.Code;
 using DalroRel.Business.Rules;
 using DalroRel.Business.Constants;
 using DalroRel.Model.Container;
 using DalroRel.IO;
-using DalroRel.Business.Constants.ReplacementList;
 using DalroRel.Model.Errors;
 using DalroRel.Util.Containers;
 
@@ -72,14 +70,14 @@ namespace DalroRel.Business.Rules
             // package-class error is raised.
             if (!quote.PackageClass.HasValue)
             {
-                resultList.Add(ErrorList.PackageCodeCompulsory);
+                resultList.Add(MsgConstants.PACKAGE_CODE_COMPULSORY);
                 quote.PackageClass.HasError = true;
             }
             else if ((quote.Owner != null) && quote.Owner.TypeCode.Equals('I'))
                 if (quote.PackageClass.Equals(PackageClasses.ClassFImmediateAnnuity)  ||
                     quote.PackageClass.Equals(PackageClasses.ClassKKeyman))
                 {
-                    resultList.Add(ErrorList.PackageCodeNotAllowed);
+                    resultList.Add(MsgConstants.PACKAGE_CODE_NOT_ALLOWED);
                     quote.PackageClass.HasError = true;
                 }
 
@@ -151,7 +149,7 @@ namespace DalroRel.Business.Rules
                 resultList.AddAll(IO.IO.GetInterestRateAvailableIndicator(quote, out isValid));
                 if (!isValid)
                 {
-                    resultList.Add(ErrorList.AnnuityInterestRateNotValid);
+                    resultList.Add(MsgConstants.ANNUITY_INTEREST_RATE_NOT_VALID);
                 }
             }
             return resultList;
@@ -168,7 +166,7 @@ namespace DalroRel.Business.Rules
                 resultList.AddAll(IO.IO.GetInterestRateAvailableIndicator(quote, out isValid));
                 if (!isValid)
                 {
-                    resultList.Add(ErrorList.AnnuityInterestRateNotValid);
+                    resultList.Add(MsgConstants.ANNUITY_INTEREST_RATE_NOT_VALID);
                 }
             return resultList;
         }

@@ -25,14 +25,14 @@ namespace DalroRel.Business.Service
             // packageList is passed by ref, so the data-access layer may fill the caller's
             // dictionary or replace it outright. Callers should not rely on keeping the reference
             // they passed in.
-            return IO.IO.GetAllPackageClasses(quote, ref packageList);
+            return IO.IO.GetAllPackageClasses(quote, out packageList);
         }
         public DalroRelResultList GetAllPackageClasses(List<char> sourceOfFunds,
             Quote quote, ref IDictionary<char, IList<PackageClass>> packageList)
         {
             // This overload also sends the sourceOfFunds codes along, and packageList follows the
             // same ref rules as the overload above.
-            return IO.IO.GetAllPackageClasses(sourceOfFunds, quote, ref packageList);
+            return IO.IO.GetAllPackageClasses(sourceOfFunds, quote, out packageList);
         }
 
         public DalroRelResultList SelectPackageClassForExistingQuoteFind(

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 using DalroRel.Model;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.IO;
