@@ -14,7 +14,7 @@ namespace DalroRel.Util
 	/// A second added benefit is typing data checks is quick and easy:
 	/// i.e. if(DataCheck.IsSet(someVariable)) { doStuff; }
 	/// </remarks>
-    public class DataCheck
+    public static class DataCheck
 	{
 		#region Is Something Set Routines
 
@@ -89,7 +89,7 @@ namespace DalroRel.Util
 		/// <param name="objectToCheck">the object we want to check</param>
 		/// <param name="legalParameters">the list of legal parameters</param>
 		/// <returns>true if the object is in the list, false if objectToCheck = null</returns>
-		public static bool IsInList<T>(T objectToCheck, params T[] legalParameters)
+		public static bool IsInList<T>(this T objectToCheck, params T[] legalParameters)
 		{
 			if (objectToCheck == null)
 			{

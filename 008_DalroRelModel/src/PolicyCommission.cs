@@ -48,6 +48,15 @@ namespace DalroRel.Model
         ///<summary>
         /// Constructs PolicyCommission assigning null to all its data members
         ///</summary>
+        /// <summary>
+        /// True when the system sets the commission payment basis code itself, i.e. the field is
+        /// locked against capture.
+        /// </summary>
+        public bool IsFieldSystemGeneratedCommPymtBasisCode()
+        {
+            return CommissionPaymentBasisCode.ReadOnly;
+        }
+
         public PolicyCommission() : base()
         {
         }

@@ -373,6 +373,14 @@ namespace DalroRel.Model.Container
         public DecimalDataRange()            : base(new DecimalOperators())
         {
         }
+
+        /// <summary>
+        /// True when the range reaches values with a fraction: its minimum, maximum or increment is not whole.
+        /// </summary>
+        public bool ContainsDecimals
+        {
+            get { return decimal.Truncate(MinVal) != MinVal || decimal.Truncate(MaxVal) != MaxVal || decimal.Truncate(Increment) != Increment; }
+        }
     }
 
     public class DoubleDataRange : DataRange<double>

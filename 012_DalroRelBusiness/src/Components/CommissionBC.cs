@@ -798,7 +798,7 @@ namespace DalroRel.Business.Components
             // A system-generated basis code is exempt from the mandatory check.
             if (!currentQuote.PolicyCommissionDetail.IsFieldSystemGeneratedCommPymtBasisCode() && !currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.HasValue)
             {
-                result = result.Merge(GetErrorForMandatoryValuesIsMissing("CommissionPaymentBasis"));
+                result = result.AddAll(GetErrorForMandatoryValuesIsMissing("CommissionPaymentBasis"));
                 currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.HasError = true;
             }
             // Type 'F' proposals skip the term, reinvested and upfront percentage checks, in line
@@ -807,7 +807,7 @@ namespace DalroRel.Business.Components
             {
                 if (currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("03") && !currentQuote.PolicyCommissionDetail.MaximumCommissionTermMonth.HasValue)
                 {
-                    result = result.Merge(GetErrorForMandatoryValuesIsMissing("TheCommissionTerm"));
+                    result = result.AddAll(GetErrorForMandatoryValuesIsMissing("TheCommissionTerm"));
                     currentQuote.PolicyCommissionDetail.MaximumCommissionTermMonth.HasError = true;
                 }
                 if (!currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("01"))
@@ -815,7 +815,7 @@ namespace DalroRel.Business.Components
                     //CAF-1043 Reinvested percentage required on Transfer In
                     if(!currentQuote.IsUroReview && !currentQuote.PolicyCommissionDetail.CommissionReinvestedPercentage.HasValue)
                     {
-                        result = result.Merge(GetErrorForMandatoryValuesIsMissing("CommissionReinvestedPercentage"));
+                        result = result.AddAll(GetErrorForMandatoryValuesIsMissing("CommissionReinvestedPercentage"));
                         currentQuote.PolicyCommissionDetail.CommissionReinvestedPercentage.HasError = true;
                     }
                 }
@@ -823,7 +823,7 @@ namespace DalroRel.Business.Components
             // The fixed amount is required for basis "04" whatever the proposal type.
             if (currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("04") && !currentQuote.PolicyCommissionDetail.TotalUpfrontCommissionAmount.HasValue)
             {
-                result = result.Merge(GetErrorForMandatoryValuesIsMissing("TotalUpfrontCommissionAmount"));
+                result = result.AddAll(GetErrorForMandatoryValuesIsMissing("TotalUpfrontCommissionAmount"));
                 currentQuote.PolicyCommissionDetail.TotalUpfrontCommissionAmount.HasError = true;
             }
             if (currentQuote.ProposalTypeCode.Val != 'F')
@@ -832,7 +832,7 @@ namespace DalroRel.Business.Components
                 // makes it editable.
                 if ((currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("05") || currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("03")) && !currentQuote.PolicyCommissionDetail.UpfrontCommissionPercentage.HasValue)
                 {
-                    result = result.Merge(GetErrorForMandatoryValuesIsMissing("TotalUpfront"));
+                    result = result.AddAll(GetErrorForMandatoryValuesIsMissing("TotalUpfront"));
                     currentQuote.PolicyCommissionDetail.UpfrontCommissionPercentage.HasError = true;
                 }
             }

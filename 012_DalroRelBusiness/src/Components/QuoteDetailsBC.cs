@@ -39,7 +39,7 @@ namespace DalroRel.Business.Components
             return result;
         }
 
-        protected DalroRelResultList Validate(Quote currQuote)
+        internal DalroRelResultList Validate(Quote currQuote)
         {
             DalroRelResultList result = new DalroRelResultList();
             result.AddAll(ValidatePersonalBrandName(currQuote));

@@ -5,10 +5,10 @@ namespace DalroRel.Business.Constants
     /// </summary>
     public static class PackageClasses
     {
-        public const char ClassAAnnuity = 'A';
-        public const char ClassCAnnuity = 'C';
-        public const char ClassFImmediateAnnuity = 'F';
-        public const char ClassKKeyman = 'K';
-        public const char ClassOImmediateAnnuityJoint = 'O';
+        public const string ClassAAnnuity = "A";
+        public const string ClassCAnnuity = "C";
+        public const string ClassFImmediateAnnuity = "F";
+        public const string ClassKKeyman = "K";
+        public const string ClassOImmediateAnnuityJoint = "O";
     }
 }

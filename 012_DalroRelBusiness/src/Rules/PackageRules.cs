@@ -126,6 +126,15 @@ namespace DalroRel.Business.Rules
 
         #region AnnuityInterestRate
 
+        /// <summary>
+        /// The first of next month: the earliest premium entry date the payment details accept
+        /// for every package class.
+        /// </summary>
+        internal static DateTime GetDefaultPremiumEntryDate(Quote currQuote)
+        {
+            return GetFirstOfAdditionalMonths(1);
+        }
+
         internal static void DetermineDefaultPremiumEntryDate(Quote currQuote)
         {
             // Order matters: the next increase option date and first deduction date are both

@@ -310,9 +310,9 @@ namespace DalroRel.Business.Util
             string maxValueHint = Convert.ToString(Math.Round(maxValue * factor));
             string incrementHint = Convert.ToString(Math.Round(increment * factor));
             // Term values are written with DataItemUtil.SetTerm instead of the scaled number when
-            // the factor equals DataItemUtil.TermMonthFactor. The factor is only used to pick this
+            // the factor equals Model.Constants.MONTH_YEAR_FACTOR. The factor is only used to pick this
             // formatting here, not to scale the output.
-            if (factor == DataItemUtil.TermMonthFactor)
+            if (factor == Model.Constants.MONTH_YEAR_FACTOR)
             {
                 minValueHint = DataItemUtil.SetTerm(minValue);
                 maxValueHint = DataItemUtil.SetTerm(maxValue);
@@ -338,7 +338,7 @@ namespace DalroRel.Business.Util
             string minValueHint = Convert.ToString(Math.Round(minValue * factor));
             string maxValueHint = Convert.ToString(Math.Round(maxValue * factor));
             string incrementHint = Convert.ToString(Math.Round(increment * factor));
-            if (factor == DataItemUtil.TermMonthFactor)
+            if (factor == Model.Constants.MONTH_YEAR_FACTOR)
             {
                 minValueHint = DataItemUtil.SetTerm(minValue);
                 maxValueHint = DataItemUtil.SetTerm(maxValue);
@@ -371,7 +371,7 @@ namespace DalroRel.Business.Util
                 {
                     // The same term formatting is applied to each valid value, so the list matches
                     // the Min and Max text above.
-                    if (factor == DataItemUtil.TermMonthFactor)
+                    if (factor == Model.Constants.MONTH_YEAR_FACTOR)
                     {
                         t = DataItemUtil.SetTerm(validValues[i]);
                     }
@@ -474,7 +474,7 @@ namespace DalroRel.Business.Util
         /// This routine checks that the lookup variable has a value and that this value is
         /// contained in the list of allowable values for this product
         /// </remarks>
-        public static DalroRelResultList SetDefaultValue(DataItem<char> field, char[] list, char nullValue)
+        public static DalroRelResultList SetDefaultValue(DataItem<char> field, char[] list, char nullValue = '\0')
         {
             DalroRelResultList messages = new DalroRelResultList();
 
@@ -782,7 +782,7 @@ namespace DalroRel.Business.Util
         /// </remarks>
         public static bool SetDefaultValue(DataItem<int> field, IntDataRange validData)
         {
-            return SetDefaultValue(field, validData, DataItemUtil.NoFactor);
+            return SetDefaultValue(field, validData, Model.Constants.DEFAULT_FACTOR);
         }
 
         public static bool SetDefaultValue(DataItem<int> field, IntDataRange validData, decimal factor)
@@ -804,7 +804,7 @@ namespace DalroRel.Business.Util
         /// </remarks>
         public static bool SetDefaultValue(DataItem<int> field, IntDataRange validData, out int oldValue)
         {
-            return SetDefaultValue(field, validData, DataItemUtil.NoFactor, out oldValue);
+            return SetDefaultValue(field, validData, Model.Constants.DEFAULT_FACTOR, out oldValue);
         }
 
         public static bool SetDefaultValue(DataItem<int> field, IntDataRange validData, decimal factor, out int oldValue)
@@ -871,7 +871,13 @@ namespace DalroRel.Business.Util
         /// </remarks>
         public static bool SetDefaultValue(DataItem<decimal> field, DecimalDataRange validData, out decimal oldValue)
         {
-            return SetDefaultValue(field, validData, DataItemUtil.NoFactor, out oldValue);
+            return SetDefaultValue(field, validData, Model.Constants.DEFAULT_FACTOR, out oldValue);
+        }
+
+        public static bool SetDefaultValue(DataItem<decimal> field, DecimalDataRange validData, decimal factor)
+        {
+            decimal oldValue;
+            return SetDefaultValue(field, validData, factor, out oldValue);
         }
 
         public static bool SetDefaultValue(DataItem<decimal> field, DecimalDataRange validData, decimal factor, out decimal oldValue)
@@ -1060,7 +1066,7 @@ namespace DalroRel.Business.Util
             DecimalDataRange validData,
             out decimal oldValue)
         {
-            return SetDefaultPreservationPercentage(field, validData, DataItemUtil.NoFactor, out oldValue);
+            return SetDefaultPreservationPercentage(field, validData, Model.Constants.DEFAULT_FACTOR, out oldValue);
         }
         public static bool SetDefaultPreservationPercentage(
             DataItem<decimal> field,
@@ -1107,7 +1113,7 @@ namespace DalroRel.Business.Util
             DecimalDataRange validData,
             out decimal oldValue)
         {
-            return SetDefaultPurchaseAmount(field, validData, DataItemUtil.NoFactor, out oldValue);
+            return SetDefaultPurchaseAmount(field, validData, Model.Constants.DEFAULT_FACTOR, out oldValue);
         }
         public static bool SetDefaultPurchaseAmount(
             DataItem<decimal> field,
