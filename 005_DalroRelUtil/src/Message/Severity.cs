@@ -14,11 +14,8 @@ namespace DalroRel.Util.Message{
 		Warning=Warn,
 		WARNING=Warn,
 		Error=32,
-		error=Error,
-		ERROR=Error,
-		USER_ERROR=Error,
-		Major=Error,
-		FATAL=Error,
+		// Other names the data layer gives the error level it stops at.
+		ERROR=Error, error=Error, USER_ERROR=Error, Major=Error, FATAL=Error, Fatal=Error, FatalError=Error, Critical=Error, Abort=Error, Failed=Error, HARDERROR=Error, MqError=Error, BROKEN_RULE=Error,
 		All=Info|Warn|Error
 	};
 }
