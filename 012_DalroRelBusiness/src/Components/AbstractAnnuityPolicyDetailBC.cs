@@ -895,5 +895,32 @@ namespace DalroRel.Business.Components
             }
             return resultList;
         }
+        /// <summary>
+        /// Gives each benefit of the package the recurring claim (annuity) the product rules
+        /// link to it by benefit number.
+        /// </summary>
+        internal DalroRelResultList PopulateAnnuityBenefitComponents(Quote currQuote)
+        {
+            DalroRelResultList resultList = new DalroRelResultList();
+            List<RecurringClaim> annuities;
+            List<int> benefitLinkNumbers;
+            resultList.AddAll(IO.IO.PopulateAnnuityBenefitComponents(currQuote, out annuities, out benefitLinkNumbers));
+            if (resultList.HasError || annuities == null || benefitLinkNumbers == null)
+            {
+                return resultList;
+            }
+            for (int i = 0; i < annuities.Count && i < benefitLinkNumbers.Count; i++)
+            {
+                foreach (Benefit benefit in currQuote.Benefits)
+                {
+                    if (benefit.BenefitNb.Val == benefitLinkNumbers[i] && benefit.RecurringClaim == null)
+                    {
+                        benefit.RecurringClaim = annuities[i];
+                    }
+                }
+            }
+            return resultList;
+        }
+
     }
 }

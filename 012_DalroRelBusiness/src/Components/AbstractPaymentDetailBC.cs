@@ -679,5 +679,214 @@ namespace DalroRel.Business.Components
 
             return true;
         }
+        #region Payment method defaults
+
+        /// <summary>
+        /// Staff rates are open only where the package allows a staff premium payer; elsewhere the
+        /// staff flag is cleared and locked.
+        /// </summary>
+        internal DalroRelResultList AllowMetropolitanStaffMemberRates(Quote currQuote)
+        {
+            DalroRelResultList messages = new DalroRelResultList();
+            char nonApplicableIndicator;
+            bool isStaffPayerAllowed;
+            messages.AddAll(IO.IO.CheckStaffPremiumPayer(currQuote, out nonApplicableIndicator, out isStaffPayerAllowed));
+            if (messages.ErrorLevel == Message.Severity.Error)
+            {
+                return messages;
+            }
+            if (nonApplicableIndicator == 'Y' || !isStaffPayerAllowed)
+            {
+                currQuote.IsDratatiaStaff.Val = false;
+                currQuote.IsDratatiaStaff.ReadOnly = true;
+            }
+            else
+            {
+                currQuote.IsDratatiaStaff.ReadOnly = false;
+            }
+            return messages;
+        }
+
+        /// <summary>
+        /// The bank account type applies to debit orders (mode of payment '3') only.
+        /// </summary>
+        internal DalroRelResultList SetDefaultBankAccountType(Quote currQuote)
+        {
+            DalroRelResultList messages = new DalroRelResultList();
+            if (currQuote.ModeOfPaymentCode.Val != '3')
+            {
+                currQuote.BankAccountTypeCode.Val = "";
+                currQuote.BankAccountTypeCode.ReadOnly = true;
+                return messages;
+            }
+            System.Collections.Generic.IList<DataPair> accountTypes;
+            messages.AddAll(IO.IO.GetBankAccountTypes(currQuote, out accountTypes));
+            currQuote.BankAccountTypeCode.ReadOnly = false;
+            if (currQuote.BankAccountTypeCode.HasValue && !DataCheck.LookupExists(accountTypes, currQuote.BankAccountTypeCode.Val))
+            {
+                currQuote.BankAccountTypeCode.Val = "";
+            }
+            return messages;
+        }
+
+        internal DalroRelResultList ValidateBankAccountType(Quote currQuote)
+        {
+            DalroRelResultList messages = new DalroRelResultList();
+            if (currQuote.ModeOfPaymentCode.Val != '3')
+            {
+                if (currQuote.BankAccountTypeCode.HasValue)
+                {
+                    messages.Add(MsgConstants.NOT_APPLICABLE_BANK_ACCOUNT_TYPE);
+                    currQuote.BankAccountTypeCode.HasError = true;
+                }
+                return messages;
+            }
+            if (!currQuote.BankAccountTypeCode.HasValue)
+            {
+                messages.Add(MsgConstants.COMPULSORY_BANK_ACCOUNT_TYPE);
+                currQuote.BankAccountTypeCode.HasError = true;
+                return messages;
+            }
+            System.Collections.Generic.IList<DataPair> accountTypes;
+            messages.AddAll(IO.IO.GetBankAccountTypes(currQuote, out accountTypes));
+            if (!DataCheck.LookupExists(accountTypes, currQuote.BankAccountTypeCode.Val))
+            {
+                messages.Add(MsgConstants.INVALID_BANK_ACCOUNT_TYPE, currQuote.BankAccountTypeCode);
+                currQuote.BankAccountTypeCode.HasError = true;
+            }
+            return messages;
+        }
+
+        /// <summary>
+        /// The employer code of the debit order applies to mode of payment '3' only.
+        /// </summary>
+        internal DalroRelResultList SetDefaultEmployerCode(Quote currQuote)
+        {
+            if (currQuote.ModeOfPaymentCode.Val != '3')
+            {
+                currQuote.DebitOrderDetail.EmployerCode.Val = "";
+                currQuote.DebitOrderDetail.EmployerCode.ReadOnly = true;
+            }
+            else
+            {
+                currQuote.DebitOrderDetail.EmployerCode.ReadOnly = false;
+            }
+            return new DalroRelResultList();
+        }
+
+        internal DalroRelResultList ValidateEmployerCode(Quote currQuote)
+        {
+            DalroRelResultList messages = new DalroRelResultList();
+            if (currQuote.ModeOfPaymentCode.Val == '3' && !currQuote.DebitOrderDetail.EmployerCode.HasValue)
+            {
+                messages.Add(MsgConstants.EMPLOYER_CODE_IS_COMPULSORY);
+                currQuote.DebitOrderDetail.EmployerCode.HasError = true;
+            }
+            return messages;
+        }
+
+        /// <summary>
+        /// The stop order agency applies to stop orders (mode of payment '2') only.
+        /// </summary>
+        internal DalroRelResultList SetDefaultStopOrderAgencyCode(Quote currQuote)
+        {
+            if (currQuote.ModeOfPaymentCode.Val != '2')
+            {
+                currQuote.StopOrderAgencyCode.Val = 0;
+                currQuote.StopOrderAgencyCode.HasValue = false;
+                currQuote.StopOrderAgencyCode.ReadOnly = true;
+            }
+            else
+            {
+                currQuote.StopOrderAgencyCode.ReadOnly = false;
+            }
+            return new DalroRelResultList();
+        }
+
+        internal DalroRelResultList ValidateStopOrderAgency(Quote currQuote)
+        {
+            DalroRelResultList messages = new DalroRelResultList();
+            if (currQuote.ModeOfPaymentCode.Val != '2')
+            {
+                if (currQuote.StopOrderAgencyCode.HasValue && currQuote.StopOrderAgencyCode.Val != 0)
+                {
+                    messages.Add(MsgConstants.NOT_APPLICABLE_STOP_ORDER_AGENCY);
+                    currQuote.StopOrderAgencyCode.HasError = true;
+                }
+                return messages;
+            }
+            if (!currQuote.StopOrderAgencyCode.HasValue || currQuote.StopOrderAgencyCode.Val == 0)
+            {
+                messages.Add(MsgConstants.STOP_ORDER_AGENCY_IS_COMPULSORY);
+                currQuote.StopOrderAgencyCode.HasError = true;
+                return messages;
+            }
+            DalroRel.Model.LookupData.StopOrderAgencyData agency;
+            messages.AddAll(IO.IO.GetStopOrderAgency(currQuote.StopOrderAgencyCode.Val, currQuote.CompanyCode.Val, out agency));
+            if (!messages.HasError && agency == null)
+            {
+                messages.Add(MsgConstants.INVALID_STOP_ORDER_AGENCY, currQuote.StopOrderAgencyCode);
+                currQuote.StopOrderAgencyCode.HasError = true;
+            }
+            return messages;
+        }
+
+        /// <summary>
+        /// The first deduction falls on the premium entry date.
+        /// </summary>
+        internal void SetFirstDeductionDate(Quote currQuote)
+        {
+            currQuote.FirstDeductionDate.Val = currQuote.PremiumEntryDate;
+        }
+
+        /// <summary>
+        /// A FLIP runs on for the term its existing policy has left: the basic benefit takes the
+        /// remaining policy term and keeps it.
+        /// </summary>
+        internal DalroRelResultList SetRemainingPolicyTerm(Quote currQuote)
+        {
+            DalroRelResultList messages = new DalroRelResultList();
+            if (currQuote.FLIPPolicyInfo.RemainingPolicyTerm.HasValue && currQuote.Benefits.BasicBenefit != null)
+            {
+                currQuote.Benefits.BasicBenefit.Term.Val = currQuote.FLIPPolicyInfo.RemainingPolicyTerm.Val;
+                currQuote.Benefits.BasicBenefit.Term.ReadOnly = true;
+            }
+            return messages;
+        }
+
+        /// <summary>
+        /// A FLIP keeps its existing policy's next increase option date; without one the next
+        /// increase falls a year after the premium entry date.
+        /// </summary>
+        internal DalroRelResultList SetFLIPNextIncreaseOptionDate(Quote currQuote)
+        {
+            if (currQuote.FLIPPolicyInfo.NextIncreaseOptionDate.HasValue)
+            {
+                currQuote.NextIncreaseOptionDate.Val = currQuote.FLIPPolicyInfo.NextIncreaseOptionDate.Val;
+            }
+            else
+            {
+                currQuote.NextIncreaseOptionDate.Val = currQuote.PremiumEntryDate.Val.AddYears(1);
+            }
+            currQuote.NextIncreaseOptionDate.ReadOnly = true;
+            return new DalroRelResultList();
+        }
+
+        internal DalroRelResultList DetermineAgeNextBirthdayForInsuredLife(Quote currQuote, InsuredLife life)
+        {
+            DalroRelResultList messages = new DalroRelResultList();
+            if (life.InsuredClient is Person)
+            {
+                int age;
+                messages.AddAll(IO.IO.GetAgeNextBirthday(currQuote, (Person)life.InsuredClient, out age));
+                if (!messages.HasError)
+                {
+                    life.AgeNextBirthday.Val = age;
+                }
+            }
+            return messages;
+        }
+        #endregion
+
     }
 }

@@ -26,5 +26,29 @@ namespace DalroRel.Business.Components
         }
 
         #endregion
+        #region Quote details
+
+        /// <summary>
+        /// The quote details component for the quote: FLIP proposals ('F'), the annuity classes
+        /// (A, F, O), Future Choice (class C) or the plain one.
+        /// </summary>
+        internal QuoteDetailsBC GetQuoteDetailsBC(DalroRel.Model.Quote currQuote)
+        {
+            if (currQuote.ProposalTypeCode.Val == 'F')
+            {
+                return new FLIPQuoteDetailsBC();
+            }
+            if (currQuote.PackageClass == "A" || currQuote.PackageClass == "F" || currQuote.PackageClass == "O")
+            {
+                return new AnnuityQuoteDetailsBC();
+            }
+            if (currQuote.PackageClass == "C")
+            {
+                return new FutureChoiceQuoteDetailsBC();
+            }
+            return new QuoteDetailsBC();
+        }
+        #endregion
+
     }
 }

@@ -1561,6 +1561,59 @@ namespace DalroRel.Business.Components
         #endregion
         #endregion
         #endregion
+        #region Client details
+
+        /// <summary>
+        /// A client always carries a language: "E" where none was captured.
+        /// </summary>
+        private static void PrepareClient(Client client, Intermediary intermediary)
+        {
+            if (!client.LanguageCode.HasValue || client.LanguageCode.Val == "")
+            {
+                client.LanguageCode.Val = "E";
+            }
+        }
+
+        /// <summary>
+        /// Defaults the language and tax status from their lookups, keeping a value the lookup offers.
+        /// </summary>
+        private static DalroRelResultList InitialiseClient(Client client, IList<KeyValuePair> languageList,
+            IList<KeyValuePair> taxCodeList)
+        {
+            DalroRelResultList theErrors = new DalroRelResultList();
+            client.LanguageCode.Val = DataCheck.GetDefaultValueFromLookup(languageList, client.LanguageCode.HasValue ? client.LanguageCode.Val : "E");
+            client.TaxStatusCode.Val = DataCheck.GetDefaultValueFromLookup(taxCodeList, client.TaxStatusCode.Val);
+            return theErrors;
+        }
+
+        /// <summary>
+        /// Validates a person's details: names, initials, sex and date of birth as for a child, and
+        /// the client details every client needs.
+        /// </summary>
+        public static DalroRelResultList ProcessPersonDetail(Person person, Intermediary intermediary)
+        {
+            DalroRelResultList theErrors = ProcessChildDetail(person, intermediary);
+            theErrors.AddAll(ProcessClientDetail(person, intermediary));
+            return theErrors;
+        }
+
+        private static DalroRelResultList ProcessClientDetail(Client client, Intermediary intermediary)
+        {
+            DalroRelResultList theErrors = new DalroRelResultList();
+            if (!client.LanguageCode.HasValue)
+            {
+                theErrors.Add("/Client/LanguageCodeMandatory");
+                client.LanguageCode.HasError = true;
+            }
+            if (!client.TaxStatusCode.HasValue)
+            {
+                theErrors.Add("/Client/TaxStatusMandatory");
+                client.TaxStatusCode.HasError = true;
+            }
+            return theErrors;
+        }
+        #endregion
+
     }
     #endregion
 }

@@ -897,6 +897,38 @@ namespace DalroRel.Business.Components
             return resultList;
         }
 
+        /// <summary>
+        /// The message for a commission value that must be captured but is missing, e.g.
+        /// "TotalUpfront" gives "/Commission/TotalUpfrontMandatory".
+        /// </summary>
+        private DalroRelResultList GetErrorForMandatoryValuesIsMissing(string fieldName)
+        {
+            DalroRelResultList result = new DalroRelResultList();
+            result.Add("/Commission/" + fieldName + "Mandatory");
+            return result;
+        }
+
+        /// <summary>
+        /// Sets the commission screen's defaults: the benefit options the commission rests on, the
+        /// commission types open to the package, then term, fee, reinvested and upfront percentages.
+        /// </summary>
+        public DalroRelResultList InitialiseCommission(Quote currentQuote)
+        {
+            DalroRelResultList resultList = new DalroRelResultList();
+            resultList.AddAll(GetLivesCoveredOption(currentQuote));
+            resultList.AddAll(PopulateOccupationalLoading(currentQuote));
+            resultList.AddAll(GetMedicalCardAvailableIndicator(currentQuote));
+            resultList.AddAll(GetPremiumDiscountTypeCode(currentQuote));
+            resultList.AddAll(GetPremiumDiscountPercentage(currentQuote));
+            resultList.AddAll(EnableCommissionType(currentQuote));
+            if (resultList.ErrorLevel == Severity.Error) return resultList;
+            resultList.AddAll(SetCommissionTerm(currentQuote));
+            resultList.AddAll(SetFixedCommissionFee(currentQuote));
+            resultList.AddAll(SetReinvestedPercentage(currentQuote));
+            resultList.AddAll(SetUpfrontCommissionPercentage(currentQuote));
+            return resultList;
+        }
+
         #endregion validation and defaulting
     }
 }

@@ -720,5 +720,64 @@ namespace DalroRel.Business.Components
 
 
         #endregion
+        #region OB policies
+
+        /// <summary>
+        /// An ordinary business (OB) policy keeps the values the head office returned for it.
+        /// </summary>
+        private DalroRelResultList ProcessOBPolicy(Quote currQuote, ConversionOutput conversionOutput, int fundCode)
+        {
+            DalroRelResultList mqResults = new DalroRelResultList();
+            ConvertedPolicy convertedPolicy = GetConvertedPolicy(currQuote, conversionOutput);
+            if (convertedPolicy != null)
+            {
+                currQuote.ConvertedPolicyList.Remove(convertedPolicy);
+            }
+            convertedPolicy = conversionOutput.ConvertedPolicy;
+            currQuote.ConvertedPolicyList.Add(convertedPolicy);
+
+            convertedPolicy.FundCode.Val = fundCode;
+            convertedPolicy.ProductLineCode.Val = 1; // O-Ordinary Business
+            convertedPolicy.ConversionCrdAmountCalcDate.Val = DataItemUtil.GetCurrentDate();
+
+            m_transferAmount = m_transferAmount + convertedPolicy.TransferAmount;
+
+            return mqResults;
+        }
+
+        /// <summary>
+        /// True when no converted policy is an OB policy paid other than by stop order ('2'), so
+        /// every policy is collected like a home service policy.
+        /// </summary>
+        private bool CheckModeofPaymentsForOB(Quote currQuote)
+        {
+            foreach (ConvertedPolicy policy in currQuote.ConvertedPolicyList)
+            {
+                if (policy.ProductLineCode.Val == 1 && policy.ModeOfPaymentCode.Val != '2')
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Home service collections recover nothing; OB policies recover the full premiums when
+        /// the new quote is paid by stop order, otherwise the differences.
+        /// </summary>
+        private int DetermineFormula(Quote currQuote, bool allPolicyIsHomeService)
+        {
+            if (allPolicyIsHomeService)
+            {
+                return USE_FORMULA_3;
+            }
+            if (currQuote.ModeOfPaymentCode.Val == '2')
+            {
+                return USE_FORMULA_2;
+            }
+            return USE_FORMULA_1;
+        }
+        #endregion
+
     }
 }

@@ -673,5 +673,25 @@ namespace DalroRel.Business.Components
         #endregion
 
 		#endregion
+        /// <summary>
+        /// The FLIP's existing total premium is what its existing policy pays now; it is taken from
+        /// the policy's gross premium when the download did not bring it, and it cannot be changed.
+        /// </summary>
+        private DalroRelResultList SetDefaultFLIPExistingTotalPremium(Quote currQuote)
+        {
+            DalroRelResultList resultList = new DalroRelResultList();
+            if (!currQuote.FLIPPolicyInfo.Premium.HasValue)
+            {
+                decimal grossPremium;
+                resultList.AddAll(IO.GetGrossPremium(currQuote, out grossPremium));
+                if (!resultList.HasError)
+                {
+                    currQuote.FLIPPolicyInfo.Premium.Val = grossPremium;
+                }
+            }
+            currQuote.FLIPPolicyInfo.Premium.ReadOnly = true;
+            return resultList;
+        }
+
     }
 }

@@ -1194,5 +1194,178 @@ namespace DalroRel.Business.Components
         {
             return new DalroRelResultList();
         }
+        #region Roles
+
+        /// <summary>
+        /// A new life takes its health-care and major-medical defaults, and the payer default of
+        /// an owner.
+        /// </summary>
+        internal DalroRelResultList InitialiseLife(Quote quote, InsuredLife life)
+        {
+            this.DefaultHCAndMM(life);
+            return this.DefaultThePremiumPayer(quote, life, life.IsOwner, false);
+        }
+
+        /// <summary>
+        /// The first and second lives are made owner where the package makes them compulsory
+        /// owners ('C') and are barred from ownership where it does not allow it ('N').
+        /// </summary>
+        private DalroRelResultList SetDefaultOwnerRoles(Quote quote)
+        {
+            PackageClassLivesAvailable pkgClasses;
+            DalroRelResultList ret = IO.GetLivesAllowedForPackageClass(quote, out pkgClasses);
+            if (ret.HasError || pkgClasses == null)
+            {
+                return ret;
+            }
+            SetDefaultRole(quote.InsuredLives.FirstLife == null ? null : quote.InsuredLives.FirstLife.IsOwner, pkgClasses.Life1_OwnerStatusIndicator);
+            SetDefaultRole(quote.InsuredLives.SecondLife == null ? null : quote.InsuredLives.SecondLife.IsOwner, pkgClasses.Life2_OwnerStatusIndicator);
+            return ret;
+        }
+
+        /// <summary>
+        /// As for the owner: compulsory payers are set, barred ones cleared; an owner who must pay
+        /// is made payer.
+        /// </summary>
+        private DalroRelResultList SetDefaultPayerRoles(Quote quote)
+        {
+            PackageClassLivesAvailable pkgClasses;
+            DalroRelResultList ret = IO.GetLivesAllowedForPackageClass(quote, out pkgClasses);
+            if (ret.HasError || pkgClasses == null)
+            {
+                return ret;
+            }
+            SetDefaultRole(quote.InsuredLives.FirstLife == null ? null : quote.InsuredLives.FirstLife.IsPayer, pkgClasses.Life1_payerStatusIndicator);
+            SetDefaultRole(quote.InsuredLives.SecondLife == null ? null : quote.InsuredLives.SecondLife.IsPayer, pkgClasses.Life2_payerStatusIndicator);
+            InsuredLife owner = quote.InsuredLives.OwnerLife;
+            if (owner != null)
+            {
+                ret.AddAll(this.DefaultThePremiumPayer(quote, owner, true, false));
+            }
+            return ret;
+        }
+
+        private static void SetDefaultRole(DalroRel.Model.Container.DataItem<bool> role, char indicator)
+        {
+            if (role == null)
+            {
+                return;
+            }
+            if (indicator == 'C')
+            {
+                role.Val = true;
+                role.ReadOnly = true;
+            }
+            else if (indicator == 'N')
+            {
+                role.Val = false;
+                role.ReadOnly = true;
+            }
+        }
+
+        private DalroRelResultList ValidateOwnerRoles(Quote quote)
+        {
+            DalroRelResultList ret = new DalroRelResultList();
+            if (quote.InsuredLives.OwnerLife == null)
+            {
+                ret.Add("/Client/OwnerMandatory");
+            }
+            return ret;
+        }
+
+        private DalroRelResultList ValidatePremiumPayer(Quote quote)
+        {
+            DalroRelResultList ret = new DalroRelResultList();
+            foreach (InsuredLife life in quote.InsuredLives)
+            {
+                string errLifeName = life.ProductRelationCode == "V01" ? "First" : life.ProductRelationCode == "V02" ? "Second" : "";
+                ret.AddAll(this.ValidatePremiumPayer(quote, life, IsLifeTheOwner(quote, life), errLifeName));
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// An owner the package makes a compulsory payer must pay; the first or second life may
+        /// not pay where the package bars it ('N').
+        /// </summary>
+        private DalroRelResultList ValidatePremiumPayer(Quote quote, InsuredLife life, bool isLifeOwner, string param)
+        {
+            DalroRelResultList ret = new DalroRelResultList();
+            if (isLifeOwner)
+            {
+                bool isCompulsory, isDefault;
+                ret.AddAll(IsOwnerACompulsoryPremiumPayer(quote, out isCompulsory, out isDefault));
+                if (isCompulsory && !life.IsPayer)
+                {
+                    ret.Add("/InsuredLife/OwnerMustBePayer");
+                    life.IsPayer.HasError = true;
+                }
+            }
+            else if (life.IsPayer && (life.ProductRelationCode == "V01" || life.ProductRelationCode == "V02"))
+            {
+                PackageClassLivesAvailable pkgClasses;
+                ret.AddAll(IO.GetLivesAllowedForPackageClass(quote, out pkgClasses));
+                if (pkgClasses != null && (life.ProductRelationCode == "V01" ? pkgClasses.Life1_payerStatusIndicator : pkgClasses.Life2_payerStatusIndicator) == 'N')
+                {
+                    ret.Add("/InsuredLife/LifeXCannotBePayer", param);
+                    life.IsPayer.HasError = true;
+                }
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// After validation each life gets the values left out of its capture.
+        /// </summary>
+        private DalroRelResultList PostValidation(Quote quote)
+        {
+            foreach (InsuredLife life in quote.InsuredLives)
+            {
+                this.SetDefaultsForOmmittedValues(life);
+            }
+            return new DalroRelResultList();
+        }
+
+        /// <summary>
+        /// The owner must pay ('C') or pays by default ('D') per the package's payer indicator for
+        /// the owner's place (first or second life).
+        /// </summary>
+        private DalroRelResultList IsOwnerACompulsoryPremiumPayer(Quote quote, out bool isCompulsory, out bool isDefault)
+        {
+            isCompulsory = false;
+            isDefault = false;
+            PackageClassLivesAvailable pkgClasses;
+            DalroRelResultList ret = IO.GetLivesAllowedForPackageClass(quote, out pkgClasses);
+            InsuredLife owner = quote.InsuredLives.OwnerLife;
+            if (ret.HasError || pkgClasses == null || owner == null)
+            {
+                return ret;
+            }
+            char indicator = owner.ProductRelationCode == "V02" ? pkgClasses.Life2_payerStatusIndicator : pkgClasses.Life1_payerStatusIndicator;
+            isCompulsory = indicator == 'C';
+            isDefault = indicator == 'D';
+            return ret;
+        }
+
+        /// <summary>
+        /// Whether the first and second lives may own the policy when the package makes ownership
+        /// compulsory for one of them ('C').
+        /// </summary>
+        private DalroRelResultList IsOwnerACompulsoryLife(Quote quote, InsuredLife life, out bool lifeOneOkForOwner, out bool lifeTwoOkForOwner)
+        {
+            lifeOneOkForOwner = false;
+            lifeTwoOkForOwner = false;
+            PackageClassLivesAvailable pkgClasses;
+            DalroRelResultList ret = IO.GetLivesAllowedForPackageClass(quote, out pkgClasses);
+            if (ret.HasError || pkgClasses == null)
+            {
+                return ret;
+            }
+            lifeOneOkForOwner = pkgClasses.Life1_OwnerStatusIndicator == 'C';
+            lifeTwoOkForOwner = pkgClasses.Life2_OwnerStatusIndicator == 'C';
+            return ret;
+        }
+        #endregion
+
     }
 }

@@ -2075,5 +2075,127 @@ namespace DalroRel.Business.Components
         }
         #endregion
         #endregion
+        #region New quote and values
+
+        /// <summary>
+        /// Links the intermediary and the owner to the quote, makes the owner its first life where
+        /// the owner is not a life yet, dates it and applies its package class.
+        /// </summary>
+        private DalroRelResultList SetupNewQuote(Quote quote, Intermediary intermediary, Client owner)
+        {
+            DalroRelResultList results = new DalroRelResultList();
+            quote.QuoteIntermediary = intermediary;
+            quote.Owner = owner;
+
+            InsuredLifeBC lifeBC = new InsuredLifeBC();
+            InsuredLife ownerLife;
+            lifeBC.GetClientInsuredLife(quote, owner, out ownerLife);
+            if (ownerLife == null)
+            {
+                ownerLife = new InsuredLife();
+                ownerLife.InsuredClient = owner;
+                ownerLife.ProductRelationCode.Val = quote.InsuredLives.FirstLife == null ? "V01" : "Z";
+                quote.InsuredLives.Add(ownerLife);
+            }
+            ownerLife.IsOwner.Val = true;
+            if (owner.HomeAddress != null && owner.HomeAddress.CountryCode.HasValue)
+            {
+                quote.CountryCode.Val = owner.HomeAddress.CountryCode.Val;
+            }
+
+            PackageRules.ProposalQuoteDate(quote);
+            PackageRules.PackageQuoteDate(quote);
+            PackageRules.BenefitQuoteDate(quote);
+            results.AddAll(ProcessPackageClass(quote));
+            return results;
+        }
+
+        /// <summary>
+        /// The term printed on the quote: the package's own term text where the rules give one,
+        /// else the basic benefit's term in years and months.
+        /// </summary>
+        private string GetTermToDisplay(Quote currQuote, string termDisplay)
+        {
+            if (!string.IsNullOrEmpty(termDisplay))
+            {
+                return termDisplay;
+            }
+            if (currQuote.Benefits != null && currQuote.Benefits.BasicBenefit != null)
+            {
+                return DataItemUtil.SetTerm(currQuote.Benefits.BasicBenefit.Term.Val, true);
+            }
+            return string.Empty;
+        }
+
+        internal DalroRelResultList CalculateQuoteValues(Quote currQuote, out IllustrativeMaturityValues returnValues)
+        {
+            return IO.IO.GetIllustrativeMaturityValues(currQuote, out returnValues);
+        }
+
+        /// <summary>
+        /// The commission shown on the preview: the total upfront commission.
+        /// </summary>
+        private decimal CalculateDisplayCommission(Quote currQuote)
+        {
+            return currQuote.PolicyCommissionDetail.TotalUpfrontCommissionAmount.Val;
+        }
+
+        /// <summary>
+        /// A combo policy converts both ordinary business (product line 1) and home service
+        /// (product line 2) policies.
+        /// </summary>
+        private bool IsComboPolicy(Quote currQuote)
+        {
+            bool hasOB = false, hasHomeService = false;
+            foreach (ConvertedPolicy policy in currQuote.ConvertedPolicyList)
+            {
+                hasOB |= policy.ProductLineCode.Val == 1;
+                hasHomeService |= policy.ProductLineCode.Val == 2;
+            }
+            return hasOB && hasHomeService;
+        }
+
+        /// <summary>
+        /// A FLIP's client details come from the existing policy: they are shown but locked when
+        /// readOnlyField is set.
+        /// </summary>
+        internal DalroRelResultList InitialiseFLIPClient(Client client, bool readOnlyField)
+        {
+            if (client != null)
+            {
+                client.LanguageCode.ReadOnly = readOnlyField;
+                client.TaxStatusCode.ReadOnly = readOnlyField;
+                if (client is Person)
+                {
+                    Person person = (Person)client;
+                    person.Surname.ReadOnly = readOnlyField;
+                    person.FirstName.ReadOnly = readOnlyField;
+                    person.DOB.ReadOnly = readOnlyField;
+                    person.SexTypeCode.ReadOnly = readOnlyField;
+                    person.IdNumber.ReadOnly = readOnlyField;
+                }
+            }
+            return new DalroRelResultList();
+        }
+
+        /// <summary>
+        /// Sends the transfer to head office and marks the transferred portfolios.
+        /// </summary>
+        internal DalroRelResultList PerformTransfer(IList<string> portfolioList, TransferInput transferInput)
+        {
+            DalroRelResultList results = IO.IO.PerformTransfer(transferInput);
+            if (!results.HasError)
+            {
+                IDictionary<string, bool> portfolioDictionary = new Dictionary<string, bool>();
+                foreach (string portfolioNb in portfolioList)
+                {
+                    portfolioDictionary[portfolioNb] = true;
+                }
+                results.AddAll(IO.IO.UpdateTransferFlag(portfolioDictionary));
+            }
+            return results;
+        }
+        #endregion
+
     }
 }
