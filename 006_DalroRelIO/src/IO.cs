@@ -5219,5 +5219,55 @@ namespace DalroRel.IO
 		private static readonly log4net.ILog LOG = log4net.LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 		#endregion
 
+		#region Lookup data for DalroRel.Business (012)
+
+		///<summary>
+		/// The packages open to a Dynamic Life quote, each with its description.
+		///</summary>
+		public static DalroRelResultList GetDynamicLifeQuoteDetailsLookupData(Quote quote, out DynamicLifeQuoteDetailsLookupData data)
+		{
+			data = new DynamicLifeQuoteDetailsLookupData();
+			data.PackageCodeList = new List<DataPair>();
+
+			string[] packageCodes;
+			DalroRelResultList resultList = GetAvailablePackages(quote, out packageCodes);
+			if (resultList.ErrorLevel == Message.Severity.Error || packageCodes == null)
+				return resultList;
+			foreach (string packageCode in packageCodes)
+			{
+				DataPair description = LookUpDAO.GetPackageDescription(packageCode, "E");
+				data.PackageCodeList.Add(description ?? new DataPair(packageCode, packageCode));
+			}
+			return resultList;
+		}
+
+		///<summary>
+		/// The payment detail lists of a Dynamic Life quote: those of Future Choice, with the stop
+		/// order agencies narrowed to the approved ones when onlyApprovedAgencies is set.
+		///</summary>
+		public static DalroRelResultList GetDynamicLifePaymentDetailLookupData(Quote quote, bool onlyApprovedAgencies, out DynamicLifePaymentDetailLookupData lookupData)
+		{
+			FutureChoicePaymentDetailLookupData futureChoiceData;
+			DalroRelResultList resultList = GetFutureChoicePaymentDetailLookupData(quote, out futureChoiceData);
+
+			lookupData = new DynamicLifePaymentDetailLookupData();
+			lookupData.FrequencyCodesList = futureChoiceData.FrequencyCodesList;
+			lookupData.PolicyTypesList = futureChoiceData.PolicyTypesList;
+			lookupData.ModeOfPaymentsList = futureChoiceData.ModeOfPaymentsList;
+			lookupData.BankAccountTypesList = futureChoiceData.BankAccountTypesList;
+			lookupData.LevelOfLifeCoverList = futureChoiceData.LevelOfLifeCoverList;
+			lookupData.AIMTypeCodesList = futureChoiceData.AIMTypeCodesList;
+			lookupData.AIMIncreaseTypeCodesList = futureChoiceData.AIMIncreaseTypeCodesList;
+			lookupData.EmployerCodesList = futureChoiceData.EmployerCodesList;
+			lookupData.StopOrderAgencyCodesList = futureChoiceData.StopOrderAgencyCodesList;
+			if (onlyApprovedAgencies && resultList.ErrorLevel != Message.Severity.Error && quote.ModeOfPaymentCode.Val == '2')
+			{
+				lookupData.StopOrderAgencyCodesList = LookUpDAO.GetApprovedStopOrderAgencies(quote.CompanyCode);
+			}
+			return resultList;
+		}
+
+		#endregion
+
 	}
 }
