@@ -32,7 +32,7 @@ namespace IBatisNet.DataMapper
         /// <summary>
         /// The SQL text for a parameter object: the statement's text, with the parts inside
         /// &lt;isNotEmpty property="path"&gt; kept only when the value there is neither null nor an
-        /// empty string or list (&lt;isEmpty&gt; the other way round); selectKey is left out.
+        /// empty string or list; selectKey is left out.
         /// </summary>
         public string Sql(object parameter, Func<object, string, object> getPath)
         {
@@ -47,12 +47,12 @@ namespace IBatisNet.DataMapper
             {
                 if (child.NodeType == XmlNodeType.Text || child.NodeType == XmlNodeType.CDATA)
                     sql.Append(child.Value);
-                else if (child.Name == "isNotEmpty" || child.Name == "isEmpty")
+                else if (child.Name == "isNotEmpty")
                 {
                     object value = getPath(parameter, ((XmlElement)child).GetAttribute("property"));
                     bool empty = value == null || "".Equals(value)
                                  || (value is System.Collections.ICollection && ((System.Collections.ICollection)value).Count == 0);
-                    if (empty == (child.Name == "isEmpty"))
+                    if (!empty)
                         Append((XmlElement)child, sql, parameter, getPath);
                 }
             }
@@ -97,12 +97,7 @@ namespace IBatisNet.DataMapper
 
         private static readonly IDictionary<string, Type> s_simple = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase)
         {
-            { "int", typeof(int) }, { "Int32", typeof(int) }, { "long", typeof(long) }, { "short", typeof(short) },
-            { "string", typeof(string) }, { "char", typeof(char) }, { "decimal", typeof(decimal) },
-            { "double", typeof(double) }, { "bool", typeof(bool) }, { "boolean", typeof(bool) },
-            { "DateTime", typeof(DateTime) }, { "date", typeof(DateTime) }, { "Guid", typeof(Guid) },
-            { "object", typeof(object) }, { "map", typeof(System.Collections.Hashtable) },
-            { "hashtable", typeof(System.Collections.Hashtable) }
+            { "int", typeof(int) }, { "string", typeof(string) }, { "char", typeof(char) }
         };
 
         public void AddAlias(string alias, string typeName)
