@@ -1581,7 +1581,8 @@ namespace DalroRel.Business.Components
             IList<KeyValuePair> taxCodeList)
         {
             DalroRelResultList theErrors = new DalroRelResultList();
-            client.LanguageCode.Val = DataCheck.GetDefaultValueFromLookup(languageList, client.LanguageCode.HasValue ? client.LanguageCode.Val : "E");
+            string languageCode = DataCheck.GetDefaultValueFromLookup(languageList, client.LanguageCode.HasValue ? client.LanguageCode.Val : "E");
+            client.LanguageCode.Val = languageCode;
             client.TaxStatusCode.Val = DataCheck.GetDefaultValueFromLookup(taxCodeList, client.TaxStatusCode.Val);
             return theErrors;
         }
