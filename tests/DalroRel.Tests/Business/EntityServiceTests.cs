@@ -27,25 +27,70 @@ namespace DalroRel.Tests.Business
             Assert.False(service.ValidateCredentials(user).HasError);
         }
 
+        /// <summary>An intermediary as its details screen captures it: number, names, employment date, type and a phone.</summary>
+        internal static Intermediary NewIntermediary(EntityService service, int number)
+        {
+            Intermediary intermediary;
+            DalroRelResultList errors = service.CreateNewIntermediary(out intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+            intermediary.IntermediaryNb.Val = number;
+            intermediary.FirstName.Val = "Piet";
+            intermediary.Surname.Val = "Botha";
+            intermediary.EmploymentDate.Val = new DateTime(2001, 2, 1);
+            intermediary.Status.Val = "1";
+            ContactInfo phone = new ContactInfo();
+            phone.Code.Val = "WT";
+            phone.Val.Val = "0215550100";
+            intermediary.ContactInfoList = new AbstractBOList<ContactInfo>();
+            intermediary.ContactInfoList.Add(phone);
+            return intermediary;
+        }
+
+        [Fact]
+        public void IntermediaryIsValidatedSavedFoundAndDeleted()
+        {
+            EntityService service = new EntityService();
+            Intermediary intermediary = NewIntermediary(service, 4711);
+            intermediary.ContactInfoList.Clear();
+            Assert.True(service.ValidateIntermediary(intermediary).HasErrorCode("/Client/ContactInfoPhoneMandatory"));
+            intermediary = NewIntermediary(service, 4711);
+            DalroRelResultList errors = service.ValidateIntermediary(intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+
+            errors = service.SaveIntermediary(intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+            Intermediary stored;
+            errors = service.GetIntermediaryByNbr(4711, out stored);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("Botha", stored.Surname.Val);
+
+            errors = service.DeleteIntermediary(stored);
+            Assert.False(errors.HasError, errors.ToString());
+            service.GetIntermediaryByNbr(4711, out stored);
+            Assert.Null(stored);
+        }
+
         [Fact]
         public void PersonIsCreatedValidatedSavedAndListed()
         {
             EntityService service = new EntityService();
+            Intermediary intermediary = NewIntermediary(service, 4712);
+            Assert.False(service.SaveIntermediary(intermediary).HasError);
             Person person;
-            Assert.False(service.CreateNewPerson(null, out person).HasError);
+            Assert.False(service.CreateNewPerson(intermediary, out person).HasError);
 
             person.FirstName.Val = "Anna";
             person.SexTypeCode.Val = 'F';
             person.DOB.Val = new DateTime(1980, 3, 4);
-            DalroRelResultList errors = service.ValidatePersonDetail(person, null);
+            DalroRelResultList errors = service.ValidatePersonDetail(person, intermediary);
             Assert.True(errors.HasErrorCode("/Client/PersonSurnameMandatory"), errors.ToString());
 
             person.Surname.Val = "Mokoena";
-            errors = service.ValidatePersonDetail(person, null);
+            errors = service.ValidatePersonDetail(person, intermediary);
             Assert.False(errors.HasError, errors.ToString());
             Assert.Equal("A", person.FullInitials.Val);
 
-            errors = service.SavePerson(person, null);
+            errors = service.SavePerson(person, intermediary);
             Assert.False(errors.HasError, errors.ToString());
 
             PersonSearchCriteria criteria = new PersonSearchCriteria();
