@@ -291,7 +291,11 @@ INSERT INTO Region (Code, MOMCode, CompanyCode, LanguageCode, Description, Contr
     (10, 110, '1', 'A', 'Gauteng', 10, 'ZA', 'N'),
     (20, 120, '1', 'A', 'Wes-Kaap', 10, 'ZA', 'N'),
     (30, 130, '1', 'A', 'Windhoek', 30, 'NA', 'N'),
-    (40, 140, '1', 'A', 'Vrystaat (gesluit)', 10, 'ZA', 'Y');
+    (40, 140, '1', 'A', 'Vrystaat (gesluit)', 10, 'ZA', 'Y'),
+    (10, 110, '0', 'E', 'Gauteng', 10, 'ZA', 'N'),
+    (20, 120, '0', 'E', 'Western Cape', 10, 'ZA', 'N'),
+    (10, 110, '0', 'A', 'Gauteng', 10, 'ZA', 'N'),
+    (20, 120, '0', 'A', 'Wes-Kaap', 10, 'ZA', 'N');
 
 -- package classes and packages as the product engine stand-in (stubs/ProductEngine) knows them
 INSERT INTO PackageClass (Code, LanguageCode, Description, IsDefault, FindExisting, StartDate, EndDate) VALUES

@@ -90,6 +90,19 @@ namespace DalroRel.Tests.Business
             Assert.False(errors.HasError, errors.ToString());
             Assert.Equal("A", person.FullInitials.Val);
 
+            // the contact details screen: home address and postal address
+            foreach (Address address in new[] { person.HomeAddress, person.PostalAddress })
+            {
+                address.StreetName.Val = "Main Road";
+                address.NewSuburb.Val = "Rondebosch";
+                address.NewTown.Val = "Cape Town";
+                address.PostalCode.Val = "7700";
+                address.CountryCode.Val = "ZA";
+            }
+            ContactInfo phone = new ContactInfo();
+            phone.Code.Val = "C";
+            phone.Val.Val = "0825550100";
+            person.ContactInfoList.Add(phone);
             errors = service.SavePerson(person, intermediary);
             Assert.False(errors.HasError, errors.ToString());
 
