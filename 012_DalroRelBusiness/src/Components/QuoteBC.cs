@@ -2078,14 +2078,32 @@ namespace DalroRel.Business.Components
         #region New quote and values
 
         /// <summary>
-        /// Links the intermediary and the owner to the quote, makes the owner its first life where
-        /// the owner is not a life yet, dates it and applies its package class.
+        /// Links the intermediary (and its company) and the owner to the quote, makes the owner its
+        /// first life where the owner is not a life yet, and dates it; the package class is
+        /// processed once chosen.
         /// </summary>
         private DalroRelResultList SetupNewQuote(Quote quote, Intermediary intermediary, Client owner)
         {
             DalroRelResultList results = new DalroRelResultList();
             quote.QuoteIntermediary = intermediary;
+            quote.CompanyCode.Val = intermediary.CompanyCode.Val;
             quote.Owner = owner;
+
+            // A new policy is numbered by the moment it is set up, as portfolio lines are; a
+            // further quote on a policy takes the next quote number.
+            if (!quote.PolicyNb.HasValue)
+            {
+                quote.PolicyNb.Val = DateTime.Now.ToString(Model.Constants.PORTFOLIO_NB_DATETIME_STRING_FORMAT);
+                quote.QuoteNb.Val = "001";
+            }
+            else
+            {
+                string maxQuoteNb;
+                results.AddAll(IO.IO.FindMaxQuoteNb(quote.PolicyNb, out maxQuoteNb));
+                int lastQuoteNb;
+                int.TryParse(maxQuoteNb, out lastQuoteNb);
+                quote.QuoteNb.Val = (lastQuoteNb + 1).ToString("000");
+            }
 
             InsuredLifeBC lifeBC = new InsuredLifeBC();
             InsuredLife ownerLife;
@@ -2106,7 +2124,7 @@ namespace DalroRel.Business.Components
             PackageRules.ProposalQuoteDate(quote);
             PackageRules.PackageQuoteDate(quote);
             PackageRules.BenefitQuoteDate(quote);
-            results.AddAll(ProcessPackageClass(quote));
+            PackageRules.CapitalSourceCode(quote);
             return results;
         }
 

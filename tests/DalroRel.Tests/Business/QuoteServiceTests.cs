@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using DalroRel.Business.Service;
+using DalroRel.Model;
+using DalroRel.Model.Errors;
+using Xunit;
+
+namespace DalroRel.Tests.Business
+{
+    public class QuoteServiceTests
+    {
+        public QuoteServiceTests()
+        {
+            Database.Ensure();
+        }
+
+        /// <summary>An owner saved as the person details screen saves one.</summary>
+        internal static Person NewOwner(EntityService service, Intermediary intermediary, string surname)
+        {
+            Person person;
+            service.CreateNewPerson(intermediary, out person);
+            person.FirstName.Val = "Thabo";
+            person.Surname.Val = surname;
+            person.SexTypeCode.Val = 'M';
+            person.DOB.Val = new DateTime(1975, 6, 15);
+            foreach (Address address in new[] { person.HomeAddress, person.PostalAddress })
+            {
+                address.StreetName.Val = "Long Street";
+                address.NewSuburb.Val = "Gardens";
+                address.NewTown.Val = "Cape Town";
+                address.PostalCode.Val = "8001";
+                address.CountryCode.Val = "NAM"; // company 1 clients live in Namibia
+            }
+            ContactInfo phone = new ContactInfo();
+            phone.Code.Val = "C";
+            phone.Val.Val = "0825550111";
+            person.ContactInfoList.Add(phone);
+            DalroRelResultList errors = service.SavePerson(person, intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+            return person;
+        }
+
+        [Fact]
+        public void NewQuoteIsStoredChangedAndFetchedAsTemporaryQuote()
+        {
+            EntityService entities = new EntityService();
+            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4721);
+            intermediary.CompanyCode.Val = '1';
+            Assert.False(entities.SaveIntermediary(intermediary).HasError);
+            Person owner = NewOwner(entities, intermediary, "Nkosi");
+
+            QuoteService service = new QuoteService();
+            QuoteKey key;
+            DalroRelResultList errors = service.GetNewQuote(intermediary, owner, out key);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.NotNull(key);
+
+            Quote quote;
+            errors = service.GetTemporaryQuote(key, out quote);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.NotNull(quote);
+            Assert.NotNull(quote.QuoteIntermediary);
+            Assert.Equal(4721, quote.QuoteIntermediary.IntermediaryNb.Val);
+            Assert.NotNull(quote.InsuredLives.OwnerLife);
+            Assert.True(quote.InsuredLives.OwnerLife.IsOwner);
+            Assert.Equal("Nkosi", ((Person)quote.InsuredLives.OwnerLife.InsuredClient).Surname.Val);
+
+            quote.PackageClass.Val = "L";
+            errors = service.ProcessPackageClass(quote);
+            Assert.False(errors.HasError, errors.ToString());
+            errors = service.StoreTemporaryQuote(quote, key);
+            Assert.False(errors.HasError, errors.ToString());
+            errors = service.GetTemporaryQuote(key, out quote);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("L", quote.PackageClass.Val);
+            Assert.True(quote.PremiumEntryDate.HasValue);
+            Assert.Equal(1, quote.PremiumEntryDate.Val.Day);
+        }
+    }
+}
