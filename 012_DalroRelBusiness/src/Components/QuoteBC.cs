@@ -2087,13 +2087,24 @@ namespace DalroRel.Business.Components
             DalroRelResultList results = new DalroRelResultList();
             quote.QuoteIntermediary = intermediary;
             quote.CompanyCode.Val = intermediary.CompanyCode.Val;
+            // A region has one mode of marketing, which the quote is sold under.
+            Region region = IO.IO.GetRegion(intermediary.RegionCode.Val);
+            if (region != null)
+            {
+                quote.ModeOfMarketingCode.Val = region.MOMCode;
+            }
             quote.Owner = owner;
+            if (quote.IntermediaryCommissionInfo == null)
+            {
+                quote.IntermediaryCommissionInfo = new IntermediaryCommissionInfo();
+            }
 
-            // A new policy is numbered by the moment it is set up, as portfolio lines are; a
-            // further quote on a policy takes the next quote number.
+            // A new policy is numbered by the moment it is set up, as portfolio lines are (to the
+            // millisecond, so two quotes set up within a second differ); a further quote on a
+            // policy takes the next quote number.
             if (!quote.PolicyNb.HasValue)
             {
-                quote.PolicyNb.Val = DateTime.Now.ToString(Model.Constants.PORTFOLIO_NB_DATETIME_STRING_FORMAT);
+                quote.PolicyNb.Val = DateTime.Now.ToString(Model.Constants.PORTFOLIO_NB_DATETIME_STRING_FORMAT + "fff");
                 quote.QuoteNb.Val = "001";
             }
             else

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
+using DalroRel.Model.SearchCriteria;
+using DalroRel.Model.View;
 using Xunit;
 
 namespace DalroRel.Tests.Business
@@ -75,6 +77,60 @@ namespace DalroRel.Tests.Business
             Assert.Equal("L", quote.PackageClass.Val);
             Assert.True(quote.PremiumEntryDate.HasValue);
             Assert.Equal(1, quote.PremiumEntryDate.Val.Day);
+            service.DeleteTemporaryQuote(key);
+            service.GetTemporaryQuote(key, out quote);
+            Assert.Null(quote);
+        }
+
+        [Fact]
+        public void DynamicLifeQuoteIsValidatedSavedFoundReloadedAndDeleted()
+        {
+            EntityService entities = new EntityService();
+            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4722);
+            intermediary.CompanyCode.Val = '1';
+            Assert.False(entities.SaveIntermediary(intermediary).HasError);
+            Person owner = NewOwner(entities, intermediary, "Shikongo");
+
+            QuoteService service = new QuoteService();
+            QuoteKey key;
+            Quote quote;
+            Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
+            service.GetTemporaryQuote(key, out quote);
+            quote.PackageClass.Val = "L";
+            DalroRelResultList errors = service.ProcessPackageClass(quote);
+            errors.AddAll(service.InitialiseLivesList(quote));
+            errors.AddAll(service.ProcessLivesList(quote));
+            Assert.False(errors.HasError, errors.ToString());
+
+            // the quote details screen: the package and its basic benefit come from the product rules
+            errors = service.ValidateQuotationDetails(quote);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("7R", quote.PackageCode.Val);
+            Assert.Equal("LV", quote.Benefits.BasicBenefit.BenefitCode.Val);
+            Assert.Equal("V01", quote.Benefits.BasicBenefit.BenefitDetailList[0].ProductRelationCode.Val);
+
+            // the payment details screen's choices: new business, paid monthly
+            quote.TypeCode.Val = 'N';
+            quote.FrequencyCode.Val = '1';
+            errors = service.SaveQuote(quote, "WIN");
+            Assert.False(errors.HasError, errors.ToString());
+
+            QuoteSearchCriteria criteria = new QuoteSearchCriteria();
+            criteria.PolicyNb = quote.PolicyNb.Val;
+            IList<ExistingQuoteView> found;
+            errors = service.FindExistingQuote(criteria, out found);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Single(found);
+
+            Quote reloaded;
+            errors = service.GetQuote(null, quote.PolicyNb.Val, quote.QuoteNb.Val, out reloaded);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("7R", reloaded.PackageCode.Val);
+            Assert.Equal("LV", reloaded.Benefits.BasicBenefit.BenefitCode.Val);
+
+            Assert.False(service.DeleteQuote(reloaded).HasError);
+            service.GetQuote(null, quote.PolicyNb.Val, quote.QuoteNb.Val, out reloaded);
+            Assert.Null(reloaded);
         }
     }
 }
