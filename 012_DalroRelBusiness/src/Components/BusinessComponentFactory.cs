@@ -30,7 +30,8 @@ namespace DalroRel.Business.Components
 
         /// <summary>
         /// The quote details component for the quote: FLIP proposals ('F'), the annuity classes
-        /// (A, F, O), Future Choice (class C) or the plain one.
+        /// (A, F, O), Future Choice (class L, as its maintenance process makes its quotes) or the
+        /// plain one.
         /// </summary>
         internal QuoteDetailsBC GetQuoteDetailsBC(DalroRel.Model.Quote currQuote)
         {
@@ -42,7 +43,7 @@ namespace DalroRel.Business.Components
             {
                 return new AnnuityQuoteDetailsBC();
             }
-            if (currQuote.PackageClass == "C")
+            if (currQuote.PackageClass == "L")
             {
                 return new FutureChoiceQuoteDetailsBC();
             }

@@ -83,7 +83,7 @@ namespace DalroRel.Tests.Business
         }
 
         [Fact]
-        public void DynamicLifeQuoteIsValidatedSavedFoundReloadedAndDeleted()
+        public void QuoteIsValidatedSavedFoundReloadedAndDeleted()
         {
             EntityService entities = new EntityService();
             Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4722);
