@@ -12,9 +12,10 @@ namespace DalroRel.Util.Message{
 		Info=2,
 		Warn=8,
 		Warning=Warn,
+		WARNING=Warn,
 		Error=32,
 		// Other names the data layer gives the error level it stops at.
-		ERROR=Error, Fatal=Error, FatalError=Error, Critical=Error, Abort=Error, Failed=Error, HARDERROR=Error, MqError=Error, BROKEN_RULE=Error,
+		ERROR=Error, error=Error, USER_ERROR=Error, Major=Error, FATAL=Error, Fatal=Error, FatalError=Error, Critical=Error, Abort=Error, Failed=Error, HARDERROR=Error, MqError=Error, BROKEN_RULE=Error,
 		All=Info|Warn|Error
 	};
 }

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using DalroRel.Business.Service;
+using DalroRel.Model;
+using DalroRel.Model.Errors;
+using DalroRel.Model.SearchCriteria;
+using Xunit;
+
+namespace DalroRel.Tests.Business
+{
+    public class EntityServiceTests
+    {
+        public EntityServiceTests()
+        {
+            Database.Ensure();
+        }
+
+        [Fact]
+        public void SignOnUserIdIsCheckedForPresenceAndLength()
+        {
+            EntityService service = new EntityService();
+            UserDetail user = new UserDetail();
+            Assert.True(service.ValidateCredentials(user).HasErrorCode("/UserData/UserIdNotEntered"));
+            user.UserId.Val = new string('u', 21);
+            Assert.True(service.ValidateCredentials(user).HasErrorCode("/UserData/InvalidUserId"));
+            user.UserId.Val = "clerk";
+            Assert.False(service.ValidateCredentials(user).HasError);
+        }
+
+        /// <summary>An intermediary as its details screen captures it: number, names, employment date, type and a phone.</summary>
+        internal static Intermediary NewIntermediary(EntityService service, int number)
+        {
+            Intermediary intermediary;
+            DalroRelResultList errors = service.CreateNewIntermediary(out intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+            intermediary.IntermediaryNb.Val = number;
+            intermediary.FirstName.Val = "Piet";
+            intermediary.Surname.Val = "Botha";
+            intermediary.EmploymentDate.Val = new DateTime(2001, 2, 1);
+            intermediary.Status.Val = "1";
+            ContactInfo phone = new ContactInfo();
+            phone.Code.Val = "WT";
+            phone.Val.Val = "0215550100";
+            intermediary.ContactInfoList = new AbstractBOList<ContactInfo>();
+            intermediary.ContactInfoList.Add(phone);
+            return intermediary;
+        }
+
+        [Fact]
+        public void IntermediaryIsValidatedSavedFoundAndDeleted()
+        {
+            EntityService service = new EntityService();
+            Intermediary intermediary = NewIntermediary(service, 4711);
+            intermediary.ContactInfoList.Clear();
+            Assert.True(service.ValidateIntermediary(intermediary).HasErrorCode("/Client/ContactInfoPhoneMandatory"));
+            intermediary = NewIntermediary(service, 4711);
+            DalroRelResultList errors = service.ValidateIntermediary(intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+
+            errors = service.SaveIntermediary(intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+            Intermediary stored;
+            errors = service.GetIntermediaryByNbr(4711, out stored);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("Botha", stored.Surname.Val);
+
+            errors = service.DeleteIntermediary(stored);
+            Assert.False(errors.HasError, errors.ToString());
+            service.GetIntermediaryByNbr(4711, out stored);
+            Assert.Null(stored);
+        }
+
+        [Fact]
+        public void PersonIsCreatedValidatedSavedAndListed()
+        {
+            EntityService service = new EntityService();
+            Intermediary intermediary = NewIntermediary(service, 4712);
+            Assert.False(service.SaveIntermediary(intermediary).HasError);
+            Person person;
+            Assert.False(service.CreateNewPerson(intermediary, out person).HasError);
+
+            person.FirstName.Val = "Anna";
+            person.SexTypeCode.Val = 'F';
+            person.DOB.Val = new DateTime(1980, 3, 4);
+            DalroRelResultList errors = service.ValidatePersonDetail(person, intermediary);
+            Assert.True(errors.HasErrorCode("/Client/PersonSurnameMandatory"), errors.ToString());
+
+            person.Surname.Val = "Mokoena";
+            errors = service.ValidatePersonDetail(person, intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("A", person.FullInitials.Val);
+
+            // the contact details screen: home address and postal address
+            foreach (Address address in new[] { person.HomeAddress, person.PostalAddress })
+            {
+                address.StreetName.Val = "Main Road";
+                address.NewSuburb.Val = "Rondebosch";
+                address.NewTown.Val = "Cape Town";
+                address.PostalCode.Val = "7700";
+                address.CountryCode.Val = "ZA";
+            }
+            ContactInfo phone = new ContactInfo();
+            phone.Code.Val = "C";
+            phone.Val.Val = "0825550100";
+            person.ContactInfoList.Add(phone);
+            errors = service.SavePerson(person, intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+
+            PersonSearchCriteria criteria = new PersonSearchCriteria();
+            criteria.Surname = "Mokoena";
+            IList<Person> found;
+            errors = service.GetPersonList(criteria, out found);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Contains(found, p => p.FirstName.Val == "Anna");
+        }
+    }
+}
