@@ -4966,7 +4966,7 @@ namespace DalroRel.IO
 								{
 									try
 									{
-										sync.SyncAsync(tableName, @"Data Source=|DataDirectory|ldDalroRel.sdf;Max Database Size=4091;Password=YOUR_DB_PASSWORD;Persist Security Info=True");
+										sync.Sync(tableName, @"Data Source=|DataDirectory|ldDalroRel.sdf;Max Database Size=4091;Password=YOUR_DB_PASSWORD;Persist Security Info=True");
 									}
 									catch (Exception)
 									{

@@ -153,32 +153,24 @@ namespace DataSync
                 }
             }
 
-            // This catch absorbs failures from the service call and also from MapTableResults,
-            // such as GetBytes on a null result or a throw from an adapter assignment. Sync always
-            // returns normally.
-            try
-            {
-                NetworkCredential nc = new NetworkCredential(m_userLogOn, m_password);
-                SystemService svc = new SystemService();
-                svc.Url = m_wsURL;
-                svc.Credentials = nc;
-                // Blocks the calling thread until the service replies or the proxy times out.
-                string result = svc.GetDataSyncTableData(tableName);
+            // Failures from the service call and from MapTableResults, such as a fault for a table
+            // the service does not know, go to the caller, which counts the table as not synced.
+            NetworkCredential nc = new NetworkCredential(m_userLogOn, m_password);
+            SystemService svc = new SystemService();
+            svc.Url = m_wsURL;
+            svc.Credentials = nc;
+            // Blocks the calling thread until the service replies or the proxy times out.
+            string result = svc.GetDataSyncTableData(tableName);
 
-                // Runs on the calling thread, right after the reply, with the same tableName that
-                // was sent to the service.
-                MapTableResults(tableName, result);
-
-            }
-            catch 
-            {
-            }
+            // Runs on the calling thread, right after the reply, with the same tableName that
+            // was sent to the service.
+            MapTableResults(tableName, result);
         }
 
         /// <summary>
         /// Routes the XML reply to the one UpdateXxx method named by tableName. It has no catch of
-        /// its own, so what happens to an exception depends on the caller: Sync absorbs it, and the
-        /// completion handler does not.
+        /// its own, so an exception goes to the caller: Sync passes it on, and the completion
+        /// handler does not catch it.
         /// </summary>
         private void MapTableResults(string tableName, string result)
         {
