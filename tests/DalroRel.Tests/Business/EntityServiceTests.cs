@@ -12,7 +12,7 @@ namespace DalroRel.Tests.Business
     {
         public EntityServiceTests()
         {
-            Database.Ensure();
+            DalroRel.Tests.IO.TestDatabase.Ensure();
         }
 
         [Fact]

@@ -14,7 +14,7 @@ namespace DalroRel.Tests.Business
     {
         public LookupAndSystemServiceTests()
         {
-            Database.Ensure();
+            DalroRel.Tests.IO.TestDatabase.Ensure();
         }
 
         [Fact]

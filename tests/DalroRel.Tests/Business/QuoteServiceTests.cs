@@ -13,7 +13,7 @@ namespace DalroRel.Tests.Business
     {
         public QuoteServiceTests()
         {
-            Database.Ensure();
+            DalroRel.Tests.IO.TestDatabase.Ensure();
         }
 
         /// <summary>An owner saved as the person details screen saves one.</summary>
