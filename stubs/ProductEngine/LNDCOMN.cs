@@ -1,7 +1,8 @@
 // Stands in for LNDCOMN.DLL, the native engine's code conversion and dump library: a package
 // group, package or benefit code converts to the value of its member in the rules' own
-// ePackageGroupCode, ePackageCode or eBenefitCode ("pgc", "pc", "bc" + code) and back; a code with
-// no member is the engine's invalid-code error. The dumps write the structure, field by field.
+// ePackageGroupCode, ePackageCode or eBenefitCode ("pgc", "pc", "bc" + code) and back; "?", the
+// program's unknown code (a benefit taken on from none), is no code; a code with no member is the
+// engine's invalid-code error. The dumps write the structure, field by field.
 using System;
 using System.IO;
 using System.Linq;
@@ -17,11 +18,12 @@ namespace ProductEngine
             return error.GetType().Assembly.GetType("Product.Rules." + name);
         }
 
-        /// <summary>(char[] code, ref VALSTRUCT, ref ERRORSTRUCT): all NUL is the NULL member, blanks the Empty one.</summary>
+        /// <summary>(char[] code, ref VALSTRUCT, ref ERRORSTRUCT): all NUL or "?" is the NULL member, blanks the Empty one.</summary>
         static uint Enum(object[] a, string name, string prefix)
         {
             string code = new string((char[])a[0]);
             Type type = Codes(a[2], name);
+            if (code.Trim('\0', ' ') == "?") return 0;
             if (code.Trim('\0', ' ') == "") return code.Trim('\0') == "" ? 0u : 1u;
             FieldInfo member = type.GetField(prefix + code.Trim('\0', ' '), BindingFlags.Public | BindingFlags.Static);
             if (member != null) return Convert.ToUInt32(member.GetValue(null));

@@ -15,7 +15,10 @@ namespace DalroRel.Tests.IO
     /// </summary>
     public class ProductRuleDAOTests
     {
-        /// <summary>A Dynamic Life quote: one male life of 34 next birthday, R1 000 000 of life cover, monthly.</summary>
+        /// <summary>
+        /// A Dynamic Life quote: one male life of 34 next birthday, R1 000 000 of life cover,
+        /// monthly; its benefit is taken on from none, which the rules send as "?".
+        /// </summary>
         static Quote DynamicLifeQuote()
         {
             Quote quote = new Quote();
@@ -45,7 +48,6 @@ namespace DalroRel.Tests.IO
             benefit.SumInsured.Val = 1000000m;
             benefit.Term.Val = 240;
             benefit.PremiumTerm.Val = 240;
-            benefit.TakeOnCode.Val = "LV";
             ClientBenefitDetail detail = new ClientBenefitDetail();
             detail.ProductRelationCode.Val = "V01";
             benefit.BenefitDetailList.Add(detail);
