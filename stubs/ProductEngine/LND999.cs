@@ -259,12 +259,17 @@ namespace ProductEngine
             }
         }
 
-        /// <summary>Stamp duty: each started unit of the package sum insured costs the row's duty.</summary>
+        /// <summary>
+        /// Stamp duty: each started unit of the package sum insured costs the row's duty; a query
+        /// that gives no package sum insured gives its basic benefit's sum insured.
+        /// </summary>
         static void StampDuty(object cma, object error)
         {
             List<Row> rows = Rows(cma, error, "LND999", "58", Benefit(cma), null);
             if (rows.Count == 0) return;
             double sumInsured = Fields.Number(cma, "query.dPcgSumInrAmt"), unit = rows[0].Number("unit");
+            for (int i = 0; sumInsured == 0 && i < Fields.Count(cma, "liBnfOccCnr"); i++)
+                if (Fields.Text(cma, "benefits[" + i + "].eBnfCde") == Fields.Text(cma, "query.eBasBnfCde")) sumInsured = Fields.Number(cma, "benefits[" + i + "].dBnfSumInrAmt");
             Fields.Set(cma, "query.dStmDtyAmt", Math.Round(Math.Ceiling(sumInsured / unit) * rows[0].Number("duty"), 2));
         }
 

@@ -78,6 +78,21 @@ namespace DalroRel.Tests.IO
         }
 
         [Fact]
+        public void PackageFiguresComeFromWhatTheirRulesSend()
+        {
+            Quote quote = DynamicLifeQuote();
+            quote.Benefits[0].LevelOfLifeCoverCode.Val = 'L';
+            quote.InsuredLives[0].IsOwner.Val = true;
+            quote.InsuredLives[0].InsuredClient.HomeAddress = new Address();
+            quote.InsuredLives[0].InsuredClient.HomeAddress.CountryCode.Val = "ZA";
+            decimal stampDuty;
+
+            // the stamp-duty rule sends the benefits' sums insured, not the package's: R0.10 per started R1 000
+            Assert.Empty(DalroRel.IO.IO.CalculateStampDutyAmount(quote, out stampDuty));
+            Assert.Equal(100m, stampDuty);
+        }
+
+        [Fact]
         public void CommissionComesFromTheQuotesPremiumAndAnEngineErrorIsAnError()
         {
             Quote quote = DynamicLifeQuote();
