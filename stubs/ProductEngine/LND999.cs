@@ -205,19 +205,27 @@ namespace ProductEngine
         }
 
         /// <summary>
-        /// The premiums as 56, answered as 171 (gross premium), 174 (the basic benefits' unloaded
-        /// premium) or 374 (each benefit's package premium, the total, and the hobby 'H' and
-        /// occupational 'O' loadings).
+        /// From the premiums the query gives, no frequency needed: 171 the gross premium (the total
+        /// premium before its discount amount), 174 the basic benefit's office premiums, 374 each
+        /// benefit's package premium (its office premium), their total, and the hobby 'H' and
+        /// occupational 'O' loadings among them.
         /// </summary>
         static void PackagePremium(object cma, object error, uint code)
         {
-            if (!Premiums(cma, error)) return;
-            double basic = 0, hobby = 0, occupation = 0;
+            if (code == 171)
+            {
+                Fields.Set(cma, "liRltOccCnr", 1);
+                Fields.Set(cma, "results[0].dRltAmt", Math.Round(Fields.Number(cma, "query.dTotPrmAmt") + Fields.Number(cma, "query.dPrmDscAmt"), 2));
+                return;
+            }
+            double total = 0, basic = 0, hobby = 0, occupation = 0;
             for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
             {
                 string b = "benefits[" + i + "].";
-                Fields.Set(cma, b + "dPcgPrmAmt", Fields.Number(cma, b + "dBnfOfcPrmAmt"));
-                if (Fields.Text(cma, b + "cBasBnfInd") == "Y") basic += Fields.Number(cma, b + "dCstCvrAmt");
+                double premium = Fields.Number(cma, b + "dBnfOfcPrmAmt");
+                Fields.Set(cma, b + "dPcgPrmAmt", premium);
+                total += premium;
+                if (Fields.Text(cma, b + "eBnfCde") == Fields.Text(cma, "query.eBasBnfCde")) basic += premium;
             }
             for (int j = 0; j < Fields.Count(cma, "liLodOccCnr"); j++)
                 for (int k = 0; k < Fields.Count(cma, "loadings[" + j + "].liLodDetOccCnr"); k++)
@@ -228,13 +236,14 @@ namespace ProductEngine
                 }
             if (code == 374)
             {
-                Fields.Set(cma, "query.dMinAmt", Fields.Number(cma, "query.dTotPrmAmt"));
+                Fields.Set(cma, "query.cTotPrmCngInd", Math.Abs(Fields.Number(cma, "query.dTotPrmAmt") - total) > 0.005 ? "Y" : "N");
+                Fields.Set(cma, "query.dMinAmt", Math.Round(total, 2));
                 Fields.Set(cma, "query.dMaxAmt", Math.Round(hobby, 2));
                 Fields.Set(cma, "query.dIcmAmt", Math.Round(occupation, 2));
                 return;
             }
             Fields.Set(cma, "liRltOccCnr", 1);
-            Fields.Set(cma, "results[0].dRltAmt", code == 171 ? Fields.Number(cma, "query.dTotPrmAmt") : Math.Round(basic, 2));
+            Fields.Set(cma, "results[0].dRltAmt", Math.Round(basic, 2));
         }
 
         /// <summary>

@@ -85,11 +85,26 @@ namespace DalroRel.Tests.IO
             quote.InsuredLives[0].IsOwner.Val = true;
             quote.InsuredLives[0].InsuredClient.HomeAddress = new Address();
             quote.InsuredLives[0].InsuredClient.HomeAddress.CountryCode.Val = "ZA";
-            decimal stampDuty;
+            quote.Benefits[0].OfficePremium.Val = 216.67m;
+            quote.Premium.Val = 216.67m;
+            quote.PremiumDiscount.Val = 10m;
+            quote.DiscountTypeCode.Val = 'A';
+            decimal stampDuty, gross, basic, packagePremium, fundBooster, hobby, occupation, total;
+            int count;
+            bool changed;
 
             // the stamp-duty rule sends the benefits' sums insured, not the package's: R0.10 per started R1 000
             Assert.Empty(DalroRel.IO.IO.CalculateStampDutyAmount(quote, out stampDuty));
             Assert.Equal(100m, stampDuty);
+            // the gross premium is the premium before its discount; the basic package premium the basic benefit's
+            Assert.Empty(DalroRel.IO.IO.GetGrossPremium(quote, out gross));
+            Assert.Equal(226.67m, gross);
+            Assert.Empty(DalroRel.IO.IO.GetBasicPackagePremium(quote, out basic));
+            Assert.Equal(216.67m, basic);
+            // the package-premium rule sends no frequency: it totals the benefits' premiums
+            Assert.Empty(DalroRel.IO.IO.CalculatePackagePremium(quote, out packagePremium, out count, out fundBooster, out hobby, out occupation, out total, out changed));
+            Assert.Equal(216.67m, total);
+            Assert.False(changed);
         }
 
         [Fact]
