@@ -162,13 +162,15 @@ namespace ProductEngine
         /// Each benefit's premium: sum insured x the rate of its row (annual, per 1000) for the
         /// insured life's age next birthday, sex and smoker status, spread over the payments a year,
         /// plus its loadings (extra mortality percentages and per-mille rates); an investment
-        /// benefit's premium is the one it was given.
+        /// benefit's premium is the package's: the total premium given, else the investment amount
+        /// (a single premium), else the one the benefit was given.
         /// </summary>
         static bool Premiums(object cma, object error)
         {
             double perYear = PaymentsPerYear(cma, error);
             if (perYear == 0) return false;
-            double total = 0, unloaded = 0;
+            double total = 0, unloaded = 0, given = Fields.Number(cma, "query.dTotPrmAmt");
+            if (given == 0) given = Fields.Number(cma, "query.dInvAmt");
             for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
             {
                 string b = "benefits[" + i + "].";
@@ -178,7 +180,7 @@ namespace ProductEngine
                     name == "age" ? Fields.Text(cma, l + "liAgeNxtBtyNbr") : name == "sex" ? Fields.Text(cma, l + "cSexCde") : name == "smoker" ? Fields.Text(cma, l + "cSmkInd") : null);
                 if (rows.Count == 0) return false;
                 double sumInsured = Fields.Number(cma, b + "dBnfSumInrAmt"), rate = rows[0].Number("rate");
-                double premium = rows[0]["investment"] == "Y" ? Fields.Number(cma, b + "dBnfOfcPrmAmt") : Math.Round(sumInsured * rate / 1000 / perYear, 2);
+                double premium = rows[0]["investment"] != "Y" ? Math.Round(sumInsured * rate / 1000 / perYear, 2) : given > 0 ? given : Fields.Number(cma, b + "dBnfOfcPrmAmt");
                 double loading = premium * Fields.Number(cma, l + "dExtMttLfeCvrPct") / 100 + sumInsured * Fields.Number(cma, l + "dPnnFixRteLvlAmt") / 1000 / perYear;
                 for (int j = 0; j < Fields.Count(cma, "liLodOccCnr"); j++)
                 {

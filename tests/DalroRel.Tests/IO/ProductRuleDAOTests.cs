@@ -77,6 +77,47 @@ namespace DalroRel.Tests.IO
             Assert.Equal(216.67m, benefits[0].OfficePremium.Val);
         }
 
+        static decimal TotalPremium(Quote quote)
+        {
+            BenefitList benefits;
+            InsuredLifeList lives;
+            decimal fundBooster, lumpSum, discountAmount, discountPercentage, total, unloaded;
+            char levelOfCover;
+            bool isMini, changed;
+            Assert.Empty(DalroRel.IO.IO.CalculatePremiums(quote, out benefits, out lives, out fundBooster,
+                out levelOfCover, out lumpSum, out isMini, out discountAmount, out discountPercentage, out total, out changed, out unloaded));
+            return total;
+        }
+
+        [Fact]
+        public void AnInvestmentPackagesPremiumIsTheAmountCaptured()
+        {
+            TestDatabase.Ensure();
+            Quote fcip = DynamicLifeQuote();
+            fcip.PackageCode.Val = "J1";
+            fcip.PackageGroupCode.Val = "GJ1";
+            fcip.Benefits[0].BenefitCode.Val = "J1";
+            fcip.Premium.Val = 1000m;
+            Assert.Equal(1000m, TotalPremium(fcip));
+
+            // an annuity is bought with its investment amount, within the range and at the level of cover its rules give
+            Quote annuity = DynamicLifeQuote();
+            annuity.PackageCode.Val = "CPC";
+            annuity.PackageGroupCode.Val = "GH1";
+            annuity.FrequencyCode.Val = '9';
+            annuity.Benefits[0].BenefitCode.Val = "A1";
+            annuity.InvestmentAmount.Val = 1000000m;
+            annuity.InsuredLives[0].SocioEconomicInfo = new QuoteSocioEconomicInfo();
+            annuity.InsuredLives[0].SocioEconomicInfo.NonInsurableOptionCode.Val = 'Z';
+            CharDataRange levels;
+            DecimalDataRange amounts;
+            Assert.Empty(DalroRel.IO.IO.GetLevelOfCover(annuity, out levels));
+            annuity.Benefits[0].LevelOfLifeCoverCode.Val = levels.Default;
+            Assert.Empty(DalroRel.IO.IO.GetTotalUnloadedPremiumAmount(annuity, out amounts));
+            Assert.True(amounts.IsValid(annuity.InvestmentAmount.Val));
+            Assert.Equal(1000000m, TotalPremium(annuity));
+        }
+
         [Fact]
         public void PackageFiguresComeFromWhatTheirRulesSend()
         {
