@@ -162,13 +162,15 @@ namespace ProductEngine
         /// Each benefit's premium: sum insured x the rate of its row (annual, per 1000) for the
         /// insured life's age next birthday, sex and smoker status, spread over the payments a year,
         /// plus its loadings (extra mortality percentages and per-mille rates); an investment
-        /// benefit's premium is the one it was given.
+        /// benefit's premium is the package's: the total premium given, else the investment amount
+        /// (a single premium), else the one the benefit was given.
         /// </summary>
         static bool Premiums(object cma, object error)
         {
             double perYear = PaymentsPerYear(cma, error);
             if (perYear == 0) return false;
-            double total = 0, unloaded = 0;
+            double total = 0, unloaded = 0, given = Fields.Number(cma, "query.dTotPrmAmt");
+            if (given == 0) given = Fields.Number(cma, "query.dInvAmt");
             for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
             {
                 string b = "benefits[" + i + "].";
@@ -178,7 +180,7 @@ namespace ProductEngine
                     name == "age" ? Fields.Text(cma, l + "liAgeNxtBtyNbr") : name == "sex" ? Fields.Text(cma, l + "cSexCde") : name == "smoker" ? Fields.Text(cma, l + "cSmkInd") : null);
                 if (rows.Count == 0) return false;
                 double sumInsured = Fields.Number(cma, b + "dBnfSumInrAmt"), rate = rows[0].Number("rate");
-                double premium = rows[0]["investment"] == "Y" ? Fields.Number(cma, b + "dBnfOfcPrmAmt") : Math.Round(sumInsured * rate / 1000 / perYear, 2);
+                double premium = rows[0]["investment"] != "Y" ? Math.Round(sumInsured * rate / 1000 / perYear, 2) : given > 0 ? given : Fields.Number(cma, b + "dBnfOfcPrmAmt");
                 double loading = premium * Fields.Number(cma, l + "dExtMttLfeCvrPct") / 100 + sumInsured * Fields.Number(cma, l + "dPnnFixRteLvlAmt") / 1000 / perYear;
                 for (int j = 0; j < Fields.Count(cma, "liLodOccCnr"); j++)
                 {
@@ -205,19 +207,27 @@ namespace ProductEngine
         }
 
         /// <summary>
-        /// The premiums as 56, answered as 171 (gross premium), 174 (the basic benefits' unloaded
-        /// premium) or 374 (each benefit's package premium, the total, and the hobby 'H' and
-        /// occupational 'O' loadings).
+        /// From the premiums the query gives, no frequency needed: 171 the gross premium (the total
+        /// premium before its discount amount), 174 the basic benefit's office premiums, 374 each
+        /// benefit's package premium (its office premium), their total, and the hobby 'H' and
+        /// occupational 'O' loadings among them.
         /// </summary>
         static void PackagePremium(object cma, object error, uint code)
         {
-            if (!Premiums(cma, error)) return;
-            double basic = 0, hobby = 0, occupation = 0;
+            if (code == 171)
+            {
+                Fields.Set(cma, "liRltOccCnr", 1);
+                Fields.Set(cma, "results[0].dRltAmt", Math.Round(Fields.Number(cma, "query.dTotPrmAmt") + Fields.Number(cma, "query.dPrmDscAmt"), 2));
+                return;
+            }
+            double total = 0, basic = 0, hobby = 0, occupation = 0;
             for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
             {
                 string b = "benefits[" + i + "].";
-                Fields.Set(cma, b + "dPcgPrmAmt", Fields.Number(cma, b + "dBnfOfcPrmAmt"));
-                if (Fields.Text(cma, b + "cBasBnfInd") == "Y") basic += Fields.Number(cma, b + "dCstCvrAmt");
+                double premium = Fields.Number(cma, b + "dBnfOfcPrmAmt");
+                Fields.Set(cma, b + "dPcgPrmAmt", premium);
+                total += premium;
+                if (Fields.Text(cma, b + "eBnfCde") == Fields.Text(cma, "query.eBasBnfCde")) basic += premium;
             }
             for (int j = 0; j < Fields.Count(cma, "liLodOccCnr"); j++)
                 for (int k = 0; k < Fields.Count(cma, "loadings[" + j + "].liLodDetOccCnr"); k++)
@@ -228,13 +238,14 @@ namespace ProductEngine
                 }
             if (code == 374)
             {
-                Fields.Set(cma, "query.dMinAmt", Fields.Number(cma, "query.dTotPrmAmt"));
+                Fields.Set(cma, "query.cTotPrmCngInd", Math.Abs(Fields.Number(cma, "query.dTotPrmAmt") - total) > 0.005 ? "Y" : "N");
+                Fields.Set(cma, "query.dMinAmt", Math.Round(total, 2));
                 Fields.Set(cma, "query.dMaxAmt", Math.Round(hobby, 2));
                 Fields.Set(cma, "query.dIcmAmt", Math.Round(occupation, 2));
                 return;
             }
             Fields.Set(cma, "liRltOccCnr", 1);
-            Fields.Set(cma, "results[0].dRltAmt", code == 171 ? Fields.Number(cma, "query.dTotPrmAmt") : Math.Round(basic, 2));
+            Fields.Set(cma, "results[0].dRltAmt", Math.Round(basic, 2));
         }
 
         /// <summary>
@@ -259,12 +270,17 @@ namespace ProductEngine
             }
         }
 
-        /// <summary>Stamp duty: each started unit of the package sum insured costs the row's duty.</summary>
+        /// <summary>
+        /// Stamp duty: each started unit of the package sum insured costs the row's duty; a query
+        /// that gives no package sum insured gives its basic benefit's sum insured.
+        /// </summary>
         static void StampDuty(object cma, object error)
         {
             List<Row> rows = Rows(cma, error, "LND999", "58", Benefit(cma), null);
             if (rows.Count == 0) return;
             double sumInsured = Fields.Number(cma, "query.dPcgSumInrAmt"), unit = rows[0].Number("unit");
+            for (int i = 0; sumInsured == 0 && i < Fields.Count(cma, "liBnfOccCnr"); i++)
+                if (Fields.Text(cma, "benefits[" + i + "].eBnfCde") == Fields.Text(cma, "query.eBasBnfCde")) sumInsured = Fields.Number(cma, "benefits[" + i + "].dBnfSumInrAmt");
             Fields.Set(cma, "query.dStmDtyAmt", Math.Round(Math.Ceiling(sumInsured / unit) * rows[0].Number("duty"), 2));
         }
 

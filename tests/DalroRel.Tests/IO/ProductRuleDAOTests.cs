@@ -15,7 +15,10 @@ namespace DalroRel.Tests.IO
     /// </summary>
     public class ProductRuleDAOTests
     {
-        /// <summary>A Dynamic Life quote: one male life of 34 next birthday, R1 000 000 of life cover, monthly.</summary>
+        /// <summary>
+        /// A Dynamic Life quote: one male life of 34 next birthday, R1 000 000 of life cover,
+        /// monthly; its benefit is taken on from none, which the rules send as "?".
+        /// </summary>
         static Quote DynamicLifeQuote()
         {
             Quote quote = new Quote();
@@ -45,7 +48,6 @@ namespace DalroRel.Tests.IO
             benefit.SumInsured.Val = 1000000m;
             benefit.Term.Val = 240;
             benefit.PremiumTerm.Val = 240;
-            benefit.TakeOnCode.Val = "LV";
             ClientBenefitDetail detail = new ClientBenefitDetail();
             detail.ProductRelationCode.Val = "V01";
             benefit.BenefitDetailList.Add(detail);
@@ -73,6 +75,77 @@ namespace DalroRel.Tests.IO
             Assert.Equal(216.67m, total);
             Assert.True(changed);
             Assert.Equal(216.67m, benefits[0].OfficePremium.Val);
+        }
+
+        static decimal TotalPremium(Quote quote)
+        {
+            BenefitList benefits;
+            InsuredLifeList lives;
+            decimal fundBooster, lumpSum, discountAmount, discountPercentage, total, unloaded;
+            char levelOfCover;
+            bool isMini, changed;
+            Assert.Empty(DalroRel.IO.IO.CalculatePremiums(quote, out benefits, out lives, out fundBooster,
+                out levelOfCover, out lumpSum, out isMini, out discountAmount, out discountPercentage, out total, out changed, out unloaded));
+            return total;
+        }
+
+        [Fact]
+        public void AnInvestmentPackagesPremiumIsTheAmountCaptured()
+        {
+            TestDatabase.Ensure();
+            Quote fcip = DynamicLifeQuote();
+            fcip.PackageCode.Val = "J1";
+            fcip.PackageGroupCode.Val = "GJ1";
+            fcip.Benefits[0].BenefitCode.Val = "J1";
+            fcip.Premium.Val = 1000m;
+            Assert.Equal(1000m, TotalPremium(fcip));
+
+            // an annuity is bought with its investment amount, within the range and at the level of cover its rules give
+            Quote annuity = DynamicLifeQuote();
+            annuity.PackageCode.Val = "CPC";
+            annuity.PackageGroupCode.Val = "GH1";
+            annuity.FrequencyCode.Val = '9';
+            annuity.Benefits[0].BenefitCode.Val = "A1";
+            annuity.InvestmentAmount.Val = 1000000m;
+            annuity.InsuredLives[0].SocioEconomicInfo = new QuoteSocioEconomicInfo();
+            annuity.InsuredLives[0].SocioEconomicInfo.NonInsurableOptionCode.Val = 'Z';
+            CharDataRange levels;
+            DecimalDataRange amounts;
+            Assert.Empty(DalroRel.IO.IO.GetLevelOfCover(annuity, out levels));
+            annuity.Benefits[0].LevelOfLifeCoverCode.Val = levels.Default;
+            Assert.Empty(DalroRel.IO.IO.GetTotalUnloadedPremiumAmount(annuity, out amounts));
+            Assert.True(amounts.IsValid(annuity.InvestmentAmount.Val));
+            Assert.Equal(1000000m, TotalPremium(annuity));
+        }
+
+        [Fact]
+        public void PackageFiguresComeFromWhatTheirRulesSend()
+        {
+            Quote quote = DynamicLifeQuote();
+            quote.Benefits[0].LevelOfLifeCoverCode.Val = 'L';
+            quote.InsuredLives[0].IsOwner.Val = true;
+            quote.InsuredLives[0].InsuredClient.HomeAddress = new Address();
+            quote.InsuredLives[0].InsuredClient.HomeAddress.CountryCode.Val = "ZA";
+            quote.Benefits[0].OfficePremium.Val = 216.67m;
+            quote.Premium.Val = 216.67m;
+            quote.PremiumDiscount.Val = 10m;
+            quote.DiscountTypeCode.Val = 'A';
+            decimal stampDuty, gross, basic, packagePremium, fundBooster, hobby, occupation, total;
+            int count;
+            bool changed;
+
+            // the stamp-duty rule sends the benefits' sums insured, not the package's: R0.10 per started R1 000
+            Assert.Empty(DalroRel.IO.IO.CalculateStampDutyAmount(quote, out stampDuty));
+            Assert.Equal(100m, stampDuty);
+            // the gross premium is the premium before its discount; the basic package premium the basic benefit's
+            Assert.Empty(DalroRel.IO.IO.GetGrossPremium(quote, out gross));
+            Assert.Equal(226.67m, gross);
+            Assert.Empty(DalroRel.IO.IO.GetBasicPackagePremium(quote, out basic));
+            Assert.Equal(216.67m, basic);
+            // the package-premium rule sends no frequency: it totals the benefits' premiums
+            Assert.Empty(DalroRel.IO.IO.CalculatePackagePremium(quote, out packagePremium, out count, out fundBooster, out hobby, out occupation, out total, out changed));
+            Assert.Equal(216.67m, total);
+            Assert.False(changed);
         }
 
         [Fact]
