@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.GUI.App.Login;
-using DalroRel.GUI.Forms;
 using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.ManageQuotes;
-using DalroRel.GUI.Process.Offer;
 using DalroRel.GUI.Process.PrintOffer;
-using DalroRel.GUI.Process.Reports;
-using DalroRel.GUI.Process.Reports.Rpt;
 using DalroRel.GUI.Process.ReviewQuotes;
 using DalroRel.GUI.Process.TransferQuotes;
 using DalroRel.GUI.Process.ClientMaintenance;
@@ -18,10 +13,7 @@ using DalroRel.GUI.Process.CaptureAnnuityInterestCodes;
 using DalroRel.GUI.Process.CaptureUserDetail;
 using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.GUI.Process.About;
-using DalroRel.GUI.Process.CaptureCustomFunds;
-using DalroRel.GUI.Process.PortfolioMaintenance;
 using DalroRel.GUI.Process.PortfolioDownload;
-using DalroRel.Resources;
 
 namespace DalroRel.GUI.App
 {

@@ -5,7 +5,6 @@ using DalroRel.Model.Errors;
 
 using DalroRel.Util.INet;
 
-using DalroRel.Resources;
 
 
 using DalroRel.Business.Service;

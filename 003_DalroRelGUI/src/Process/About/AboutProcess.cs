@@ -3,7 +3,6 @@ using DalroRel.Util;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.Common;
 
 namespace DalroRel.GUI.Process.About
 {

@@ -1,15 +1,12 @@
 using DalroRel.Util;
-using DalroRel.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Reports.Model;
 
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.Common;
 using DalroRel.GUI.ProcessViewDef;
 
-using IO = DalroRel.IO.Service;
 
 namespace DalroRel.GUI.Process.ApplicationForms
 {

@@ -7,14 +7,9 @@ using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
 using DalroRel.Util.Containers;
 using DalroRel.Model.Errors;
-using DalroRel.Util.Constants.GenericList;
-using DalroRel.Util.Exceptions;
-using DalroRel.Util.Context.References;
 using System.Collections.Generic;
 using DalroRel.Util;
 using log4net;
-using DalroRel.Util.Constants;
-using DalroRel.Model.ConstantDefinition.ProductBenefitDefinition.ProductBenefitConstants;
 
 
 namespace DalroRel.GUI.Process.BenefitMaintenance

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Event.Args;
-using DalroRel.GUI.Process.CapturePrimaryDetailsProcess.IncludeBenefit;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model;

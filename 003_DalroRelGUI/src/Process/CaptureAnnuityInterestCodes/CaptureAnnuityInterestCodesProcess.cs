@@ -1,7 +1,6 @@
 using System;
 
 using DalroRel.Util;
-using DalroRel.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Model.Errors;
 using DalroRel.Reports.Model;
@@ -9,10 +8,8 @@ using DalroRel.Reports.Model;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.Common;
 using DalroRel.GUI.ProcessViewDef;
 
-using IO = DalroRel.IO.Service;
 
 namespace DalroRel.GUI.Process.CaptureAnnuityInterestCodes
 {

@@ -8,11 +8,7 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
 using DalroRel.Util.Containers;
-using DalroRel.Util.NullObj;
-using DalroRel.Model.ConstantDefinition.ProductBenefitDefinition;
 using DalroRel.Util;
-using DalroRel.Util.Constants;
-using DalroRel.Model.ConstantDefinition.ProductBenefitDefinition.ProductBenefitConstants;
 
 
 namespace DalroRel.GUI.Process.CaptureAnnuityProcess

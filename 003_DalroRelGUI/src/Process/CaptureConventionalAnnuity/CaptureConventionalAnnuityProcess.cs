@@ -10,7 +10,6 @@ using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Util;
 using DalroRel.Util.Message;
-using DalroRel.Resources;
 using DalroRel.GUI.Process.UserMessage;
 
 namespace DalroRel.GUI.Process.CaptureConventionalAnnuity

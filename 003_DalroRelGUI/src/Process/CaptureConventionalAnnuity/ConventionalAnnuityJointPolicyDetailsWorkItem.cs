@@ -5,7 +5,6 @@ using DalroRel.Model.LookupData;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Business.Service;
 using DalroRel.GUI.Process.CaptureProcess;
-using DalroRel.Business.Error;
 
 namespace DalroRel.GUI.Process.CaptureConventionalAnnuity
 {

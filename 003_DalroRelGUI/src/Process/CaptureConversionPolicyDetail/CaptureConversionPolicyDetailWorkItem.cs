@@ -1,15 +1,11 @@
-using DalroRel.GUI;
 using DalroRel.GUI.Attributes;
 using DalroRel.Util.Message;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.Interfaces;
-using DalroRel.Interfaces.Screen.Contract;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Reports.Mapper;
-using DalroRel.Resources;
 
 namespace DalroRel.GUI.Process.CaptureConversionPolicyDetail
 {

@@ -1,7 +1,6 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Resource;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Util;
 
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -9,11 +8,8 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 
 using DalroRel.Business.Service;
-using DalroRel.Business.Rule.Result.Validation;
-using DalroRel.Business.Rule.MetRuleEngine;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.Util;
-using DalroRel.Util.Parsing;
 
 namespace DalroRel.GUI.Process.CaptureFLIP
 {

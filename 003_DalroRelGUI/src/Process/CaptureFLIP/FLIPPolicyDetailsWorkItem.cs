@@ -1,6 +1,5 @@
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Rule;
 using DalroRel.Business.Service;
 using DalroRel.Util.Message;
 using DalroRel.Interfaces.Screen;

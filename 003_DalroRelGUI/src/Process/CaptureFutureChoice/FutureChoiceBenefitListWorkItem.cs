@@ -3,13 +3,10 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
     using System;
     using System.Collections.Generic;
     using DalroRel.GUI.Attributes;
-    using DalroRel.GUI.Interfaces;
     using DalroRel.GUI.Process.BenefitMaintenance;
     using DalroRel.GUI.Process.CaptureProcess;
-    using DalroRel.GUI.Process.ConfirmQuote;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Process.UserMessage;
-    using DalroRel.GUI.Screens;
     using DalroRel.Business.Service;
     using DalroRel.Interfaces.Screen;
     using DalroRel.Model;
@@ -18,7 +15,6 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
     using DalroRel.Util;
     using DalroRel.Util.Containers;
     using DalroRel.Util.Message;
-    using DalroRel.Util.Observer;
 
     using PayoutPatternMaintenanceProcess = DalroRel.GUI.Process.PayoutPatternMaintenance.PayoutPatternMaintenanceProcess;
 

@@ -5,11 +5,9 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
     using DalroRel.GUI.Attributes;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.Model;
-    using DalroRel.Util.Observer;
 
     using DalroRel.Business.Service;
     using DalroRel.GUI.Process.CaptureProcess;
-    using DalroRel.GUI.Screens;
     using DalroRel.Interfaces.Screen;
     using DalroRel.IO;
     using DalroRel.Model.Errors;

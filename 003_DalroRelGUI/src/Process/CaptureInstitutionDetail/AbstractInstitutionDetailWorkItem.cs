@@ -4,13 +4,10 @@ using System.Windows.Forms;
 
 using DalroRel.Util;
 using DalroRel.Model;
-using DalroRel.Model.Lob;
 using DalroRel.Model.LookupData;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model.Errors;
-using DalroRel.Resources.Messages;
 using DalroRel.GUI.Process.ManageQuotes;
-using DalroRel.Interfaces.Screen.Base;
 
 namespace DalroRel.GUI.Process.CaptureInstitutionDetail {
     /// <summary>

@@ -1,7 +1,6 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Resource;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Util;
 
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -9,12 +8,7 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 
 using DalroRel.Business.Service;
-using DalroRel.Business.Success.Validation;
-using DalroRel.Business.Rule.Validation;
-using DalroRel.Business.Rule.Result.Validation;
-using DalroRel.Business.Rule.MetRuleEngine;
 using DalroRel.Util;
-using DalroRel.Util.Parsing;
 
 
 namespace DalroRel.GUI.Process.CaptureInstitutionDetail

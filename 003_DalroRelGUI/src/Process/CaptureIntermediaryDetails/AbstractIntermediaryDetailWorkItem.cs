@@ -10,7 +10,6 @@ using DalroRel.Util;
 using DalroRel.Model.LookupData;
 using DalroRel.Model.Errors;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Interfaces.Screen.Base;
 
 namespace DalroRel.GUI.Process.CaptureIntermediaryDetails {
     /// <summary>

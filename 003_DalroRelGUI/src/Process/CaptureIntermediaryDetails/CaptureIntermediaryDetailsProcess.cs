@@ -7,7 +7,6 @@ using DalroRel.Util;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Screen.Base;
 using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Attributes;
 using System.Text;

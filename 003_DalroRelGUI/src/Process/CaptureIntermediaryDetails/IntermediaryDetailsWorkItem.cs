@@ -3,7 +3,6 @@ using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Util;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Interfaces.Screen.Base;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.GUI.Attributes;

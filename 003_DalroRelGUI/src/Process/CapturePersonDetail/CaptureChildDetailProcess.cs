@@ -7,14 +7,11 @@ using DalroRel.Util.Message;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Controller;
 using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.CapturePrepareQuote;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.GUI.Controller.Command;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail
 {

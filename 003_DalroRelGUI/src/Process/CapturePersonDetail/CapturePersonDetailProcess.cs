@@ -5,13 +5,8 @@ using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Process.Util;
-using DalroRel.Model.DataItems;
-using DalroRel.Resources;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.GUI.Util.Screen;
 using DalroRel.Util.Message;
-using DalroRel.Util.Logging;
 using DalroRel.GUI.Process.Interfaces;
 
 

@@ -1,10 +1,7 @@
 using log4net;
 using DalroRel.Util;
-using DalroRel.Util.History;
 using DalroRel.Util.Message;
-using DalroRel.Resources;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Node;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Container;

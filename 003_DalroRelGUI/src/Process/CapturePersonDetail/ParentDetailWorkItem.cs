@@ -7,7 +7,6 @@ using DalroRel.Business.Service;
 using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.Model.Errors;
 using DalroRel.Util.Containers;
-using DalroRel.Util.Logging;
 using DalroRel.Interfaces.Screen;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail

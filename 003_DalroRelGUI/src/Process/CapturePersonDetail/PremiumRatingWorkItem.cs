@@ -7,7 +7,6 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
     using DalroRel.Model.LookupData;
     using DalroRel.Util;
     using DalroRel.Util.Message;
-    using DalroRel.Util.Observer;
     
     /// <summary>
     /// Work item for a person's premium rating screen; lookup errors are added to ErrorList instead

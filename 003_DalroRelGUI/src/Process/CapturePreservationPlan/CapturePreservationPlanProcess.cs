@@ -5,15 +5,12 @@ using System.Windows.Forms;
 using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Model;
-using DalroRel.GUI.Controller;
 using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.CapturePrepareQuote;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.GUI.Controller.Command;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 
 namespace DalroRel.GUI.Process.CapturePreservationPlan

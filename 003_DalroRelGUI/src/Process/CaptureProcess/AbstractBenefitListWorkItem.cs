@@ -3,13 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using DalroRel.GUI.Form.Screen;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.PluginBase;
-using DalroRel.Util.Logging;
-using DalroRel.Resources;
 using DalroRel.Util.Message;
-using DalroRel.Util.Breadcrumb;
 using DalroRel.Util.Containers;
 using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Attributes;
@@ -18,7 +13,6 @@ using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.Util.FrameworkExtentions;
 
 namespace DalroRel.GUI.Process.CaptureProcess
 {

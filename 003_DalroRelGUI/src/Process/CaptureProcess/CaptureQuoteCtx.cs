@@ -1,6 +1,4 @@
 using DalroRel.Model;
-using DalroRel.Util.Logging;
-using DalroRel.Util.Breadcrumb;
 
 namespace DalroRel.GUI.Process.CaptureProcess
 {

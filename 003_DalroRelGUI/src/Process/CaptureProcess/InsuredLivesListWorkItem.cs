@@ -3,32 +3,21 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using DalroRel.GUI.PluginBase;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.Resources;
 using DalroRel.GUI.Attributes;
 
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Util.Message;
-using DalroRel.Util.Breadcrumb;
-using DalroRel.Util.Logging;
 using DalroRel.Util.Containers;
 using DalroRel.Model.LookupData;
 using DalroRel.GUI.Process.ClientMaintenance;
 using DalroRel.GUI.Process.PortfolioDownload;
 using DalroRel.GUI.Process.UserMessage;
 
-using DalroRel.Business;
 
-using DalroRel.Util.Factory;
-using DalroRel.Business.Rules.Client;
-using DalroRel.Interfaces.Modules;
-using DalroRel.Resources.Factory;
-using DalroRel.GUI.Form.Screen.Quote;
 using DalroRel.Util;
-using DalroRel.Util.CustomAttributes;
 using System.Linq;
 namespace DalroRel.GUI.Process.CaptureProcess
 {

@@ -1,14 +1,10 @@
 using DalroRel.Util;
 using DalroRel.Model;
-using DalroRel.GUI.Controller;
 using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.CapturePrepareQuote;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.GUI.Controller.Command;
-using DalroRel.Interfaces;
 using DalroRel.Model.Container;
 
 namespace DalroRel.GUI.Process.CaptureProcess

@@ -1,12 +1,10 @@
 using System;
 
-using DalroRel.GUI.Controller.Command;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
-using DalroRel.Resources.Display;
 using DalroRel.Business.Service;
 using DalroRel.Model.Container;
 using DalroRel.Util.Message;

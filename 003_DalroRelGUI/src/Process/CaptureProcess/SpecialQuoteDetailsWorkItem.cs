@@ -1,15 +1,11 @@
 using System.Windows.Forms;
 
-using DalroRel.Util.Logging;
-using DalroRel.GUI.PluginBase;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.Resources;
 using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Util.Message;
-using DalroRel.Util.Breadcrumb;
 
 namespace DalroRel.GUI.Process.CaptureProcess
 {

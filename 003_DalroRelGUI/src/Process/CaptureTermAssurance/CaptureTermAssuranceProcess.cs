@@ -3,19 +3,16 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Text;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Event.Args;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Constants;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Process.CapturePrimaryDetailsProcess.PolicyDetails.TermAssurance;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 
 namespace DalroRel.GUI.Process.CaptureTermAssurance

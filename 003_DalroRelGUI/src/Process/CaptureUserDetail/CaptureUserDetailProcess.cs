@@ -5,7 +5,6 @@ using DalroRel.Util.Message;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Screen.Base;
 using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Attributes;
 

@@ -2,7 +2,6 @@ using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Model;
 using DalroRel.Util;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Interfaces.Screen.Base;
 using DalroRel.GUI.Attributes;
 using System;
 using DalroRel.GUI.Process.IntermediaryMaintenance;

@@ -2,12 +2,10 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Model;
-using DalroRel.Model.Lob;
 using DalroRel.Model.LookupData;
 using DalroRel.Util;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model.Errors;
-using DalroRel.Interfaces.Screen.Base;
 using DalroRel.GUI.Attributes;
 using System.Windows.Forms;
 

@@ -6,7 +6,6 @@ using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Util;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Interfaces.Screen.Base;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Attributes;
 

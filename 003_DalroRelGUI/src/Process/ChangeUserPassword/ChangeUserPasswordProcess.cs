@@ -6,7 +6,6 @@ using DalroRel.GUI.Process.UserMessage;
 
 using DalroRel.Model.Errors;
 using DalroRel.Util.Message;
-using DalroRel.Util.ExceptionManagement;
 using DalroRel.Model;
 
 namespace DalroRel.GUI.Process.ChangeUserPassword

@@ -5,12 +5,10 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
     using DalroRel.Business.Service;
     using DalroRel.GUI.Attributes;
     using DalroRel.GUI.Process.Interfaces;
-    using DalroRel.Interfaces.Business.Service;
     using DalroRel.Interfaces.Screen;
     using DalroRel.Model;
     using DalroRel.Model.Errors;
     using DalroRel.Util.Containers;
-    using DalroRel.Util.Util;
 
     /// <summary>
     /// Screen item for one benefit detail. Every handler reloads the working copy, applies screen

@@ -5,17 +5,13 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
     using System.Text;
     using DalroRel.Business.Service;
     using DalroRel.GUI.Attributes;
-    using DalroRel.GUI.Process.Exceptions;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Process.UserMessage;
-    using DalroRel.Interfaces.Business.Service;
     using DalroRel.Interfaces.Screen;
     using DalroRel.Model;
     using DalroRel.Model.Container;
     using DalroRel.Model.Errors;
-    using DalroRel.Model.Process;
     using DalroRel.Util.Message;
-    using DalroRel.Util.Util;
 
     /// <summary>
     /// Process for adding or editing one benefit detail on a quote. It works on a copy of the quote

@@ -5,7 +5,6 @@ namespace DalroRel.GUI.Process.FindExistingQuote
     using System.Text;
 
     using DalroRel.GUI.App;
-    using DalroRel.GUI.Interfaces.View;
     using DalroRel.GUI.Process;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Attributes;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DalroRel.Util;
 using DalroRel.Business.Service;
 
-using DalroRel.Interfaces;
 using DalroRel.Interfaces.Screen;
 
 using DalroRel.Model;
@@ -16,7 +15,6 @@ using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.Errors;
 
 using DalroRel.Util.Message;
-using DalroRel.GUI.Panels;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 

@@ -6,8 +6,6 @@ using DalroRel.GUI.Process.CaptureFutureChoice;
 using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.GUI.Screen;
-using DalroRel.GUI.Screen.ScreenObject;
 
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -16,7 +14,6 @@ using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Business.Service;
 
-using DalroRel.Util.Exception;
 using DalroRel.Util.Message;
 using DalroRel.GUI.Process.Printing;
 

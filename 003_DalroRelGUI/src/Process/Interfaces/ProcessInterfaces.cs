@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DalroRel.GUI.App;
-using DalroRel.GUI.Process.Interfaces.Defs;
 using DalroRel.GUI.Process.Interfaces.ViewDef;
 using DalroRel.Interfaces.Process;
 using DalroRel.Model;

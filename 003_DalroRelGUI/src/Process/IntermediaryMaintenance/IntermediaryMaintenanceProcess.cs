@@ -5,7 +5,6 @@ namespace DalroRel.GUI.Process.IntermediaryMaintenance
 
     using DalroRel.Business.Service;
     using DalroRel.GUI.App;
-    using DalroRel.GUI.Interfaces.View;
     using DalroRel.GUI.Process;
     using DalroRel.GUI.Process.CaptureIntermediaryDetails;
     using DalroRel.GUI.Process.Interfaces;
@@ -13,7 +12,6 @@ namespace DalroRel.GUI.Process.IntermediaryMaintenance
     using DalroRel.GUI.Process.Interfaces.ViewDef;
     using DalroRel.GUI.Process.UserMessage;
     using DalroRel.Model;
-    using DalroRel.Model.BusinessRule;
     using DalroRel.Model.Errors;
     using DalroRel.Model.SearchCriteria;
     using DalroRel.Util.Message;

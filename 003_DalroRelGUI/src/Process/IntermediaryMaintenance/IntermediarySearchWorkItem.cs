@@ -4,17 +4,12 @@ namespace DalroRel.GUI.Process.IntermediaryMaintenance
     using System.Collections.Generic;
 
     using DalroRel.Business.Service;
-	using DalroRel.GUI.Interfaces.View;
 	using DalroRel.GUI.Attributes;
-	using DalroRel.GUI.Resources;
 	using DalroRel.GUI.Process.Interfaces;
 	using DalroRel.GUI.Process.Interfaces.ViewDef;
 	using DalroRel.GUI.Process.UserMessage;
-	using DalroRel.GUI.Validate;
-	using DalroRel.Interfaces;
 	using DalroRel.Interfaces.Screen;
 	using DalroRel.Model;
-	using DalroRel.Model.BusinessRule;
 	using DalroRel.Model.Errors;
 	using DalroRel.Model.SearchCriteria;
 	using DalroRel.Util.Message;

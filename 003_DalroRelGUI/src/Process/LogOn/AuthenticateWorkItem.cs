@@ -4,12 +4,6 @@ using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.App;
-using DalroRel.Resources;
-using DalroRel.IO.Persistance.Service.Mapper;
-using DalroRel.IO.Persistance.PersistentObject;
-using DalroRel.Interfaces.Entity;
-using DalroRel.Interfaces.Context;
-using DalroRel.IO.Persistance.Util;
 
 namespace DalroRel.GUI.Process.LogOn
 {

@@ -6,8 +6,6 @@ using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
 
 using DalroRel.Model;
-using DalroRel.GUI.Process.Reporting;
-using DalroRel.GUI.Process.ProcessContainer;
 
 
 namespace DalroRel.GUI.Process.ManageQuotes

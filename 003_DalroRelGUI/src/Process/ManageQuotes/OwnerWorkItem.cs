@@ -4,19 +4,16 @@ using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.ClientMaintenance;
 
-using DalroRel.Interfaces.View.ClientPerson;
 
 using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.GUI.Process.CaptureInstitutionDetail;
 
-using DalroRel.GUI.Process.ConnectClient;
 
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Process.PortfolioDownload;
-using DalroRel.GUI.Process.CapturePolicy;
 
 
 namespace DalroRel.GUI.Process.ManageQuotes

@@ -8,7 +8,6 @@ using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
-using DalroRel.Model.PremiumCalculation;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Util;

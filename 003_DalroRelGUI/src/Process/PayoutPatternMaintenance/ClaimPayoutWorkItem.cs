@@ -8,10 +8,8 @@ using System.Web;
 
 using DalroRel.GUI.Process.Interfaces;
 
-using DalroRel.Interfaces;
 using DalroRel.Interfaces.Screen;
 
-using DalroRel.GUI.Panels;
 using DalroRel.Model;
 
 using DalroRel.Util;
@@ -20,16 +18,11 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.Container;
 
 using DalroRel.Util.Message;
-using DalroRel.Util.Container;
 using DalroRel.Util.Containers;
-using DalroRel.Util.Globalization;
 using DalroRel.GUI.Attributes;
 
-using DalroRel.Resources;
-using DalroRel.Reports.Model.Container;
 
 using DalroRel.Business.Service;
-using DalroRel.Business.Processor;
 using System.Windows.Forms;
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
-using DalroRel.GUI.Controller;
 using DalroRel.Model.Container;
 using DalroRel.Util;
 using DalroRel.Business.Service;
@@ -12,7 +11,6 @@ using DalroRel.Model.Errors;
 using DalroRel.GUI.Process.Printing;
 using DalroRel.Reports.Model;
 using DalroRel.Util.Containers;
-using DalroRel.GUI.Process.Document;
 
 namespace DalroRel.GUI.Process.PrintLetters
 {

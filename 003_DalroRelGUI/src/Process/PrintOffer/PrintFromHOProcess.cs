@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using DalroRel.Util;
-using DalroRel.Util.Container;
 
 using DalroRel.Business.Service;
 
-using DalroRel.Interfaces;
 using DalroRel.Interfaces.Screen;
 
 using DalroRel.Model;
@@ -19,7 +17,6 @@ using DalroRel.Model.External;
 using DalroRel.Model.SearchCriteria;
 
 using DalroRel.GUI.App;
-using DalroRel.GUI.Panels;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 

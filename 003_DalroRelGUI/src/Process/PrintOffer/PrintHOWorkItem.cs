@@ -4,16 +4,13 @@ using DalroRel.Util;
 
 using DalroRel.Business.Service;
 
-using DalroRel.Interfaces;
 using DalroRel.Interfaces.Screen;
 
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
-using DalroRel.Reports.Model.Container;
 
 using DalroRel.GUI.App;
-using DalroRel.GUI.Panels;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 

@@ -2,23 +2,14 @@ using System;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
-using DalroRel.GUI.Controller;
 using DalroRel.Model.Container;
 using DalroRel.Util;
 using DalroRel.Business.Service;
-using DalroRel.Business.ClientServices;
-using DalroRel.Model.Reports;
-using DalroRel.GUI.Application;
-using DalroRel.Resources;
 using DalroRel.Model;
-using DalroRel.Model.Exceptions;
 using DalroRel.GUI.Process.PrintLetters;
 using DalroRel.Reports.Model;
-using DalroRel.Model.Audit;
 using DalroRel.Model.Errors;
 using DalroRel.Reports.Mapper;
-using DalroRel.Reports.Mapper.Audit;
-using DalroRel.Util.Exceptions;
 
 namespace DalroRel.GUI.Process.Printing
 {

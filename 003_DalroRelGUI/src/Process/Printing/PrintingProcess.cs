@@ -2,7 +2,6 @@ using System;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 using DalroRel.Model;
-using DalroRel.Model.Timeless.Product;
 using DalroRel.Model.View;
 using DalroRel.Model.SearchCriteria;
 

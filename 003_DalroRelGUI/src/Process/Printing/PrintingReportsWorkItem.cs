@@ -5,7 +5,6 @@ using DalroRel.GUI.Attributes;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Quote;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Util;

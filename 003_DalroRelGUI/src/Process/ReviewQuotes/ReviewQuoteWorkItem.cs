@@ -2,7 +2,6 @@
 
 using DalroRel.Business.Service;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Controller;
 using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.ManageQuotes;

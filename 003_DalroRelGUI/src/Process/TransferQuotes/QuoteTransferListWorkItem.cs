@@ -12,7 +12,6 @@ using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
-using DalroRel.Resources;
 
 namespace DalroRel.GUI.Process.TransferQuotes 
 {

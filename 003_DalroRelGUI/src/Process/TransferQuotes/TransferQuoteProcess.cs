@@ -14,8 +14,6 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.External;
 using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Common;
-using DalroRel.Resources;
 using DalroRel.Model.Container;
 namespace DalroRel.GUI.Process.TransferQuotes
 {

@@ -1,7 +1,6 @@
 using DalroRel.Util;
 using DalroRel.GUI.Attributes ;
 using DalroRel.GUI.Process.Interfaces ;
-using DalroRel.Resources ;
 
 namespace DalroRel.GUI.Process.UserMessage
 {
