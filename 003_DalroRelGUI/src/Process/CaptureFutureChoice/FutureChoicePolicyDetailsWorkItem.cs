@@ -6,6 +6,7 @@ using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
+using DalroRel.Model.LookupData;
 using DalroRel.Util.Message;
 namespace DalroRel.GUI.Process.CaptureFutureChoice
 {

@@ -16,7 +16,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
     /// Process that captures a person across the personal, contact, premium rating and existing
     /// insurance screens; when opened from a quote it adds an insured life screen.
     /// </summary>
-    [ProcessInd(text: "Capture Person Details", group: "Tasks", subgroup: "Details")]
+    [ProcessInd(processName: "Capture Person Details", actionGroupName: "Tasks", workItemGroupName: "Details")]
     public class CapturePersonDetailProcess : AbstractProcess
     {
         #region Constants
@@ -98,7 +98,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         /// Validates every screen, and the insured life when opened from a quote; warnings ask the
         /// user to confirm, errors block the save.
         /// </summary>
-        [ActionItem(id: ACTION_SAVE, text: "Save", hint: "Save the entered details.", keyState: 13)]
+        [ActionItem(actionId: ACTION_SAVE, text: "Save", hintOrCode: "Save the entered details.", defaultImage: 13)]
         private void SavePerson(String actionId)
         {
             // The active screen's input is pulled into the model first; without this, edits made
@@ -230,7 +230,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         /// <summary>
         /// Asks for confirmation before cancelling, since unsaved data is lost.
         /// </summary>
-        [ActionItem(id: ACTION_CANCEL, text: "Cancel", hint: "Cancel the capture process and close the screen.", keyState: 1)]
+        [ActionItem(actionId: ACTION_CANCEL, text: "Cancel", hintOrCode: "Cancel the capture process and close the screen.", defaultImage: 1)]
         private void GoBack(String actionId)
         {
             UserMessageProcess processConfirm = new UserMessageProcess(Controller);
@@ -254,11 +254,11 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 
         #region WorkItem Selection
 
-        [WorkItemSelection(id: PersonalDetailWorkItem.ID, text: PersonalDetailWorkItem.TEXT, description: "", imageIndex: 7)]
-        [WorkItemSelection(id: ContactDetailWorkItem.ID, text: ContactDetailWorkItem.TEXT, description: "", imageIndex: 8)]
-        [WorkItemSelection(id: "PremiumRating", text: "Premium rating", description: "", imageIndex: 9)]
-        [WorkItemSelection(id: ExistingInsuranceWorkItem.ID, text: ExistingInsuranceWorkItem.TEXT, description: "", imageIndex: 9)]
-        [WorkItemSelection(id: PersonInsuredLifeWorkItem.ID, text: PersonInsuredLifeWorkItem.TEXT, description: "", imageIndex: 9)]
+        [WorkItemSelection(workItemId: PersonalDetailWorkItem.ID, text: PersonalDetailWorkItem.TEXT, hintOrCode: "", defaultImage: 7)]
+        [WorkItemSelection(workItemId: ContactDetailWorkItem.ID, text: ContactDetailWorkItem.TEXT, hintOrCode: "", defaultImage: 8)]
+        [WorkItemSelection(workItemId: "PremiumRating", text: "Premium rating", hintOrCode: "", defaultImage: 9)]
+        [WorkItemSelection(workItemId: ExistingInsuranceWorkItem.ID, text: ExistingInsuranceWorkItem.TEXT, hintOrCode: "", defaultImage: 9)]
+        [WorkItemSelection(workItemId: PersonInsuredLifeWorkItem.ID, text: PersonInsuredLifeWorkItem.TEXT, hintOrCode: "", defaultImage: 9)]
         private void WorkItemSelection(String detailId)
         {
         }
