@@ -778,7 +778,7 @@ namespace DalroRel.GUI.Process
 
 			// The check runs only for agency installs and at most once per app instance, as the
 			// flag is kept on the shared app.
-			if (( guiApp.AppType       == DalroRel.GUI.App.ApplicationType.Agency ) &&
+			if (( guiApp.AppType       == DalroRel.GUI.App.DalroRelApp.ApplicationType.Win ) &&
 			    ( guiApp.IsPatchUpdateChecked == false ) )
 			{
 				SystemService sysSvc = new SystemService();

@@ -150,13 +150,13 @@ namespace DalroRel.GUI.Process.CaptureConventionalAnnuity
 
             switch (annuityOption)
             {
-                case Indicator.Flag.ANNUITY_OPTION_JOINT:
+                case Constants.ANNUITY_OPTION_JOINT_LIFE:
                     m_policyDetailsItem = new ConventionalAnnuityJointPolicyDetailsWorkItem(this);
                     break;
-                case Indicator.Flag.ANNUITY_OPTION_CERTAIN:
+                case Constants.ANNUITY_OPTION_CERTAIN:
                     m_policyDetailsItem = new ConventionalAnnuityCertainPolicyDetailsWorkItem(this);
                     break;
-                case Indicator.Flag.ANNUITY_OPTION_SINGLE:
+                case Constants.ANNUITY_OPTION_SINGLE_LIFE:
                     m_policyDetailsItem = new ConventionalAnnuitySinglePolicyDetailsWorkItem(this);
                     break;
                 // An unrecognised option leaves no policy details item registered under this ID.

@@ -7,6 +7,7 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureAnnuityProcess;
 using System.Text;
 using DalroRel.GUI.Attributes;
+using ActionState = DalroRel.GUI.Process.Interfaces.ItemStateInfo<DalroRel.GUI.Process.Interfaces.ViewDef.IItemDef>;
 
 namespace DalroRel.GUI.Process.CaptureVariableAnnuity
 {

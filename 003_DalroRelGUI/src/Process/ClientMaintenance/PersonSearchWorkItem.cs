@@ -10,6 +10,7 @@ using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Attributes;
+using ActionState = DalroRel.GUI.Process.Interfaces.ItemStateInfo<DalroRel.GUI.Process.Interfaces.ViewDef.IItemDef>;
 
 namespace DalroRel.GUI.Process.ClientMaintenance
 {

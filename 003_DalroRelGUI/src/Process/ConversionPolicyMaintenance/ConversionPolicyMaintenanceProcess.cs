@@ -134,7 +134,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 										// reply starts a password change carrying the full list.
 										// The loop still goes on with the remaining policies.
 										if( serviceErrors.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword  
-												&& ( Controller.App.AppType == AppType.DESKTOP )){
+												&& ( Controller.App.AppType == DalroRelApp.ApplicationType.Win )){
 												errors.Add("/WebServices/WSPasswordAutoChangePossible");
 												var process = new ChangeUserPasswordProcess( Controller );
 												process.SetExternalErrorList( ErrorList );

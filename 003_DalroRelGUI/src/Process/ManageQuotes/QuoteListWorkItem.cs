@@ -665,7 +665,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
             // Uses non-short-circuit &, so every operand is evaluated, though the result is the
             // same as with &&.
             if (errors.HasErrorCode("/WebServices/WSUnauthorizedException") &
-                allowChgPassword & Process.Controller.App.AppType == AppType.Windows)
+                allowChgPassword & Process.Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 //Request user to change Password - This is a non blocking prompt, screen errr attached with resubmit
                 ErrorList.Add("/WebServices/WSPasswordAutoChangePossible");
@@ -785,7 +785,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
         {
             Quote quote = null;
 
-            if (Process.Controller.App.AppType == AppType.Windows)
+            if (Process.Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 if (quoteView != null)
                 {

@@ -160,7 +160,7 @@ namespace DalroRel.GUI.Process.NewQuotes
 
                 // Package classes "A", "F" and "O" set an app-wide IS_ANNUITY_QUOTE flag for the
                 // DalroRel app type only; other app types leave the flag as it was.
-                if (Process.Controller.App.AppType == DalroRelAppType.DalroRel)
+                if (Process.Controller.App.AppType == App.DalroRelApp.ApplicationType.Win)
                 {
                     if (newQuote.PackageClass == "A"
                         || newQuote.PackageClass == "F"
@@ -253,7 +253,7 @@ namespace DalroRel.GUI.Process.NewQuotes
             CurrentScreen.UpdateData(newQuote);
 
             QuoteService service = new QuoteService();
-            if (Process.Controller.App.AppType == DalroRelAppType.DalroRel)
+            if (Process.Controller.App.AppType == App.DalroRelApp.ApplicationType.Win)
             {
                 if (newQuote.PackageClass == "A"
                     || newQuote.PackageClass == "F"

@@ -216,7 +216,7 @@ namespace DalroRel.GUI.Process.PortfolioDownload
 
             // For STAFF an unauthorized result returns at once. Otherwise the same message is
             // added and the error check below skips the results anyway.
-            if (errorList.HasErrorCode("/WebServices/WSUnauthorizedException") && Process.Controller.App.AppType == AppTypeEnum.STAFF)
+            if (errorList.HasErrorCode("/WebServices/WSUnauthorizedException") && Process.Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 ErrorList.Add("/WebServices/WSPasswordManualChangeRequired");
                 return;

@@ -444,7 +444,7 @@ namespace DalroRel.GUI.Process.PortfolioDownload
                 // Only the first attempt (allowChgPassword true) of the DalroRel app type gets an
                 // automatic password change. The retry from ChangePasswordReturned passes false,
                 // so a second unauthorised reply cannot loop.
-                if(resultTemp.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType == DalroRelAppType.DalroRel)
+                if(resultTemp.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType == DalroRelApp.ApplicationType.Win)
                 {
                     // Add password auto change error for the process to trigger password change
                     resultList.Add("/WebServices/WSPasswordAutoChangePossible");
@@ -508,7 +508,7 @@ namespace DalroRel.GUI.Process.PortfolioDownload
                 DalroRelResultList result = service.GetPortfolioDownload(input, out persinsInst);
 
 
-                if (result.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType == DalroRelAppType.DalroRel)
+                if (result.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType == DalroRelApp.ApplicationType.Win)
                 {
                     // Add password auto change error for the process to trigger password change
                     resultList.Add("/WebServices/WSPasswordAutoChangePossible");

@@ -183,7 +183,7 @@ namespace DalroRel.GUI.Process.PrintOffer
 
             // External users whose password is rejected are sent to change it. The download is
             // retried from ChangePasswordReturned with the same number and type.
-            if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && Controller.App.AppType == ApplicationType.EXTERNAL)
+            if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 myResults.Add("/WebServices/WSPasswordAutoChangePossible");
 

@@ -151,7 +151,7 @@ namespace DalroRel.GUI.Process.Printing
             }
 
             // determine if this is going to be an annuity quote, is packageclass 'A'.
-            if (Process.Controller.App.AppType == AppTypeEnum.STAFF)
+            if (Process.Controller.App.AppType == App.DalroRelApp.ApplicationType.Win)
             {
                 if ((currentQuote.PackageClass == "A" || currentQuote.PackageClass == "F" ||
                     currentQuote.PackageClass == "O"))

@@ -100,7 +100,7 @@ namespace DalroRel.GUI.Process.TransferQuotes
 			DalroRelResultList resultList = svc.PerformTransfer(porfolioList, input);
 			// Only a ProdMandatory app with a refused login offers an automatic password change,
 			// at most once per transfer, because the retry passes false.
-			if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType==App.AppType.ProdMandatory)
+			if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType==DalroRelApp.ApplicationType.Win)
 			{
 				ErrorList.Add("/WebServices/WSPasswordAutoChangePossible", new System.Object[0]);
 				ChangeUserPasswordProcess process = new ChangeUserPasswordProcess(Controller);
