@@ -128,6 +128,41 @@ namespace DalroRel.GUI.Process.FutureChoiceMaintenance
             EnterProcess(addQuoteProcess);
         }
 
+        /// <summary>
+        /// Copies the chosen quote for the owner into a new temporary quote, links the copy to
+        /// the current portfolio as AddComponent does a new one, and opens its capture.
+        /// </summary>
+        private DalroRelResultList CreateNewQuoteFromExisting(PortfolioQuoteKey chosenQuote, Intermediary intermediary, Client client)
+        {
+            QuoteService quoteSvs = new QuoteService();
+
+            QuoteKey newQuoteKey;
+            DalroRelResultList resultList = quoteSvs.CreateNewQuoteFromExisting(chosenQuote, client, out newQuoteKey);
+            if (resultList.ErrorLevel == Util.Message.Severity.Error)
+            {
+                return resultList;
+            }
+
+            Quote tempQuote;
+            resultList.AddAll(quoteSvs.GetTemporaryQuote(newQuoteKey, out tempQuote));
+            if (resultList.ErrorLevel == Util.Message.Severity.Error)
+            {
+                return resultList;
+            }
+
+            tempQuote.QuotePortfolio.PortfolioNb.Val = CurrentProcess.PortfolioReferenceNumber;
+            resultList.AddAll(quoteSvs.StoreTemporaryQuote(tempQuote, newQuoteKey));
+            if (resultList.ErrorLevel == Util.Message.Severity.Error)
+            {
+                return resultList;
+            }
+
+            CaptureFutureChoiceProcess copyQuoteProcess = new CaptureFutureChoiceProcess(this.Process.Controller);
+            copyQuoteProcess.CurrentQuoteKey = newQuoteKey;
+            EnterProcess(copyQuoteProcess);
+            return resultList;
+        }
+
         [ActionItem("NewFromExisting", "New from selected", "50068", 6)]
         private void NewFromExisting(string detailId)
         {
