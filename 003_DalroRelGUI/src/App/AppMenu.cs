@@ -14,6 +14,7 @@ using DalroRel.GUI.Process.CaptureUserDetail;
 using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.GUI.Process.About;
 using DalroRel.GUI.Process.PortfolioDownload;
+using DalroRel.GUI.Process.ApplicationForms;
 
 namespace DalroRel.GUI.App
 {
@@ -42,6 +43,7 @@ namespace DalroRel.GUI.App
 			AddMenuItem("AnnuityInterestCodes", AnnuityInterestCodesAction);
 			AddMenuItem("UserMaintenance", UserMaintenanceAction);
 			AddMenuItem("ChangeUserPassword", ChangeUserPasswordAction);
+			AddMenuItem("ApplicationForms", ApplicationFormsAction);
 			AddMenuItem("About", AboutAction);
 		}
 
@@ -236,6 +238,11 @@ namespace DalroRel.GUI.App
 		private void ChangeUserPasswordAction()
 		{
 			ActivateProcess(new ChangeUserPasswordProcess(m_app.ProcController));
+		}
+
+		private void ApplicationFormsAction()
+		{
+			ActivateProcess(new ApplicationFormsProcess(m_app.ProcController, true));
 		}
 
 		private void AboutAction()

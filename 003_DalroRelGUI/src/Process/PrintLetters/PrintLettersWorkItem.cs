@@ -97,8 +97,8 @@ namespace DalroRel.GUI.Process.PrintLetters
             // Sends the quote key and the letter type chosen on the screen to the printing
             // process.
             previewLetter.CurrentQuoteKey = CurrentQuoteKey;
-            // The letter type is set on the printing process here. PrintingProcess.EnterInternal
-            // has no case for Letters, so no work item is activated from it.
+            // The letter type is set on the printing process here; PrintingProcess.EnterInternal
+            // hands it to its letters work item.
             previewLetter.PrintDocument = PrintingDocumentType.Letters;
             previewLetter.DocumentType = CurrentScreen.GetLetterType();
             EnterProcess(previewLetter);

@@ -21,10 +21,12 @@ namespace DalroRel.GUI.Process.Printing
         public PrintingProcess(IProcessController controller)
             : base(controller)
         {
-            // Only the reports work item is registered. Other document types leave no active item.
+            // One work item per document type; EnterInternal activates the one PrintDocument names.
             m_printingReportsWorkItem = new PrintingReportsWorkItem(this);
+            m_printingLettersWorkItem = new PrintingLettersWorkItem(this);
             
             AddWorkItem(m_printingReportsWorkItem);
+            AddWorkItem(m_printingLettersWorkItem);
         }
 
         #endregion Constructor and Model
@@ -56,6 +58,8 @@ namespace DalroRel.GUI.Process.Printing
         /// </summary>
         private PrintingReportsWorkItem m_printingReportsWorkItem;
 
+        private PrintingLettersWorkItem m_printingLettersWorkItem;
+
         /// <summary>
         /// selected quote view for print out
         /// </summary>
@@ -80,8 +84,7 @@ namespace DalroRel.GUI.Process.Printing
         /// </summary>
         protected override void EnterInternal()
         {
-            // Only Reports activates a work item here. Any other PrintDocument value, including
-            // the enum's default, leaves the process with no active item.
+            // Reports (the enum's default) or Letters activates its work item.
             switch (m_printingDocumentType)
             {
                 case PrintingDocumentType.Reports:
@@ -94,6 +97,12 @@ namespace DalroRel.GUI.Process.Printing
                     m_printingReportsWorkItem.ExHeadOffice = ExHeadOffice;
 
                     ActiveItem = m_printingReportsWorkItem;
+                    break;
+                case PrintingDocumentType.Letters:
+                    m_printingLettersWorkItem.CurrentQuoteKey = CurrentQuoteKey;
+                    m_printingLettersWorkItem.DocumentType = DocumentType;
+
+                    ActiveItem = m_printingLettersWorkItem;
                     break;
                 default:
                     break;
@@ -181,8 +190,7 @@ namespace DalroRel.GUI.Process.Printing
         /// </summary>
         public int DocumentType
         {
-            // The letter type is stored on the process. EnterInternal does not pass it to any work
-            // item.
+            // The letter type; EnterInternal passes it to the letters work item.
             get { return m_documentType; }
             set { m_documentType = value; }
         }
