@@ -13,6 +13,7 @@ namespace DalroRel.Util.INet
 		INTERNET_AUTODIAL_FORCE_UNATTENDED			= 2,
 		INTERNET_AUTODIAL_FAILIFSECURITYCHECK		= 4,
 		INTERNET_AUTODIAL_OVERRIDE_NET_PRESENT	    = 8,
+		None = INTERNET_DIAL_FLAG_NONE,
 	}
 
 	//
@@ -43,6 +44,7 @@ namespace DalroRel.Util.INet
 		INTERNET_DIAL_FORCE_PROMPT		        = 2,
 		INTERNET_DIAL_SHOW_OFFLINE		        = 4,
 		INTERNET_DIAL_UNATTENDED		        = 8,
+		Modal = INTERNET_DIAL_FLAG_NONE,	// the default: the dial dialog shows, modal to the parent window
 	}
 
 	/// <summary>
