@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using DalroRel.Util.Containers;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
@@ -12,12 +13,7 @@ using Product.Values;
 using Product.Forms;
 
 using MV = Product.Values;
-using MFOVR = DalroRel.Model.OfficeValueReferenceValues;
 using log4net;
-using DalroRel.Exceptions;
-using IBatisNet.Common;
-using IBatisNet.DataMapper;
-using IBatisNet.DataMapper.Scope;
 using DalroRel.Model.Map;
 
 namespace DalroRel.IO

@@ -3,9 +3,9 @@ using Product.Rules;
 using DalroRel.Model.Errors;
 using DalroRel.Model;
 using DalroRel.Model.Container;
-using DalroRel.Util.Log;
 using log4net;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using Rule = Product.Rules;
 
 namespace DalroRel.IO {

@@ -5,6 +5,7 @@ using System.Text;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Util;
+using Message = DalroRel.Util.Message;
 using Product.Rules;
 using DalroRel.Model.Errors;
 using DalroRel.Model.ProductRuleHelper;
@@ -721,7 +722,7 @@ namespace DalroRel.IO
             DateTime dateSwap = default(DateTime);
             // This is the reverse of MakeProdRuleDate. Numbers that do not parse as yyyyMMdd give
             // DateTime.MinValue instead of an exception.
-            if (!Formatter.TryParseDate(Formatter.Trim(date.ToString()), "yyyyMMdd", ref dateSwap))
+            if (!Formatter.TryParseDate(Formatter.Trim(date.ToString()), "yyyyMMdd", out dateSwap))
             {
                 return DateTime.MinValue;
             }
