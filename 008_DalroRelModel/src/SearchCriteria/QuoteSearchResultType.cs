@@ -9,6 +9,14 @@ namespace DalroRel.Model.SearchCriteria
         //a xml lookup and assumes that this xml lookup will hold typeid.
         Quotes=1,
         Policies=2,
-        PolicyAndIP
+        PolicyAndIP,
+        // the searches the program's processes open
+        ALL,
+        Full,
+        InSQL,
+        T_I,
+        RestrictedRetrieve,
+        RESULT_TYPE_PORTFOLIO,
+        BOTH_PROSPECT_AND_CONTRACT
     }
 }

@@ -151,7 +151,7 @@ namespace DalroRel.GUI.Process.CaptureAnnuityProcess
 
             // The service fills the lookup object through the ref parameter; lookup errors go to
             // the error list but the object is still returned.
-            results.AddAll(service.GetAnnuityPaymentDetailLookupData(currentQuote, ref currentData));
+            results.AddAll(service.GetAnnuityPaymentDetailLookupData(currentQuote, out currentData));
                        
             ErrorList.AddAll(results);
             return currentData;

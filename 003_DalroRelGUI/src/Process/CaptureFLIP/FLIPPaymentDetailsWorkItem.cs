@@ -10,6 +10,7 @@ using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.Util;
+using DalroRel.Util.Message;
 
 namespace DalroRel.GUI.Process.CaptureFLIP
 {
@@ -214,11 +215,11 @@ namespace DalroRel.GUI.Process.CaptureFLIP
             // package uses the default overload.
             if (tempQuote.PackageCode.Val != "7H")
             {
-                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, ref lookupdata);
+                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, out lookupdata);
             }
             else
             {
-                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, true, ref lookupdata);
+                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, true, out lookupdata);
             }
 
             ErrorList.AddAll(errors);

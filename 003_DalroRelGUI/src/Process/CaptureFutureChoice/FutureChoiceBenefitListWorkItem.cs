@@ -374,7 +374,7 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
 
             IList<Util.Containers.DataPair> patternList = null;
             LookupService lookupService = new LookupService();
-            mr.AddAll(lookupService.GetPayoutPatternTypeCodes(ref patternList));
+            mr.AddAll(lookupService.GetPayoutPatternTypeCodes(out patternList));
 
             foreach (var payoutPattern in benefit.ClaimPayoutPatternList)
             {

@@ -113,7 +113,7 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
                     // The quote is fetched only when an insured life exists, so currentQuote stays
                     // null on every other path and DoRealSave relies on FromQuote to guard its
                     // use.
-                    ErrorList.AddAll(InstitutionDetailWorkItem.ID, quoteService.GetTemporaryQuote(m_currentQuoteKey, ref currentQuote));
+                    ErrorList.AddAll(InstitutionDetailWorkItem.ID, quoteService.GetTemporaryQuote(m_currentQuoteKey, out currentQuote));
 
                     ErrorList.AddAll(InstitutionInsuredLifeWorkItem.ID, quoteService.ValidateLife(currentQuote, m_insuredLifeWorkItem.CurrentInsuredLife, false));
                 }
@@ -311,7 +311,7 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
             // Create new institution if not found
             if (m_currentInstitution == null)
             {
-                DalroRelResultList errors = entityService.CreateNewInstitution(m_currentIntermediary, ref newInstitution);
+                DalroRelResultList errors = entityService.CreateNewInstitution(m_currentIntermediary, out newInstitution);
                 m_currentInstitution = newInstitution;
                 ErrorList.AddAll(errors);
 

@@ -127,7 +127,7 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
             {
                 //Business Logic - child-parent rules
                 QuoteService quoteService = new QuoteService();
-                ErrorList.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, ref temporaryQuote));
+                ErrorList.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, out temporaryQuote));
                 
                 // This casts IsOwner to bool and takes the first character of ProductRelationCode,
                 // so a null IsOwner or an empty code throws here. Only non-owner lives whose code
@@ -160,12 +160,12 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
             LookupService entityService = new LookupService();
 
             QuoteService quoteService = new QuoteService();
-            if (!quoteService.GetTemporaryQuote(m_currentQuoteKey, ref temporaryQuote).HasError && temporaryQuote != null && temporaryQuote.PackageClass.HasValue)
+            if (!quoteService.GetTemporaryQuote(m_currentQuoteKey, out temporaryQuote).HasError && temporaryQuote != null && temporaryQuote.PackageClass.HasValue)
             {
                 packageClass = (string)temporaryQuote.PackageClass;
             }
 
-            DalroRelResultList results = entityService.GetInsuredLifeLookupData(packageClass, ref temp);
+            DalroRelResultList results = entityService.GetInsuredLifeLookupData(packageClass, out temp);
             ErrorList.AddAll(results);
             return temp;
         }

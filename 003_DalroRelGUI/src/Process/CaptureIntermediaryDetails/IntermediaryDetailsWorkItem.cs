@@ -44,7 +44,7 @@ namespace DalroRel.GUI.Process.CaptureIntermediaryDetails {
           EntityService entityService = new EntityService();
 
           if(m_intermediary == null) {
-            this.ErrorList.AddAll(entityService.CreateNewIntermediary(ref m_intermediary));
+            this.ErrorList.AddAll(entityService.CreateNewIntermediary(out m_intermediary));
             m_isNew = true;
           }  
           else if( !m_isNew && !m_validateOnEntry) {

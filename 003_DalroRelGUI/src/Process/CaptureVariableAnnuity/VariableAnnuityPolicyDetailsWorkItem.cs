@@ -96,7 +96,7 @@ namespace DalroRel.GUI.Process.CaptureVariableAnnuity {
 
         AnnuityVariablePolicyDetailLookupData lookupData = new AnnuityVariablePolicyDetailLookupData();
         LookupService lookup = new LookupService();
-        errorList.AddAll(lookup.GetAnnuityVariablePolicyDetailLookupData(quote, ref lookupData));
+        errorList.AddAll(lookup.GetAnnuityVariablePolicyDetailLookupData(quote, out lookupData));
 
         this.ErrorList.AddAll(errorList);
 

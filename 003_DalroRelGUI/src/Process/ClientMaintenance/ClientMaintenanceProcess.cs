@@ -101,7 +101,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 						if( ActiveItem is InstitutionSearchWorkItem ) {
@@ -112,7 +112,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Institution insitution = null;
-								ErrorList.AddAll( service.LoadFullInstitution( (int) selectedClient.AbsoluteKey, ref insitution ) );
+								ErrorList.AddAll( service.LoadFullInstitution( (int) selectedClient.AbsoluteKey, out insitution ) );
 								selectedClient = insitution;
 						}
 						if( selectedClient != null ) {
@@ -137,7 +137,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 
@@ -162,7 +162,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 
@@ -186,7 +186,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 

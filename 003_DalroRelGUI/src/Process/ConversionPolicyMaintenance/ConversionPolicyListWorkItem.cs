@@ -96,7 +96,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 								// The service fills convPolicies through the ref parameter; its
 								// errors go to the work item's list but do not stop the loop
 								// below.
-								ErrorList.AddAll( service.InitialiseConversionPolicyList( currQuote, policyNbrs,ref convPolicies ) );
+								ErrorList.AddAll( service.InitialiseConversionPolicyList( currQuote, policyNbrs,out convPolicies ) );
 								//Save results into cache
 								foreach( var convPolicy in convPolicies ) {
 										ConversionList.Add( new ConversionPolicyListView( convPolicy ) );

@@ -102,7 +102,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 						var errors = new  DalroRelResultList();
 
 						//first get the the current quote
-						ErrorList.AddAll( ConversionPolicyListWorkItem.ID, appSrv.GetTemporaryQuote( m_currentQuoteKey, ref currQuote ) );
+						ErrorList.AddAll( ConversionPolicyListWorkItem.ID, appSrv.GetTemporaryQuote( m_currentQuoteKey, out currQuote ) );
 						if( ErrorList.HasError ) {
 								return ;
 						}
@@ -129,7 +129,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 										// The client key is always sent as -1.
 										convRequest.ClientAbsKey.Val = -1;
 										
-										var serviceErrors = appSrv.GetConversionDetails( convRequest, ref convResponse, ref isminTransferAmt  );
+										var serviceErrors = appSrv.GetConversionDetails( convRequest, out convResponse, out isminTransferAmt  );
 										// On a desktop app with retry allowed, an unauthorized
 										// reply starts a password change carrying the full list.
 										// The loop still goes on with the remaining policies.

@@ -209,7 +209,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             //  Load the product codes from the database
             QuoteService quoteService = new QuoteService();
 
-            DalroRelResultList results = quoteService.GetEHPBenefitLivesAllowed(currQuote, currDetail, IsNew, ref relationCodeList);
+            DalroRelResultList results = quoteService.GetEHPBenefitLivesAllowed(currQuote, currDetail, IsNew, out relationCodeList);
 
             //  Bind the code to the screen
             CurrentScreen.BindProductRelationCodes(currQuote, relationCodeList, currDetail);
@@ -225,7 +225,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
 
             //  Load the taken on codes from the database
             QuoteService quoteService = new QuoteService();
-            DalroRelResultList results = quoteService.GetBenefitTakenOnCodes(currQuote, currDetail, IsNew, ref takenOnCodeList);
+            DalroRelResultList results = quoteService.GetBenefitTakenOnCodes(currQuote, currDetail, IsNew, out takenOnCodeList);
 
             //  Bind the code to the screen
             CurrentScreen.BindTakenOnCodes(takenOnCodeList, currDetail);
@@ -241,7 +241,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             LookupService lookupService = new LookupService();
 
             // Unlike the other loaders, this passes false instead of IsNew.
-            DalroRelResultList results = lookupService.GetCoverOptionCodes(currQuote, currDetail, false, ref coverOptionCodeList);
+            DalroRelResultList results = lookupService.GetCoverOptionCodes(currQuote, currDetail, false, out coverOptionCodeList);
 
             //  Bind the code to the screen
             CurrentScreen.BindCoverOptionCodes(coverOptionCodeList, currDetail);
@@ -255,7 +255,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             IList<DataPair> waitPeriodCodesList = null;
             LookupService lookupService = new LookupService();
 
-            DalroRelResultList results = lookupService.GetBenefitWaitPeriodCodes(currQuote, currDetail, ref waitPeriodCodesList);
+            DalroRelResultList results = lookupService.GetBenefitWaitPeriodCodes(currQuote, currDetail, out waitPeriodCodesList);
 
             //  Bind the code to the screen
             CurrentScreen.BindBenefitWaitPeriodCodes(waitPeriodCodesList, currDetail);
@@ -270,7 +270,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
 
             //  Load the benefit codes from the database
             QuoteService quoteService = new QuoteService();
-            DalroRelResultList results = quoteService.GetBenefitCodes(currQuote, currDetail, IsNew, ref benefitCodeList);
+            DalroRelResultList results = quoteService.GetBenefitCodes(currQuote, currDetail, IsNew, out benefitCodeList);
 
             //  Bind the code to the screen
             CurrentScreen.BindBenefitCodes(benefitCodeList, currDetail);
@@ -393,7 +393,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             // Load results if no errors have occured and the benefit code has already been set.
             if ((!results.HasError) && (currBenefitCode != null) && (currBenefitCode.Length > 0))
             {
-                results.AddAll(benefitService.GetBenefitPremiumTermDisplay(currQuote, currBenefitCode, ref term, ref isTemporary));
+                results.AddAll(benefitService.GetBenefitPremiumTermDisplay(currQuote, currBenefitCode, out term, out isTemporary));
             }
 
             // A temporary term is shown as "T"

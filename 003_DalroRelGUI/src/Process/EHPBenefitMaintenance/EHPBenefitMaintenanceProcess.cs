@@ -106,7 +106,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
 
             // Reads the working copy. UpdateDataFromScreen has just written the screen values into
             // it through the work item.
-            results.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, ref currQuote));
+            results.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, out currQuote));
 
             // The benefit and detail are looked up without null checks, so both indexes must exist
             // in the working copy.
@@ -135,11 +135,11 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             // differing sum insured.
             if (currentBenefitDetail.OwningBenefit.BenefitCode.Val == "EF" || currentBenefitDetail.OwningBenefit.BenefitCode.Val == "HP")
             {
-                results.AddAll(quoteService.BenefitExists(currQuote.Benefits, currentBenefitDetail, ref sameBenefitExists));
+                results.AddAll(quoteService.BenefitExists(currQuote.Benefits, currentBenefitDetail, out sameBenefitExists));
             }
             if (sameBenefitExists)
             {
-                results.AddAll(quoteService.GetSumInsured(currQuote.Benefits, currentBenefitDetail, ref existingSumInsured));
+                results.AddAll(quoteService.GetSumInsured(currQuote.Benefits, currentBenefitDetail, out existingSumInsured));
             }
             // Asks the user only when there are no errors and the sums differ. Equal sums, or any
             // error, fall through to the normal store path.
@@ -417,7 +417,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             DalroRelResultList results = null;
 
             // Retrieve the current temp quote
-            results = quoteService.GetTemporaryQuote(CurrentQuoteKey, ref currQuote);
+            results = quoteService.GetTemporaryQuote(CurrentQuoteKey, out currQuote);
             // The original key must be kept before the next line moves m_currentQuoteKey forward,
             // or Cancel could not restore it.
             m_oriQuoteKey = CurrentQuoteKey;
@@ -432,7 +432,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
                 Benefit currentBenefit = null;
                 bool isNewPageStart = false;
 
-                results.AddAll(quoteService.CreateNewBenefit(currQuote, isNewPageStart, ref currentBenefit));
+                results.AddAll(quoteService.CreateNewBenefit(currQuote, isNewPageStart, out currentBenefit));
                 currQuote.Benefits.Add(currentBenefit);
                 CurrentBenefitIndex = currentBenefit.ObjectId;
 

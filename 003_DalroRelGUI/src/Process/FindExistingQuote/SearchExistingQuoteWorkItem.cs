@@ -188,7 +188,7 @@ namespace DalroRel.GUI.Process.FindExistingQuote
         {
             IList<Model.PackageClass> packageClassList = new List<Model.PackageClass>();
             LookupService myLookupService = new LookupService();
-            DalroRelResultList resultList = myLookupService.SelectPackageClassForExistingQuoteFind(ref packageClassList);
+            DalroRelResultList resultList = myLookupService.SelectPackageClassForExistingQuoteFind(out packageClassList);
             if (packageClassList == null)
             {
                 packageClassList = new List<Model.PackageClass>();
@@ -302,7 +302,7 @@ namespace DalroRel.GUI.Process.FindExistingQuote
             {
                 criteria.IntermediaryNb = this.m_intermediary.IntermediaryNb;
             }
-            DalroRelResultList resultList = myQuoteService.FindExistingQuote(criteria, ref this.m_existingQuoteList);
+            DalroRelResultList resultList = myQuoteService.FindExistingQuote(criteria, out this.m_existingQuoteList);
             this.ErrorList.AddAll(resultList);
 
             // The count or "no match" message is added only on success. A null list gets no

@@ -84,7 +84,7 @@ namespace DalroRel.GUI.Process.LogOn
                 if (!m_validationFailed)
                 {
                     //get intermediary details
-                    result.AddAll(entitySrv.GetIntermediaryByNbr((int)m_userDetail.IntermediaryNb, ref dbIntermediary));
+                    result.AddAll(entitySrv.GetIntermediaryByNbr((int)m_userDetail.IntermediaryNb, out dbIntermediary));
                     if (dbIntermediary != null)
                     {
                         m_userDetail.CurrentIntermediary = dbIntermediary;
@@ -152,7 +152,7 @@ namespace DalroRel.GUI.Process.LogOn
             userDetail = null;
             DalroRelResultList result = new DalroRelResultList();
             EntityService entitySrv = new EntityService();
-            result.AddAll(entitySrv.UserSelect(m_userDetail.UserId, ref userDetail));
+            result.AddAll(entitySrv.UserSelect(m_userDetail.UserId, out userDetail));
 
 
             // The stored user does not supply the password, so the one that was entered is copied

@@ -11,6 +11,7 @@ using DalroRel.GUI.Process.CaptureInstitutionDetail;
 
 using DalroRel.Business.Service;
 using DalroRel.Model;
+using DalroRel.Util;
 using DalroRel.Model.Errors;
 using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Process.PortfolioDownload;

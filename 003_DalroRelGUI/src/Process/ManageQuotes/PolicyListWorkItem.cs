@@ -73,7 +73,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
             }
             // The service fills m_existingPolicyList by ref and returns the errors separately. The
             // list may come back null, which the loop below allows for.
-            resultList = new QuoteService().FindExistingQuote(criteria, ref m_existingPolicyList);
+            resultList = new QuoteService().FindExistingQuote(criteria, out m_existingPolicyList);
 
             // Resolve package class
             if (m_existingPolicyList != null)
@@ -121,7 +121,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
             // once, for the date of that first load.
             if (m_packageClassList == null)
             {
-                resultList = new LookupService().SelectAllPackageClasses(ref m_packageClassList, DataItemUtil.GetCurrentDate());
+                resultList = new LookupService().SelectAllPackageClasses(out m_packageClassList, DataItemUtil.GetCurrentDate());
             }
 
             return resultList;
@@ -214,14 +214,14 @@ namespace DalroRel.GUI.Process.ManageQuotes
                     // Each step runs only if every earlier step succeeded. The quote is loaded,
                     // initialised for FLIP and then stored as a new temporary quote, and only that
                     // new key goes to the capture process.
-                    resultList.AddAll(quoteService.GetQuote(m_selectedPolicy.PortfolioNb, m_selectedPolicy.PolicyNb, m_selectedPolicy.QuoteNb, ref currentFlipQuote));
+                    resultList.AddAll(quoteService.GetQuote(m_selectedPolicy.PortfolioNb, m_selectedPolicy.PolicyNb, m_selectedPolicy.QuoteNb, out currentFlipQuote));
                     if (!resultList.HasError)
                     {
                         resultList.AddAll(quoteService.InitialiseFLIP(currentIntermediary, currentOwner, currentFlipQuote));
                         if (!resultList.HasError)
                         {
                             QuoteKey newFlipQuoteKey = null;
-                            resultList.AddAll(quoteService.StoreNewTemporaryQuote(currentFlipQuote, ref newFlipQuoteKey));
+                            resultList.AddAll(quoteService.StoreNewTemporaryQuote(currentFlipQuote, out newFlipQuoteKey));
                             if (!resultList.HasError)
                             {
                                 process.CurrentQuoteKey = newFlipQuoteKey;

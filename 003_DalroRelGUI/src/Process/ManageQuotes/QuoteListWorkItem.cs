@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Model;
+using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
 using DalroRel.Model.SearchCriteria;
@@ -100,7 +101,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
                     // The key comes back by ref, and NewQuoteProcess is entered even when
                     // GetNewQuote reported errors. Those errors still reach ErrorList below.
-                    errors.AddAll(m_quoteService.GetNewQuote(currIntermediary, currOwner, ref key));
+                    errors.AddAll(m_quoteService.GetNewQuote(currIntermediary, currOwner, out key));
 
                     IProcess capProcess = new NewQuoteProcess(Process.Controller);
 
@@ -222,11 +223,11 @@ namespace DalroRel.GUI.Process.ManageQuotes
             QuoteKey newKey = null;
 
             // Fills newKey through ref. GetTemporaryQuote below depends on that key.
-            errors.AddAll(m_quoteService.CreateNewQuoteFromExisting(quoteView, currOwner, ref newKey));
+            errors.AddAll(m_quoteService.CreateNewQuoteFromExisting(quoteView, currOwner, out newKey));
 
             Quote newQuote = null;
             if (errors.HasError == false)
-                errors.AddAll(quoteSrv.GetTemporaryQuote(newKey, ref newQuote));
+                errors.AddAll(quoteSrv.GetTemporaryQuote(newKey, out newQuote));
 
             if ((errors.HasError == false) && (newQuote != null))
             {
@@ -420,10 +421,10 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
             if (quoteView != null)
             {
-                DalroRelResultList errors = quoteServ.GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, ref quote);
+                DalroRelResultList errors = quoteServ.GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, out quote);
                 if (errors.HasError == false)
                 {
-                    errors.AddAll(quoteServ.Get3rdPartyExportQuote(quote, Process.Controller.App.AppContext.ActiveUser.UserId, ref ExportedQuotePDFLocation));
+                    errors.AddAll(quoteServ.Get3rdPartyExportQuote(quote, Process.Controller.App.AppContext.ActiveUser.UserId, out ExportedQuotePDFLocation));
 
                     if (errors.HasError == false)
                         CurrentScreen.Save3rdPartySelectedQuote(ExportedQuotePDFLocation);
@@ -547,7 +548,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
                 quoteSearchCriteria.ClientAbsKey = int.MaxValue;
             }
 
-            DalroRelResultList errors = new QuoteService().FindExistingQuote(quoteSearchCriteria, ref m_existingQuoteList);
+            DalroRelResultList errors = new QuoteService().FindExistingQuote(quoteSearchCriteria, out m_existingQuoteList);
 
             //Resolve packageclass description
             if (m_existingQuoteList != null)
@@ -593,7 +594,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
             // Selects the package classes valid on the current date. If the service returns a null
             // map, that is treated as empty.
-            DalroRelResultList errors = new LookupService().SelectAllPackageClasses(ref packageClassMap, DataItemUtil.GetCurrentDate());
+            DalroRelResultList errors = new LookupService().SelectAllPackageClasses(out packageClassMap, DataItemUtil.GetCurrentDate());
 
 			if (packageClassMap == null)
 			{
@@ -766,7 +767,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
 					// Looks up the quote again by its key before deleting, so that only a quote
 					// still stored is deleted. A failed lookup or a null quote skips the delete.
-					DalroRelResultList srvErrors = m_quoteService.GetQuote (quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, ref quote);
+					DalroRelResultList srvErrors = m_quoteService.GetQuote (quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, out quote);
 					if (srvErrors.HasError == false)
 					{
 						if (quote != null)
@@ -789,7 +790,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
             {
                 if (quoteView != null)
                 {
-                    new QuoteService().GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, ref quote);
+                    new QuoteService().GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, out quote);
                     if (quote != null)
                     {
                         // Package classes "A", "F" and "O" count as annuity quotes.

@@ -227,7 +227,7 @@ namespace DalroRel.GUI.Process.NewQuotes
             Quote newQuote;
             // Any error from loading the temporary quote is only collected; the lookup still runs.
             DalroRelResultList results = new QuoteService().GetTemporaryQuote(CurrentQuoteKey, out newQuote);  
-            results.AddAll(service.GetAllPackageClasses(SourceOfFunds, newQuote, out packages));
+            results.AddAll(service.GetAllPackageClasses(SourceOfFunds, newQuote, ref packages));
             ErrorList.AddAll(results);
             return packages;
         }

@@ -242,7 +242,7 @@ namespace DalroRel.GUI.Process.PayoutPatternMaintenance
 
             // The lookup fills typeCodesList through ref. If the lookup fails, null is what gets
             // bound.
-            resultList.AddAll(myLookupServ.GetPayoutPatternTypeCodes(ref typeCodesList));
+            resultList.AddAll(myLookupServ.GetPayoutPatternTypeCodes(out typeCodesList));
 
             CurrentScreen.BindTypeCodes(typeCodesList);
 

@@ -9,7 +9,7 @@ using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Process.Printing;
-using DalroRel.Reports.Model;
+using Quote = DalroRel.Model.Quote;
 using DalroRel.Util.Containers;
 
 namespace DalroRel.GUI.Process.PrintLetters

@@ -174,11 +174,11 @@ namespace DalroRel.GUI.Process.PrintOffer
 
             if (downLoadType == DownloadType.Offer)
             {
-                resultList = myQuoteService.GetPrintOfferDownload(input, ref intermediary, ref clientList, ref portfolio);
+                resultList = myQuoteService.GetPrintOfferDownload(input, out intermediary, out clientList, out portfolio);
             }
             else
             {
-                resultList = myQuoteService.GetQuoteHODownload(input, ref intermediary, ref clientList, ref portfolio);
+                resultList = myQuoteService.GetQuoteHODownload(input, out intermediary, out clientList, out portfolio);
             }
 
             // External users whose password is rejected are sent to change it. The download is
@@ -217,7 +217,7 @@ namespace DalroRel.GUI.Process.PrintOffer
                             Model.Region region = null;
                             // Each region has only one valid mode-of-marketing code, even when it
                             // is closed. It is written onto the first quote only.
-                            myResults.AddAll(myQuoteService.GetMomCodeEvenClosed((int)(intermediary.RegionCode), ref region));                                                       
+                            myResults.AddAll(myQuoteService.GetMomCodeEvenClosed((int)(intermediary.RegionCode), out region));                                                       
                             // A missing region or region code 0 is reported as not in the
                             // database.
                             if (region != null && region.Code != 0)
@@ -321,7 +321,7 @@ namespace DalroRel.GUI.Process.PrintOffer
                 // downloading again does not duplicate it.
                 foreach (Quote quote in portfolio.QuoteList)
                 {
-                    resultList.AddAll(myQuoteService.GetQuote(portfolio.PortfolioNb, quote.PolicyNb, quote.QuoteNb, ref existingQuote));
+                    resultList.AddAll(myQuoteService.GetQuote(portfolio.PortfolioNb, quote.PolicyNb, quote.QuoteNb, out existingQuote));
                     if (existingQuote != null && existingQuote.PolicyNb.Equals(quote.PolicyNb))
                     {
                         resultList.AddAll(myQuoteService.DeleteQuote(existingQuote));

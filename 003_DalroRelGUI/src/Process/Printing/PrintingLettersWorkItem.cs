@@ -7,7 +7,7 @@ using DalroRel.Util;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.GUI.Process.PrintLetters;
-using DalroRel.Reports.Model;
+using Quote = DalroRel.Model.Quote;
 using DalroRel.Model.Errors;
 using DalroRel.Reports.Mapper;
 
