@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.GUI.Process;
-using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.ManageQuotes;
 using DalroRel.GUI.Process.PrintOffer;
 using DalroRel.GUI.Process.ReviewQuotes;
@@ -13,7 +11,6 @@ using DalroRel.GUI.Process.CaptureAnnuityInterestCodes;
 using DalroRel.GUI.Process.CaptureUserDetail;
 using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.GUI.Process.About;
-using DalroRel.GUI.Process.PortfolioDownload;
 using DalroRel.GUI.Process.ApplicationForms;
 
 namespace DalroRel.GUI.App

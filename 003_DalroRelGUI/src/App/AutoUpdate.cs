@@ -1,13 +1,10 @@
 using System;
 
-using DalroRel.Util.INet;
 
 using DalroRel.Business.Service;
 
-using DalroRel.Model;
 using DalroRel.Model.Errors;
 
-using DalroRel.GUI.Process;
 
 using log4net;
 

@@ -5,22 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using log4net;
 using DalroRel.GUI.Process;
-using DalroRel.GUI.Process.ClientMaintenance;
-using DalroRel.GUI.Process.FindExistingQuote;
-using DalroRel.GUI.Process.IntermediaryMaintenance;
-using DalroRel.GUI.Process.ManageQuotes;
-using DalroRel.GUI.Process.PrintOffer;
-using DalroRel.GUI.Process.ReviewQuotes;
-using DalroRel.GUI.Process.TransferQuotes;
-using DalroRel.GUI.Process.CaptureAnnuityInterestCodes;
-using DalroRel.GUI.Process.CaptureUserDetail;
-using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.Printing;
-using DalroRel.GUI.Process.About;
-using DalroRel.GUI.Process.CaptureIntermediaryDetails;
 using DalroRel.GUI.Process.Interfaces.ViewDef;
-using DalroRel.GUI.Process.PortfolioDownload;
 
 
 namespace DalroRel.GUI.App

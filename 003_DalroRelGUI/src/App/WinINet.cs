@@ -1,6 +1,5 @@
 using System;
 
-using DalroRel.Model;
 using DalroRel.Model.Errors;
 
 using DalroRel.Util.INet;

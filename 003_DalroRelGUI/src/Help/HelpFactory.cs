@@ -5,7 +5,6 @@ namespace DalroRel.GUI.Help
 	using System.Reflection;
 	
 
-	using DalroRel.Util;
 	using DalroRel.Business.Service;
 	using DalroRel.Model.LookupData;
 	using DalroRel.Model.Errors;

@@ -3,7 +3,6 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Container;
 
 namespace DalroRel.GUI.Process
 {

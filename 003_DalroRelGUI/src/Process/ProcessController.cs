@@ -4,7 +4,6 @@ using log4net ;
 using DalroRel.Util.Containers ;
 using DalroRel.GUI.App ;
 using DalroRel.GUI.Process.Startup ;
-using DalroRel.GUI.Process.UserMessage ;
 using DalroRel.GUI.Process.Interfaces ;
 
 namespace DalroRel.GUI.Process

@@ -9,7 +9,6 @@ namespace DalroRel.GUI.Help.Web
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
 
-    using DalroRel.Util;
 
     /// <summary>
     /// Lets the designer attach a tooltip entry to each WebControl on the page.

@@ -4,7 +4,6 @@ namespace DalroRel.GUI.Help.Win
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using DalroRel.Util;
 
     /// <summary>
     /// Tooltip class for the DalroRel Windows project.

@@ -1,4 +1,3 @@
-using DalroRel.Util;
 
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;

@@ -1,6 +1,5 @@
 namespace DalroRel.GUI.Process.About
 {
-    using Util;
     using Business.Service;
     using DalroRel.Interfaces.Screen;
     using Interfaces = GUI.Process.Interfaces;

@@ -1,11 +1,7 @@
-using DalroRel.Util;
-using DalroRel.Business.Service;
-using DalroRel.Reports.Model;
 
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.ProcessViewDef;
 
 
 namespace DalroRel.GUI.Process.ApplicationForms

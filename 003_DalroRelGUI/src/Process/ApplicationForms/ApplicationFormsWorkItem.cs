@@ -1,7 +1,5 @@
 namespace DalroRel.GUI.Process.ApplicationForms
 {
-    using Util;
-    using Model;
     using Attributes;
     using Business.Service;
     using DalroRel.Interfaces.Screen;

@@ -1,14 +1,10 @@
 using System;
-using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Container;
-using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
 using DalroRel.Util.Containers;
 using DalroRel.Model.Errors;
 using System.Collections.Generic;
-using DalroRel.Util;
 using log4net;
 
 

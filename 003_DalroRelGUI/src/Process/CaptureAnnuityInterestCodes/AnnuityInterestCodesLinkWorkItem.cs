@@ -1,10 +1,8 @@
 using DalroRel.Business.Service;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Model;
 namespace DalroRel.GUI.Process.CaptureAnnuityInterestCodes
 {
     /// <summary>

@@ -1,14 +1,11 @@
 using System;
 
-using DalroRel.Util;
 using DalroRel.Business.Service;
 using DalroRel.Model.Errors;
-using DalroRel.Reports.Model;
 
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.ProcessViewDef;
 
 
 namespace DalroRel.GUI.Process.CaptureAnnuityInterestCodes

@@ -3,12 +3,9 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
-using DalroRel.Util.Containers;
-using DalroRel.Util;
 
 
 namespace DalroRel.GUI.Process.CaptureAnnuityProcess

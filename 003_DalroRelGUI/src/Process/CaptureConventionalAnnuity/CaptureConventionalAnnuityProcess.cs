@@ -8,7 +8,6 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.GUI.Process.UserMessage;
 

@@ -4,7 +4,6 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Process.CaptureProcess;
 
 namespace DalroRel.GUI.Process.CaptureConventionalAnnuity
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
-using DalroRel.Util.Containers;
 using DalroRel.Model.Errors;
 using DalroRel.Model;
 using DalroRel.Util.Message;

@@ -1,11 +1,5 @@
-using DalroRel.GUI.Attributes;
-using DalroRel.Util.Message;
-using DalroRel.Model;
-using DalroRel.Model.Errors;
-using DalroRel.Business.Service;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Reports.Mapper;
 
 namespace DalroRel.GUI.Process.CaptureConversionPolicyDetail
 {

@@ -1,18 +1,15 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.ConversionPolicyMaintenance;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Util.Message;
-using DalroRel.Util.Containers;
 using DalroRel.Model.View;
 
 namespace DalroRel.GUI.Process.CaptureDynamicLife

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;

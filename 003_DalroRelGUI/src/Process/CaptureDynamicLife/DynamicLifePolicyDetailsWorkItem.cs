@@ -1,12 +1,9 @@
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
-using DalroRel.Util.Containers;
 using DalroRel.Util.Message;
 using DalroRel.GUI.Process.CaptureProcess;
 

@@ -1,11 +1,9 @@
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Business.Service;
 using DalroRel.GUI.Process.CaptureProcess;
-using DalroRel.Model.View;
 using DalroRel.Model.Errors;
 
 namespace DalroRel.GUI.Process.CaptureDynamicLife

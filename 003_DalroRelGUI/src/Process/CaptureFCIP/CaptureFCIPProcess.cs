@@ -1,12 +1,8 @@
-using DalroRel.Business.Service;
-using DalroRel.GUI.App;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.Model;
-using DalroRel.Model.Errors;
 using DalroRel.Util.Message;
 using System;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 

@@ -1,6 +1,5 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Resource;
-using DalroRel.GUI.Attributes;
 
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -9,7 +8,6 @@ using DalroRel.Model.LookupData;
 
 using DalroRel.Business.Service;
 using DalroRel.GUI.Process.CaptureProcess;
-using DalroRel.Util;
 using DalroRel.Util.Message;
 
 namespace DalroRel.GUI.Process.CaptureFLIP

@@ -1,13 +1,8 @@
 using DalroRel.Model;
-using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.Util.Message;
 using DalroRel.Interfaces.Screen;
 
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.UserMessage;
 
 using DalroRel.GUI.Process.CaptureProcess;
 

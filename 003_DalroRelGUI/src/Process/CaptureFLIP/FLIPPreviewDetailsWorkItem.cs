@@ -1,15 +1,12 @@
 using System;
 
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Model.Errors;
 using DalroRel.Model;
 
 using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
-using DalroRel.Util.Message;
 
-using DalroRel.Util;
 
 using DalroRel.GUI.Process.CaptureProcess;
 

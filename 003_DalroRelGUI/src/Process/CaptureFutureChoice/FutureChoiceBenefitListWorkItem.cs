@@ -12,7 +12,6 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
     using DalroRel.Model;
     using DalroRel.Model.Errors;
     using DalroRel.Model.View;
-    using DalroRel.Util;
     using DalroRel.Util.Containers;
     using DalroRel.Util.Message;
 

@@ -1,10 +1,7 @@
 using DalroRel.Business.Service;
-using DalroRel.GUI.App;
 using DalroRel.GUI.Process.CaptureProcess;
-using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Util.Message;

@@ -9,10 +9,7 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
     using DalroRel.Business.Service;
     using DalroRel.GUI.Process.CaptureProcess;
     using DalroRel.Interfaces.Screen;
-    using DalroRel.IO;
     using DalroRel.Model.Errors;
-    using DalroRel.Util;
-    using DalroRel.Util.Message;
 
     [WorkItemInd("Preview", "Preview Tasks")]
     public class FutureChoicePreviewDetailsWorkItem : AbstractPreviewDetailsWorkItem

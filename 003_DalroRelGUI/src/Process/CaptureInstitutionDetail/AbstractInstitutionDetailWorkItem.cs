@@ -1,12 +1,7 @@
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.Business.Service;
 using System.Windows.Forms;
 
-using DalroRel.Util;
 using DalroRel.Model;
-using DalroRel.Model.LookupData;
-using DalroRel.Interfaces.Screen;
-using DalroRel.Model.Errors;
 using DalroRel.GUI.Process.ManageQuotes;
 
 namespace DalroRel.GUI.Process.CaptureInstitutionDetail {

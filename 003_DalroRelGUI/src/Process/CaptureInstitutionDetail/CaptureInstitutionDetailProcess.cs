@@ -5,10 +5,7 @@ using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model;
-using DalroRel.Model.Interfaces;
 using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
-using DalroRel.Interfaces.Screen;
 using DalroRel.Business.Service;
 
 namespace DalroRel.GUI.Process.CaptureInstitutionDetail

@@ -1,12 +1,9 @@
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Resource;
 
 
 using DalroRel.Interfaces.Screen;
-using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
 
 using DalroRel.Business.Service;
 

@@ -8,7 +8,6 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 
 using DalroRel.Business.Service;
-using DalroRel.Util;
 
 
 namespace DalroRel.GUI.Process.CaptureInstitutionDetail

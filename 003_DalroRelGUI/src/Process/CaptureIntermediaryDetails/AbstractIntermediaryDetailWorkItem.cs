@@ -7,8 +7,6 @@ using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Util;
-using DalroRel.Model.LookupData;
-using DalroRel.Model.Errors;
 using DalroRel.Interfaces.Screen;
 
 namespace DalroRel.GUI.Process.CaptureIntermediaryDetails {

@@ -2,12 +2,8 @@ using System;
 
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.GUI.App;
-using DalroRel.Util;
 using DalroRel.Model;
-using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Attributes;
 using System.Text;
 using DalroRel.Util.Message;

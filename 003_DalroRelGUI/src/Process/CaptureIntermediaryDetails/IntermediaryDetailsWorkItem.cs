@@ -1,13 +1,6 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
-using DalroRel.Model;
-using DalroRel.Util;
-using DalroRel.Interfaces.Screen;
-using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
-using DalroRel.GUI.Attributes;
 
-using DalroRel.GUI.Process.UserMessage;
 using System.Windows.Forms;
 using DalroRel.Util.Message;
 

@@ -2,15 +2,12 @@ using System;
 using System.Linq; 
 using System.Text;
 using System.Windows.Forms;
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.UserMessage;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail

@@ -1,12 +1,9 @@
 using System;
 using System.Text;
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Model;
-using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.UserMessage;

@@ -1,14 +1,8 @@
 using log4net;
-using DalroRel.Util;
-using DalroRel.Util.Message;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Container;
-using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Attributes;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail
 {

@@ -3,9 +3,6 @@ using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Process.CapturePersonDetail;
-using DalroRel.Util.Containers;
-using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail

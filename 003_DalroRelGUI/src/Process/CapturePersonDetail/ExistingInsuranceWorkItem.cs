@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.Model;
 using DalroRel.Business.Service;
 using DalroRel.Model.Errors;
-using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.Util.Containers;
 using DalroRel.Interfaces.Screen;
 

@@ -1,15 +1,11 @@
 using System.Collections.Generic;
 using log4net;
 using DalroRel.Util;
-using DalroRel.Util.Message;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Container;
-using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Attributes;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail
 {

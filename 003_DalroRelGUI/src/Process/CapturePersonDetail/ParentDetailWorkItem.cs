@@ -2,11 +2,8 @@ using System;
 using System.Collections.Generic;
 using DalroRel.Model;
 using DalroRel.Model.LookupData;
-using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.Model.Errors;
-using DalroRel.Util.Containers;
 using DalroRel.Interfaces.Screen;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail

@@ -1,6 +1,5 @@
 using System;
 using DalroRel.Model;
-using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 

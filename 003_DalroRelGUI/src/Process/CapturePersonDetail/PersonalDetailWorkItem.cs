@@ -1,10 +1,6 @@
 using System;
-using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
-using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.Interfaces.Screen;
 
 namespace DalroRel.GUI.Process.CapturePersonDetail

@@ -2,11 +2,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 {
     using DalroRel.Business.Service;
     using DalroRel.Interfaces.Screen;
-    using DalroRel.Model;
     using DalroRel.Model.Errors;
     using DalroRel.Model.LookupData;
-    using DalroRel.Util;
-    using DalroRel.Util.Message;
     
     /// <summary>
     /// Work item for a person's premium rating screen; lookup errors are added to ErrorList instead

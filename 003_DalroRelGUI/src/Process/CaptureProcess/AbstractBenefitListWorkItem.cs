@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Util.Message;
 using DalroRel.Util.Containers;
-using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Attributes;
 
 using DalroRel.Business.Service;

@@ -10,7 +10,6 @@ using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
-using DalroRel.Util.Containers;
 using DalroRel.Util.Message;
 
 namespace DalroRel.GUI.Process.CaptureProcess

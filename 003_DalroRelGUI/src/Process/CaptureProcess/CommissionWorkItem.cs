@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Util.Containers;
 using DalroRel.Util.Message;

@@ -17,7 +17,6 @@ using DalroRel.GUI.Process.PortfolioDownload;
 using DalroRel.GUI.Process.UserMessage;
 
 
-using DalroRel.Util;
 using System.Linq;
 namespace DalroRel.GUI.Process.CaptureProcess
 {

@@ -1,5 +1,4 @@
 using System;
-using DalroRel.Model;
 using DalroRel.Model.Container;
 
 namespace DalroRel.GUI.Process.CaptureProcess

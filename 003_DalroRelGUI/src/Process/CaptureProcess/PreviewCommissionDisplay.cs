@@ -1,10 +1,3 @@
-using DalroRel.Util;
-using DalroRel.Model;
-using DalroRel.GUI.Process;
-using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.CaptureFLIP;
-using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model.Container;
 
 namespace DalroRel.GUI.Process.CaptureProcess

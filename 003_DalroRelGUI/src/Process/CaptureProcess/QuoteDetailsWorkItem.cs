@@ -6,7 +6,6 @@ using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
-using DalroRel.Model.Container;
 using DalroRel.Util.Message;
 using DalroRel.GUI.Process.CaptureAnnuityInterestCodes;
 

@@ -1,11 +1,9 @@
 using System.Windows.Forms;
 
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Attributes;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Util.Message;
 
 namespace DalroRel.GUI.Process.CaptureProcess
 {

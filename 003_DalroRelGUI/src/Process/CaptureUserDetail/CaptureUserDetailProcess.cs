@@ -1,11 +1,8 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.App;
-using DalroRel.Util;
 using DalroRel.Util.Message;
-using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Attributes;
 
 namespace DalroRel.GUI.Process.CaptureUserDetail {

@@ -1,12 +1,9 @@
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.Model;
-using DalroRel.Util;
 using DalroRel.Interfaces.Screen;
 using DalroRel.GUI.Attributes;
 using System;
 using DalroRel.GUI.Process.IntermediaryMaintenance;
 using DalroRel.GUI.Process.CaptureIntermediaryDetails;
-using DalroRel.Util.Message;
 
 namespace DalroRel.GUI.Process.CaptureUserDetail {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.Model;
 using DalroRel.Util.Message;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Process.CaptureProcess;

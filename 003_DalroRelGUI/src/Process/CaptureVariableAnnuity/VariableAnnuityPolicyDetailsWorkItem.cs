@@ -3,10 +3,8 @@ using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.LookupData;
-using DalroRel.Util;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model.Errors;
-using DalroRel.GUI.Attributes;
 using System.Windows.Forms;
 
 namespace DalroRel.GUI.Process.CaptureVariableAnnuity {

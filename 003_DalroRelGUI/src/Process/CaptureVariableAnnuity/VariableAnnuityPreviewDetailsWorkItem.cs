@@ -4,8 +4,6 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Model;
-using DalroRel.Util;
-using DalroRel.Interfaces.Screen;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Attributes;
 

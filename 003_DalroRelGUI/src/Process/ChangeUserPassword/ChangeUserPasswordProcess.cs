@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.UserMessage;
 
 using DalroRel.Model.Errors;
-using DalroRel.Util.Message;
-using DalroRel.Model;
 
 namespace DalroRel.GUI.Process.ChangeUserPassword
 {

@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 
-using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Model.Errors;
-using DalroRel.Model;
 using DalroRel.Model.Container;
-using DalroRel.GUI.Process;
-using DalroRel.GUI.Attributes;
 
 namespace DalroRel.GUI.Process.ChangeUserPassword
 {

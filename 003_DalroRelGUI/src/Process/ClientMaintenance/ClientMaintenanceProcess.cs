@@ -3,7 +3,6 @@ using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model;
-using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
 
 namespace DalroRel.GUI.Process.ClientMaintenance

@@ -13,8 +13,6 @@ using DalroRel.Model.LookupData;
 using DalroRel.Model.View;
 using DalroRel.Business.Service;
 using DalroRel.Util.Message;
-using DalroRel.GUI.Process.ChangeUserPassword;
-using DalroRel.GUI.App;
 
 namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 {

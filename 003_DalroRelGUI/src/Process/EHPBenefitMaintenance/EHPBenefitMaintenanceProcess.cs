@@ -7,9 +7,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
     using DalroRel.GUI.Attributes;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Process.UserMessage;
-    using DalroRel.Interfaces.Screen;
     using DalroRel.Model;
-    using DalroRel.Model.Container;
     using DalroRel.Model.Errors;
     using DalroRel.Util.Message;
 

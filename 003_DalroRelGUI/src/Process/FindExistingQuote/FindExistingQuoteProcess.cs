@@ -8,7 +8,6 @@ namespace DalroRel.GUI.Process.FindExistingQuote
     using DalroRel.GUI.Process;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Attributes;
-    using DalroRel.GUI.Process.Interfaces.ViewDef;
     using DalroRel.GUI.Process.UserMessage;
     using DalroRel.Model;
     using DalroRel.Model.Errors;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 
-using DalroRel.Util;
 using DalroRel.Business.Service;
 
 using DalroRel.Interfaces.Screen;
@@ -14,7 +13,6 @@ using DalroRel.Model.View;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.Errors;
 
-using DalroRel.Util.Message;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 

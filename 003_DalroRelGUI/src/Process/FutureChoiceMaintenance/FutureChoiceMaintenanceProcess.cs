@@ -3,15 +3,9 @@ using System;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.CaptureFutureChoice;
-using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model;
 using DalroRel.Business.Service;
-using DalroRel.Model.Errors;
-using DalroRel.Model.View;
-using DalroRel.Model.SearchCriteria;
-using DalroRel.GUI.Process.Printing;
 
 namespace DalroRel.GUI.Process.FutureChoiceMaintenance
 {

@@ -6,11 +6,9 @@ using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Errors;
 using DalroRel.Model.View;
 using DalroRel.Util.Containers;
 using DalroRel.Business.Service;
-using DalroRel.Util.Message;
 
 namespace DalroRel.GUI.Process.FutureChoiceMaintenance
 {

@@ -14,7 +14,6 @@ using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Business.Service;
 
-using DalroRel.Util.Message;
 using DalroRel.GUI.Process.Printing;
 
 namespace DalroRel.GUI.Process.FutureChoiceMaintenance

@@ -3,17 +3,13 @@ namespace DalroRel.GUI.Process.IntermediaryMaintenance
     using System;
     using System.Text;
 
-    using DalroRel.Business.Service;
     using DalroRel.GUI.App;
     using DalroRel.GUI.Process;
     using DalroRel.GUI.Process.CaptureIntermediaryDetails;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Attributes;
-    using DalroRel.GUI.Process.Interfaces.ViewDef;
     using DalroRel.GUI.Process.UserMessage;
     using DalroRel.Model;
-    using DalroRel.Model.Errors;
-    using DalroRel.Model.SearchCriteria;
     using DalroRel.Util.Message;
 
     /// <summary>

@@ -6,13 +6,10 @@ namespace DalroRel.GUI.Process.IntermediaryMaintenance
     using DalroRel.Business.Service;
 	using DalroRel.GUI.Attributes;
 	using DalroRel.GUI.Process.Interfaces;
-	using DalroRel.GUI.Process.Interfaces.ViewDef;
 	using DalroRel.GUI.Process.UserMessage;
 	using DalroRel.Interfaces.Screen;
 	using DalroRel.Model;
-	using DalroRel.Model.Errors;
 	using DalroRel.Model.SearchCriteria;
-	using DalroRel.Util.Message;
 	using DalroRel.GUI.Process.CaptureIntermediaryDetails;
 
 	/// <summary>

@@ -1,9 +1,7 @@
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.GUI.App;
 
 namespace DalroRel.GUI.Process.LogOn
 {

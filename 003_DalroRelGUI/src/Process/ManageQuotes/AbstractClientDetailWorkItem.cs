@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Model;
-using DalroRel.Util;
 using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
 using DalroRel.Model.LookupData;

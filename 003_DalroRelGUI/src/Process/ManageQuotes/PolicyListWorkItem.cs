@@ -10,7 +10,6 @@ using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
-using DalroRel.Util;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

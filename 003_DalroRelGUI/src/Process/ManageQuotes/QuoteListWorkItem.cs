@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using DalroRel.Util;
-using DalroRel.Util.Message;
 using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
@@ -13,7 +11,6 @@ using DalroRel.Model.View;
 using DalroRel.Business.Service;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Process.CaptureProcess;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using DalroRel.Model;
 using DalroRel.Business.Service;
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Util.Containers;
 using DalroRel.GUI.Attributes;

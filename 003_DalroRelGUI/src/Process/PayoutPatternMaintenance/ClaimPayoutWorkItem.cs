@@ -6,20 +6,14 @@ using System.Diagnostics;
 
 using System.Web;
 
-using DalroRel.GUI.Process.Interfaces;
 
 using DalroRel.Interfaces.Screen;
 
-using DalroRel.Model;
 
-using DalroRel.Util;
-using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Container;
 
 using DalroRel.Util.Message;
 using DalroRel.Util.Containers;
-using DalroRel.GUI.Attributes;
 
 
 using DalroRel.Business.Service;

@@ -5,7 +5,6 @@ using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 
-using DalroRel.Util;
 using DalroRel.Util.Message;
 
 using DalroRel.GUI.Attributes;

@@ -1,6 +1,3 @@
-using DalroRel.Model;
-using DalroRel.Model.Errors;
-using DalroRel.Util;
 
 namespace DalroRel.GUI.Process.PortfolioDownload
 {

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 
 using DalroRel.Business.Service;
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Container;
 using DalroRel.GUI.Process.UserMessage;
-using DalroRel.Util.Containers;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Model;

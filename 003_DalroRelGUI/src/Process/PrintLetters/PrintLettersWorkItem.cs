@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Model.Container;
-using DalroRel.Util;
 using DalroRel.Business.Service;
-using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Process.Printing;
 using Quote = DalroRel.Model.Quote;

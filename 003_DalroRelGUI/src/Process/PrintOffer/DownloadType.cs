@@ -1,6 +1,3 @@
-using DalroRel.Util;
-using DalroRel.Business.Service;
-using DalroRel.Model;
 
 namespace DalroRel.GUI.Process.PrintOffer
 {

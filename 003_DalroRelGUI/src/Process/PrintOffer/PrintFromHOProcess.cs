@@ -4,14 +4,11 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 
-using DalroRel.Util;
 
 using DalroRel.Business.Service;
 
-using DalroRel.Interfaces.Screen;
 
 using DalroRel.Model;
-using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
 using DalroRel.Model.SearchCriteria;
@@ -22,7 +19,6 @@ using DalroRel.GUI.Process.Interfaces;
 
 using DalroRel.GUI.Process.Printing;
 
-using DalroRel.GUI.Process.UserMessage;
 
 namespace DalroRel.GUI.Process.PrintOffer
 {

@@ -1,18 +1,11 @@
 using System.Windows.Forms;
 
-using DalroRel.Util;
 
-using DalroRel.Business.Service;
 
 using DalroRel.Interfaces.Screen;
 
-using DalroRel.Model;
-using DalroRel.Model.Container;
-using DalroRel.Model.Errors;
 
-using DalroRel.GUI.App;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.Interfaces;
 
 namespace DalroRel.GUI.Process.PrintOffer
 {

@@ -1,11 +1,4 @@
-using DalroRel.GUI.App;
-using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.Interfaces.ViewDef;
-using DalroRel.Model;
-using DalroRel.Model.Errors;
 using System.Drawing.Printing;
-using DalroRel.Business.Service;
-using DalroRel.Util;
 
 namespace DalroRel.GUI.Process.Printing
 {

@@ -1,12 +1,6 @@
 using System;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Model.Container;
-using DalroRel.Util;
-using DalroRel.Business.Service;
-using DalroRel.Model;
-using DalroRel.GUI.Process.PrintLetters;
 using Quote = DalroRel.Model.Quote;
 using DalroRel.Model.Errors;
 using DalroRel.Reports.Mapper;

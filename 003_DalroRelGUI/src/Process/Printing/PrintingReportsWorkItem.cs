@@ -7,8 +7,6 @@ using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
-using DalroRel.Util;
-using DalroRel.Util.Containers;
 using DalroRel.Reports.Mapper;
 
 namespace DalroRel.GUI.Process.Printing

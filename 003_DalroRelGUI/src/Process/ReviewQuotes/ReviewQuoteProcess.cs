@@ -4,7 +4,6 @@ namespace DalroRel.GUI.Process.ReviewQuotes
 
     using DalroRel.GUI.Attributes;
     using DalroRel.GUI.Process.Interfaces;
-    using DalroRel.Model;
     using System;
 
     #endregion Using Directives

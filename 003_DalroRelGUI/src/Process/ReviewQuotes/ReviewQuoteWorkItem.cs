@@ -12,7 +12,6 @@ using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
-using DalroRel.Util.Containers;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,9 +1,7 @@
 using System.Windows.Forms ;
-using DalroRel.Util;
 using DalroRel.GUI.App ;
 using DalroRel.GUI.Attributes ;
 using DalroRel.GUI.Help ;
-using DalroRel.GUI.Process ;
 using DalroRel.GUI.Process.Interfaces ;
 using DalroRel.GUI.Process.ManageQuotes;
 using DalroRel.GUI.Process.ReviewQuotes;

@@ -1,4 +1,3 @@
-using DalroRel.GUI.Attributes ;
 using DalroRel.GUI.Process.Interfaces ;
 
 namespace  DalroRel.GUI.Process.Startup

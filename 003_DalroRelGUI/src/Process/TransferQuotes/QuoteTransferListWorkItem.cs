@@ -3,13 +3,11 @@ using DalroRel.Business.Service;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.Interfaces.ViewDef;
 using DalroRel.GUI.Process.Printing;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Container;
-using DalroRel.Model.Errors;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 

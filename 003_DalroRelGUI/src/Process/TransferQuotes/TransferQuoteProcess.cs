@@ -2,19 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using DalroRel.GUI.Attributes ;
-using DalroRel.GUI.Help ;
 using DalroRel.GUI.Process.Interfaces ;
-using DalroRel.GUI.Process.Interfaces.ViewDef ;
-using DalroRel.GUI.Process.Printing;
-using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.GUI.App;
-using DalroRel.Model.View;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
-using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.Business.Service;
-using DalroRel.Model.Container;
 namespace DalroRel.GUI.Process.TransferQuotes
 {
 	/// <summary>

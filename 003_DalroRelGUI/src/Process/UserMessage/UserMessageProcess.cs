@@ -4,7 +4,6 @@ using System.Text ;
 using DalroRel.GUI.Attributes ;
 using DalroRel.GUI.Process.Interfaces ;
 using DalroRel.GUI.Process.Interfaces.ViewDef ;
-using DalroRel.Model ;
 using DalroRel.Model.Errors;
 using DalroRel.Util.Message;
 

@@ -1,5 +1,3 @@
-using DalroRel.Util;
-using DalroRel.GUI.Attributes ;
 using DalroRel.GUI.Process.Interfaces ;
 
 namespace DalroRel.GUI.Process.UserMessage
