@@ -9,14 +9,14 @@ namespace DalroRel.Util.Message{
 		/// also be combined as flags.
 		/// </summary>
 		None=0,
+		// Other names the program's processes test the level by: informations, warnings and alerts ask the user, the rest stop.
+		INFORMATION=Info, WARN=Warn, ALERT=Warn, W1=Warn, W4=Warn, FAIL=Error, Exception=Error, S8=Error,
 		Info=2,
 		Warn=8,
 		Warning=Warn,
 		Error=32,
 		// Other names the data layer gives the error level it stops at.
 		ERROR=Error, Fatal=Error, FatalError=Error, Critical=Error, Abort=Error, Failed=Error, HARDERROR=Error, MqError=Error, BROKEN_RULE=Error,
-		// Other names the program's processes test the level by: informations, warnings and alerts ask the user, the rest stop.
-		INFORMATION=Info, WARN=Warn, ALERT=Warn, W1=Warn, W4=Warn, FAIL=Error, Exception=Error, S8=Error,
 		All=Info|Warn|Error
 	};
 }
