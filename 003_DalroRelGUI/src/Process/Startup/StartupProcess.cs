@@ -18,13 +18,15 @@ namespace  DalroRel.GUI.Process.Startup
 
 		/// <summary>
 		/// Reading the instance makes sure the help factory is created at startup. The welcome item
-		/// is created but not added as a work item here.
+		/// is the active work item, so the welcome screen shows until a task is chosen.
 		/// </summary>
 		public StartupProcess(IProcessController controller) : base(controller)
 		{
 			//initialize help factory
 			HelpFactory helpFactory = HelpFactory.Instance;
 			m_welcomeItem = new WelcomeWorkItem(this) ;
+			AddWorkItem(m_welcomeItem);
+			ActiveItem = m_welcomeItem;
 		}
 		#endregion Constructor
 
