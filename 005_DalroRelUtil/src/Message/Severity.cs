@@ -9,8 +9,8 @@ namespace DalroRel.Util.Message{
 		/// also be combined as flags.
 		/// </summary>
 		None=0,
-		// Other names the program's processes test the level by: informations, warnings and alerts ask the user, the rest stop.
-		INFORMATION=Info, WARN=Warn, ALERT=Warn, W1=Warn, W4=Warn, FAIL=Error, Exception=Error, S8=Error,
+		// Other names the program's processes test the level by: warnings and alerts ask the user, the rest stop.
+		WARN=Warn, ALERT=Warn, W1=Warn, W4=Warn, FAIL=Error, Exception=Error, S8=Error,
 		Info=2,
 		Warn=8,
 		Warning=Warn,

@@ -184,7 +184,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 						//if there are any errors or warnings, forward the errors to confirmatiom process
 						if( !ErrorList.HasError )  {
 								if(   (ErrorList.ErrorLevel == Severity.WARNING )
-								   || (ErrorList.ErrorLevel == Severity.INFORMATION)) {
+								   || (ErrorList.ErrorLevel == Severity.Info)) {
 										var process = new UserMessageProcess( Controller );
 										process.Message = "The policy(ies) added has some validation warnings.";
 										process.Errors = ErrorList;
