@@ -1,11 +1,9 @@
 using System;
 
-using DalroRel.Model;
 using DalroRel.Model.Errors;
 
 using DalroRel.Util.INet;
 
-using DalroRel.Resources;
 
 
 using DalroRel.Business.Service;

@@ -1,9 +1,7 @@
-using DalroRel.Util;
 
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.GUI.Process.Common;
 
 namespace DalroRel.GUI.Process.About
 {

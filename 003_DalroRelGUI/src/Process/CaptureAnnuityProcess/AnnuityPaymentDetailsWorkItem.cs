@@ -3,16 +3,9 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
-using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 using DalroRel.Business.Service;
-using DalroRel.Util.Containers;
-using DalroRel.Util.NullObj;
-using DalroRel.Model.ConstantDefinition.ProductBenefitDefinition;
-using DalroRel.Util;
-using DalroRel.Util.Constants;
-using DalroRel.Model.ConstantDefinition.ProductBenefitDefinition.ProductBenefitConstants;
 
 
 namespace DalroRel.GUI.Process.CaptureAnnuityProcess
@@ -155,7 +148,7 @@ namespace DalroRel.GUI.Process.CaptureAnnuityProcess
 
             // The service fills the lookup object through the ref parameter; lookup errors go to
             // the error list but the object is still returned.
-            results.AddAll(service.GetAnnuityPaymentDetailLookupData(currentQuote, ref currentData));
+            results.AddAll(service.GetAnnuityPaymentDetailLookupData(currentQuote, out currentData));
                        
             ErrorList.AddAll(results);
             return currentData;

@@ -1,7 +1,5 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Resource;
-using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Util;
 
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -9,11 +7,8 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 
 using DalroRel.Business.Service;
-using DalroRel.Business.Rule.Result.Validation;
-using DalroRel.Business.Rule.MetRuleEngine;
 using DalroRel.GUI.Process.CaptureProcess;
-using DalroRel.Util;
-using DalroRel.Util.Parsing;
+using DalroRel.Util.Message;
 
 namespace DalroRel.GUI.Process.CaptureFLIP
 {
@@ -218,11 +213,11 @@ namespace DalroRel.GUI.Process.CaptureFLIP
             // package uses the default overload.
             if (tempQuote.PackageCode.Val != "7H")
             {
-                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, ref lookupdata);
+                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, out lookupdata);
             }
             else
             {
-                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, true, ref lookupdata);
+                errors = lookupService.GetDynamicLifePaymentDetailLookupData(tempQuote, true, out lookupdata);
             }
 
             ErrorList.AddAll(errors);

@@ -3,22 +3,17 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
     using System;
     using System.Collections.Generic;
     using DalroRel.GUI.Attributes;
-    using DalroRel.GUI.Interfaces;
     using DalroRel.GUI.Process.BenefitMaintenance;
     using DalroRel.GUI.Process.CaptureProcess;
-    using DalroRel.GUI.Process.ConfirmQuote;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Process.UserMessage;
-    using DalroRel.GUI.Screens;
     using DalroRel.Business.Service;
     using DalroRel.Interfaces.Screen;
     using DalroRel.Model;
     using DalroRel.Model.Errors;
     using DalroRel.Model.View;
-    using DalroRel.Util;
     using DalroRel.Util.Containers;
     using DalroRel.Util.Message;
-    using DalroRel.Util.Observer;
 
     using PayoutPatternMaintenanceProcess = DalroRel.GUI.Process.PayoutPatternMaintenance.PayoutPatternMaintenanceProcess;
 
@@ -378,7 +373,7 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
 
             IList<Util.Containers.DataPair> patternList = null;
             LookupService lookupService = new LookupService();
-            mr.AddAll(lookupService.GetPayoutPatternTypeCodes(ref patternList));
+            mr.AddAll(lookupService.GetPayoutPatternTypeCodes(out patternList));
 
             foreach (var payoutPattern in benefit.ClaimPayoutPatternList)
             {

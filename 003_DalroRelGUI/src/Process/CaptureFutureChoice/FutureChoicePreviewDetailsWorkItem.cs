@@ -5,16 +5,11 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
     using DalroRel.GUI.Attributes;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.Model;
-    using DalroRel.Util.Observer;
 
     using DalroRel.Business.Service;
     using DalroRel.GUI.Process.CaptureProcess;
-    using DalroRel.GUI.Screens;
     using DalroRel.Interfaces.Screen;
-    using DalroRel.IO;
     using DalroRel.Model.Errors;
-    using DalroRel.Util;
-    using DalroRel.Util.Message;
 
     [WorkItemInd("Preview", "Preview Tasks")]
     public class FutureChoicePreviewDetailsWorkItem : AbstractPreviewDetailsWorkItem

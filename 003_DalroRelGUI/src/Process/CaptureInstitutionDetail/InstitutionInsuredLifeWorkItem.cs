@@ -1,7 +1,6 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Resource;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Util;
 
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -9,12 +8,6 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
 
 using DalroRel.Business.Service;
-using DalroRel.Business.Success.Validation;
-using DalroRel.Business.Rule.Validation;
-using DalroRel.Business.Rule.Result.Validation;
-using DalroRel.Business.Rule.MetRuleEngine;
-using DalroRel.Util;
-using DalroRel.Util.Parsing;
 
 
 namespace DalroRel.GUI.Process.CaptureInstitutionDetail
@@ -133,7 +126,7 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
             {
                 //Business Logic - child-parent rules
                 QuoteService quoteService = new QuoteService();
-                ErrorList.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, ref temporaryQuote));
+                ErrorList.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, out temporaryQuote));
                 
                 // This casts IsOwner to bool and takes the first character of ProductRelationCode,
                 // so a null IsOwner or an empty code throws here. Only non-owner lives whose code
@@ -166,12 +159,12 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
             LookupService entityService = new LookupService();
 
             QuoteService quoteService = new QuoteService();
-            if (!quoteService.GetTemporaryQuote(m_currentQuoteKey, ref temporaryQuote).HasError && temporaryQuote != null && temporaryQuote.PackageClass.HasValue)
+            if (!quoteService.GetTemporaryQuote(m_currentQuoteKey, out temporaryQuote).HasError && temporaryQuote != null && temporaryQuote.PackageClass.HasValue)
             {
                 packageClass = (string)temporaryQuote.PackageClass;
             }
 
-            DalroRelResultList results = entityService.GetInsuredLifeLookupData(packageClass, ref temp);
+            DalroRelResultList results = entityService.GetInsuredLifeLookupData(packageClass, out temp);
             ErrorList.AddAll(results);
             return temp;
         }

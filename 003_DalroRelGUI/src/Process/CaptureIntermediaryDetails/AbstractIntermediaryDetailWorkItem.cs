@@ -7,10 +7,7 @@ using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Util;
-using DalroRel.Model.LookupData;
-using DalroRel.Model.Errors;
 using DalroRel.Interfaces.Screen;
-using DalroRel.Interfaces.Screen.Base;
 
 namespace DalroRel.GUI.Process.CaptureIntermediaryDetails {
     /// <summary>

@@ -1,14 +1,6 @@
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
-using DalroRel.Model;
-using DalroRel.Util;
-using DalroRel.Interfaces.Screen;
-using DalroRel.Interfaces.Screen.Base;
-using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
-using DalroRel.GUI.Attributes;
 
-using DalroRel.GUI.Process.UserMessage;
 using System.Windows.Forms;
 using DalroRel.Util.Message;
 
@@ -45,7 +37,7 @@ namespace DalroRel.GUI.Process.CaptureIntermediaryDetails {
           EntityService entityService = new EntityService();
 
           if(m_intermediary == null) {
-            this.ErrorList.AddAll(entityService.CreateNewIntermediary(ref m_intermediary));
+            this.ErrorList.AddAll(entityService.CreateNewIntermediary(out m_intermediary));
             m_isNew = true;
           }  
           else if( !m_isNew && !m_validateOnEntry) {

@@ -1,12 +1,12 @@
 using System;
 using DalroRel.GUI.Process.Interfaces;
-using DalroRel.Model;
 using DalroRel.Util.Message;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureAnnuityProcess;
 using System.Text;
 using DalroRel.GUI.Attributes;
+using ActionState = DalroRel.GUI.Process.Interfaces.ItemStateInfo<DalroRel.GUI.Process.Interfaces.ViewDef.IItemDef>;
 
 namespace DalroRel.GUI.Process.CaptureVariableAnnuity
 {

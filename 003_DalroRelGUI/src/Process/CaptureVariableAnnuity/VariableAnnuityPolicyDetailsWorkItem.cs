@@ -2,13 +2,9 @@ using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Business.Service;
 using DalroRel.Model;
-using DalroRel.Model.Lob;
 using DalroRel.Model.LookupData;
-using DalroRel.Util;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model.Errors;
-using DalroRel.Interfaces.Screen.Base;
-using DalroRel.GUI.Attributes;
 using System.Windows.Forms;
 
 namespace DalroRel.GUI.Process.CaptureVariableAnnuity {
@@ -98,7 +94,7 @@ namespace DalroRel.GUI.Process.CaptureVariableAnnuity {
 
         AnnuityVariablePolicyDetailLookupData lookupData = new AnnuityVariablePolicyDetailLookupData();
         LookupService lookup = new LookupService();
-        errorList.AddAll(lookup.GetAnnuityVariablePolicyDetailLookupData(quote, ref lookupData));
+        errorList.AddAll(lookup.GetAnnuityVariablePolicyDetailLookupData(quote, out lookupData));
 
         this.ErrorList.AddAll(errorList);
 

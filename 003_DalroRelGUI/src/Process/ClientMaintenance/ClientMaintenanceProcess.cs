@@ -3,7 +3,6 @@ using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model;
-using DalroRel.Model.Errors;
 using DalroRel.Business.Service;
 
 namespace DalroRel.GUI.Process.ClientMaintenance
@@ -101,7 +100,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 						if( ActiveItem is InstitutionSearchWorkItem ) {
@@ -112,7 +111,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Institution insitution = null;
-								ErrorList.AddAll( service.LoadFullInstitution( (int) selectedClient.AbsoluteKey, ref insitution ) );
+								ErrorList.AddAll( service.LoadFullInstitution( (int) selectedClient.AbsoluteKey, out insitution ) );
 								selectedClient = insitution;
 						}
 						if( selectedClient != null ) {
@@ -137,7 +136,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 
@@ -162,7 +161,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 
@@ -186,7 +185,7 @@ namespace DalroRel.GUI.Process.ClientMaintenance
 								}
 								EntityService service = new EntityService();
 								Person person = null;
-								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, ref person ) );
+								ErrorList.AddAll( service.LoadFullPerson( (int) selectedClient.AbsoluteKey, out person ) );
 								selectedClient = person;
 						} 
 

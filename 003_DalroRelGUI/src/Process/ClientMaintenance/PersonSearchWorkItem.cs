@@ -4,12 +4,11 @@ using System.Windows.Forms;
 using DalroRel.Business.Service;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model.Errors;
-using DalroRel.Model.SearchCriteria;
 using DalroRel.Model;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Attributes;
+using ActionState = DalroRel.GUI.Process.Interfaces.ItemStateInfo<DalroRel.GUI.Process.Interfaces.ViewDef.IItemDef>;
 
 namespace DalroRel.GUI.Process.ClientMaintenance
 {

@@ -13,8 +13,6 @@ using DalroRel.Model.LookupData;
 using DalroRel.Model.View;
 using DalroRel.Business.Service;
 using DalroRel.Util.Message;
-using DalroRel.GUI.Process.ChangeUserPassword;
-using DalroRel.GUI.App;
 
 namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 {
@@ -96,7 +94,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 								// The service fills convPolicies through the ref parameter; its
 								// errors go to the work item's list but do not stop the loop
 								// below.
-								ErrorList.AddAll( service.InitialiseConversionPolicyList( currQuote, policyNbrs,ref convPolicies ) );
+								ErrorList.AddAll( service.InitialiseConversionPolicyList( currQuote, policyNbrs,out convPolicies ) );
 								//Save results into cache
 								foreach( var convPolicy in convPolicies ) {
 										ConversionList.Add( new ConversionPolicyListView( convPolicy ) );

@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.ChangeUserPassword;
-using DalroRel.GUI.Process.CaptureConversionPolicyDetail;
-using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
 using DalroRel.Model.View;
 using DalroRel.Model.External;
 using DalroRel.Util.Message;
@@ -102,7 +99,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 						var errors = new  DalroRelResultList();
 
 						//first get the the current quote
-						ErrorList.AddAll( ConversionPolicyListWorkItem.ID, appSrv.GetTemporaryQuote( m_currentQuoteKey, ref currQuote ) );
+						ErrorList.AddAll( ConversionPolicyListWorkItem.ID, appSrv.GetTemporaryQuote( m_currentQuoteKey, out currQuote ) );
 						if( ErrorList.HasError ) {
 								return ;
 						}
@@ -129,12 +126,12 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 										// The client key is always sent as -1.
 										convRequest.ClientAbsKey.Val = -1;
 										
-										var serviceErrors = appSrv.GetConversionDetails( convRequest, ref convResponse, ref isminTransferAmt  );
+										var serviceErrors = appSrv.GetConversionDetails( convRequest, out convResponse, out isminTransferAmt  );
 										// On a desktop app with retry allowed, an unauthorized
 										// reply starts a password change carrying the full list.
 										// The loop still goes on with the remaining policies.
 										if( serviceErrors.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword  
-												&& ( Controller.App.AppType == AppType.DESKTOP )){
+												&& ( Controller.App.AppType == DalroRelApp.ApplicationType.Win )){
 												errors.Add("/WebServices/WSPasswordAutoChangePossible");
 												var process = new ChangeUserPasswordProcess( Controller );
 												process.SetExternalErrorList( ErrorList );
@@ -187,7 +184,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 						//if there are any errors or warnings, forward the errors to confirmatiom process
 						if( !ErrorList.HasError )  {
 								if(   (ErrorList.ErrorLevel == Severity.WARNING )
-								   || (ErrorList.ErrorLevel == Severity.INFORMATION)) {
+								   || (ErrorList.ErrorLevel == Severity.Info)) {
 										var process = new UserMessageProcess( Controller );
 										process.Message = "The policy(ies) added has some validation warnings.";
 										process.Errors = ErrorList;

@@ -5,17 +5,11 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
     using System.Text;
     using DalroRel.Business.Service;
     using DalroRel.GUI.Attributes;
-    using DalroRel.GUI.Process.Exceptions;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Process.UserMessage;
-    using DalroRel.Interfaces.Business.Service;
-    using DalroRel.Interfaces.Screen;
     using DalroRel.Model;
-    using DalroRel.Model.Container;
     using DalroRel.Model.Errors;
-    using DalroRel.Model.Process;
     using DalroRel.Util.Message;
-    using DalroRel.Util.Util;
 
     /// <summary>
     /// Process for adding or editing one benefit detail on a quote. It works on a copy of the quote
@@ -110,7 +104,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
 
             // Reads the working copy. UpdateDataFromScreen has just written the screen values into
             // it through the work item.
-            results.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, ref currQuote));
+            results.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, out currQuote));
 
             // The benefit and detail are looked up without null checks, so both indexes must exist
             // in the working copy.
@@ -139,11 +133,11 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             // differing sum insured.
             if (currentBenefitDetail.OwningBenefit.BenefitCode.Val == "EF" || currentBenefitDetail.OwningBenefit.BenefitCode.Val == "HP")
             {
-                results.AddAll(quoteService.BenefitExists(currQuote.Benefits, currentBenefitDetail, ref sameBenefitExists));
+                results.AddAll(quoteService.BenefitExists(currQuote.Benefits, currentBenefitDetail, out sameBenefitExists));
             }
             if (sameBenefitExists)
             {
-                results.AddAll(quoteService.GetSumInsured(currQuote.Benefits, currentBenefitDetail, ref existingSumInsured));
+                results.AddAll(quoteService.GetSumInsured(currQuote.Benefits, currentBenefitDetail, out existingSumInsured));
             }
             // Asks the user only when there are no errors and the sums differ. Equal sums, or any
             // error, fall through to the normal store path.
@@ -421,7 +415,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             DalroRelResultList results = null;
 
             // Retrieve the current temp quote
-            results = quoteService.GetTemporaryQuote(CurrentQuoteKey, ref currQuote);
+            results = quoteService.GetTemporaryQuote(CurrentQuoteKey, out currQuote);
             // The original key must be kept before the next line moves m_currentQuoteKey forward,
             // or Cancel could not restore it.
             m_oriQuoteKey = CurrentQuoteKey;
@@ -436,7 +430,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
                 Benefit currentBenefit = null;
                 bool isNewPageStart = false;
 
-                results.AddAll(quoteService.CreateNewBenefit(currQuote, isNewPageStart, ref currentBenefit));
+                results.AddAll(quoteService.CreateNewBenefit(currQuote, isNewPageStart, out currentBenefit));
                 currQuote.Benefits.Add(currentBenefit);
                 CurrentBenefitIndex = currentBenefit.ObjectId;
 

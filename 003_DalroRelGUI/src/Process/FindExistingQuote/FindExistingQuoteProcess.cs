@@ -5,11 +5,9 @@ namespace DalroRel.GUI.Process.FindExistingQuote
     using System.Text;
 
     using DalroRel.GUI.App;
-    using DalroRel.GUI.Interfaces.View;
     using DalroRel.GUI.Process;
     using DalroRel.GUI.Process.Interfaces;
     using DalroRel.GUI.Attributes;
-    using DalroRel.GUI.Process.Interfaces.ViewDef;
     using DalroRel.GUI.Process.UserMessage;
     using DalroRel.Model;
     using DalroRel.Model.Errors;

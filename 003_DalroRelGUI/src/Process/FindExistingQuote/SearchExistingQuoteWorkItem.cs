@@ -4,10 +4,8 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 
-using DalroRel.Util;
 using DalroRel.Business.Service;
 
-using DalroRel.Interfaces;
 using DalroRel.Interfaces.Screen;
 
 using DalroRel.Model;
@@ -15,8 +13,6 @@ using DalroRel.Model.View;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.Errors;
 
-using DalroRel.Util.Message;
-using DalroRel.GUI.Panels;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Attributes;
 
@@ -190,7 +186,7 @@ namespace DalroRel.GUI.Process.FindExistingQuote
         {
             IList<Model.PackageClass> packageClassList = new List<Model.PackageClass>();
             LookupService myLookupService = new LookupService();
-            DalroRelResultList resultList = myLookupService.SelectPackageClassForExistingQuoteFind(ref packageClassList);
+            DalroRelResultList resultList = myLookupService.SelectPackageClassForExistingQuoteFind(out packageClassList);
             if (packageClassList == null)
             {
                 packageClassList = new List<Model.PackageClass>();
@@ -304,7 +300,7 @@ namespace DalroRel.GUI.Process.FindExistingQuote
             {
                 criteria.IntermediaryNb = this.m_intermediary.IntermediaryNb;
             }
-            DalroRelResultList resultList = myQuoteService.FindExistingQuote(criteria, ref this.m_existingQuoteList);
+            DalroRelResultList resultList = myQuoteService.FindExistingQuote(criteria, out this.m_existingQuoteList);
             this.ErrorList.AddAll(resultList);
 
             // The count or "no match" message is added only on success. A null list gets no

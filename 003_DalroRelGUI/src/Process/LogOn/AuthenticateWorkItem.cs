@@ -1,15 +1,7 @@
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.GUI.App;
-using DalroRel.Resources;
-using DalroRel.IO.Persistance.Service.Mapper;
-using DalroRel.IO.Persistance.PersistentObject;
-using DalroRel.Interfaces.Entity;
-using DalroRel.Interfaces.Context;
-using DalroRel.IO.Persistance.Util;
 
 namespace DalroRel.GUI.Process.LogOn
 {
@@ -90,7 +82,7 @@ namespace DalroRel.GUI.Process.LogOn
                 if (!m_validationFailed)
                 {
                     //get intermediary details
-                    result.AddAll(entitySrv.GetIntermediaryByNbr((int)m_userDetail.IntermediaryNb, ref dbIntermediary));
+                    result.AddAll(entitySrv.GetIntermediaryByNbr((int)m_userDetail.IntermediaryNb, out dbIntermediary));
                     if (dbIntermediary != null)
                     {
                         m_userDetail.CurrentIntermediary = dbIntermediary;
@@ -158,7 +150,7 @@ namespace DalroRel.GUI.Process.LogOn
             userDetail = null;
             DalroRelResultList result = new DalroRelResultList();
             EntityService entitySrv = new EntityService();
-            result.AddAll(entitySrv.UserSelect(m_userDetail.UserId, ref userDetail));
+            result.AddAll(entitySrv.UserSelect(m_userDetail.UserId, out userDetail));
 
 
             // The stored user does not supply the password, so the one that was entered is copied

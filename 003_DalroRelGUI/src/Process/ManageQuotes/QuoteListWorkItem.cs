@@ -2,34 +2,20 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using DalroRel.Util;
-using DalroRel.Util.Config;
-using DalroRel.Util.Email;
-using DalroRel.Util.Message;
-using DalroRel.Resources;
-using DalroRel.Resources.Message;
 using DalroRel.Model;
+using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Business.Service;
-using DalroRel.GUI.App.Controller;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Module.Base;
 using DalroRel.GUI.App;
-using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Printing;
-using DalroRel.IO.Persistance.Service.Mapper;
-using DalroRel.IO.Persistance.PersistentObject;
 using DalroRel.Interfaces.Screen;
-using DalroRel.IO.Persistance.Util;
-using DalroRel.Util.Resource;
-using DalroRel.Reports.Mapper.Service;
-using DalroRel.GUI.Process.Reports;
 using DalroRel.GUI.Process.NewQuotes;
 using DalroRel.GUI.Process.FindExistingQuote;
 
@@ -112,7 +98,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
                     // The key comes back by ref, and NewQuoteProcess is entered even when
                     // GetNewQuote reported errors. Those errors still reach ErrorList below.
-                    errors.AddAll(m_quoteService.GetNewQuote(currIntermediary, currOwner, ref key));
+                    errors.AddAll(m_quoteService.GetNewQuote(currIntermediary, currOwner, out key));
 
                     IProcess capProcess = new NewQuoteProcess(Process.Controller);
 
@@ -234,11 +220,11 @@ namespace DalroRel.GUI.Process.ManageQuotes
             QuoteKey newKey = null;
 
             // Fills newKey through ref. GetTemporaryQuote below depends on that key.
-            errors.AddAll(m_quoteService.CreateNewQuoteFromExisting(quoteView, currOwner, ref newKey));
+            errors.AddAll(m_quoteService.CreateNewQuoteFromExisting(quoteView, currOwner, out newKey));
 
             Quote newQuote = null;
             if (errors.HasError == false)
-                errors.AddAll(quoteSrv.GetTemporaryQuote(newKey, ref newQuote));
+                errors.AddAll(quoteSrv.GetTemporaryQuote(newKey, out newQuote));
 
             if ((errors.HasError == false) && (newQuote != null))
             {
@@ -432,10 +418,10 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
             if (quoteView != null)
             {
-                DalroRelResultList errors = quoteServ.GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, ref quote);
+                DalroRelResultList errors = quoteServ.GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, out quote);
                 if (errors.HasError == false)
                 {
-                    errors.AddAll(quoteServ.Get3rdPartyExportQuote(quote, Process.Controller.App.AppContext.ActiveUser.UserId, ref ExportedQuotePDFLocation));
+                    errors.AddAll(quoteServ.Get3rdPartyExportQuote(quote, Process.Controller.App.AppContext.ActiveUser.UserId, out ExportedQuotePDFLocation));
 
                     if (errors.HasError == false)
                         CurrentScreen.Save3rdPartySelectedQuote(ExportedQuotePDFLocation);
@@ -559,7 +545,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
                 quoteSearchCriteria.ClientAbsKey = int.MaxValue;
             }
 
-            DalroRelResultList errors = new QuoteService().FindExistingQuote(quoteSearchCriteria, ref m_existingQuoteList);
+            DalroRelResultList errors = new QuoteService().FindExistingQuote(quoteSearchCriteria, out m_existingQuoteList);
 
             //Resolve packageclass description
             if (m_existingQuoteList != null)
@@ -605,7 +591,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
             // Selects the package classes valid on the current date. If the service returns a null
             // map, that is treated as empty.
-            DalroRelResultList errors = new LookupService().SelectAllPackageClasses(ref packageClassMap, DataItemUtil.GetCurrentDate());
+            DalroRelResultList errors = new LookupService().SelectAllPackageClasses(out packageClassMap, DataItemUtil.GetCurrentDate());
 
 			if (packageClassMap == null)
 			{
@@ -677,7 +663,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
             // Uses non-short-circuit &, so every operand is evaluated, though the result is the
             // same as with &&.
             if (errors.HasErrorCode("/WebServices/WSUnauthorizedException") &
-                allowChgPassword & Process.Controller.App.AppType == AppType.Windows)
+                allowChgPassword & Process.Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 //Request user to change Password - This is a non blocking prompt, screen errr attached with resubmit
                 ErrorList.Add("/WebServices/WSPasswordAutoChangePossible");
@@ -778,7 +764,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
 					// Looks up the quote again by its key before deleting, so that only a quote
 					// still stored is deleted. A failed lookup or a null quote skips the delete.
-					DalroRelResultList srvErrors = m_quoteService.GetQuote (quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, ref quote);
+					DalroRelResultList srvErrors = m_quoteService.GetQuote (quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, out quote);
 					if (srvErrors.HasError == false)
 					{
 						if (quote != null)
@@ -797,11 +783,11 @@ namespace DalroRel.GUI.Process.ManageQuotes
         {
             Quote quote = null;
 
-            if (Process.Controller.App.AppType == AppType.Windows)
+            if (Process.Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 if (quoteView != null)
                 {
-                    new QuoteService().GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, ref quote);
+                    new QuoteService().GetQuote(quoteView.PortfolioNb, quoteView.PolicyNb, quoteView.QuoteNb, out quote);
                     if (quote != null)
                     {
                         // Package classes "A", "F" and "O" count as annuity quotes.

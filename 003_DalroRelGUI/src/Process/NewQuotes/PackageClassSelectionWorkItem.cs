@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using DalroRel.Model;
 using DalroRel.Business.Service;
-using DalroRel.Util;
 using DalroRel.Util.Message;
 using DalroRel.Util.Containers;
 using DalroRel.GUI.Attributes;
@@ -160,7 +159,7 @@ namespace DalroRel.GUI.Process.NewQuotes
 
                 // Package classes "A", "F" and "O" set an app-wide IS_ANNUITY_QUOTE flag for the
                 // DalroRel app type only; other app types leave the flag as it was.
-                if (Process.Controller.App.AppType == DalroRelAppType.DalroRel)
+                if (Process.Controller.App.AppType == App.DalroRelApp.ApplicationType.Win)
                 {
                     if (newQuote.PackageClass == "A"
                         || newQuote.PackageClass == "F"
@@ -227,7 +226,7 @@ namespace DalroRel.GUI.Process.NewQuotes
             Quote newQuote;
             // Any error from loading the temporary quote is only collected; the lookup still runs.
             DalroRelResultList results = new QuoteService().GetTemporaryQuote(CurrentQuoteKey, out newQuote);  
-            results.AddAll(service.GetAllPackageClasses(SourceOfFunds, newQuote, out packages));
+            results.AddAll(service.GetAllPackageClasses(SourceOfFunds, newQuote, ref packages));
             ErrorList.AddAll(results);
             return packages;
         }
@@ -253,7 +252,7 @@ namespace DalroRel.GUI.Process.NewQuotes
             CurrentScreen.UpdateData(newQuote);
 
             QuoteService service = new QuoteService();
-            if (Process.Controller.App.AppType == DalroRelAppType.DalroRel)
+            if (Process.Controller.App.AppType == App.DalroRelApp.ApplicationType.Win)
             {
                 if (newQuote.PackageClass == "A"
                     || newQuote.PackageClass == "F"

@@ -6,30 +6,17 @@ using System.Diagnostics;
 
 using System.Web;
 
-using DalroRel.GUI.Process.Interfaces;
 
-using DalroRel.Interfaces;
 using DalroRel.Interfaces.Screen;
 
-using DalroRel.GUI.Panels;
-using DalroRel.Model;
 
-using DalroRel.Util;
-using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Container;
 
 using DalroRel.Util.Message;
-using DalroRel.Util.Container;
 using DalroRel.Util.Containers;
-using DalroRel.Util.Globalization;
-using DalroRel.GUI.Attributes;
 
-using DalroRel.Resources;
-using DalroRel.Reports.Model.Container;
 
 using DalroRel.Business.Service;
-using DalroRel.Business.Processor;
 using System.Windows.Forms;
 
 
@@ -249,7 +236,7 @@ namespace DalroRel.GUI.Process.PayoutPatternMaintenance
 
             // The lookup fills typeCodesList through ref. If the lookup fails, null is what gets
             // bound.
-            resultList.AddAll(myLookupServ.GetPayoutPatternTypeCodes(ref typeCodesList));
+            resultList.AddAll(myLookupServ.GetPayoutPatternTypeCodes(out typeCodesList));
 
             CurrentScreen.BindTypeCodes(typeCodesList);
 

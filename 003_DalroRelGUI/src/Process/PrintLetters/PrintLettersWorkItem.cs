@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Process.Interfaces;
 using DalroRel.Interfaces.Screen;
-using DalroRel.GUI.Controller;
-using DalroRel.Model.Container;
-using DalroRel.Util;
 using DalroRel.Business.Service;
-using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.GUI.Process.Printing;
-using DalroRel.Reports.Model;
+using Quote = DalroRel.Model.Quote;
 using DalroRel.Util.Containers;
-using DalroRel.GUI.Process.Document;
 
 namespace DalroRel.GUI.Process.PrintLetters
 {
@@ -99,8 +93,8 @@ namespace DalroRel.GUI.Process.PrintLetters
             // Sends the quote key and the letter type chosen on the screen to the printing
             // process.
             previewLetter.CurrentQuoteKey = CurrentQuoteKey;
-            // The letter type is set on the printing process here. PrintingProcess.EnterInternal
-            // has no case for Letters, so no work item is activated from it.
+            // The letter type is set on the printing process here; PrintingProcess.EnterInternal
+            // hands it to its letters work item.
             previewLetter.PrintDocument = PrintingDocumentType.Letters;
             previewLetter.DocumentType = CurrentScreen.GetLetterType();
             EnterProcess(previewLetter);

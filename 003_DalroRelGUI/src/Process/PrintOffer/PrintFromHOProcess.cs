@@ -4,28 +4,21 @@ using System.Collections.Generic;
 
 using System.Windows.Forms;
 
-using DalroRel.Util;
-using DalroRel.Util.Container;
 
 using DalroRel.Business.Service;
 
-using DalroRel.Interfaces;
-using DalroRel.Interfaces.Screen;
 
 using DalroRel.Model;
-using DalroRel.Model.Container;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
 using DalroRel.Model.SearchCriteria;
 
 using DalroRel.GUI.App;
-using DalroRel.GUI.Panels;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 
 using DalroRel.GUI.Process.Printing;
 
-using DalroRel.GUI.Process.UserMessage;
 
 namespace DalroRel.GUI.Process.PrintOffer
 {
@@ -177,16 +170,16 @@ namespace DalroRel.GUI.Process.PrintOffer
 
             if (downLoadType == DownloadType.Offer)
             {
-                resultList = myQuoteService.GetPrintOfferDownload(input, ref intermediary, ref clientList, ref portfolio);
+                resultList = myQuoteService.GetPrintOfferDownload(input, out intermediary, out clientList, out portfolio);
             }
             else
             {
-                resultList = myQuoteService.GetQuoteHODownload(input, ref intermediary, ref clientList, ref portfolio);
+                resultList = myQuoteService.GetQuoteHODownload(input, out intermediary, out clientList, out portfolio);
             }
 
             // External users whose password is rejected are sent to change it. The download is
             // retried from ChangePasswordReturned with the same number and type.
-            if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && Controller.App.AppType == ApplicationType.EXTERNAL)
+            if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 myResults.Add("/WebServices/WSPasswordAutoChangePossible");
 
@@ -220,7 +213,7 @@ namespace DalroRel.GUI.Process.PrintOffer
                             Model.Region region = null;
                             // Each region has only one valid mode-of-marketing code, even when it
                             // is closed. It is written onto the first quote only.
-                            myResults.AddAll(myQuoteService.GetMomCodeEvenClosed((int)(intermediary.RegionCode), ref region));                                                       
+                            myResults.AddAll(myQuoteService.GetMomCodeEvenClosed((int)(intermediary.RegionCode), out region));                                                       
                             // A missing region or region code 0 is reported as not in the
                             // database.
                             if (region != null && region.Code != 0)
@@ -324,7 +317,7 @@ namespace DalroRel.GUI.Process.PrintOffer
                 // downloading again does not duplicate it.
                 foreach (Quote quote in portfolio.QuoteList)
                 {
-                    resultList.AddAll(myQuoteService.GetQuote(portfolio.PortfolioNb, quote.PolicyNb, quote.QuoteNb, ref existingQuote));
+                    resultList.AddAll(myQuoteService.GetQuote(portfolio.PortfolioNb, quote.PolicyNb, quote.QuoteNb, out existingQuote));
                     if (existingQuote != null && existingQuote.PolicyNb.Equals(quote.PolicyNb))
                     {
                         resultList.AddAll(myQuoteService.DeleteQuote(existingQuote));

@@ -2,7 +2,6 @@
 
 using DalroRel.Business.Service;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Controller;
 using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.ManageQuotes;
@@ -13,7 +12,6 @@ using DalroRel.Model;
 using DalroRel.Model.Container;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
-using DalroRel.Util.Containers;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -2,21 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using DalroRel.GUI.Attributes ;
-using DalroRel.GUI.Help ;
 using DalroRel.GUI.Process.Interfaces ;
-using DalroRel.GUI.Process.Interfaces.ViewDef ;
-using DalroRel.GUI.Process.Printing;
-using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.GUI.App;
-using DalroRel.Model.View;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
-using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Common;
-using DalroRel.Resources;
-using DalroRel.Model.Container;
 namespace DalroRel.GUI.Process.TransferQuotes
 {
 	/// <summary>
@@ -102,7 +93,7 @@ namespace DalroRel.GUI.Process.TransferQuotes
 			DalroRelResultList resultList = svc.PerformTransfer(porfolioList, input);
 			// Only a ProdMandatory app with a refused login offers an automatic password change,
 			// at most once per transfer, because the retry passes false.
-			if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType==App.AppType.ProdMandatory)
+			if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType==DalroRelApp.ApplicationType.Win)
 			{
 				ErrorList.Add("/WebServices/WSPasswordAutoChangePossible", new System.Object[0]);
 				ChangeUserPasswordProcess process = new ChangeUserPasswordProcess(Controller);
