@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using DalroRel.GUI.App.Login;
-using DalroRel.GUI.Forms;
 using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.ManageQuotes;
-using DalroRel.GUI.Process.Offer;
 using DalroRel.GUI.Process.PrintOffer;
-using DalroRel.GUI.Process.Reports;
-using DalroRel.GUI.Process.Reports.Rpt;
 using DalroRel.GUI.Process.ReviewQuotes;
 using DalroRel.GUI.Process.TransferQuotes;
 using DalroRel.GUI.Process.ClientMaintenance;
@@ -18,10 +13,8 @@ using DalroRel.GUI.Process.CaptureAnnuityInterestCodes;
 using DalroRel.GUI.Process.CaptureUserDetail;
 using DalroRel.GUI.Process.ChangeUserPassword;
 using DalroRel.GUI.Process.About;
-using DalroRel.GUI.Process.CaptureCustomFunds;
-using DalroRel.GUI.Process.PortfolioMaintenance;
 using DalroRel.GUI.Process.PortfolioDownload;
-using DalroRel.Resources;
+using DalroRel.GUI.Process.ApplicationForms;
 
 namespace DalroRel.GUI.App
 {
@@ -50,6 +43,7 @@ namespace DalroRel.GUI.App
 			AddMenuItem("AnnuityInterestCodes", AnnuityInterestCodesAction);
 			AddMenuItem("UserMaintenance", UserMaintenanceAction);
 			AddMenuItem("ChangeUserPassword", ChangeUserPasswordAction);
+			AddMenuItem("ApplicationForms", ApplicationFormsAction);
 			AddMenuItem("About", AboutAction);
 		}
 
@@ -244,6 +238,11 @@ namespace DalroRel.GUI.App
 		private void ChangeUserPasswordAction()
 		{
 			ActivateProcess(new ChangeUserPasswordProcess(m_app.ProcController));
+		}
+
+		private void ApplicationFormsAction()
+		{
+			ActivateProcess(new ApplicationFormsProcess(m_app.ProcController, true));
 		}
 
 		private void AboutAction()

@@ -3,33 +3,21 @@ using System.Collections;
 using System.Collections.Generic;
 
 using DalroRel.Util;
-using DalroRel.Util.Config;
-using DalroRel.Util.Email;
 using DalroRel.Util.Message;
-using DalroRel.Resources;
-using DalroRel.Resources.Message;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.External;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Business.Service;
-using DalroRel.GUI.App.Controller;
 using DalroRel.GUI.Attributes;
-using DalroRel.GUI.Module.Base;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Process;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Printing;
-using DalroRel.IO.Persistance.Service.Mapper;
-using DalroRel.IO.Persistance.PersistentObject;
 using DalroRel.Interfaces.Screen;
-using DalroRel.IO.Persistance.Util;
-using DalroRel.Util.Resource;
-using DalroRel.Reports.Mapper.Service;
-using DalroRel.GUI.Process.Reports;
 using DalroRel.GUI.Process.NewQuotes;
 using DalroRel.GUI.Process.FindExistingQuote;
 
@@ -677,7 +665,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
             // Uses non-short-circuit &, so every operand is evaluated, though the result is the
             // same as with &&.
             if (errors.HasErrorCode("/WebServices/WSUnauthorizedException") &
-                allowChgPassword & Process.Controller.App.AppType == AppType.Windows)
+                allowChgPassword & Process.Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 //Request user to change Password - This is a non blocking prompt, screen errr attached with resubmit
                 ErrorList.Add("/WebServices/WSPasswordAutoChangePossible");
@@ -797,7 +785,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
         {
             Quote quote = null;
 
-            if (Process.Controller.App.AppType == AppType.Windows)
+            if (Process.Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 if (quoteView != null)
                 {

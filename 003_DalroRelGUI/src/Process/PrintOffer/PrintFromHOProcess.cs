@@ -5,11 +5,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using DalroRel.Util;
-using DalroRel.Util.Container;
 
 using DalroRel.Business.Service;
 
-using DalroRel.Interfaces;
 using DalroRel.Interfaces.Screen;
 
 using DalroRel.Model;
@@ -19,7 +17,6 @@ using DalroRel.Model.External;
 using DalroRel.Model.SearchCriteria;
 
 using DalroRel.GUI.App;
-using DalroRel.GUI.Panels;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.Interfaces;
 
@@ -186,7 +183,7 @@ namespace DalroRel.GUI.Process.PrintOffer
 
             // External users whose password is rejected are sent to change it. The download is
             // retried from ChangePasswordReturned with the same number and type.
-            if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && Controller.App.AppType == ApplicationType.EXTERNAL)
+            if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && Controller.App.AppType == DalroRelApp.ApplicationType.Win)
             {
                 myResults.Add("/WebServices/WSPasswordAutoChangePossible");
 

@@ -5,7 +5,6 @@ using DalroRel.GUI.Attributes;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.Quote;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
 using DalroRel.Util;
@@ -152,7 +151,7 @@ namespace DalroRel.GUI.Process.Printing
             }
 
             // determine if this is going to be an annuity quote, is packageclass 'A'.
-            if (Process.Controller.App.AppType == AppTypeEnum.STAFF)
+            if (Process.Controller.App.AppType == App.DalroRelApp.ApplicationType.Win)
             {
                 if ((currentQuote.PackageClass == "A" || currentQuote.PackageClass == "F" ||
                     currentQuote.PackageClass == "O"))

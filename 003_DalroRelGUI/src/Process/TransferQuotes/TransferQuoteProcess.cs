@@ -14,8 +14,6 @@ using DalroRel.Model.Errors;
 using DalroRel.Model.External;
 using DalroRel.GUI.Process.FindExistingQuote;
 using DalroRel.Business.Service;
-using DalroRel.Interfaces.Common;
-using DalroRel.Resources;
 using DalroRel.Model.Container;
 namespace DalroRel.GUI.Process.TransferQuotes
 {
@@ -102,7 +100,7 @@ namespace DalroRel.GUI.Process.TransferQuotes
 			DalroRelResultList resultList = svc.PerformTransfer(porfolioList, input);
 			// Only a ProdMandatory app with a refused login offers an automatic password change,
 			// at most once per transfer, because the retry passes false.
-			if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType==App.AppType.ProdMandatory)
+			if (resultList.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword && Controller.App.AppType==DalroRelApp.ApplicationType.Win)
 			{
 				ErrorList.Add("/WebServices/WSPasswordAutoChangePossible", new System.Object[0]);
 				ChangeUserPasswordProcess process = new ChangeUserPasswordProcess(Controller);
