@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+using DalroRel.GUI.App;
+
+namespace DalroRel.GUI.Forms
+{
+    /// <summary>
+    /// The program's start: sign-on, then the main window on the startup process.
+    /// </summary>
+    public static class Program
+    {
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            DalroRelApp app = new DalroRelApp(DalroRelApp.ApplicationType.Win);
+            using (SignOnForm signOn = new SignOnForm(app))
+            {
+                if (signOn.ShowDialog() != DialogResult.OK) return;
+            }
+            Application.Run(new MainForm(app));
+        }
+    }
+}
