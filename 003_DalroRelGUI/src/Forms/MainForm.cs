@@ -35,7 +35,7 @@ namespace DalroRel.GUI.Forms
 
             public override string ToString()
             {
-                return Result.ErrorLevel + ": " + Result.Message;
+                return Result.Message;
             }
         }
 

@@ -13,6 +13,8 @@ namespace DalroRel.GUI.Forms
         public static void Main()
         {
             Application.EnableVisualStyles();
+            // As the Windows runtime does, a fault of one click is shown and the program goes on.
+            Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.ToString(), "DalroRel"); };
             DalroRelApp app = new DalroRelApp(DalroRelApp.ApplicationType.Win);
             using (SignOnForm signOn = new SignOnForm(app))
             {

@@ -113,7 +113,7 @@ namespace DalroRel.GUI.Forms.Screens
             set
             {
                 m_editable = value;
-                foreach (Field field in m_inputs) field.Input.Enabled = value && IsWritable(field.Prop);
+                foreach (Field input in m_inputs) input.Input.Enabled = value && IsWritable(input.Prop);
             }
         }
 
@@ -368,7 +368,7 @@ namespace DalroRel.GUI.Forms.Screens
                 Type valueType = ValueType(prop.PropertyType);
                 valueType = Nullable.GetUnderlyingType(valueType) ?? valueType;
                 if (valueType.IsPrimitive || valueType.IsEnum || valueType == typeof(string) ||
-                    valueType == typeof(decimal) || valueType == typeof(DateTime) || valueType == typeof(Guid))
+                    valueType == typeof(decimal) || valueType == typeof(DateTime))
                 {
                     props.Add(prop);
                 }
@@ -465,7 +465,6 @@ namespace DalroRel.GUI.Forms.Screens
                 if (baseType == typeof(string)) value = text;
                 else if (baseType == typeof(char)) value = text[0];
                 else if (baseType.IsEnum) value = Enum.Parse(baseType, text);
-                else if (baseType == typeof(Guid)) value = new Guid(text);
                 else if (baseType == typeof(DateTime)) value = DateTime.ParseExact(text, DATE_FORMAT, CultureInfo.InvariantCulture);
                 else value = Convert.ChangeType(text, baseType);
                 return true;
