@@ -98,17 +98,12 @@ namespace DalroRel.GUI.Forms
             ShowScreen(true);
         }
 
-        internal MenuStrip Menu
-        {
-            get { return m_menu; }
-        }
-
-        internal FlowLayoutPanel TaskPane
+        public FlowLayoutPanel TaskPane
         {
             get { return m_taskPane; }
         }
 
-        internal BaseScreen Screen
+        public BaseScreen Screen
         {
             get { return m_screen; }
         }
@@ -116,7 +111,7 @@ namespace DalroRel.GUI.Forms
         /// <summary>
         /// Hands the click to the application, then shows the screen it leads to.
         /// </summary>
-        internal void Perform(ActionKey action)
+        public void Perform(ActionKey action)
         {
             if (action == null) return;
             ShowScreen(m_app.ActionPerformed(action) != null);

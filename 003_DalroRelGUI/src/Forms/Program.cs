@@ -13,6 +13,8 @@ namespace DalroRel.GUI.Forms
         public static void Main()
         {
             Application.EnableVisualStyles();
+            // The head-office calls write their XML beside the program (IO.MakeWSCallObject reads this).
+            AppDomain.CurrentDomain.SetData("DataDirectory", AppDomain.CurrentDomain.BaseDirectory);
             // As the Windows runtime does, a fault of one click is shown and the program goes on.
             Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { MessageBox.Show(e.Exception.ToString(), "DalroRel"); };
             DalroRelApp app = new DalroRelApp(DalroRelApp.ApplicationType.Win);

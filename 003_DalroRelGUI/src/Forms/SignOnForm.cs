@@ -41,7 +41,7 @@ namespace DalroRel.GUI.Forms
             Controls.AddRange(new Control[] { ok, cancel, m_errors });
         }
 
-        internal ListBox Errors
+        public ListBox Errors
         {
             get { return m_errors; }
         }
@@ -50,7 +50,7 @@ namespace DalroRel.GUI.Forms
         /// Runs the sign-on for the user id and password; false with the errors listed when it
         /// fails.
         /// </summary>
-        internal bool SignOn(string userId, string password)
+        public bool SignOn(string userId, string password)
         {
             UserDetail user = new UserDetail();
             user.UserId.Val = userId;

@@ -136,7 +136,7 @@ namespace DalroRel.GUI.Forms.Screens
                     Field field = new Field();
                     field.Model = i;
                     field.Prop = prop;
-                    field.Shown = Str(prop.GetValue(models[i], null));
+                    field.Shown = Str(Get(prop, models[i]));
                     field.Input = CreateInput(prop, field.Shown);
                     field.Input.Name = prop.Name;
                     field.Input.Enabled = m_editable && IsWritable(prop);
@@ -274,8 +274,8 @@ namespace DalroRel.GUI.Forms.Screens
                 foreach (object row in rows)
                 {
                     if (columns == null) columns = Columns(row.GetType(), checkProperty);
-                    ListViewItem item = new ListViewItem(columns.Count > 0 ? Str(columns[0].GetValue(row, null)) : Str(row));
-                    for (int i = 1; i < columns.Count; i++) item.SubItems.Add(Str(columns[i].GetValue(row, null)));
+                    ListViewItem item = new ListViewItem(columns.Count > 0 ? Str(Get(columns[0], row)) : Str(row));
+                    for (int i = 1; i < columns.Count; i++) item.SubItems.Add(Str(Get(columns[i], row)));
                     item.Tag = row;
                     if (m_checkProp != null) item.Checked = Str(m_checkProp.GetValue(row, null)) == bool.TrueString;
                     m_list.Items.Add(item);
@@ -404,6 +404,22 @@ namespace DalroRel.GUI.Forms.Screens
             }
             if (value is DateTime) return ((DateTime)value).ToString(DATE_FORMAT, CultureInfo.InvariantCulture);
             return Convert.ToString(value) ?? "";
+        }
+
+        /// <summary>
+        /// The property's value; null where the getter can't give one for this row (e.g. a
+        /// delimited number of an unset number).
+        /// </summary>
+        private static object Get(PropertyInfo prop, object row)
+        {
+            try
+            {
+                return prop.GetValue(row, null);
+            }
+            catch (TargetInvocationException)
+            {
+                return null;
+            }
         }
 
         private static object Member(object item, params string[] names)
