@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using DalroRel.GUI.App;
 using DalroRel.GUI.Attributes;
 using DalroRel.GUI.Process.ChangeUserPassword;
-using DalroRel.GUI.Process.CaptureConversionPolicyDetail;
-using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.Interfaces;
 using DalroRel.GUI.Process.UserMessage;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
-using DalroRel.Model.LookupData;
 using DalroRel.Model.View;
 using DalroRel.Model.External;
 using DalroRel.Util.Message;
@@ -187,7 +184,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 						//if there are any errors or warnings, forward the errors to confirmatiom process
 						if( !ErrorList.HasError )  {
 								if(   (ErrorList.ErrorLevel == Severity.WARNING )
-								   || (ErrorList.ErrorLevel == Severity.INFORMATION)) {
+								   || (ErrorList.ErrorLevel == Severity.Info)) {
 										var process = new UserMessageProcess( Controller );
 										process.Message = "The policy(ies) added has some validation warnings.";
 										process.Errors = ErrorList;
