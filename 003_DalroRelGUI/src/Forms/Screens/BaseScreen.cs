@@ -203,9 +203,18 @@ namespace DalroRel.GUI.Forms.Screens
             button.Click += delegate
             {
                 click();
-                if (ScreenAction != null) ScreenAction(this, EventArgs.Empty);
+                Changed();
             };
             m_buttons.Controls.Add(button);
+        }
+
+        /// <summary>
+        /// Tells the window that work the screen started changed the process (its errors, or
+        /// another screen to show).
+        /// </summary>
+        protected void Changed()
+        {
+            if (ScreenAction != null) ScreenAction(this, EventArgs.Empty);
         }
 
         private Control CreateInput(PropertyInfo prop, string text)
@@ -247,6 +256,11 @@ namespace DalroRel.GUI.Forms.Screens
         #endregion
 
         #region List
+
+        protected ListView List
+        {
+            get { return m_list; }
+        }
 
         /// <summary>
         /// Lists the rows, one column per value field of the row type.

@@ -45,15 +45,50 @@ namespace DalroRel.GUI.Forms.Screens
             { "InstitutionDownload", typeof(InstitutionDownloadScreen) },
             { "PrintingReports", typeof(PrintingQuoteScreen) },
             { "PrintingLetters", typeof(PrintingLettersScreen) },
+            { "PackageClassSelection", typeof(PackageClassSelectionScreen) },
+            { "QuoteDetails", typeof(QuoteDetailsScreen) },
+            { "SpecialQuoteDetails", typeof(SpecialQuoteDetailsScreen) },
+            { "InsuredLivesList", typeof(InsuredLivesListScreen) },
+            { "ChildDetails", typeof(ChildDetailsScreen) },
+            { "ParentDetails", typeof(ParentDetailScreen) },
+            { "ExtendedFamilyDetails", typeof(ExtendedFamilyDetailScreen) },
+            { "DynamicLifePolicyDetails", typeof(DynamicLifePolicyDetailsScreen) },
+            { "DynamicLifePaymentDetails", typeof(DynamicLifePaymentDetailsScreen) },
+            { "DynamicLifeBenefitList", typeof(BenefitListScreen) },
+            { "PreviewDetails", typeof(PreviewDetailsScreen) },
+            { "ConversionDetails", typeof(ConversionDetailsScreen) },
+            { "BenefitDetails", typeof(BenefitDetailScreen) },
+            { "EHPBenefitDetails", typeof(BenefitDetailScreen) },
+            { "ClaimPayout", typeof(ClaimPayoutScreen) },
+            { "FCIPPolicyDetails", typeof(FCIPPolicyDetailsScreen) },
+            { "TermAssuranceBenefitDetails", typeof(TermAssuranceBenefitDetailsScreen) },
+            { "EHPBenefitList", typeof(BenefitListScreen) },
+            { "TermAssurancePolicyDetails", typeof(TermAssurancePolicyDetailsScreen) },
+            { "ConventionalAnnuitySinglePolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
+            { "ConventionalAnnuityJointPolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
+            { "ConventionalAnnuityCertainPolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
+            { "AnnuityPaymentDetails", typeof(AnnuityPaymentScreen) },
+            { "PreviewAnnuityDetails", typeof(PreviewDetailsScreen) },
+            { "VariableAnnuityPolicyDetails", typeof(VariableAnnuityPolicyScreen) },
+            { "FutureChoicePolicyDetails", typeof(FutureChoicePolicyDetailsScreen) },
+            { "FutureChoicePaymentDetails", typeof(FutureChoicePaymentDetailsScreen) },
+            { "FutureChoiceBenefitList", typeof(FutureChoiceBenefitListScreen) },
+            { "FutureChoiceQuoteList", typeof(FutureChoiceQuoteListScreen) },
+            { "FutureChoicePortfolioPreview", typeof(FutureChoicePortfolioPreviewScreen) },
+            { "FLIPPolicyDetails", typeof(FLIPPolicyDetailsScreen) },
+            { "FLIPPaymentDetails", typeof(FLIPPaymentDetailsScreen) },
+            { "CommissionDetails", typeof(CommissionScreen) },
+            { "PrintLetters", typeof(PrintLettersScreen) },
+            { "ConversionPolicyList", typeof(ConversionPolicyListScreen) },
+            { "CaptureConversionPolicyNo", typeof(ConversionPolicySeqNoScreen) },
         };
 
         /// <summary>
-        /// A new screen for the id; an id without a screen yet gets the plain base screen.
+        /// A new screen for the id.
         /// </summary>
         public static BaseScreen Create(string screenId)
         {
-            Type type;
-            return s_screens.TryGetValue(screenId, out type) ? (BaseScreen)Activator.CreateInstance(type) : new BaseScreen();
+            return (BaseScreen)Activator.CreateInstance(s_screens[screenId]);
         }
     }
 }

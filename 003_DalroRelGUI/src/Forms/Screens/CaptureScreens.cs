@@ -1,0 +1,469 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using DalroRel.GUI.Process.CaptureProcess;
+using DalroRel.GUI.Process.CaptureFutureChoice;
+using DalroRel.GUI.Process.NewQuotes;
+using DalroRel.Interfaces.Screen;
+using DalroRel.Model;
+using DalroRel.Model.View;
+using DalroRel.Util.Containers;
+
+namespace DalroRel.GUI.Forms.Screens
+{
+    /// <summary>
+    /// The base of the capture screens that show the quote's fields and write them back.
+    /// </summary>
+    public class QuoteScreen : BaseScreen
+    {
+        public void UpdateScreen(Quote quote)
+        {
+            Show(quote);
+        }
+
+        public void UpdateData(Quote quote)
+        {
+            Save(quote);
+        }
+    }
+
+    public class QuoteDetailsScreen : QuoteScreen, IDynamicLifeQuoteDetails { }
+
+    public class SpecialQuoteDetailsScreen : QuoteScreen, ISpecialQuoteDetails { }
+
+    public class DynamicLifePolicyDetailsScreen : QuoteScreen, IDynamicLifePolicyDetails { }
+
+    public class DynamicLifePaymentDetailsScreen : QuoteScreen, IDynamicLifePaymentDetails { }
+
+    public class FCIPPolicyDetailsScreen : QuoteScreen, IFCIPPolicyDetails { }
+
+    public class TermAssurancePolicyDetailsScreen : QuoteScreen, ITermAssurancePolicyDetailsScreen { }
+
+    public class TermAssuranceBenefitDetailsScreen : QuoteScreen, ITermAssuranceBenefitDetails { }
+
+    public class ConventionalAnnuityPolicyScreen : QuoteScreen, IConventionalAnnuityPolicyScreen { }
+
+    public class AnnuityPaymentScreen : QuoteScreen, IAnnuityPaymentScreen { }
+
+    public class VariableAnnuityPolicyScreen : QuoteScreen, IVariableAnnuityPolicyScreen { }
+
+    public class FutureChoicePolicyDetailsScreen : QuoteScreen, IFutureChoicePolicyDetails { }
+
+    public class FutureChoicePaymentDetailsScreen : QuoteScreen, IFutureChoicePaymentDetails { }
+
+    public class FLIPPolicyDetailsScreen : QuoteScreen, IFLIPPolicyDetails { }
+
+    public class FLIPPaymentDetailsScreen : QuoteScreen, IFLIPPaymentDetails { }
+
+    public class CommissionScreen : QuoteScreen, ICommissionScreen { }
+
+    /// <summary>
+    /// The package class and source of funds of a new quote; a change of package class is handed
+    /// to the work item, which sets the quote up for it.
+    /// </summary>
+    public class PackageClassSelectionScreen : QuoteScreen, IPackageClassSelectionScreen
+    {
+        public PackageClassSelectionScreen()
+        {
+            Button("Package class chosen", delegate { ((PackageClassSelectionWorkItem)WorkItem).PackageClassChanged(); });
+        }
+
+        public override void LoadScreenStatic()
+        {
+            PackageClassSelectionWorkItem workItem = (PackageClassSelectionWorkItem)WorkItem;
+            List<PackageClass> classes = new List<PackageClass>();
+            foreach (IList<PackageClass> list in workItem.PackageClassList.Values) classes.AddRange(list);
+            Lookup("PackageClass", classes);
+            Lookup("CapitalSourceCode", workItem.GetSourceOfFunds());
+        }
+    }
+
+    /// <summary>
+    /// The quote's preview: its fields and benefits, read-only.
+    /// </summary>
+    public class PreviewDetailsScreen : BaseScreen, IPreviewDetails
+    {
+        public void UpdateScreen(Quote quote)
+        {
+            Editable = false;
+            Show(quote);
+            ShowList(BenefitListScreen.Rows(quote));
+        }
+    }
+
+    /// <summary>
+    /// The quote's benefits, a row per benefit detail (life).
+    /// </summary>
+    public class BenefitListScreen : BaseScreen, IBenefitListScreen
+    {
+        public void GetSelectedBenefit(out Guid benefitIndex, out string benefitDetailIndex)
+        {
+            BenefitListDisplay row = Selected<BenefitListDisplay>();
+            benefitIndex = row == null ? Guid.Empty : row.BenefitIndex;
+            benefitDetailIndex = row == null ? string.Empty : (string)row.ProductRelationCode;
+        }
+
+        public void UpdateScreen(Quote quote)
+        {
+            ShowList(Rows(quote));
+        }
+
+        internal static IList<BenefitListDisplay> Rows(Quote quote)
+        {
+            IList<BenefitListDisplay> rows = new List<BenefitListDisplay>();
+            if (quote.Benefits == null) return rows;
+            foreach (Benefit benefit in quote.Benefits)
+            {
+                foreach (ClientBenefitDetail detail in benefit.BenefitDetailList)
+                {
+                    BenefitListDisplay row = new BenefitListDisplay();
+                    row.BenefitIndex = benefit.ObjectId;
+                    row.ProductRelationCode.Val = (string)detail.ProductRelationCode;
+                    row.BenefitCode.Val = (string)benefit.BenefitCode;
+                    row.TakeOnCode.Val = (string)benefit.TakeOnCode;
+                    row.SumInsured.Val = benefit.SumInsured.ToString();
+                    row.Term.Val = benefit.Term.ToString();
+                    row.Premium.Val = detail.Premium.ToString();
+                    rows.Add(row);
+                }
+            }
+            return rows;
+        }
+    }
+
+    /// <summary>
+    /// Future Choice benefits with the payout patterns of the selected one.
+    /// </summary>
+    public class FutureChoiceBenefitListScreen : BenefitListScreen, IFutureChoiceBenefitListScreen
+    {
+        private ComboBox m_patterns = new ComboBox();
+
+        public FutureChoiceBenefitListScreen()
+        {
+            m_patterns.DropDownStyle = ComboBoxStyle.DropDownList;
+            m_patterns.Dock = DockStyle.Bottom;
+            Controls.Add(m_patterns);
+            List.SelectedIndexChanged += delegate
+            {
+                m_patterns.Items.Clear();
+                BenefitListDisplay row = Selected<BenefitListDisplay>();
+                if (row == null) return;
+                foreach (BenefitPayoutPatternsDisplay pattern in ((FutureChoiceBenefitListWorkItem)WorkItem).LoadBenefitPayoutPatterns(row.BenefitIndex))
+                {
+                    m_patterns.Items.Add(pattern.TypeCode + " " + pattern.TypeDescription + " " + pattern.Percentage + "%");
+                }
+            };
+        }
+
+        public void GetSelectedPaymentPattern(out string typeCode)
+        {
+            typeCode = m_patterns.SelectedItem == null ? string.Empty : ((string)m_patterns.SelectedItem).Split(' ')[0];
+        }
+    }
+
+    /// <summary>
+    /// A benefit detail and its benefit; the codes the work item binds are drop-downs.
+    /// </summary>
+    public class BenefitDetailScreen : BaseScreen, IBenefitDetailScreen
+    {
+        public void BindBenefitCodes(IList<DataPair> codes, ClientBenefitDetail benefitDetail)
+        {
+            Lookup("BenefitCode", codes);
+        }
+
+        public void BindBenefitWaitPeriodCodes(IList<DataPair> codes, ClientBenefitDetail benefitDetail)
+        {
+            Lookup("BenefitWaitingPeriodCode", codes);
+        }
+
+        public void BindCoverOptionCodes(IList<DataPair> codes, ClientBenefitDetail benefitDetail)
+        {
+            Lookup("CoverOptionTypeCode", codes);
+        }
+
+        public void BindProductRelationCodes(Quote quote, IList<DataPair> codes, ClientBenefitDetail benefitDetail)
+        {
+            Lookup("ProductRelationCode", codes);
+        }
+
+        public void BindTakenOnCodes(IList<DataPair> codes, ClientBenefitDetail benefitDetail)
+        {
+            Lookup("TakeOnCode", codes);
+        }
+
+        public void UpdateData(Quote quote, ClientBenefitDetail benefitDetail)
+        {
+            Save(benefitDetail.OwningBenefit, benefitDetail);
+        }
+
+        public void UpdateScreen(Quote quote, ClientBenefitDetail benefitDetail)
+        {
+            Show(benefitDetail.OwningBenefit, benefitDetail);
+        }
+
+        public void UpdateTerm(ClientBenefitDetail benefitDetail)
+        {
+            Show(benefitDetail.OwningBenefit, benefitDetail);
+        }
+    }
+
+    public class ClaimPayoutScreen : BaseScreen, IClaimPayoutScreen
+    {
+        public void BindTypeCodes(IList<DataPair> typeCodes)
+        {
+            Lookup("TypeCode", typeCodes);
+        }
+
+        public void UpdateData(ClaimPayoutPattern pattern)
+        {
+            Save(pattern);
+        }
+
+        public void UpdateScreen(ClientBenefitDetail benefitDetail, ClaimPayoutPattern pattern)
+        {
+            Show(pattern);
+        }
+    }
+
+    /// <summary>
+    /// The insured lives of the quote: the life chosen at the top, its details below.
+    /// </summary>
+    public class InsuredLivesListScreen : BaseScreen, IInsuredLivesListScreen
+    {
+        private ComboBox m_lives = new ComboBox();
+        private InsuredLife m_currLife;
+
+        public InsuredLivesListScreen()
+        {
+            m_lives.DropDownStyle = ComboBoxStyle.DropDownList;
+            m_lives.Dock = DockStyle.Top;
+            Controls.Add(m_lives);
+            m_lives.SelectionChangeCommitted += delegate
+            {
+                ((InsuredLivesListWorkItem)WorkItem).SelectedLifeChanged((int)((DataPair)m_lives.SelectedItem).Item1);
+                Changed();
+            };
+            Button("Roles changed", delegate { ((InsuredLivesListWorkItem)WorkItem).LifeRolesChanged(); });
+        }
+
+        public InsuredLife CurrLife
+        {
+            get { return m_currLife; }
+            set { m_currLife = value; }
+        }
+
+        public void DisplayUserMessage(string screenId)
+        {
+            Changed();
+        }
+
+        public override void LoadScreenDynamic()
+        {
+            InsuredLivesListWorkItem workItem = (InsuredLivesListWorkItem)WorkItem;
+            m_lives.Items.Clear();
+            foreach (int key in workItem.LoadLivesAbsKeys())
+            {
+                InsuredLife life = workItem.GetInsureLifeDetails(key);
+                if (m_currLife == null) m_currLife = life;
+                m_lives.Items.Add(new LifeItem(key, (string)life.InsuredClient.DisplayName));
+            }
+        }
+
+        public void UpdateData()
+        {
+            if (m_currLife != null) Save(m_currLife, m_currLife.InsuredClient);
+        }
+
+        public void UpdateScreen()
+        {
+            if (m_currLife != null) Show(m_currLife, m_currLife.InsuredClient);
+        }
+
+        private class LifeItem : DataPair
+        {
+            public LifeItem(int key, string name) : base(key, name) { }
+
+            public override string ToString()
+            {
+                return Convert.ToString(Item2);
+            }
+        }
+    }
+
+    public class ChildDetailsScreen : BaseScreen, IChildDetailsScreen
+    {
+        public void UpdateData(Client client, InsuredLife insuredLife)
+        {
+            Save(client, insuredLife);
+        }
+
+        public void UpdateScreen(Client client, InsuredLife insuredLife)
+        {
+            Show(client, insuredLife);
+        }
+    }
+
+    public class ParentDetailScreen : BaseScreen, IParentDetailScreen
+    {
+        public void UpdateData(Client client, InsuredLife insuredLife)
+        {
+            Save(client, insuredLife);
+        }
+
+        public void UpdateScreen(Client client, InsuredLife insuredLife)
+        {
+            Show(client, insuredLife);
+        }
+    }
+
+    public class ExtendedFamilyDetailScreen : BaseScreen, IExtendedFamilyDetailScreen
+    {
+        public void UpdateData(Client client, InsuredLife insuredLife)
+        {
+            Save(client, insuredLife);
+        }
+
+        public void UpdateScreen(Client client, InsuredLife insuredLife)
+        {
+            Show(client, insuredLife);
+        }
+    }
+
+    /// <summary>
+    /// The policies converted into the quote, with the premium totals.
+    /// </summary>
+    public class ConversionDetailsScreen : BaseScreen, IConversionDetails
+    {
+        public string GetSelectedPolicyNumber()
+        {
+            ConvertedPolicy policy = Selected<ConvertedPolicy>();
+            return policy == null ? null : (string)policy.PolicyNb;
+        }
+
+        public void UpdateScreen(Quote quote, decimal totalApprovedPremium, decimal totalOtherPremium)
+        {
+            Editable = false;
+            Show(new Totals(totalApprovedPremium, totalOtherPremium));
+            ShowList(quote.ConvertedPolicyList);
+        }
+
+        public class Totals
+        {
+            private decimal m_approved, m_other;
+
+            public Totals(decimal approved, decimal other)
+            {
+                m_approved = approved;
+                m_other = other;
+            }
+
+            public decimal TotalApprovedPremium { get { return m_approved; } }
+            public decimal TotalOtherPremium { get { return m_other; } }
+        }
+    }
+
+    public class ConversionPolicyListScreen : BaseScreen, IConversionPolicyList
+    {
+        public void DeleteFromList()
+        {
+            RemoveSelected();
+        }
+
+        public IList<ConversionPolicyListView> GetSelectedConversions()
+        {
+            return SelectedAll<ConversionPolicyListView>();
+        }
+
+        public void UpdateScreen(IList<ConversionPolicyListView> conversions)
+        {
+            ShowList(conversions);
+        }
+    }
+
+    /// <summary>
+    /// The policy number (with sequence number) of a policy to convert.
+    /// </summary>
+    public class ConversionPolicySeqNoScreen : BaseScreen, IConversionPolicySeqNoScreen
+    {
+        private PrintHOScreen.Offer m_policy = new PrintHOScreen.Offer();
+
+        public void UpdateData(ref string policyNo)
+        {
+            Save(m_policy);
+            policyNo = m_policy.PolicyNumber;
+        }
+
+        public void UpdateScreen()
+        {
+            Show(m_policy);
+        }
+    }
+
+    public class FutureChoiceQuoteListScreen : BaseScreen, IFutureChoiceQuoteListScreen
+    {
+        public PortfolioQuoteKey GetSelected()
+        {
+            QuoteView view = Selected<QuoteView>();
+            return view == null ? null : new PortfolioQuoteKey((string)view.PortfolioNb, (string)view.PolicyNb, (string)view.QuoteNb);
+        }
+
+        public void UpdateScreen(IList<QuoteView> quotes)
+        {
+            ShowList(quotes);
+        }
+    }
+
+    /// <summary>
+    /// The portfolio's figures as the service gives them, table by table.
+    /// </summary>
+    public class FutureChoicePortfolioPreviewScreen : BaseScreen, IFutureChoicePortfolioPreview
+    {
+        private DataGridView m_grid = new DataGridView();
+
+        public FutureChoicePortfolioPreviewScreen()
+        {
+            m_grid.Dock = DockStyle.Fill;
+            m_grid.ReadOnly = true;
+            Controls.Add(m_grid);
+            m_grid.BringToFront();
+        }
+
+        public void UpdateScreen(DataSet portfolioView)
+        {
+            m_grid.DataSource = portfolioView != null && portfolioView.Tables.Count > 0 ? portfolioView.Tables[0] : null;
+        }
+    }
+
+    /// <summary>
+    /// The letter to print for the quote.
+    /// </summary>
+    public class PrintLettersScreen : BaseScreen, IPrintLettersScreen
+    {
+        public class Letter
+        {
+            private int m_letterType;
+
+            public int LetterType { get { return m_letterType; } set { m_letterType = value; } }
+        }
+
+        private Letter m_letter = new Letter();
+
+        public void BindDocumentTypeCodes(IList<DataPair> documentTypes)
+        {
+            Lookup("LetterType", documentTypes);
+            Show(m_letter);
+        }
+
+        public int GetLetterType()
+        {
+            Save(m_letter);
+            return m_letter.LetterType;
+        }
+
+        public void UpdateScreen(Quote quote)
+        {
+            Show(m_letter);
+        }
+    }
+}
