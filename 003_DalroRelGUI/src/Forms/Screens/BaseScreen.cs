@@ -243,6 +243,7 @@ namespace DalroRel.GUI.Forms.Screens
             TextBox box = new TextBox();
             box.Width = 250;
             box.Text = text;
+            if (prop.Name == "Password") box.PasswordChar = '*';
             return box;
         }
 
