@@ -5,6 +5,7 @@ using DalroRel.GUI.Forms;
 using DalroRel.GUI.Forms.Screens;
 using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.Model;
+using DalroRel.Tests.IO;
 using Xunit;
 
 namespace DalroRel.Tests.GUI
@@ -18,7 +19,7 @@ namespace DalroRel.Tests.GUI
         [Fact]
         public void SignOnListsTheErrorsOfAnEmptyUserIdAndMakesTheSignedOnUserActive()
         {
-            ProgramDatabase.Ensure();
+            TestDatabase.Ensure();
             DalroRelApp app = new DalroRelApp(DalroRelApp.ApplicationType.Win);
             using (SignOnForm form = new SignOnForm(app))
             {
@@ -34,7 +35,7 @@ namespace DalroRel.Tests.GUI
         [Fact]
         public void MenuAndTaskPaneFollowTheProcesses()
         {
-            ProgramDatabase.Ensure();
+            TestDatabase.Ensure();
             DalroRelApp app = new DalroRelApp(DalroRelApp.ApplicationType.Win);
             using (MainForm form = new MainForm(app))
             {
@@ -64,7 +65,7 @@ namespace DalroRel.Tests.GUI
         [Fact]
         public void DetailScreenWritesTheEnteredFieldsAndDropDownCodesBackIntoThePerson()
         {
-            ProgramDatabase.Ensure();
+            TestDatabase.Ensure();
             DalroRelApp app = new DalroRelApp(DalroRelApp.ApplicationType.Win);
             using (MainForm form = new MainForm(app))
             {
