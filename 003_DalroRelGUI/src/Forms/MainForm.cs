@@ -151,14 +151,17 @@ namespace DalroRel.GUI.Forms
                 }
             }
 
+            // A process without a work-item group (the startup process) has no work-item list to
+            // show, nor Prev/Next through it.
+            bool hasWorkItems = process.ProcDef != null && process.ProcDef.WiGroupText != null;
             m_taskPane.SuspendLayout();
             m_taskPane.Controls.Clear();
             AddTasks(m_app.GetProcessActionInfo());
-            AddTasks(m_app.GetWorkItemInfo());
+            if (hasWorkItems) AddTasks(m_app.GetWorkItemInfo());
             AddTasks(m_app.GetActiveWorkItemActionInfo());
             m_taskPane.ResumeLayout();
 
-            m_nav = m_app.GetNavButtonInfo();
+            m_nav = hasWorkItems ? m_app.GetNavButtonInfo() : null;
             m_prev.Enabled = m_nav != null && m_nav.PrevAction != null;
             m_next.Enabled = m_nav != null && m_nav.NextAction != null;
 
