@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using DalroRel.Business.Service;
+using DalroRel.Business.Util;
 using DalroRel.GUI.Process.ManageQuotes;
 using DalroRel.GUI.Process.PortfolioDownload;
 using DalroRel.Interfaces.Screen;
@@ -32,10 +33,51 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
+    /// The contact numbers of a contact list (Constants.CONTACTINFO_* codes) as fields; Apply
+    /// writes them back into the list.
+    /// </summary>
+    public class ContactNumbers
+    {
+        private static readonly string[] s_codes =
+        {
+            Constants.CONTACTINFO_CELLPHONE, Constants.CONTACTINFO_HOMEPHONE, Constants.CONTACTINFO_WORKPHONE,
+            Constants.CONTACTINFO_HOMEFAX, Constants.CONTACTINFO_WORKFAX, Constants.CONTACTINFO_EMAIL
+        };
+
+        private AbstractBOList<ContactInfo> m_list;
+        private string[] m_values = new string[s_codes.Length];
+
+        public ContactNumbers(AbstractBOList<ContactInfo> list)
+        {
+            m_list = list;
+            for (int i = 0; i < s_codes.Length; i++) m_values[i] = BusinessUtil.GetContactInfoValue(list, s_codes[i]);
+        }
+
+        public string CellPhone { get { return m_values[0]; } set { m_values[0] = value; } }
+        public string HomePhone { get { return m_values[1]; } set { m_values[1] = value; } }
+        public string WorkPhone { get { return m_values[2]; } set { m_values[2] = value; } }
+        public string HomeFax { get { return m_values[3]; } set { m_values[3] = value; } }
+        public string WorkFax { get { return m_values[4]; } set { m_values[4] = value; } }
+        public string Email { get { return m_values[5]; } set { m_values[5] = value; } }
+
+        public void Apply()
+        {
+            for (int i = 0; i < s_codes.Length; i++)
+            {
+                ContactInfo info = BusinessUtil.GetContactInfo(m_list, s_codes[i]);
+                if (m_list != null && m_list.Contains(info)) info.Val.Val = m_values[i];
+                else BusinessUtil.AddContactInfo(m_list, s_codes[i], m_values[i]);
+            }
+        }
+    }
+
+    /// <summary>
     /// A person's home and postal address and contact numbers.
     /// </summary>
     public class PersonContactDetailScreen : BaseScreen, IPersonContactDetailScreen
     {
+        private ContactNumbers m_numbers;
+
         public override void LoadScreenStatic()
         {
             PersonContactDetailLookupData lookupData;
@@ -45,24 +87,15 @@ namespace DalroRel.GUI.Forms.Screens
 
         public void UpdateData(Person person)
         {
-            Save(Contacts(person));
+            Save(person.HomeAddress, person.PostalAddress, m_numbers);
+            m_numbers.Apply();
         }
 
         public void UpdateScreen(Person person, Client owner)
         {
-            Show(Contacts(person));
-        }
-
-        internal static object[] Contacts(Client client)
-        {
-            List<object> models = new List<object>();
-            models.Add(client.HomeAddress);
-            models.Add(client.PostalAddress);
-            if (client.ContactInfoList != null)
-            {
-                foreach (ContactInfo contact in client.ContactInfoList) models.Add(contact);
-            }
-            return models.ToArray();
+            if (person.ContactInfoList == null) person.ContactInfoList = new AbstractBOList<ContactInfo>();
+            m_numbers = new ContactNumbers(person.ContactInfoList);
+            Show(person.HomeAddress, person.PostalAddress, m_numbers);
         }
     }
 
@@ -134,6 +167,8 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class InstitutionContactDetailScreen : BaseScreen, IInstitutionContactDetailScreen
     {
+        private ContactNumbers m_numbers;
+
         public override void LoadScreenStatic()
         {
             InstitutionLookupData lookupData;
@@ -143,12 +178,15 @@ namespace DalroRel.GUI.Forms.Screens
 
         public void UpdateData(Institution institution)
         {
-            Save(PersonContactDetailScreen.Contacts(institution));
+            Save(institution.HomeAddress, institution.PostalAddress, m_numbers);
+            m_numbers.Apply();
         }
 
         public void UpdateScreen(Institution institution)
         {
-            Show(PersonContactDetailScreen.Contacts(institution));
+            if (institution.ContactInfoList == null) institution.ContactInfoList = new AbstractBOList<ContactInfo>();
+            m_numbers = new ContactNumbers(institution.ContactInfoList);
+            Show(institution.HomeAddress, institution.PostalAddress, m_numbers);
         }
     }
 

@@ -12,10 +12,13 @@ namespace DalroRel.GUI.Forms.Screens
 {
     /// <summary>
     /// The intermediary's details ("Intermediary" in Manage Quotes, "IntermediaryDetails" in
-    /// Intermediary Maintenance); company and region are drop-downs.
+    /// Intermediary Maintenance) and contact numbers; company, region and broker type (Status) are
+    /// drop-downs.
     /// </summary>
     public class IntermediaryScreen : BaseScreen, IIntermediaryScreen
     {
+        private ContactNumbers m_numbers;
+
         public void CanEdit(bool canEdit)
         {
             Editable = canEdit;
@@ -29,12 +32,16 @@ namespace DalroRel.GUI.Forms.Screens
             char company = intermediary.CompanyCode.HasValue ? (char)intermediary.CompanyCode :
                 (companies != null && companies.Count > 0 ? System.Convert.ToChar(companies[0].Key) : ' ');
             Lookup("RegionCode", workItem.GetRegions(company));
-            Show(intermediary);
+            Lookup("Status", workItem.GetBrokerTypes());
+            if (intermediary.ContactInfoList == null) intermediary.ContactInfoList = new AbstractBOList<ContactInfo>();
+            m_numbers = new ContactNumbers(intermediary.ContactInfoList);
+            Show(intermediary, m_numbers);
         }
 
         public void UpdateData(Intermediary intermediary)
         {
-            Save(intermediary);
+            Save(intermediary, m_numbers);
+            m_numbers.Apply();
         }
     }
 
