@@ -99,13 +99,29 @@ namespace DalroRel.GUI.Forms.Screens
         }
     }
 
+    /// <summary>
+    /// The person's rating fields; the accident and disability classes are those of the
+    /// occupation, read again when "Occupation chosen" is pressed.
+    /// </summary>
     public class PremiumRatingScreen : BaseScreen, IPremiumRatingScreen
     {
+        private Person m_person;
+
+        public PremiumRatingScreen()
+        {
+            Button("Occupation chosen", delegate
+            {
+                Save(m_person);
+                UpdateScreen(m_person);
+            });
+        }
+
         public override void LoadScreenStatic()
         {
             PremiumRatingLookupData lookupData;
             new LookupService().GetPremiumRatingLookupAllCompaniesData(out lookupData);
             Lookups(lookupData);
+            if (lookupData != null) Lookup("OccupationTypeCode", lookupData.OccupationList);
         }
 
         public void UpdateData(Person person)
@@ -115,6 +131,11 @@ namespace DalroRel.GUI.Forms.Screens
 
         public void UpdateScreen(Person person)
         {
+            m_person = person;
+            PremiumRatingLookupData classes;
+            new LookupService().GetAccidentDisabilityForOccupation((string)person.OccupationTypeCode, out classes);
+            Lookup("OccupationAccidentClassCode", classes.OccupAccidentClassList);
+            Lookup("OccupationDisabilityClassCode", classes.OccupDisabilityClassList);
             Show(person);
         }
     }
