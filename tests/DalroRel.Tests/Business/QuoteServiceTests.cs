@@ -67,14 +67,14 @@ namespace DalroRel.Tests.Business
             Assert.True(quote.InsuredLives.OwnerLife.IsOwner);
             Assert.Equal("Nkosi", ((Person)quote.InsuredLives.OwnerLife.InsuredClient).Surname.Val);
 
-            quote.PackageClass.Val = "L";
+            quote.PackageClass.Val = "C";
             errors = service.ProcessPackageClass(quote);
             Assert.False(errors.HasError, errors.ToString());
             errors = service.StoreTemporaryQuote(quote, key);
             Assert.False(errors.HasError, errors.ToString());
             errors = service.GetTemporaryQuote(key, out quote);
             Assert.False(errors.HasError, errors.ToString());
-            Assert.Equal("L", quote.PackageClass.Val);
+            Assert.Equal("C", quote.PackageClass.Val);
             Assert.True(quote.PremiumEntryDate.HasValue);
             Assert.Equal(1, quote.PremiumEntryDate.Val.Day);
             service.DeleteTemporaryQuote(key);
@@ -96,7 +96,7 @@ namespace DalroRel.Tests.Business
             Quote quote;
             Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
             service.GetTemporaryQuote(key, out quote);
-            quote.PackageClass.Val = "L";
+            quote.PackageClass.Val = "C";
             DalroRelResultList errors = service.ProcessPackageClass(quote);
             errors.AddAll(service.InitialiseLivesList(quote));
             errors.AddAll(service.ProcessLivesList(quote));
@@ -105,7 +105,7 @@ namespace DalroRel.Tests.Business
             // the quote details screen: the package and its basic benefit come from the product rules
             errors = service.ValidateQuotationDetails(quote);
             Assert.False(errors.HasError, errors.ToString());
-            Assert.Equal("7R", quote.PackageCode.Val);
+            Assert.Equal("7E", quote.PackageCode.Val);
             Assert.Equal("LV", quote.Benefits.BasicBenefit.BenefitCode.Val);
             Assert.Equal("V01", quote.Benefits.BasicBenefit.BenefitDetailList[0].ProductRelationCode.Val);
 
@@ -125,7 +125,7 @@ namespace DalroRel.Tests.Business
             Quote reloaded;
             errors = service.GetQuote(null, quote.PolicyNb.Val, quote.QuoteNb.Val, out reloaded);
             Assert.False(errors.HasError, errors.ToString());
-            Assert.Equal("7R", reloaded.PackageCode.Val);
+            Assert.Equal("7E", reloaded.PackageCode.Val);
             Assert.Equal("LV", reloaded.Benefits.BasicBenefit.BenefitCode.Val);
 
             Assert.False(service.DeleteQuote(reloaded).HasError);

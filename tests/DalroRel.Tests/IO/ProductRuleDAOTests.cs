@@ -22,8 +22,9 @@ namespace DalroRel.Tests.IO
         static Quote DynamicLifeQuote()
         {
             Quote quote = new Quote();
-            quote.PackageCode.Val = "7R";
-            quote.PackageGroupCode.Val = "G7R";
+            quote.PackageClass.Val = "C";
+            quote.PackageCode.Val = "7E";
+            quote.PackageGroupCode.Val = "G7E";
             quote.CompanyCode.Val = '1';
             quote.FrequencyCode.Val = '1';
             quote.TypeCode.Val = 'N';
@@ -94,18 +95,19 @@ namespace DalroRel.Tests.IO
         {
             TestDatabase.Ensure();
             Quote fcip = DynamicLifeQuote();
-            fcip.PackageCode.Val = "J1";
-            fcip.PackageGroupCode.Val = "GJ1";
-            fcip.Benefits[0].BenefitCode.Val = "J1";
+            fcip.PackageClass.Val = "N";
+            fcip.PackageCode.Val = "FCE";
+            fcip.PackageGroupCode.Val = "G4F";
+            fcip.Benefits[0].BenefitCode.Val = "FU";
             fcip.Premium.Val = 1000m;
             Assert.Equal(1000m, TotalPremium(fcip));
 
             // an annuity is bought with its investment amount, within the range and at the level of cover its rules give
             Quote annuity = DynamicLifeQuote();
+            annuity.PackageClass.Val = "O";
             annuity.PackageCode.Val = "CPC";
-            annuity.PackageGroupCode.Val = "GH1";
+            annuity.PackageGroupCode.Val = "GL1";
             annuity.FrequencyCode.Val = '9';
-            annuity.Benefits[0].BenefitCode.Val = "A1";
             annuity.InvestmentAmount.Val = 1000000m;
             annuity.InsuredLives[0].SocioEconomicInfo = new QuoteSocioEconomicInfo();
             annuity.InsuredLives[0].SocioEconomicInfo.NonInsurableOptionCode.Val = 'Z';

@@ -24,8 +24,8 @@ namespace DalroRel.Tests.ProductRules
         public void PackageClassesFollowTheCapitalSourceAndAMissingRowIsTheEnginesError()
         {
             var err = new ErrorStructure();
-            Assert.Equal("LKNFCA", new string(PackageClasses('1', '1', err)));
-            Assert.Equal("AOP", new string(PackageClasses('A', '1', err)));
+            Assert.Equal("CKNLAO", new string(PackageClasses('1', '1', err)));
+            Assert.Equal("AOFP", new string(PackageClasses('A', '1', err)));
             Assert.Equal(0, err.Code);
 
             PackageClasses('1', '0', err);
@@ -36,11 +36,11 @@ namespace DalroRel.Tests.ProductRules
         [Fact]
         public void AnUnknownPackageCodeIsTheEnginesErrorAndAKnownOneAnswers()
         {
-            var rule = new GetPackageGroupCode { PackageCode = "7R", QuoteDate = QuoteDate };
+            var rule = new GetPackageGroupCode { PackageCode = "7E", QuoteDate = QuoteDate };
             var err = new ErrorStructure();
             rule.Execute(ref err);
             Assert.Equal(0, err.Code);
-            Assert.Equal("G7R", rule.Output_PackageGroupCode.TrimEnd('\0'));
+            Assert.Equal("G7E", rule.Output_PackageGroupCode.TrimEnd('\0'));
 
             rule = new GetPackageGroupCode { PackageCode = "QQ", QuoteDate = QuoteDate };
             rule.Execute(ref err);
@@ -64,8 +64,8 @@ namespace DalroRel.Tests.ProductRules
         static CalculatePremiums Premiums(double sumInsured, uint age, char frequency)
         {
             var rule = new CalculatePremiums { Lives_Count = 1, Benefit_Count = 1 };
-            rule.Query.PackageGroupCode = "G7R";
-            rule.Query.PackageCode = "7R";
+            rule.Query.PackageGroupCode = "G7E";
+            rule.Query.PackageCode = "7E";
             rule.Query.BasicBenefitCode = "LV";
             rule.Query.QuoteDate = QuoteDate;
             rule.Query.FrequencyCode = frequency;
@@ -101,7 +101,7 @@ namespace DalroRel.Tests.ProductRules
         {
             var rule = new CheckCoverLimitToIncome
             {
-                PackageCode = "7R", PackageGroupCode = "G7R", QuoteDate = QuoteDate, FrequencyCode = '1', CurrentLifeCode = "1", Lives_Count = 1,
+                PackageCode = "7E", PackageGroupCode = "G7E", QuoteDate = QuoteDate, FrequencyCode = '1', CurrentLifeCode = "1", Lives_Count = 1,
                 Lives_AgeNextBirthdayNumber = new uint[] { 40 }, Lives_LifeCode = new[] { "1" }, Lives_MonthlyIncomeAmount = new[] { monthlyIncome },
                 Lives_CurrentMedicalAmount = new[] { 2000000.0 }, Lives_PendingMedicalAmount = new[] { 0.0 }, Lives_ExistingMedicalAmount = new[] { 0.0 }
             };
@@ -123,7 +123,7 @@ namespace DalroRel.Tests.ProductRules
         [Fact]
         public void ApplicationFormTypeFollowsTheSecondLife()
         {
-            var rule = new GetApplicationFormType { Company = '1', MethodOfMarketing = 1, NonDetSupInd = 'N', PackageCode = "7R", ProposalQuoteDate = QuoteDate, SystemTypeCode = "QX", LifeTwoExists = 'N' };
+            var rule = new GetApplicationFormType { Company = '1', MethodOfMarketing = 1, NonDetSupInd = 'N', PackageCode = "7E", ProposalQuoteDate = QuoteDate, SystemTypeCode = "QX", LifeTwoExists = 'N' };
             var err = new ErrorStructure();
             rule.Execute(ref err);
             Assert.Equal(new[] { "PA" }, System.Array.ConvertAll(rule.Output_ApplicationFormType, s => s.TrimEnd('\0')));
@@ -136,8 +136,8 @@ namespace DalroRel.Tests.ProductRules
         static CalculateCommission Commission(double premium, double reinvested)
         {
             var rule = new CalculateCommission();
-            rule.Input.PackageGroupCode = "G7R";
-            rule.Input.PackageCode = "7R";
+            rule.Input.PackageGroupCode = "G7E";
+            rule.Input.PackageCode = "7E";
             rule.Input.BasicBenefitCode = "LV";
             rule.Input.QuoteDate = QuoteDate;
             rule.Input.CompanyCode = '1';

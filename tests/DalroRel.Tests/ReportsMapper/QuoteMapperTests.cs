@@ -23,7 +23,7 @@ namespace DalroRel.Tests.ReportsMapper
         static Quote DynamicLife(string language, string quoteNb)
         {
             Quote q = new Quote();
-            q.CompanyCode.Val = '1'; q.PackageClass.Val = "L"; q.PackageGroupCode.Val = "G7R"; q.PackageCode.Val = "7R";
+            q.CompanyCode.Val = '1'; q.PackageClass.Val = "C"; q.PackageGroupCode.Val = "G7E"; q.PackageCode.Val = "7E";
             q.ProposalTypeCode.Val = 'N'; q.FrequencyCode.Val = '1'; q.ModeOfPaymentCode.Val = 'D'; q.StatusCode.Val = "QT";
             q.CapitalSourceCode.Val = '1'; q.CurrencyUnitCode.Val = "ZAR"; q.ModeOfMarketingCode.Val = 1; q.RegionCode.Val = 10;
             q.QuoteDate.Val = new DateTime(2024, 3, 1); q.PremiumEntryDate.Val = new DateTime(2024, 4, 1);
@@ -54,8 +54,8 @@ namespace DalroRel.Tests.ReportsMapper
         }
 
         [Theory]
-        [InlineData("E", "Dynamic Life", "Monthly", "Debit order")]
-        [InlineData("A", "Dinamiese Lewe", "Maandeliks", "Debietorder")]
+        [InlineData("E", "Life benefit", "Monthly", "Debit order")]
+        [InlineData("A", "Lewensvoordeel", "Maandeliks", "Debietorder")]
         public void AMappedQuoteCarriesItsClientLivesBenefitsPremiumsAndTextsInTheOwnersLanguage(
             string language, string product, string frequency, string modeOfPayment)
         {
