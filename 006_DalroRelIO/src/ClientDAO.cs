@@ -307,6 +307,7 @@ namespace DalroRel.IO
 
                 person.HomeAddress = AddressDAO.GetAddressForClient(hParam);
                 person.PostalAddress = AddressDAO.GetAddressForClient(pParam);
+                person.ContactInfoList = ContactInfoDAO.SelectForClient<ContactInfo>(clientAbsoluteKey);
             }
 
             return person;
@@ -389,6 +390,7 @@ namespace DalroRel.IO
                 // Only the postal address is loaded here; HomeAddress stays at whatever the mapped
                 // select left.
                 institution.PostalAddress = AddressDAO.GetAddressForClient(pParam);
+                institution.ContactInfoList = ContactInfoDAO.SelectForClient<ContactInfo>(clientAbsoluteKey);
             }
 
             return institution;

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using DalroRel.Business.Service;
+using DalroRel.Business.Util;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
+using DalroRel.Model.LookupData;
 using DalroRel.Model.SearchCriteria;
 using Xunit;
 
@@ -112,6 +115,62 @@ namespace DalroRel.Tests.Business
             errors = service.GetPersonList(criteria, out found);
             Assert.False(errors.HasError, errors.ToString());
             Assert.Contains(found, p => p.FirstName.Val == "Anna");
+
+            // loaded back with its addresses and contact details, then deleted
+            Person loaded;
+            errors = service.LoadFullPerson(person.AbsoluteKey.Val, out loaded);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("Rondebosch", loaded.PostalAddress.NewSuburb.Val);
+            Assert.Equal("0825550100", BusinessUtil.GetContactInfoValue(loaded.ContactInfoList, "C"));
+            Assert.False(service.DeleteClient(person.AbsoluteKey.Val).HasError);
+            service.LoadFullPerson(person.AbsoluteKey.Val, out loaded);
+            Assert.Null(loaded);
+        }
+
+        [Fact]
+        public void InstitutionIsValidatedSavedFoundLoadedAndDeleted()
+        {
+            EntityService service = new EntityService();
+            Intermediary intermediary = NewIntermediary(service, 4713);
+            Institution institution;
+            Assert.False(service.CreateNewInstitution(intermediary, out institution).HasError);
+            // the contact details screen: South Africa picked from the country list
+            InstitutionLookupData data;
+            Assert.False(new LookupService().GetInstitutionLookupData(out data).HasError);
+            institution.PostalAddress.CountryCode.Val = (string)data.CountryList.First(c => (string)c.Value == "South Africa").Key;
+            institution.PostalAddress.BoxNumber.Val = "1234";
+            institution.PostalAddress.NewSuburb.Val = "Gardens";
+            institution.PostalAddress.PostalCode.Val = "8001";
+            // a South African address needs a phone number, and an institution its name
+            DalroRelResultList errors = service.ValidateInstitution(institution, intermediary);
+            Assert.True(errors.HasErrorCode("/Client/InstitutionNameMandatory") && errors.HasErrorCode("/Client/ContactInfoPhoneMandatory"), errors.ToString());
+            institution.Name.Val = "Karoo Trust";
+            institution.ContactPerson.Val = "Jan Smit";
+            ContactInfo phone = new ContactInfo();
+            phone.Code.Val = "WT";
+            phone.Val.Val = "0215550199";
+            institution.ContactInfoList.Add(phone);
+            errors = service.ValidateInstitution(institution, intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+            errors = service.SaveInstitution(institution, intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+
+            InstitutionSearchCriteria criteria = new InstitutionSearchCriteria();
+            criteria.Institution = "Karoo";
+            IList<Institution> found;
+            errors = service.GetInstitutionList(criteria, out found);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("Jan Smit", Assert.Single(found).ContactPerson.Val);
+
+            Institution loaded;
+            errors = service.LoadFullInstitution(found[0].AbsoluteKey.Val, out loaded);
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal("1234", loaded.PostalAddress.BoxNumber.Val);
+            Assert.Equal("0215550199", BusinessUtil.GetContactInfoValue(loaded.ContactInfoList, "WT"));
+
+            Assert.False(service.DeleteClient(loaded.AbsoluteKey.Val).HasError);
+            service.GetInstitutionList(criteria, out found);
+            Assert.Empty(found);
         }
     }
 }

@@ -46,6 +46,10 @@ namespace DalroRel.Tests.Business
                 AppDomain.CurrentDomain.SetData("DataDirectory", AppDomain.CurrentDomain.BaseDirectory);
             DalroRelResultList errors = new SystemService().CheckApplicationVersion("agent1", "secret");
             Assert.True(errors.HasErrorCode("/System/ApplicationExpired"), errors.ToString());
+            // the days left are kept as the version state (seeded -1)
+            int state;
+            Assert.False(new LookupService().GetAppVersionState(out state).HasError);
+            Assert.Equal(0, state);
         }
     }
 }
