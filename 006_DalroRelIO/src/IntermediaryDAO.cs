@@ -81,7 +81,10 @@ namespace DalroRel.IO
 
         internal static Intermediary Select(int? id)
         {
-            return (Intermediary)Mapper().QueryForObject("Intermediary.Select", id);
+            Intermediary intermediary = (Intermediary)Mapper().QueryForObject("Intermediary.Select", id);
+            if (intermediary != null)
+                intermediary.ContactInfoList = ContactInfoDAO.SelectForIntermediary<Intermediary>(id);
+            return intermediary;
         }
 
         internal static IList<T> Select<T>()
@@ -96,7 +99,10 @@ namespace DalroRel.IO
 
 		internal static Intermediary SelectForUser(int id)
 		{
-			return (Intermediary)Mapper().QueryForObject("Intermediary.SelectByNbrForUser", id);
+			Intermediary intermediary = (Intermediary)Mapper().QueryForObject("Intermediary.SelectByNbrForUser", id);
+			if (intermediary != null)
+				intermediary.ContactInfoList = ContactInfoDAO.SelectForIntermediary<Intermediary>(id);
+			return intermediary;
 		}
 
         internal static DalroRelResultList Insert(SqlMapper mapper, Intermediary t)

@@ -66,6 +66,7 @@ namespace DalroRel.Tests.Business
             errors = service.GetIntermediaryByNbr(4711, out stored);
             Assert.False(errors.HasError, errors.ToString());
             Assert.Equal("Botha", stored.Surname.Val);
+            Assert.Equal("0215550100", BusinessUtil.GetContactInfoValue(stored.ContactInfoList, "WT"));
 
             errors = service.DeleteIntermediary(stored);
             Assert.False(errors.HasError, errors.ToString());
