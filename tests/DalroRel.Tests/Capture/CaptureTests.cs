@@ -22,14 +22,14 @@ namespace DalroRel.Tests.Capture
                 m_out.WriteLine(d.ScreenId + " | " + d.Tasks());
                 Dump(d);
                 d.Set("IntermediaryNb", "12345").Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000").Set("CellPhone", "0821234567");
-                d.Set("Status", "1").Set("CompanyCode", "0");
+                d.Set("Status", "1").Set("CompanyCode", "1");
                 d.Task("CaptureIntermediarySave");
                 Dump(d);
                 d.Task("SelectedOwner").Task("NewPerson");
                 d.Set("FirstName", "Thandi").Set("Surname", "Mokoena").Set("DOB", "17/05/1980").Set("MonthlyIncome", "30000");
                 d.Task("PersonContactDetail");
-                d.Set("CountryCode", "ZAF").Set("Line1", "1 Main Rd").Set("NewSuburb", "Rosebank").Set("Town", "Johannesburg").Set("PostalCode", "2196");
-                d.Set("CountryCode#2", "ZAF").Set("Line1#2", "1 Main Rd").Set("NewSuburb#2", "Rosebank").Set("Town#2", "Johannesburg").Set("PostalCode#2", "2196").Set("CellPhone", "0821234567");
+                d.Set("CountryCode", "NAM").Set("Line1", "1 Main Rd").Set("NewSuburb", "Rosebank").Set("Town", "Johannesburg").Set("PostalCode", "2196");
+                d.Set("CountryCode#2", "NAM").Set("Line1#2", "1 Main Rd").Set("NewSuburb#2", "Rosebank").Set("Town#2", "Johannesburg").Set("PostalCode#2", "2196").Set("CellPhone", "0821234567");
                 d.Task("PremiumRating");
                 d.Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
                 d.Task("CapturePersonSave");

@@ -72,10 +72,16 @@ namespace DalroRel.GUI.Forms.Screens
         public override void LoadScreenStatic()
         {
             PackageClassSelectionWorkItem workItem = (PackageClassSelectionWorkItem)WorkItem;
+            // the package classes offered are those of the quote's sources of funds
+            IList<DalroRel.Util.Containers.DataPair> sourceOfFunds = workItem.GetSourceOfFunds();
+            if (sourceOfFunds != null && workItem.SourceOfFunds.Count == 0)
+            {
+                foreach (DalroRel.Util.Containers.DataPair source in sourceOfFunds) workItem.SourceOfFunds.Add(Convert.ToString(source.Item1)[0]);
+            }
             List<PackageClass> classes = new List<PackageClass>();
             foreach (IList<PackageClass> list in workItem.PackageClassList.Values) classes.AddRange(list);
             Lookup("PackageClass", classes);
-            Lookup("CapitalSourceCode", workItem.GetSourceOfFunds());
+            Lookup("CapitalSourceCode", sourceOfFunds);
         }
     }
 
