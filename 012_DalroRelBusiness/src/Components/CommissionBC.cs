@@ -805,12 +805,12 @@ namespace DalroRel.Business.Components
             // with the setters that skip them.
             if (currentQuote.ProposalTypeCode.Val != 'F')
             {
-                if (currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("03") && !currentQuote.PolicyCommissionDetail.MaximumCommissionTermMonth.HasValue)
+                if (currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val == "03" && !currentQuote.PolicyCommissionDetail.MaximumCommissionTermMonth.HasValue)
                 {
                     result = result.AddAll(GetErrorForMandatoryValuesIsMissing("TheCommissionTerm"));
                     currentQuote.PolicyCommissionDetail.MaximumCommissionTermMonth.HasError = true;
                 }
-                if (!currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("01"))
+                if (currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val != "01")
                 {
                     //CAF-1043 Reinvested percentage required on Transfer In
                     if(!currentQuote.IsUroReview && !currentQuote.PolicyCommissionDetail.CommissionReinvestedPercentage.HasValue)
@@ -821,7 +821,7 @@ namespace DalroRel.Business.Components
                 }
             }
             // The fixed amount is required for basis "04" whatever the proposal type.
-            if (currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("04") && !currentQuote.PolicyCommissionDetail.TotalUpfrontCommissionAmount.HasValue)
+            if (currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val == "04" && !currentQuote.PolicyCommissionDetail.TotalUpfrontCommissionAmount.HasValue)
             {
                 result = result.AddAll(GetErrorForMandatoryValuesIsMissing("TotalUpfrontCommissionAmount"));
                 currentQuote.PolicyCommissionDetail.TotalUpfrontCommissionAmount.HasError = true;
@@ -830,7 +830,7 @@ namespace DalroRel.Business.Components
             {
                 // The upfront percentage is required for both "03" and "05", although only "05"
                 // makes it editable.
-                if ((currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("05") || currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val.Equals("03")) && !currentQuote.PolicyCommissionDetail.UpfrontCommissionPercentage.HasValue)
+                if ((currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val == "05" || currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val == "03") && !currentQuote.PolicyCommissionDetail.UpfrontCommissionPercentage.HasValue)
                 {
                     result = result.AddAll(GetErrorForMandatoryValuesIsMissing("TotalUpfront"));
                     currentQuote.PolicyCommissionDetail.UpfrontCommissionPercentage.HasError = true;

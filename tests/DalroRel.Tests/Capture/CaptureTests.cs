@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 using Xunit.Abstractions;
 
@@ -37,18 +38,15 @@ namespace DalroRel.Tests.Capture
                 d.Task("Quotes");
                 Dump(d);
                 d.Task("NewQuote");
-                var wi = (DalroRel.GUI.Process.NewQuotes.PackageClassSelectionWorkItem)d.App.ActiveItem;
-                DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetTemporaryQuote(wi.CurrentQuoteKey, out q);
-                System.Collections.Generic.IList<DalroRel.Util.Containers.DataPair> sof;
-                var r = DalroRel.Business.Service.QuoteService.GetSourceOfFundsLookupData(q, out sof);
-                foreach (DalroRel.Model.Errors.DalroRelResult e in r) m_out.WriteLine("SOF err " + e.Code + " " + e.Message);
-                m_out.WriteLine("SOF " + string.Join(",", sof));
-                try { d.Set("CapitalSourceCode", "zz"); } catch (Exception e) { m_out.WriteLine(e.Message); }
-                try { d.Set("PackageClass", "zz"); } catch (Exception e) { m_out.WriteLine(e.Message); }
-                d.Set("PackageClass", "C");
-                try { d.Set("CapitalSourceCode", "zz"); } catch (Exception e) { m_out.WriteLine(e.Message); }
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C");
                 d.Task("DoAccept");
                 Dump(d);
+                m_out.WriteLine(string.Join(";", d.List().Items.Cast<System.Windows.Forms.ListViewItem>().Select(it => string.Join("|", it.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(x => x.Text)))));
+                foreach (string step in new[] { "QuoteDetails", "PolicyDetails", "PaymentDetails", "DynamicLifeBenefitList", "PreviewDetails" })
+                {
+                    d.Task(step);
+                    Dump(d);
+                }
             }
         }
 
