@@ -32,7 +32,22 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class SpecialQuoteDetailsScreen : QuoteScreen, ISpecialQuoteDetails { }
 
-    public class DynamicLifePolicyDetailsScreen : QuoteScreen, IDynamicLifePolicyDetails { }
+    /// <summary>
+    /// The policy's fields and its basic benefit's (the cover the policy is quoted for; the benefit
+    /// list does not edit the basic benefit).
+    /// </summary>
+    public class DynamicLifePolicyDetailsScreen : BaseScreen, IDynamicLifePolicyDetails
+    {
+        public void UpdateScreen(Quote quote)
+        {
+            Show(quote, quote.Benefits.BasicBenefit);
+        }
+
+        public void UpdateData(Quote quote)
+        {
+            Save(quote, quote.Benefits.BasicBenefit);
+        }
+    }
 
     public class DynamicLifePaymentDetailsScreen : QuoteScreen, IDynamicLifePaymentDetails { }
 
@@ -56,7 +71,21 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class FLIPPaymentDetailsScreen : QuoteScreen, IFLIPPaymentDetails { }
 
-    public class CommissionScreen : QuoteScreen, ICommissionScreen { }
+    /// <summary>
+    /// The quote's commission: its policy commission detail.
+    /// </summary>
+    public class CommissionScreen : BaseScreen, ICommissionScreen
+    {
+        public void UpdateScreen(Quote quote)
+        {
+            Show(quote.PolicyCommissionDetail);
+        }
+
+        public void UpdateData(Quote quote)
+        {
+            Save(quote.PolicyCommissionDetail);
+        }
+    }
 
     /// <summary>
     /// The package class and source of funds of a new quote; a change of package class is handed
