@@ -45,8 +45,10 @@ namespace DalroRel.Reports.Mapper
             Qoe = IO.IO.CheckPrintQuote(dalroRel, out printQuote);
             if (printQuote == false)
                 return Qoe;
-            if (dalroRel.StatusCode.Val.Substring(0, 1) != "P"
-                     && (dalroRel.StatusCode.Val.Length <= 1 || dalroRel.StatusCode.Val.Substring(1, 1) != "O"))
+            // a quote captured here has no status yet: it is checked as a quotation
+            string statusCode = dalroRel.StatusCode.Val ?? "";
+            if (!statusCode.StartsWith("P")
+                     && (statusCode.Length <= 1 || statusCode.Substring(1, 1) != "O"))
             {
                 bool isValidQuotation; decimal quotationValidityPeriod;
                 Qoe = IO.IO.GetQuotationValidPeriod(dalroRel, out isValidQuotation, out quotationValidityPeriod);

@@ -58,6 +58,16 @@ namespace DalroRel.Tests.Capture
                 log += d.ScreenId + ": " + string.Join(";", d.Errors()) + "\n" + string.Join(", ", d.Form.Screen.Controls.Find("CommissionPaymentBasisCode", true).Select(c => c.GetType().Name));
                 d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "100").Next();
                 log += d.ScreenId + ": " + string.Join(";", d.Errors()) + "\n";
+                log += d.Tasks() + "\n" + string.Join(", ", d.Form.Screen.Controls.Find("Premium", true).Select(c => c.Text)) + " comm " + string.Join(", ", d.Form.Screen.Controls.Find("Commission", true).Select(c => c.Text));
+                var preview = (DalroRel.GUI.Process.CaptureProcess.AbstractPreviewDetailsWorkItem)d.App.ActiveItem;
+                log += "commission " + preview.Commission + " rows " + string.Join(";", d.List().Items.Cast<System.Windows.Forms.ListViewItem>().Select(it => string.Join("|", it.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(x => x.Text)))) + "\n";
+                log += string.Join(",", d.List().Columns.Cast<System.Windows.Forms.ColumnHeader>().Select(c => c.Text)) + "\n";
+                d.Task("Save");
+                log += d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.App.ProcController.ActiveProcess.GetType().Name + "\n";
+                log += "QL " + string.Join(";", d.List().Items.Cast<System.Windows.Forms.ListViewItem>().Select(it => string.Join("|", it.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(x => x.Text)))) + "\n";
+                d.List().Items[0].Selected = true;
+                d.Task("PREVIEW");
+                log += d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.App.ProcController.ActiveProcess.GetType().Name + " " + d.Tasks() + "\n";
                 Assert.True(false, log);
                 // a required field left empty: its error, and Next stays on its screen
                 d.Task("PolicyDetails").Set("FrequencyCode", "").Next();
