@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using DalroRel.GUI.Process.NewQuotes;
 using Xunit;
@@ -52,30 +53,31 @@ namespace DalroRel.Tests.Capture
                     Assert.Equal(screen, d.ScreenId);
                     Assert.Empty(d.Errors());
                 }
+                // the basic benefit's sum insured on the policy details
                 d.Set("SumInsured", "500000").Next();
-                string log = "";
-                for (int k = 0; k < 3; k++) { log += d.ScreenId + ": " + string.Join(";", d.Errors()) + "\n"; d.Next(); }
-                log += d.ScreenId + ": " + string.Join(";", d.Errors()) + "\n" + string.Join(", ", d.Form.Screen.Controls.Find("CommissionPaymentBasisCode", true).Select(c => c.GetType().Name));
+                Assert.Equal("ConversionDetails", d.ScreenId);
+                d.Next().Next();
+                // the commission's required payment basis left empty: its error, and Next stays
+                Assert.Equal("CommissionDetails", d.ScreenId);
+                d.Next();
+                Assert.Equal("CommissionDetails", d.ScreenId);
+                Assert.Contains("Commission payment basis mandatory.", d.Errors());
                 d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "100").Next();
-                log += d.ScreenId + ": " + string.Join(";", d.Errors()) + "\n";
-                log += d.Tasks() + "\n" + string.Join(", ", d.Form.Screen.Controls.Find("Premium", true).Select(c => c.Text)) + " comm " + string.Join(", ", d.Form.Screen.Controls.Find("Commission", true).Select(c => c.Text));
-                var preview = (DalroRel.GUI.Process.CaptureProcess.AbstractPreviewDetailsWorkItem)d.App.ActiveItem;
-                log += "commission " + preview.Commission + " rows " + string.Join(";", d.List().Items.Cast<System.Windows.Forms.ListViewItem>().Select(it => string.Join("|", it.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(x => x.Text)))) + "\n";
-                log += string.Join(",", d.List().Columns.Cast<System.Windows.Forms.ColumnHeader>().Select(c => c.Text)) + "\n";
+                Assert.Equal("PreviewDetails", d.ScreenId);
+                Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
+
+                // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
-                log += d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.App.ProcController.ActiveProcess.GetType().Name + "\n";
-                log += "QL " + string.Join(";", d.List().Items.Cast<System.Windows.Forms.ListViewItem>().Select(it => string.Join("|", it.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(x => x.Text)))) + "\n";
-                d.List().Items[0].Selected = true;
-                d.Task("PREVIEW");
-                log += d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.App.ProcController.ActiveProcess.GetType().Name + " " + d.Tasks() + "\n";
-                Assert.True(false, log);
-                // a required field left empty: its error, and Next stays on its screen
-                d.Task("PolicyDetails").Set("FrequencyCode", "").Next();
-                Assert.True("DynamicLifePolicyDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                Assert.Equal(new string[0], d.Errors());
-                // the basic benefit, life cover, on the first life
-                Assert.Contains(d.List().Items.Cast<System.Windows.Forms.ListViewItem>(), row => row.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Any(c => c.Text == "LV"));
+                Assert.Equal("ListClientQuotes", d.ScreenId);
+                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Dynamic Life"));
             }
+        }
+
+        /// <summary>The text of a list row's column, by the column's heading.</summary>
+        internal static string Row(ListView list, int row, string column)
+        {
+            int index = list.Columns.Cast<ColumnHeader>().ToList().FindIndex(c => c.Text == column);
+            return list.Items[row].SubItems[index].Text;
         }
     }
 }
