@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureDynamicLife;
-using DalroRel.GUI.Process.NewQuotes;
 using Xunit;
 
 namespace DalroRel.Tests.Capture
@@ -65,7 +64,6 @@ namespace DalroRel.Tests.Capture
                 d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
                 Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
-
                 // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
                 Assert.Equal("ListClientQuotes", d.ScreenId);
