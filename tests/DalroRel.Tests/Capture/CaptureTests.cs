@@ -11,6 +11,8 @@ namespace DalroRel.Tests.Capture
     /// </summary>
     public class CaptureTests
     {
+        private static int s_intermediaryNb = 12345;
+
         /// <summary>
         /// Manage Quotes with a new intermediary and a new person as owner, then New quote.
         /// </summary>
@@ -18,7 +20,7 @@ namespace DalroRel.Tests.Capture
         {
             CaptureDriver d = new CaptureDriver();
             d.Task("ManageQuotes").Task("Intermediary").Task("NewIntermediary");
-            d.Set("IntermediaryNb", "12345").Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000")
+            d.Set("IntermediaryNb", (s_intermediaryNb++).ToString()).Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000")
              .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
             d.Task("CaptureIntermediarySave");
             d.Task("SelectedOwner").Task("NewPerson");
