@@ -54,8 +54,8 @@ namespace DalroRel.Tests.ReportsMapper
         }
 
         [Theory]
-        [InlineData("E", "Life benefit", "Monthly", "Debit order")]
-        [InlineData("A", "Lewensvoordeel", "Maandeliks", "Debietorder")]
+        [InlineData("E", "Dynamic Life", "Monthly", "Debit order")]
+        [InlineData("A", "Dinamiese Lewe", "Maandeliks", "Debietorder")]
         public void AMappedQuoteCarriesItsClientLivesBenefitsPremiumsAndTextsInTheOwnersLanguage(
             string language, string product, string frequency, string modeOfPayment)
         {
@@ -123,7 +123,7 @@ namespace DalroRel.Tests.ReportsMapper
                 .OrderByDescending(File.GetLastWriteTime).First();
             string pdf = System.Text.Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(file));
             File.Delete(file);
-            Assert.Contains("(Jan Smit) Tj", pdf);
+            Assert.Contains("( Jan Smit) Tj", pdf);   // the Dynamic Life header: title (none here), first name, surname
             Assert.Contains("(0000123001) Tj", pdf);
             Assert.Contains("(Debit order) Tj", pdf);
             Assert.Contains("(Gauteng) Tj", pdf);
