@@ -3032,18 +3032,8 @@ namespace DalroRel.IO
                 image.PUPChargePercentage.Add((decimal)output.PUPChargePercentage[i]);
                 image.TermPremiums.Add((decimal)output.TotalPremium[i]);
             }
-            for (int j = 0; j < output.Cover_High.GetLength(1); j++)
-            {
-                AbstractBOList<HighLowRange> cover = new AbstractBOList<HighLowRange>();
-                AbstractBOList<HighLowRange> fund = new AbstractBOList<HighLowRange>();
-                for (int i = 0; i < output.Cover_High.GetLength(0); i++)
-                {
-                    cover.Add(new HighLowRange((decimal)output.Cover_High[i, j], (decimal)output.Cover_Low[i, j]));
-                    fund.Add(new HighLowRange((decimal)output.Fund_High[i, j], (decimal)output.Fund_Low[i, j]));
-                }
-                image.Cover[j.ToString()] = cover;
-                image.Fund[j.ToString()] = fund;
-            }
+            image.Cover = AsBenefitHighLowRangeDictionary(0, output.Cover_High.GetLength(0), output.Cover_High, output.Cover_Low);
+            image.Fund = AsBenefitHighLowRangeDictionary(0, output.Fund_High.GetLength(0), output.Fund_High, output.Fund_Low);
             image.MaturityGuaranteed.Val = (decimal)output.MaturityGuaranteed;
             image.MaturityBonus.Val = (decimal)output.MaturityBonusAmt;
             image.TotalPremiumFirstDuration.Val = (decimal)output.TotalPremiumFirstDuration;
