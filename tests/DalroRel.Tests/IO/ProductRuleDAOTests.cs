@@ -124,7 +124,7 @@ namespace DalroRel.Tests.IO
         public void PackageFiguresComeFromWhatTheirRulesSend()
         {
             Quote quote = DynamicLifeQuote();
-            quote.Benefits[0].LevelOfLifeCoverCode.Val = 'L';
+            quote.Benefits[0].LevelOfLifeCoverCode.Val = 'S';
             quote.InsuredLives[0].IsOwner.Val = true;
             quote.InsuredLives[0].InsuredClient.HomeAddress = new Address();
             quote.InsuredLives[0].InsuredClient.HomeAddress.CountryCode.Val = "ZA";
