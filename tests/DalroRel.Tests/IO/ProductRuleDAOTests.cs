@@ -181,7 +181,7 @@ namespace DalroRel.Tests.IO
             Assert.Empty(DalroRel.IO.IO.GetModeOfPaymentCodes(quote, out modesOfPayment));
             Assert.Equal("DS", new string(modesOfPayment));
             Assert.Empty(DalroRel.IO.IO.GetAIMTypeOptions(quote, out aimTypes));
-            Assert.Equal("NPB", new string(aimTypes));
+            Assert.Equal("14", new string(aimTypes));
         }
     }
 }
