@@ -2212,7 +2212,22 @@ namespace DalroRel.Business.Components
         /// </summary>
         internal DalroRelResultList PerformTransfer(IList<string> portfolioList, TransferInput transferInput)
         {
-            DalroRelResultList results = IO.IO.PerformTransfer(transferInput);
+            // Each quote of each portfolio goes in turn on the one input, which carries the
+            // transaction reference head office gives back; the last one commits.
+            DalroRelResultList results = new DalroRelResultList();
+            List<Quote> quotes = new List<Quote>();
+            foreach (string portfolioNb in portfolioList)
+            {
+                IList<Quote> portfolioQuotes;
+                results.AddAll(IO.IO.GetQuoteByPortfolioNb(portfolioNb, out portfolioQuotes));
+                quotes.AddRange(portfolioQuotes);
+            }
+            for (int i = 0; i < quotes.Count && !results.HasError; i++)
+            {
+                transferInput.CurrentQuote = quotes[i];
+                transferInput.CommitTransaction.Val = i == quotes.Count - 1;
+                results.AddAll(IO.IO.PerformTransfer(transferInput));
+            }
             if (!results.HasError)
             {
                 IDictionary<string, bool> portfolioDictionary = new Dictionary<string, bool>();

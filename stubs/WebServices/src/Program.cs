@@ -216,16 +216,22 @@ namespace WebServices
             return null;
         }
 
-        /// <summary>Gives the transfer a transaction reference made from the signon, portfolio and quote number (an existing one is kept).</summary>
+        /// <summary>
+        /// Gives the transfer a transaction reference made from the signon, portfolio (a quote of
+        /// no portfolio: its policy) and quote number (an existing one is kept).
+        /// </summary>
         private static string Transfer(transferType request)
         {
             transferQuoteType quote = request.transferQuote;
-            if (quote == null || Text(quote.quotePortfolioReferenceNumber).Length == 0)
-                return "No quote portfolio to transfer";
+            string portfolio = Text(quote?.quotePortfolioReferenceNumber);
+            if (portfolio.Length == 0)
+                portfolio = Text(quote?.quotePolicyReferenceNumber);
+            if (portfolio.Length == 0)
+                return "No quote portfolio or policy to transfer";
             serviceHeaderType header = request.serviceSignature.serviceHeader;
             if (Text(header.transactionReferenceNumber).Length == 0)
             {
-                string reference = Text(header.userSignon) + "-" + Text(quote.quotePortfolioReferenceNumber) + "-" + Text(quote.quoteNumber);
+                string reference = Text(header.userSignon) + "-" + portfolio + "-" + Text(quote.quoteNumber);
                 header.transactionReferenceNumber = reference.Length > 26 ? reference.Substring(0, 26) : reference;
             }
             request.transferQuote = null;

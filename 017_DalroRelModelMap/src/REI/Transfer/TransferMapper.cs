@@ -1416,9 +1416,8 @@ namespace DalroRel.Model.Map.REI.Transfer
             {
                 PolicyCommission polComm = transferInput.CurrentQuote.PolicyCommissionDetail;
 
-                // CalculationTermCode and CreditCode must hold values, since ToString is called on
-                // Val.
-                commissionPol.commissionCalculationTermCode = polComm.CalculationTermCode.Val.ToString();
+                // A calculation term or credit code not set (or cleared to '\0') goes as empty.
+                commissionPol.commissionCalculationTermCode = DataUtil.DataItemToString(polComm.CalculationTermCode);
 
                 if (polComm.UpfrontCommissionFactor.HasValue)
                 {
@@ -1440,7 +1439,7 @@ namespace DalroRel.Model.Map.REI.Transfer
                     commissionPol.commissionReinvestmentPercentageSpecified = true;
                 }
 
-                commissionPol.commissionCreditCode = polComm.CreditCode.Val.ToString();
+                commissionPol.commissionCreditCode = DataUtil.DataItemToString(polComm.CreditCode);
 
                 if (polComm.LumpsumCommissionAmount.HasValue)
                 {
