@@ -88,6 +88,32 @@ namespace DalroRel.Tests.Business
         }
 
         [Fact]
+        public void FlipDownloadBringsThePolicyIntoTheLocalDatabaseAsAQuote()
+        {
+            DownloadInput download = Input(new DownloadInput());
+            download.PolicySeqNb.Val = "00000000080451201";
+            download.ClientAbsKey.Val = 0;
+            Intermediary intermediary;
+            IList<Client> clients;
+            Portfolio portfolio;
+            QuoteService service = new QuoteService();
+            DalroRelResultList errors = service.GetFlipDownload(download, out intermediary, out clients, out portfolio);
+            Assert.False(errors.HasError, errors.ToString());
+
+            // saved as the portfolio download process saves a policy download
+            EntityService entities = new EntityService();
+            errors = entities.SaveIntermediaryList(intermediary);
+            errors.AddAll(entities.SaveClientList(clients));
+            Quote policy = Assert.Single(portfolio.QuoteList);
+            errors.AddAll(service.SaveQuote(policy, "Win"));
+            Assert.False(errors.HasError, errors.ToString());
+            Quote stored;
+            service.GetQuote(portfolio.PortfolioNb, policy.PolicyNb, policy.QuoteNb, out stored);
+            Assert.Equal("7R", stored.PackageCode.Val);
+            Assert.Equal(100201, stored.Owner.AbsoluteKey.Val);
+        }
+
+        [Fact]
         public void AnErrorAnswerFromHeadOfficeComesBackAsItsMessage()
         {
             DownloadInput download = Input(new DownloadInput());
