@@ -23,7 +23,7 @@ namespace DalroRel.Tests.ReportsMapper
         static Quote DynamicLife(string language, string quoteNb)
         {
             Quote q = new Quote();
-            q.CompanyCode.Val = '1'; q.PackageClass.Val = "L"; q.PackageGroupCode.Val = "G7R"; q.PackageCode.Val = "7R";
+            q.CompanyCode.Val = '1'; q.PackageClass.Val = "C"; q.PackageGroupCode.Val = "G7E"; q.PackageCode.Val = "7E";
             q.ProposalTypeCode.Val = 'N'; q.FrequencyCode.Val = '1'; q.ModeOfPaymentCode.Val = 'D'; q.StatusCode.Val = "QT";
             q.CapitalSourceCode.Val = '1'; q.CurrencyUnitCode.Val = "ZAR"; q.ModeOfMarketingCode.Val = 1; q.RegionCode.Val = 10;
             q.QuoteDate.Val = new DateTime(2024, 3, 1); q.PremiumEntryDate.Val = new DateTime(2024, 4, 1);
@@ -123,7 +123,7 @@ namespace DalroRel.Tests.ReportsMapper
                 .OrderByDescending(File.GetLastWriteTime).First();
             string pdf = System.Text.Encoding.GetEncoding(28591).GetString(File.ReadAllBytes(file));
             File.Delete(file);
-            Assert.Contains("(Jan Smit) Tj", pdf);
+            Assert.Contains("( Jan Smit) Tj", pdf);   // the Dynamic Life header: title (none here), first name, surname
             Assert.Contains("(0000123001) Tj", pdf);
             Assert.Contains("(Debit order) Tj", pdf);
             Assert.Contains("(Gauteng) Tj", pdf);
