@@ -44,7 +44,7 @@ namespace DalroRel.Tests.Business
             Quote quote;
             Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
             service.GetTemporaryQuote(key, out quote);
-            quote.PackageClass.Val = "L";
+            quote.PackageClass.Val = "C";
             DalroRelResultList errors = service.ProcessPackageClass(quote);
             errors.AddAll(service.InitialiseLivesList(quote));
             errors.AddAll(service.ProcessLivesList(quote));
