@@ -124,7 +124,7 @@ namespace DalroRel.Tests.IO
         public void PackageFiguresComeFromWhatTheirRulesSend()
         {
             Quote quote = DynamicLifeQuote();
-            quote.Benefits[0].LevelOfLifeCoverCode.Val = 'L';
+            quote.Benefits[0].LevelOfLifeCoverCode.Val = 'S';
             quote.InsuredLives[0].IsOwner.Val = true;
             quote.InsuredLives[0].InsuredClient.HomeAddress = new Address();
             quote.InsuredLives[0].InsuredClient.HomeAddress.CountryCode.Val = "ZA";
@@ -181,7 +181,7 @@ namespace DalroRel.Tests.IO
             Assert.Empty(DalroRel.IO.IO.GetModeOfPaymentCodes(quote, out modesOfPayment));
             Assert.Equal("DS", new string(modesOfPayment));
             Assert.Empty(DalroRel.IO.IO.GetAIMTypeOptions(quote, out aimTypes));
-            Assert.Equal("NPB", new string(aimTypes));
+            Assert.Equal("14", new string(aimTypes));
         }
     }
 }
