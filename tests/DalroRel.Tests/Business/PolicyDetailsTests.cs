@@ -49,35 +49,80 @@ namespace DalroRel.Tests.Business
             return quote;
         }
 
-        [Theory]
-        [InlineData("C", 'N', 4801)]
-        [InlineData("N", 'N', 4802)]
-        [InlineData("K", 'N', 4803)]
-        [InlineData("P", 'N', 4804)]
-        [InlineData("L", 'N', 4805)]
-        [InlineData("C", 'F', 4806)]
-        [InlineData("A", 'N', 4807)]
-        [InlineData("O", 'N', 4808)]
-        [InlineData("F", 'N', 4809)]
-        public void Explore(string cls, char prop, int nb)
+        /// <summary>The policy details screen of a new quote of the family: initialised on entry, processed on leaving, with no errors.</summary>
+        private static Quote PolicyDetails(string packageClass, int intermediaryNb, out QuoteService service)
         {
-            QuoteService service = new QuoteService();
-            Quote quote = NewQuote(service, cls, prop, nb);
-            DalroRelResultList errors;
-            if (prop == 'F') errors = service.InitialiseFLIPPolicyDetails(quote);
-            else if (cls == "L") errors = service.InitialiseFutureChoicePolicyDetails(quote);
-            else if (cls == "A") errors = service.InitializeAnnuitySingleLifePolicyDetails(quote);
-            else if (cls == "O") errors = service.InitializeAnnuityCertainPolicyDetails(quote);
-            else if (cls == "F") errors = service.InitializeAnnuityVariablePolicyDetails(quote);
-            else errors = service.InitialiseDynamicLifePolicyDetails(quote);
-            string init = errors.ToString();
-            if (prop == 'F') errors = service.ProcessFLIPPolicyDetails(quote);
-            else if (cls == "L") errors = service.ProcessFutureChoicePolicyDetails(quote);
-            else if (cls == "A") errors = service.ProcessAnnuitySingleLifePolicyDetails(quote);
-            else if (cls == "O") errors = service.ProcessAnnuityCertainPolicyDetails(quote);
-            else if (cls == "F") errors = service.ProcessAnnuityVariablePolicyDetails(quote);
-            else errors = service.ProcessDynamicLifePolicyDetails(quote);
-            Assert.True(false, "INIT: " + init + "\nPROCESS: " + errors + "\nfreq " + quote.FrequencyCode.Val + " prem " + quote.Premium.Val + " pkg " + quote.PackageCode.Val);
+            service = new QuoteService();
+            Quote quote = NewQuote(service, packageClass, 'N', intermediaryNb);
+            bool futureChoice = packageClass == "L";
+            DalroRelResultList errors = futureChoice ? service.InitialiseFutureChoicePolicyDetails(quote) : service.InitialiseDynamicLifePolicyDetails(quote);
+            errors.AddAll(futureChoice ? service.ProcessFutureChoicePolicyDetails(quote) : service.ProcessDynamicLifePolicyDetails(quote));
+            Assert.False(errors.HasError, errors.ToString());
+            return quote;
+        }
+
+        [Fact]
+        public void DynamicLifePolicyDetailsTakeTheRulesDefaultsAndRejectAPremiumBelowTheMinimum()
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails("C", 4801, out service);
+            Assert.Equal(100m, quote.Premium.Val);
+            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal(5, quote.DynamicLifeVersionNb.Val);
+            Assert.Equal('N', quote.AimTypeCode.Val);
+            Assert.Equal('P', quote.AimIncreaseTypeCode.Val);
+            Assert.Equal(5m, quote.AimIncreasePercentage.Val);
+
+            quote.Premium.Val = 1;
+            Assert.True(service.ProcessDynamicLifePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
+        }
+
+        [Fact]
+        public void FCIPPolicyDetailsAllowNoPremiumButNotOneBelowItsMinimum()
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails("N", 4802, out service);
+            Assert.Equal(0m, quote.Premium.Val);
+            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+
+            quote.Premium.Val = 400;
+            Assert.True(service.ProcessDynamicLifePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
+        }
+
+        [Fact]
+        public void TermAssurancePolicyDetailsHaveNoAimIncrease()
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails("K", 4803, out service);
+            Assert.Equal(100m, quote.Premium.Val);
+            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal('0', quote.AimIncreaseTypeCode.Val);
+            Assert.Equal(0m, quote.AimIncreasePercentage.Val);
+        }
+
+        [Fact]
+        public void PreservationPlanPolicyDetailsStartAtTheSmallestInvestment()
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails("P", 4804, out service);
+            Assert.Equal(20000m, quote.Premium.Val);
+            Assert.Equal(1, quote.Benefits.BasicBenefit.Term.Val);
+
+            quote.Premium.Val = 19999;
+            Assert.True(service.ProcessDynamicLifePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
+        }
+
+        [Fact]
+        public void FutureChoicePolicyDetailsTakeTheRulesDefaultsAndRejectAPremiumBelowTheMinimum()
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails("L", 4805, out service);
+            Assert.Equal(100m, quote.Premium.Val);
+            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal('P', quote.AimIncreaseTypeCode.Val);
+
+            quote.Premium.Val = 1;
+            Assert.True(service.ProcessFutureChoicePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidQuotePremium"));
         }
     }
 }
