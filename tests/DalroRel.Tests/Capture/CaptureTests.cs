@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Xunit;
 using Xunit.Abstractions;
 
@@ -22,14 +23,14 @@ namespace DalroRel.Tests.Capture
                 m_out.WriteLine(d.ScreenId + " | " + d.Tasks());
                 Dump(d);
                 d.Set("IntermediaryNb", "12345").Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000").Set("CellPhone", "0821234567");
-                d.Set("Status", "1").Set("CompanyCode", "0");
+                d.Set("Status", "1").Set("CompanyCode", "1");
                 d.Task("CaptureIntermediarySave");
                 Dump(d);
                 d.Task("SelectedOwner").Task("NewPerson");
                 d.Set("FirstName", "Thandi").Set("Surname", "Mokoena").Set("DOB", "17/05/1980").Set("MonthlyIncome", "30000");
                 d.Task("PersonContactDetail");
-                d.Set("CountryCode", "ZAF").Set("Line1", "1 Main Rd").Set("NewSuburb", "Rosebank").Set("Town", "Johannesburg").Set("PostalCode", "2196");
-                d.Set("CountryCode#2", "ZAF").Set("Line1#2", "1 Main Rd").Set("NewSuburb#2", "Rosebank").Set("Town#2", "Johannesburg").Set("PostalCode#2", "2196").Set("CellPhone", "0821234567");
+                d.Set("CountryCode", "NAM").Set("Line1", "1 Main Rd").Set("NewSuburb", "Rosebank").Set("Town", "Johannesburg").Set("PostalCode", "2196");
+                d.Set("CountryCode#2", "NAM").Set("Line1#2", "1 Main Rd").Set("NewSuburb#2", "Rosebank").Set("Town#2", "Johannesburg").Set("PostalCode#2", "2196").Set("CellPhone", "0821234567");
                 d.Task("PremiumRating");
                 d.Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
                 d.Task("CapturePersonSave");
@@ -37,18 +38,15 @@ namespace DalroRel.Tests.Capture
                 d.Task("Quotes");
                 Dump(d);
                 d.Task("NewQuote");
-                var wi = (DalroRel.GUI.Process.NewQuotes.PackageClassSelectionWorkItem)d.App.ActiveItem;
-                DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetTemporaryQuote(wi.CurrentQuoteKey, out q);
-                System.Collections.Generic.IList<DalroRel.Util.Containers.DataPair> sof;
-                var r = DalroRel.Business.Service.QuoteService.GetSourceOfFundsLookupData(q, out sof);
-                foreach (DalroRel.Model.Errors.DalroRelResult e in r) m_out.WriteLine("SOF err " + e.Code + " " + e.Message);
-                m_out.WriteLine("SOF " + string.Join(",", sof));
-                try { d.Set("CapitalSourceCode", "zz"); } catch (Exception e) { m_out.WriteLine(e.Message); }
-                try { d.Set("PackageClass", "zz"); } catch (Exception e) { m_out.WriteLine(e.Message); }
-                d.Set("PackageClass", "C");
-                try { d.Set("CapitalSourceCode", "zz"); } catch (Exception e) { m_out.WriteLine(e.Message); }
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C");
                 d.Task("DoAccept");
                 Dump(d);
+                m_out.WriteLine(string.Join(";", d.List().Items.Cast<System.Windows.Forms.ListViewItem>().Select(it => string.Join("|", it.SubItems.Cast<System.Windows.Forms.ListViewItem.ListViewSubItem>().Select(x => x.Text)))));
+                foreach (string step in new[] { "QuoteDetails", "PolicyDetails", "PaymentDetails", "DynamicLifeBenefitList", "PreviewDetails" })
+                {
+                    d.Task(step);
+                    Dump(d);
+                }
             }
         }
 
