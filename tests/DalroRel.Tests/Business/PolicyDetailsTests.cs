@@ -14,7 +14,7 @@ namespace DalroRel.Tests.Business
         }
 
         /// <summary>A new quote of the package class (and proposal type) with its lives and quote details, as the capture process has it when the policy details screen opens.</summary>
-        private static Quote NewQuote(QuoteService service, string packageClass, char proposalType, int intermediaryNb)
+        internal static Quote NewQuote(QuoteService service, string packageClass, char proposalType, int intermediaryNb)
         {
             EntityService entities = new EntityService();
             Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, intermediaryNb);
@@ -54,11 +54,31 @@ namespace DalroRel.Tests.Business
         {
             service = new QuoteService();
             Quote quote = NewQuote(service, packageClass, 'N', intermediaryNb);
-            bool futureChoice = packageClass == "L";
-            DalroRelResultList errors = futureChoice ? service.InitialiseFutureChoicePolicyDetails(quote) : service.InitialiseDynamicLifePolicyDetails(quote);
-            errors.AddAll(futureChoice ? service.ProcessFutureChoicePolicyDetails(quote) : service.ProcessDynamicLifePolicyDetails(quote));
+            DalroRelResultList errors;
+            switch (packageClass)
+            {
+                case "L": errors = service.InitialiseFutureChoicePolicyDetails(quote); break;
+                case "A": errors = service.InitializeAnnuitySingleLifePolicyDetails(quote); break;
+                case "O": errors = service.InitializeAnnuityCertainPolicyDetails(quote); break;
+                case "F": errors = service.InitializeAnnuityVariablePolicyDetails(quote); break;
+                default: errors = service.InitialiseDynamicLifePolicyDetails(quote); break;
+            }
+            errors.AddAll(Process(service, quote));
             Assert.False(errors.HasError, errors.ToString());
             return quote;
+        }
+
+        /// <summary>Leaving the policy details screen of the quote's family.</summary>
+        private static DalroRelResultList Process(QuoteService service, Quote quote)
+        {
+            switch (quote.PackageClass.Val)
+            {
+                case "L": return service.ProcessFutureChoicePolicyDetails(quote);
+                case "A": return service.ProcessAnnuitySingleLifePolicyDetails(quote);
+                case "O": return service.ProcessAnnuityCertainPolicyDetails(quote);
+                case "F": return service.ProcessAnnuityVariablePolicyDetails(quote);
+                default: return service.ProcessDynamicLifePolicyDetails(quote);
+            }
         }
 
         [Fact]
@@ -74,7 +94,7 @@ namespace DalroRel.Tests.Business
             Assert.Equal(5m, quote.AimIncreasePercentage.Val);
 
             quote.Premium.Val = 1;
-            Assert.True(service.ProcessDynamicLifePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
+            Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
         }
 
         [Fact]
@@ -86,7 +106,7 @@ namespace DalroRel.Tests.Business
             Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
 
             quote.Premium.Val = 400;
-            Assert.True(service.ProcessDynamicLifePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
+            Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
         }
 
         [Fact]
@@ -109,7 +129,7 @@ namespace DalroRel.Tests.Business
             Assert.Equal(1, quote.Benefits.BasicBenefit.Term.Val);
 
             quote.Premium.Val = 19999;
-            Assert.True(service.ProcessDynamicLifePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
+            Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
         }
 
         [Fact]
@@ -122,7 +142,39 @@ namespace DalroRel.Tests.Business
             Assert.Equal('P', quote.AimIncreaseTypeCode.Val);
 
             quote.Premium.Val = 1;
-            Assert.True(service.ProcessFutureChoicePolicyDetails(quote).HasErrorCode("/PolicyDetail/InvalidQuotePremium"));
+            Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidQuotePremium"));
+        }
+    
+        [Theory]
+        [InlineData("A", 4807, 50000)]  // Conventional Annuity, single life
+        [InlineData("O", 4808, 50000)]  // Conventional Annuity, capital preservation (annuity certain)
+        public void ConventionalAnnuityPolicyDetailsTakeTheRulesTermAndTimingAndRejectATermOutsideTheRange(string packageClass, int intermediaryNb, int investment)
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails(packageClass, intermediaryNb, out service);
+            Benefit basic = quote.Benefits.BasicBenefit;
+            Assert.Equal(investment, quote.InvestmentAmount.Val);
+            Assert.Equal(60, basic.Term.Val); // months: the rules' shortest client package term
+            Assert.Equal(60, basic.RecurringClaim.Term.Val);
+            Assert.Equal('A', basic.RecurringClaim.PaymentTimingCode.Val);
+
+            basic.Term.Val = 50;
+            Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidBenefitTerm"));
+        }
+    
+        [Fact]
+        public void VariableAnnuityPolicyDetailsTakeTheRulesIncomeLevelAndReplaceOneItDoesNotOffer()
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails("F", 4809, out service);
+            RecurringClaim claim = quote.Benefits.BasicBenefit.RecurringClaim;
+            Assert.Equal(100000m, quote.InvestmentAmount.Val);
+            Assert.Equal(60, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal('L', claim.AnnuityIncomeLevelCode.Val);
+
+            claim.AnnuityIncomeLevelCode.Val = 'E'; // escalating: the conventional annuities' only
+            Assert.True(Process(service, quote).HasErrorCode("/QuoteBenefit/BenefitAnnuityIncomeLevelInvalid"));
+            Assert.Equal('L', claim.AnnuityIncomeLevelCode.Val);
         }
     }
 }
