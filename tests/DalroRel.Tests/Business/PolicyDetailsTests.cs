@@ -14,7 +14,7 @@ namespace DalroRel.Tests.Business
         }
 
         /// <summary>A new quote of the package class (and proposal type) with its lives and quote details, as the capture process has it when the policy details screen opens.</summary>
-        internal static Quote NewQuote(QuoteService service, string packageClass, char proposalType, int intermediaryNb)
+        private static Quote NewQuote(QuoteService service, string packageClass, char proposalType, int intermediaryNb)
         {
             EntityService entities = new EntityService();
             Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, intermediaryNb);
