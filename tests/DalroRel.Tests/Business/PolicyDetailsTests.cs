@@ -89,8 +89,8 @@ namespace DalroRel.Tests.Business
             Assert.Equal(100m, quote.Premium.Val);
             Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
             Assert.Equal(5, quote.DynamicLifeVersionNb.Val);
-            Assert.Equal('N', quote.AimTypeCode.Val);
-            Assert.Equal('P', quote.AimIncreaseTypeCode.Val);
+            Assert.Equal('1', quote.AimTypeCode.Val); // no AIM
+            Assert.Equal('2', quote.AimIncreaseTypeCode.Val); // premium and cover, the preferred default
             Assert.Equal(5m, quote.AimIncreasePercentage.Val);
 
             quote.Premium.Val = 1;
@@ -139,7 +139,7 @@ namespace DalroRel.Tests.Business
             Quote quote = PolicyDetails("L", 4805, out service);
             Assert.Equal(100m, quote.Premium.Val);
             Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
-            Assert.Equal('P', quote.AimIncreaseTypeCode.Val);
+            Assert.Equal('2', quote.AimIncreaseTypeCode.Val); // premium and cover
 
             quote.Premium.Val = 1;
             Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidQuotePremium"));
