@@ -13,8 +13,8 @@ namespace DalroRel.Tests.Business
             DalroRel.Tests.IO.TestDatabase.Ensure();
         }
 
-        /// <summary>A new quote of the package class (and proposal type) with its lives and quote details, as the capture process has it when the policy details screen opens.</summary>
-        private static Quote NewQuote(QuoteService service, string packageClass, char proposalType, int intermediaryNb)
+        /// <summary>A new quote of the package class with its lives and quote details, as the capture process has it when the policy details screen opens.</summary>
+        private static Quote NewQuote(QuoteService service, string packageClass, int intermediaryNb)
         {
             EntityService entities = new EntityService();
             Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, intermediaryNb);
@@ -31,21 +31,19 @@ namespace DalroRel.Tests.Business
             Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
             service.GetTemporaryQuote(key, out quote);
             quote.PackageClass.Val = packageClass;
-            quote.ProposalTypeCode.Val = proposalType;
+            quote.ProposalTypeCode.Val = 'N';
             DalroRelResultList errors = service.ProcessPackageClass(quote);
             errors.AddAll(service.InitialiseLivesList(quote));
             errors.AddAll(service.ProcessLivesList(quote));
             errors.AddAll(service.ValidateQuotationDetails(quote));
             // the payment details screen comes first: its defaults (level of cover, ...) and choices: new business, paid monthly by debit order
-            if (proposalType == 'F') errors.AddAll(service.InitialiseFLIPPaymentDetails(quote));
-            else if (packageClass == "L") errors.AddAll(service.InitialiseFutureChoicePaymentDetails(quote));
+            if (packageClass == "L") errors.AddAll(service.InitialiseFutureChoicePaymentDetails(quote));
             else if ("AOF".Contains(packageClass)) errors.AddAll(service.InitializeAnnuityPaymentDetails(quote));
             else errors.AddAll(service.InitialiseDynamicLifePaymentDetails(quote));
             Assert.False(errors.HasError, errors.ToString());
             quote.TypeCode.Val = 'N';
             quote.FrequencyCode.Val = '1';
             quote.ModeOfPaymentCode.Val = 'D';
-            Assert.False(errors.HasError, errors.ToString());
             return quote;
         }
 
@@ -53,7 +51,7 @@ namespace DalroRel.Tests.Business
         private static Quote PolicyDetails(string packageClass, int intermediaryNb, out QuoteService service)
         {
             service = new QuoteService();
-            Quote quote = NewQuote(service, packageClass, 'N', intermediaryNb);
+            Quote quote = NewQuote(service, packageClass, intermediaryNb);
             DalroRelResultList errors;
             switch (packageClass)
             {
