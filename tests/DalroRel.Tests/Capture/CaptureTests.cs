@@ -1,0 +1,81 @@
+using System.Linq;
+using System.Windows.Forms;
+using DalroRel.GUI.Process.CaptureDynamicLife;
+using Xunit;
+
+namespace DalroRel.Tests.Capture
+{
+    /// <summary>
+    /// A new quote captured as a user does in the main window: a new intermediary and a new person
+    /// in Manage Quotes, New quote, the package class, then the capture process's work items by Next.
+    /// </summary>
+    public class CaptureTests
+    {
+        /// <summary>
+        /// Manage Quotes with a new intermediary and a new person as owner, then New quote.
+        /// </summary>
+        internal static CaptureDriver NewQuote()
+        {
+            CaptureDriver d = new CaptureDriver();
+            d.Task("ManageQuotes").Task("Intermediary").Task("NewIntermediary");
+            d.Set("IntermediaryNb", "12345").Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000")
+             .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
+            d.Task("CaptureIntermediarySave");
+            d.Task("SelectedOwner").Task("NewPerson");
+            d.Set("FirstName", "Thandi").Set("Surname", "Mokoena").Set("DOB", "17/05/1980").Set("MonthlyIncome", "30000");
+            d.Task("PersonContactDetail");
+            // the home and the postal address (company 1's owners live in Namibia)
+            foreach (string n in new[] { "", "#2" })
+                d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+            d.Set("CellPhone", "0811234567");
+            d.Task("PremiumRating").Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
+            d.Task("CapturePersonSave");
+            d.Task("Quotes").Task("NewQuote");
+            Assert.Equal("PackageClassSelection", d.ScreenId);
+            return d;
+        }
+
+        [Fact]
+        public void DynamicLifeQuoteIsCapturedThroughItsWorkItemsAndAnEmptyRequiredFieldKeepsNextOnItsScreen()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C").Task("DoAccept");
+                Assert.IsType<CaptureDynamicLifeProcess>(d.App.ProcController.ActiveProcess);
+                Assert.Equal("InsuredLivesList", d.ScreenId);
+                Assert.Equal("V01", d.Get("ProductRelationCode"));
+                Assert.Equal("Thandi", d.Get("FirstName"));
+
+                foreach (string screen in new[] { "QuoteDetails", "DynamicLifePaymentDetails", "DynamicLifePolicyDetails" })
+                {
+                    d.Next();
+                    Assert.Equal(screen, d.ScreenId);
+                    Assert.Empty(d.Errors());
+                }
+                // the basic benefit's sum insured on the policy details
+                d.Set("SumInsured", "500000").Next();
+                Assert.Equal("ConversionDetails", d.ScreenId);
+                d.Next().Next();
+                // the commission's required payment basis left empty: its error, and Next stays
+                Assert.Equal("CommissionDetails", d.ScreenId);
+                d.Next();
+                Assert.Equal("CommissionDetails", d.ScreenId);
+                Assert.Contains("Commission payment basis mandatory.", d.Errors());
+                d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "100").Next();
+                Assert.Equal("PreviewDetails", d.ScreenId);
+                Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
+                // saved at the process's end action, listed in Manage Quotes' quote list
+                d.Task("Save");
+                Assert.Equal("ListClientQuotes", d.ScreenId);
+                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Dynamic Life"));
+            }
+        }
+
+        /// <summary>The text of a list row's column, by the column's heading.</summary>
+        internal static string Row(ListView list, int row, string column)
+        {
+            int index = list.Columns.Cast<ColumnHeader>().ToList().FindIndex(c => c.Text == column);
+            return list.Items[row].SubItems[index].Text;
+        }
+    }
+}
