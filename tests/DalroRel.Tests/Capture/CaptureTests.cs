@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using Xunit;
 
@@ -16,7 +17,7 @@ namespace DalroRel.Tests.Capture
         /// <summary>
         /// Manage Quotes with a new intermediary and a new person as owner, then New quote.
         /// </summary>
-        internal static CaptureDriver NewQuote()
+        internal static CaptureDriver NewQuote(string dob = "17/05/1980")
         {
             CaptureDriver d = new CaptureDriver();
             d.Task("ManageQuotes").Task("Intermediary").Task("NewIntermediary");
@@ -24,7 +25,7 @@ namespace DalroRel.Tests.Capture
              .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
             d.Task("CaptureIntermediarySave");
             d.Task("SelectedOwner").Task("NewPerson");
-            d.Set("FirstName", "Thandi").Set("Surname", "Mokoena").Set("DOB", "17/05/1980").Set("MonthlyIncome", "30000");
+            d.Set("FirstName", "Thandi").Set("Surname", "Mokoena").Set("DOB", dob).Set("MonthlyIncome", "30000");
             d.Task("PersonContactDetail");
             // the home and the postal address (company 1's owners live in Namibia)
             foreach (string n in new[] { "", "#2" })
@@ -70,6 +71,27 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 Assert.Equal("ListClientQuotes", d.ScreenId);
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Dynamic Life"));
+            }
+        }
+
+        [Fact]
+        public void ConventionalAnnuityQuoteIsCapturedThroughItsWorkItemsAndSaved()
+        {
+            using (CaptureDriver d = NewQuote("17/05/1960"))
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "A").Task("DoAccept");
+                Assert.IsType<CaptureConventionalAnnuityProcess>(d.App.ProcController.ActiveProcess);
+                foreach (string screen in new[] { "QuoteDetails", "AnnuityPaymentDetails", "ConventionalAnnuitySinglePolicyDetails", "CommissionDetails" })
+                {
+                    d.Next();
+                    Assert.Equal(screen, d.ScreenId);
+                }
+                d.Set("CommissionPaymentBasisCode", "AWC").Set("CommissionReinvestedPercentage", "100").Next();
+                Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+
+                d.Task("Save");
+                Assert.Equal("ListClientQuotes", d.ScreenId);
+                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
             }
         }
 
