@@ -90,7 +90,7 @@ namespace DalroRel.Tests.Capture
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
 
                 d.Task("Save");
-                Assert.Equal("ListClientQuotes", d.ScreenId);
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.Tasks());
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
             }
         }
