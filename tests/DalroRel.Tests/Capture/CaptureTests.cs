@@ -71,6 +71,10 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 Assert.Equal("ListClientQuotes", d.ScreenId);
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Dynamic Life"));
+                // Print: the saved quote is mapped (002) and handed to the quotation document (007, 014)
+                d.List().Items[0].Selected = true;
+                d.Task("PREVIEW");
+                Assert.Equal("PrintingReports", d.ScreenId);
             }
         }
 
