@@ -540,7 +540,8 @@ namespace DalroRel.IO
         {
             DalroRelResultList resultList = new DalroRelResultList();
             GetCommissionAmount prodRule = new GetCommissionAmount();
-            result = new Q12Result();
+            // The rule answers the policy's totals only: no commission lines per benefit.
+            result = new Q12Result { BenefitInfo = new List<Q12Result_Benefit>() };
 
             PopulateCommissionAmountInputs(currQuote, prodRule, resultList);
 

@@ -2156,9 +2156,27 @@ namespace DalroRel.Business.Components
             return string.Empty;
         }
 
+        /// <summary>
+        /// The quote's premiums from the engine (each benefit's and its details', and the total),
+        /// the commission on them, then the illustrative maturity values.
+        /// </summary>
         internal DalroRelResultList CalculateQuoteValues(Quote currQuote, out IllustrativeMaturityValues returnValues)
         {
-            return IO.IO.GetIllustrativeMaturityValues(currQuote, out returnValues);
+            BenefitList benefits; InsuredLifeList lives; char levelOfLifeCover; bool isMini, hasChanged;
+            decimal fundBooster, lumpSumSumInsured, discountAmount, discountPercentage, totalPremium, totalUnloaded;
+            DalroRelResultList results = IO.IO.CalculatePremiums(currQuote, out benefits, out lives, out fundBooster, out levelOfLifeCover,
+                out lumpSumSumInsured, out isMini, out discountAmount, out discountPercentage, out totalPremium, out hasChanged, out totalUnloaded);
+            returnValues = null;
+            if (results.ErrorLevel == Severity.FATAL)
+            {
+                return results;
+            }
+            currQuote.Premium.Val = totalPremium;
+            foreach (Benefit benefit in benefits)
+                foreach (ClientBenefitDetail detail in benefit.BenefitDetailList)
+                    detail.Premium.Val = benefit.OfficePremium.Val;
+            results.AddAll(GetCommissionAmount(currQuote));
+            return results.AddAll(IO.IO.GetIllustrativeMaturityValues(currQuote, out returnValues));
         }
 
         /// <summary>

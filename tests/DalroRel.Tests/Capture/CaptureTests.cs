@@ -67,9 +67,11 @@ namespace DalroRel.Tests.Capture
                 d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
                 Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
+                // the basic benefit's premium from the product engine
+                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
                 // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
-                Assert.Equal("ListClientQuotes", d.ScreenId);
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Dynamic Life"));
                 // Print: the saved quote is mapped (002) and handed to the quotation document (007, 014)
                 d.List().Items[0].Selected = true;
