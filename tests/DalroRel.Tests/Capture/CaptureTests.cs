@@ -64,11 +64,12 @@ namespace DalroRel.Tests.Capture
                 d.Next();
                 Assert.Equal("CommissionDetails", d.ScreenId);
                 Assert.Contains("Commission payment basis mandatory.", d.Errors());
-                d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "100").Next();
+                d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
                 Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
-                // the basic benefit's premium from the product engine
+                // the basic benefit's premium from the product engine, and the commission on it
                 Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.NotEqual(0m, ((DalroRel.GUI.Process.CaptureProcess.AbstractPreviewDetailsWorkItem)d.App.ProcController.ActiveProcess.ActiveItem).Commission);
                 // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
