@@ -64,7 +64,7 @@ namespace DalroRel.Tests.Capture
                 d.Next();
                 Assert.Equal("CommissionDetails", d.ScreenId);
                 Assert.Contains("Commission payment basis mandatory.", d.Errors());
-                d.Set("CommissionPaymentBasisCode", "UPF").Set("CommissionReinvestedPercentage", "0").Next();
+                d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
                 Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
                 // the basic benefit's premium from the product engine, and the commission on it
@@ -93,7 +93,7 @@ namespace DalroRel.Tests.Capture
                     d.Next();
                     Assert.Equal(screen, d.ScreenId);
                 }
-                d.Set("CommissionPaymentBasisCode", "AWC").Set("CommissionReinvestedPercentage", "100").Next();
+                d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
 
                 d.Task("Save");

@@ -32,7 +32,7 @@ namespace DalroRel.Tests.IO
             quote.QuoteDate.Val = new DateTime(2024, 3, 1);
             quote.PremiumEntryDate.Val = new DateTime(2024, 4, 1);
             quote.CapitalSourceCode.Val = '1';
-            quote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val = "UPF";
+            quote.PolicyCommissionDetail.CommissionPaymentBasisCode.Val = "01";
             quote.PolicyCommissionDetail.CalculationTermCode.Val = 'P';
 
             Person person = new Person();

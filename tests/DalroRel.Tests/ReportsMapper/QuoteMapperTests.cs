@@ -28,7 +28,7 @@ namespace DalroRel.Tests.ReportsMapper
             q.CapitalSourceCode.Val = '1'; q.CurrencyUnitCode.Val = "ZAR"; q.ModeOfMarketingCode.Val = 1; q.RegionCode.Val = 10;
             q.QuoteDate.Val = new DateTime(2024, 3, 1); q.PremiumEntryDate.Val = new DateTime(2024, 4, 1);
             q.QuoteNb.Val = quoteNb; q.PolicyNb.Val = "0000123" + quoteNb; q.Premium.Val = 150m; q.AimIncreaseMonth.Val = 3;
-            q.PolicyCommissionDetail.CommissionPaymentBasisCode.Val = "UPF";
+            q.PolicyCommissionDetail.CommissionPaymentBasisCode.Val = "01";
             q.QuoteIntermediary.RegionCode.Val = 10;
 
             Person owner = new Person();
