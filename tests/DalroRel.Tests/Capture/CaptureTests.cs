@@ -102,6 +102,32 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Theory]
+        [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP")]
+        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity")]
+        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan")]
+        public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed)
+        {
+            using (CaptureDriver d = NewQuote(dob))
+            {
+                d.Set("CapitalSourceCode", capitalSource).Set("PackageClass", packageClass).Task("DoAccept");
+                // the quote and the payment details, then the family's own work items
+                d.Next().Next();
+                foreach (string screen in screens.Split(','))
+                {
+                    d.Next();
+                    Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                }
+                d.Next();
+                Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.StartsWith("Preview", d.ScreenId);
+                d.Task("Save");
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {

@@ -53,7 +53,7 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class FCIPPolicyDetailsScreen : QuoteScreen, IFCIPPolicyDetails { }
 
-    public class TermAssurancePolicyDetailsScreen : QuoteScreen, ITermAssurancePolicyDetailsScreen { }
+    public class TermAssurancePolicyDetailsScreen : DynamicLifePolicyDetailsScreen, ITermAssurancePolicyDetailsScreen { }
 
     public class TermAssuranceBenefitDetailsScreen : QuoteScreen, ITermAssuranceBenefitDetails { }
 
@@ -63,7 +63,7 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class VariableAnnuityPolicyScreen : QuoteScreen, IVariableAnnuityPolicyScreen { }
 
-    public class FutureChoicePolicyDetailsScreen : QuoteScreen, IFutureChoicePolicyDetails { }
+    public class FutureChoicePolicyDetailsScreen : DynamicLifePolicyDetailsScreen, IFutureChoicePolicyDetails { }
 
     public class FutureChoicePaymentDetailsScreen : QuoteScreen, IFutureChoicePaymentDetails { }
 
