@@ -208,6 +208,14 @@ namespace WebServices
                 Array.Copy(kept, filtered, kept.Length);
                 list.SetValue(data, filtered);
             }
+            // Each policy's commission as head office keeps it: paid upfront (basis 01), the
+            // investment and annuity groups' as and when (02)
+            data.commissionPolicyInformationView = data.policyContractView.Select(p => new commissionPolicyInformationViewType
+            {
+                policySequenceNumber = p.policySequenceNumber,
+                quoteNumber = p.quoteNumber,
+                commissionPaymentBasisCode = new[] { "G4F", "GL1", "GURO", "GURA" }.Contains(Text(p.packageGroupCode)) ? "02" : "01"
+            }).ToArray();
             data.policySequenceNumber = asked.policySequenceNumber;
             data.quoteNumber = asked.quoteNumber;
             data.clientAbsoluteKey = asked.clientAbsoluteKey;

@@ -87,9 +87,10 @@ namespace DalroRel.Tests.Business
             Assert.Equal(((Person)clients[0]).Surname.Val, stored.Surname.Val);
         }
 
-        [Fact]
-        public void FlipDownloadBringsThePolicyIntoTheLocalDatabaseAsAQuote()
+        /// <summary>A FLIP policy downloaded from head office and saved as the portfolio download process saves a policy download.</summary>
+        internal static Quote DownloadFlipPolicy(out Client owner)
         {
+            Assert.NotNull(HeadOffice.SystemService);
             DownloadInput download = Input(new DownloadInput());
             download.PolicySeqNb.Val = "00000000080451201";
             download.ClientAbsKey.Val = 0;
@@ -100,15 +101,25 @@ namespace DalroRel.Tests.Business
             DalroRelResultList errors = service.GetFlipDownload(download, out intermediary, out clients, out portfolio);
             Assert.False(errors.HasError, errors.ToString());
 
-            // saved as the portfolio download process saves a policy download
             EntityService entities = new EntityService();
             errors = entities.SaveIntermediaryList(intermediary);
             errors.AddAll(entities.SaveClientList(clients));
-            Quote policy = Assert.Single(portfolio.QuoteList);
-            errors.AddAll(service.SaveQuote(policy, "Win"));
-            Assert.False(errors.HasError, errors.ToString());
-            Quote stored;
+            Quote policy = Assert.Single(portfolio.QuoteList), stored;
+            // a policy already on the database is kept (the process asks before updating it)
             service.GetQuote(portfolio.PortfolioNb, policy.PolicyNb, policy.QuoteNb, out stored);
+            if (stored == null)
+                errors.AddAll(service.SaveQuote(policy, "Win"));
+            Assert.False(errors.HasError, errors.ToString());
+            service.GetQuote(portfolio.PortfolioNb, policy.PolicyNb, policy.QuoteNb, out stored);
+            owner = clients.First(c => c.AbsoluteKey.Val == stored.Owner.AbsoluteKey.Val);
+            return stored;
+        }
+
+        [Fact]
+        public void FlipDownloadBringsThePolicyIntoTheLocalDatabaseAsAQuote()
+        {
+            Client owner;
+            Quote stored = DownloadFlipPolicy(out owner);
             Assert.Equal("7R", stored.PackageCode.Val);
             Assert.Equal(100201, stored.Owner.AbsoluteKey.Val);
         }

@@ -174,5 +174,34 @@ namespace DalroRel.Tests.Business
             Assert.True(Process(service, quote).HasErrorCode("/QuoteBenefit/BenefitAnnuityIncomeLevelInvalid"));
             Assert.Equal('L', claim.AnnuityIncomeLevelCode.Val);
         }
+
+        [Fact]
+        public void FlipPolicyDetailsOfADownloadedPolicyKeepItsPremiumAndRejectALowerOne()
+        {
+            // FLIP of the downloaded policy, for the intermediary working in Manage Quotes
+            Client owner;
+            Quote quote = HeadOfficeServiceTests.DownloadFlipPolicy(out owner);
+            EntityService entities = new EntityService();
+            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4810);
+            intermediary.CompanyCode.Val = '1';
+            Assert.False(entities.SaveIntermediary(intermediary).HasError);
+            QuoteService service = new QuoteService();
+            DalroRelResultList errors = service.InitialiseFLIP(intermediary, owner, quote);
+            errors.AddAll(service.InitialiseFLIPPaymentDetails(quote));
+            errors.AddAll(service.ProcessFLIPPaymentDetails(quote));
+            errors.AddAll(service.InitialiseFLIPPolicyDetails(quote));
+            errors.AddAll(service.ProcessFLIPPolicyDetails(quote));
+            Assert.False(errors.HasError, errors.ToString());
+            Assert.Equal('F', quote.ProposalTypeCode.Val);
+            Assert.Equal(10m, quote.AimIncreasePercentage.Val); // the policy's own AIM
+            Assert.Equal(450m, quote.FLIPPolicyInfo.Premium.Val);
+            Assert.Equal(450m, quote.Premium.Val);
+
+            quote.Premium.Val = 600;
+            Assert.False(service.FLIPNewTotalPremiumChanged(quote).HasError);
+            Assert.Equal(150m, quote.FLIPPolicyInfo.PremiumIncrease.Val);
+            quote.Premium.Val = 400;
+            Assert.True(service.FLIPNewTotalPremiumChanged(quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
+        }
     }
 }
