@@ -208,12 +208,13 @@ namespace WebServices
                 Array.Copy(kept, filtered, kept.Length);
                 list.SetValue(data, filtered);
             }
-            // Each policy's commission as head office keeps it: paid upfront (basis 01), the
-            // investment and annuity groups' as and when (02)
+            // Each policy's commission as head office keeps it: calculated over the premium paying
+            // term (P), paid upfront (basis 01), the investment and annuity groups' as and when (02)
             data.commissionPolicyInformationView = data.policyContractView.Select(p => new commissionPolicyInformationViewType
             {
                 policySequenceNumber = p.policySequenceNumber,
                 quoteNumber = p.quoteNumber,
+                commissionCalculationTermCode = "P",
                 commissionPaymentBasisCode = new[] { "G4F", "GL1", "GURO", "GURA" }.Contains(Text(p.packageGroupCode)) ? "02" : "01"
             }).ToArray();
             data.policySequenceNumber = asked.policySequenceNumber;

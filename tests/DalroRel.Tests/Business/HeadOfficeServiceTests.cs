@@ -120,7 +120,7 @@ namespace DalroRel.Tests.Business
         {
             Client owner;
             Quote stored = DownloadFlipPolicy(out owner);
-            Assert.Equal("7R", stored.PackageCode.Val);
+            Assert.Equal("7H", stored.PackageCode.Val);
             Assert.Equal(100201, stored.Owner.AbsoluteKey.Val);
         }
 

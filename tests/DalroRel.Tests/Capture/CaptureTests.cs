@@ -128,6 +128,39 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void FlipQuoteOfADownloadedPolicyIsCapturedThroughItsWorkItemsAndSaved()
+        {
+            using (CaptureDriver d = new CaptureDriver())
+            {
+                // the policy downloaded from head office (the download begins behind the version check)
+                DalroRel.Model.Client owner;
+                DalroRel.Tests.Business.HeadOfficeServiceTests.DownloadFlipPolicy(out owner);
+                System.Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                d.Task("ManageQuotes").Task("Intermediary").Task("NewIntermediary");
+                d.Set("IntermediaryNb", (s_intermediaryNb++).ToString()).Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000")
+                 .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
+                d.Task("CaptureIntermediarySave");
+                // the policy's owner found in Client search, then FLIP on the owner's policy
+                d.Task("SelectedOwner").Task("ChangeClient").Set("IdNo", "7805120123081");
+                all(d.Form.Screen).OfType<Button>().First(b => b.Text == "Find").PerformClick();
+                d.List().Items[0].Selected = true;
+                d.Task("Select").Task("Policies");
+                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "00000000080451201"));
+                d.List().Items[0].Selected = true;
+                d.Task("FLIP");
+                Assert.True(d.App.ProcController.ActiveProcess is DalroRel.GUI.Process.CaptureFLIP.CaptureFLIPProcess, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                foreach (string screen in new[] { "QuoteDetails", "FLIPPaymentDetails", "FLIPPolicyDetails", "CommissionDetails", "PreviewDetails" })
+                {
+                    d.Next();
+                    Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                }
+                d.Task("Save");
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {
