@@ -158,6 +158,10 @@ namespace DalroRel.Tests.Capture
                 }
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // the FLIP quote (7H) on the downloaded policy, listed with its owner's quotes
+                ListView quotes = d.List();
+                Assert.Contains(quotes.Items.Cast<ListViewItem>(), row => Row(quotes, row.Index, "Package Code") == "7H"
+                    && Row(quotes, row.Index, "Policy Nb") == "00000000080451201" && Row(quotes, row.Index, "Quote Nb") == "001");
             }
         }
 
