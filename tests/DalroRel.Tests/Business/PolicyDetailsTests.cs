@@ -182,7 +182,7 @@ namespace DalroRel.Tests.Business
             Client owner;
             Quote quote = HeadOfficeServiceTests.DownloadFlipPolicy(out owner);
             EntityService entities = new EntityService();
-            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4810);
+            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4861);
             intermediary.CompanyCode.Val = '1';
             Assert.False(entities.SaveIntermediary(intermediary).HasError);
             QuoteService service = new QuoteService();
