@@ -128,6 +128,29 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void TermAssuranceQuoteIsCapturedThroughItsWorkItemsAndSaved()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
+                d.Next().Next().Next();
+                Assert.True("TermAssurancePolicyDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // the basic benefit's sum insured on the policy details, then its benefit list (EHP)
+                d.Set("SumInsured", "500000").Next();
+                Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                string premium = Row(d.List(), 0, "Premium");
+                Assert.NotEqual(0m, decimal.Parse(premium));
+                // saved (the illustrative values run for term assurance too), listed with its premium
+                d.Task("Save");
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal("Term Assurance", Row(d.List(), 0, "Package Class Description"));
+                Assert.Equal(premium, Row(d.List(), 0, "Premium"));
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {
