@@ -2106,6 +2106,10 @@ namespace DalroRel.Business.Components
             {
                 quote.PolicyNb.Val = DateTime.Now.ToString(Model.Constants.PORTFOLIO_NB_DATETIME_STRING_FORMAT + "fff");
                 quote.QuoteNb.Val = "001";
+                // and starts its own portfolio, numbered as the policy (a further Future Choice
+                // component is moved into its portfolio by the portfolio view)
+                quote.QuotePortfolio = new Portfolio();
+                quote.QuotePortfolio.PortfolioNb.Val = quote.PolicyNb.Val;
             }
             else
             {

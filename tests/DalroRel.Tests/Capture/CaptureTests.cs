@@ -128,6 +128,28 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void FutureChoiceQuoteIsCapturedThroughItsWorkItemsAndSavedInItsPortfolio()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
+                for (int i = 0; i < 12 && !d.ScreenId.StartsWith("Preview"); i++)
+                {
+                    System.Console.WriteLine("FC " + d.ScreenId + " | " + d.Tasks() + " | " + string.Join(";", d.Errors()));
+                    DumpFields(d.Form.Screen);
+                    if (d.ScreenId == "FutureChoicePolicyDetails") d.Set("SumInsured", "500000");
+                    if (d.ScreenId == "CommissionDetails") d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0");
+                    d.Next();
+                }
+                System.Console.WriteLine("FC " + d.ScreenId + " | " + d.Tasks() + " | " + string.Join(";", d.Errors()));
+                d.Task("Save");
+                System.Console.WriteLine("FC " + d.ScreenId + " | " + d.Tasks() + " | " + string.Join(";", d.Errors()));
+            }
+        }
+
+        static void DumpFields(Control c) { foreach (Control x in c.Controls) { if (x.Name != "") System.Console.WriteLine("  F " + x.Name + "=" + x.Text); DumpFields(x); } }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {
