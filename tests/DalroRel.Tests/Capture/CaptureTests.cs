@@ -2,6 +2,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
+using DalroRel.GUI.Process.CaptureFutureChoice;
+using DalroRel.GUI.Process.FutureChoiceMaintenance;
 using Xunit;
 
 namespace DalroRel.Tests.Capture
@@ -17,19 +19,19 @@ namespace DalroRel.Tests.Capture
         /// <summary>
         /// Manage Quotes with a new intermediary and a new person as owner, then New quote.
         /// </summary>
-        internal static CaptureDriver NewQuote(string dob = "17/05/1980")
+        internal static CaptureDriver NewQuote(string dob = "17/05/1980", string company = "1")
         {
             CaptureDriver d = new CaptureDriver();
             d.Task("ManageQuotes").Task("Intermediary").Task("NewIntermediary");
             d.Set("IntermediaryNb", (s_intermediaryNb++).ToString()).Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000")
-             .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
+             .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", company);
             d.Task("CaptureIntermediarySave");
             d.Task("SelectedOwner").Task("NewPerson");
             d.Set("FirstName", "Thandi").Set("Surname", "Mokoena").Set("DOB", dob).Set("MonthlyIncome", "30000");
             d.Task("PersonContactDetail");
-            // the home and the postal address (company 1's owners live in Namibia)
+            // the home and the postal address (company 1's owners live in Namibia, company 0's in South Africa)
             foreach (string n in new[] { "", "#2" })
-                d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+                d.Set("CountryCode" + n, company == "0" ? "ZAF" : "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
             d.Set("CellPhone", "0811234567");
             d.Task("PremiumRating").Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
             d.Task("CapturePersonSave");
@@ -131,24 +133,36 @@ namespace DalroRel.Tests.Capture
         [Fact]
         public void FutureChoiceQuoteIsCapturedThroughItsWorkItemsAndSavedInItsPortfolio()
         {
-            using (CaptureDriver d = NewQuote())
+            // company 0: its automated portfolio keeps the portfolio view open after the capture
+            using (CaptureDriver d = NewQuote(company: "0"))
             {
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
-                for (int i = 0; i < 12 && !d.ScreenId.StartsWith("Preview"); i++)
-                {
-                    System.Console.WriteLine("FC " + d.ScreenId + " | " + d.Tasks() + " | " + string.Join(";", d.Errors()));
-                    DumpFields(d.Form.Screen);
-                    if (d.ScreenId == "FutureChoicePolicyDetails") d.Set("SumInsured", "500000");
-                    if (d.ScreenId == "CommissionDetails") d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0");
-                    d.Next();
-                }
-                System.Console.WriteLine("FC " + d.ScreenId + " | " + d.Tasks() + " | " + string.Join(";", d.Errors()));
+                Assert.IsType<CaptureFutureChoiceProcess>(d.App.ProcController.ActiveProcess);
+                d.Next().Next();
+                Assert.Equal("FutureChoicePaymentDetails", d.ScreenId);
+                Assert.Equal("GF5", d.Get("PackageGroupCode"));
+                Assert.Equal("PLC", d.Get("PackageCode"));
+                d.Next().Set("SumInsured", "500000").Next().Next();
+                Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.Equal("PreviewDetails", d.ScreenId);
+                string premium = Row(d.List(), 0, "Premium");
+                Assert.NotEqual(0m, decimal.Parse(premium));
+                // saved into its own portfolio, which the portfolio view lists and previews
                 d.Task("Save");
-                System.Console.WriteLine("FC " + d.ScreenId + " | " + d.Tasks() + " | " + string.Join(";", d.Errors()));
+                Assert.IsType<FutureChoiceMaintenanceProcess>(d.App.ProcController.ActiveProcess);
+                Assert.Equal("FutureChoiceQuoteList", d.ScreenId);
+                Assert.Equal(Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Portfolio Nb"));
+                d.Task("PortfolioPreview");
+                System.Data.DataTable preview = (System.Data.DataTable)d.Form.Screen.Controls.OfType<DataGridView>().First().DataSource;
+                Assert.Equal(new object[] { "Total premium", premium }, preview.Rows[preview.Rows.Count - 1].ItemArray);
+                // Done: back in Manage Quotes, the quote listed with its premium
+                d.Task("Back");
+                Assert.Equal("ListClientQuotes", d.ScreenId);
+                Assert.Equal("Future Choice", Row(d.List(), 0, "Package Class Description"));
+                Assert.Equal(premium, Row(d.List(), 0, "Premium"));
             }
         }
-
-        static void DumpFields(Control c) { foreach (Control x in c.Controls) { if (x.Name != "") System.Console.WriteLine("  F " + x.Name + "=" + x.Text); DumpFields(x); } }
 
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
