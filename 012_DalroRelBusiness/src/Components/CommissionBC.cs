@@ -921,7 +921,8 @@ namespace DalroRel.Business.Components
             resultList.AddAll(GetPremiumDiscountTypeCode(currentQuote));
             resultList.AddAll(GetPremiumDiscountPercentage(currentQuote));
             resultList.AddAll(EnableCommissionType(currentQuote));
-            if (resultList.ErrorLevel == Severity.Error) return resultList;
+            // the term, fee and percentages are looked up for the payment basis: none before it is chosen
+            if (resultList.ErrorLevel == Severity.Error || !currentQuote.PolicyCommissionDetail.CommissionPaymentBasisCode.HasValue) return resultList;
             resultList.AddAll(SetCommissionTerm(currentQuote));
             resultList.AddAll(SetFixedCommissionFee(currentQuote));
             resultList.AddAll(SetReinvestedPercentage(currentQuote));

@@ -61,6 +61,7 @@ namespace DalroRel.Tests.Capture
                 d.Next().Next();
                 // the commission's required payment basis left empty: its error, and Next stays
                 Assert.Equal("CommissionDetails", d.ScreenId);
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("Invalid field value"));
                 d.Next();
                 Assert.Equal("CommissionDetails", d.ScreenId);
                 Assert.Contains("Commission payment basis mandatory.", d.Errors());
