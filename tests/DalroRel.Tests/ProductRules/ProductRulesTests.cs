@@ -28,7 +28,7 @@ namespace DalroRel.Tests.ProductRules
             Assert.Equal("AOFP", new string(PackageClasses('A', '1', err)));
             Assert.Equal(0, err.Code);
 
-            PackageClasses('1', '0', err);
+            PackageClasses('1', '2', err);
             Assert.Equal(Exceptions.NO_RECORDS_FOUND, err.Code);
             Assert.Equal("No records found", err.Description);
         }
