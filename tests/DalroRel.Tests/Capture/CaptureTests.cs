@@ -158,7 +158,12 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                    // the policy's premium (450) raised to a new total of 600 on its policy details
+                    if (screen == "FLIPPolicyDetails")
+                        all(d.Set("Premium", "600").Form.Screen).OfType<Button>().First(b => b.Text == "New total premium").PerformClick();
                 }
+                // the preview keeps the FLIP's premium: the existing premium plus its increase
+                Assert.Equal(600m, decimal.Parse(Row(d.List(), 0, "Premium")));
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // the FLIP quote (7H) on the downloaded policy, listed with its owner's quotes

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
 using DalroRel.GUI.Process.NewQuotes;
@@ -67,7 +68,17 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class FutureChoicePaymentDetailsScreen : QuoteScreen, IFutureChoicePaymentDetails { }
 
-    public class FLIPPolicyDetailsScreen : QuoteScreen, IFLIPPolicyDetails { }
+    /// <summary>
+    /// The FLIP's policy fields; a new total premium is handed to the work item, which derives the
+    /// increase on the existing premium from it.
+    /// </summary>
+    public class FLIPPolicyDetailsScreen : QuoteScreen, IFLIPPolicyDetails
+    {
+        public FLIPPolicyDetailsScreen()
+        {
+            Button("New total premium", delegate { ((FLIPPolicyDetailsWorkItem)WorkItem).FLIPNewTotalPremiumChanged(); });
+        }
+    }
 
     public class FLIPPaymentDetailsScreen : QuoteScreen, IFLIPPaymentDetails { }
 
