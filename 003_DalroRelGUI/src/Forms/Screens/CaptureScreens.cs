@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
+using DalroRel.GUI.Process.EHPBenefitMaintenance;
 using DalroRel.GUI.Process.NewQuotes;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -240,6 +241,25 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateTerm(ClientBenefitDetail benefitDetail)
         {
             Show(benefitDetail.OwningBenefit, benefitDetail);
+        }
+    }
+
+    /// <summary>
+    /// An EHP benefit detail: its lists loaded by the work item, and a change of life, taken-on
+    /// benefit or benefit code handed to it, which sets the benefit up for the choice.
+    /// </summary>
+    public class EHPBenefitDetailScreen : BenefitDetailScreen
+    {
+        public EHPBenefitDetailScreen()
+        {
+            Button("Life chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).ProductRelationCodeChanged(); });
+            Button("Taken on chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).BenefitTakenOnCodeChanged(); });
+            Button("Benefit chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).BenefitCodeChanged(); });
+        }
+
+        public override void LoadScreenDynamic()
+        {
+            ((EHPBenefitDetailsWorkItem)WorkItem).InitialiseAllComboBoxes();
         }
     }
 
