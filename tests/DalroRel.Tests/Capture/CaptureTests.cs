@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using DalroRel.GUI.Process.CaptureFutureChoice;
+using DalroRel.GUI.Process.EHPBenefitMaintenance;
 using DalroRel.GUI.Process.FutureChoiceMaintenance;
 using Xunit;
 
@@ -179,15 +180,30 @@ namespace DalroRel.Tests.Capture
                 // the basic benefit's sum insured on the policy details, then its benefit list (EHP)
                 d.Set("SumInsured", "500000").Next();
                 Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // Add: the EHP benefit maintenance, a daily hospital cash (H1) taken on the basic benefit L1
+                d.Task("Add");
+                Assert.IsType<EHPBenefitMaintenanceProcess>(d.App.ProcController.ActiveProcess);
+                Assert.Equal("EHPBenefitDetails", d.ScreenId);
+                d.Set("BenefitCode", "H1");
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Benefit chosen").PerformClick();
+                Assert.Equal("1 month", d.Get("BenefitWaitingPeriodCode"));
+                d.Set("SumInsured", "500").Task("BenefitSave");
+                Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal("L1", Row(d.List(), 1, "Take On Code"));
                 d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                string premium = Row(d.List(), 0, "Premium");
-                Assert.NotEqual(0m, decimal.Parse(premium));
-                // saved (the illustrative values run for term assurance too), listed with its premium
+                decimal premium = decimal.Parse(Row(d.List(), 0, "Premium")), h1Premium = decimal.Parse(Row(d.List(), 1, "Premium"));
+                Assert.Equal("H1", Row(d.List(), 1, "Benefit Code"));
+                Assert.NotEqual(0m, premium);
+                Assert.NotEqual(0m, h1Premium);
+                // saved (the illustrative values run for term assurance too), listed with its premium, the H1 benefit with it
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Equal("Term Assurance", Row(d.List(), 0, "Package Class Description"));
-                Assert.Equal(premium, Row(d.List(), 0, "Premium"));
+                Assert.Equal(premium + h1Premium, decimal.Parse(Row(d.List(), 0, "Premium")));
+                DalroRel.Model.Quote saved;
+                Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
+                Assert.Equal(500m, saved.Benefits.H1.SumInsured.Val);
             }
         }
 
