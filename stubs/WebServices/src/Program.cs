@@ -267,6 +267,8 @@ namespace WebServices
             view.premiumDebtAmount = (double)contract.premiumDebtAmount;
             view.frequencyCode = contract.frequencyCode;
             view.methodOfPaymentCode = contract.modeOfPaymentCode;
+            // the policy is on record: the conversion goes on
+            view.continueIndicator = "Y";
             return null;
         }
 

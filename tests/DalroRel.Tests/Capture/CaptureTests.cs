@@ -225,6 +225,62 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void ConversionPolicyIsAddedOnTheConversionDetailsOfADynamicLifeQuote()
+        {
+            Assert.NotNull(DalroRel.Tests.WebServices.HeadOffice.SystemService);
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C").Task("DoAccept");
+                d.Next().Next().Next().Set("SumInsured", "500000").Next();
+                Assert.Equal("ConversionDetails", d.ScreenId);
+                // Add: the conversion policy list, and a policy number (with its sequence number) typed in
+                d.Task("AddPolicy").Task("NewConversion");
+                Assert.Equal("CaptureConversionPolicyNo", d.ScreenId);
+                d.Task("Save");
+                Assert.Equal("CaptureConversionPolicyNo", d.ScreenId);
+                Assert.Contains("The policy number is not valid: Blank", d.Errors());
+                d.Set("PolicyNumber", "00000000080451201").Task("Save");
+                Assert.Equal("ConversionPolicyList", d.ScreenId);
+                Assert.Equal("00000000080451201", Row(d.List(), 0, "Policy Nb"));
+                // Select asks head office for the policy: its version check refuses
+                d.List().Items[0].Selected = true;
+                d.Task("PolicySelect");
+                Assert.Equal("ConversionPolicyList", d.ScreenId);
+                Assert.Contains("This version of the application has expired. Please install the new version.", d.Errors());
+                // behind the check, as Select goes on: head office's conversion details processed into the quote
+                DalroRel.GUI.Process.ConversionPolicyMaintenance.ConversionPolicyMaintenanceProcess process =
+                    (DalroRel.GUI.Process.ConversionPolicyMaintenance.ConversionPolicyMaintenanceProcess)d.App.ProcController.ActiveProcess;
+                DalroRel.Business.Service.QuoteService service = new DalroRel.Business.Service.QuoteService();
+                DalroRel.Model.Quote quote;
+                service.GetTemporaryQuote(process.CurrentQuoteKey, out quote);
+                DalroRel.Model.External.ConversionInput request = new DalroRel.Model.External.ConversionInput();
+                request.UserSignOn.Val = "jsmith";
+                request.PolicySeqNb.Val = "00000000080451201";
+                request.CompanyCode.Val = (char)quote.CompanyCode;
+                request.PackageCode.Val = (string)quote.PackageCode;
+                request.CountryCode.Val = (string)quote.CountryCode;
+                request.PolicyTypeCode.Val = (char)quote.TypeCode;
+                request.ClientAbsKey.Val = -1;
+                DalroRel.Model.External.ConversionOutput answer;
+                bool ignoreMinTransferAmount;
+                DalroRel.Model.Errors.DalroRelResultList errors = service.GetConversionDetails(request, out answer, out ignoreMinTransferAmount);
+                Assert.True((bool)answer.IsContinued, errors.ToString());
+                errors.AddAll(service.ProcessConversionFromWS(quote, answer));
+                errors.AddAll(service.ConversionsPostProcessing(quote));
+                errors.AddAll(service.StoreTemporaryQuote(quote, process.CurrentQuoteKey));
+                Assert.False(errors.HasError, errors.ToString());
+                // back on the conversion details: the old FLIP policy with its premium, and on through Next
+                d.Task("PolicyCancel");
+                Assert.Equal("ConversionDetails", d.ScreenId);
+                Assert.Equal("00000000080451201", Row(d.List(), 0, "Policy Nb"));
+                Assert.Equal("7H", Row(d.List(), 0, "Package Code"));
+                Assert.Equal("450", Row(d.List(), 0, "Premium"));
+                d.Next();
+                Assert.True("DynamicLifeBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {

@@ -426,7 +426,8 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateData(ref string policyNo)
         {
             Save(m_policy);
-            policyNo = m_policy.PolicyNumber;
+            // the text as typed: an empty field is an empty number
+            policyNo = m_policy.PolicyNumber ?? "";
         }
 
         public void UpdateScreen()
