@@ -281,6 +281,31 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void PrintLettersFromTheDynamicLifePreviewShowsTheLetterChosen()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C").Task("DoAccept");
+                d.Next().Next().Next().Set("SumInsured", "500000").Next().Next().Next();
+                d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.Equal("PreviewDetails", d.ScreenId);
+                string premium = d.Get("Premium");
+                // the letters offered (fixed in the code), one chosen and previewed in the printing process
+                d.Task("PrintLetters");
+                Assert.Equal("PrintLetters", d.ScreenId);
+                d.Set("LetterType", "Appointment").Task("Preview");
+                Assert.Equal("PrintingLetters", d.ScreenId);
+                Assert.Equal("Appointment", d.Get("Letter"));
+                Assert.Equal(premium, d.Get("Premium"));
+                // Back: the letters, then the quote's preview
+                d.Task("Back");
+                Assert.Equal("PrintLetters", d.ScreenId);
+                d.Task("Back");
+                Assert.Equal("PreviewDetails", d.ScreenId);
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {

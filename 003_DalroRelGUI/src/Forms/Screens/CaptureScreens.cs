@@ -245,6 +245,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ClaimPayoutScreen : BaseScreen, IClaimPayoutScreen
     {
+        public override void LoadScreenDynamic()
+        {
+            ((DalroRel.GUI.Process.PayoutPatternMaintenance.ClaimPayoutWorkItem)WorkItem).LoadTypeCodes();
+        }
+
         public void BindTypeCodes(IList<DataPair> typeCodes)
         {
             Lookup("TypeCode", typeCodes);
@@ -484,6 +489,11 @@ namespace DalroRel.GUI.Forms.Screens
         }
 
         private Letter m_letter = new Letter();
+
+        public override void LoadScreenStatic()
+        {
+            ((DalroRel.GUI.Process.PrintLetters.PrintLettersWorkItem)WorkItem).LoadDocumentTypeCodes();
+        }
 
         public void BindDocumentTypeCodes(IList<DataPair> documentTypes)
         {

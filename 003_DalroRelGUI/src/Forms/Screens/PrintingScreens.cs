@@ -40,8 +40,18 @@ namespace DalroRel.GUI.Forms.Screens
     /// </summary>
     public class PrintingLettersScreen : BaseScreen, IPrintingLettersScreen
     {
+        private Label m_letter = new Label();
+
+        public PrintingLettersScreen()
+        {
+            m_letter.Name = "Letter";
+            m_letter.Dock = DockStyle.Top;
+            Controls.Add(m_letter);
+        }
+
         public void UpdateScreen(int documentType, ReportsModel.Quote quoteReport)
         {
+            m_letter.Text = ((DalroRel.GUI.Process.Printing.PrintingLettersWorkItem)WorkItem).GetLetterDescription(documentType);
             Editable = false;
             Show(quoteReport);
         }
