@@ -306,6 +306,36 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void PayoutPatternIsCapturedForAFutureChoiceBenefit()
+        {
+            using (CaptureDriver d = NewQuote(company: "0"))
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
+                d.Next().Next().Next().Set("SumInsured", "500000").Next();
+                Assert.Equal("FutureChoiceBenefitList", d.ScreenId);
+                // the basic benefit pays a lump sum by default; an income pattern added to it
+                d.List().Items[0].Selected = true;
+                System.Func<object[]> patterns = () => d.Form.Screen.Controls.OfType<ComboBox>().Last().Items.Cast<object>().ToArray();
+                Assert.Equal(new object[] { "LSM Lump sum 100%" }, patterns());
+                d.Task("AddPattern");
+                Assert.True("ClaimPayout" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal("Monthly income", d.Get("TypeCode"));
+                // a split outside the product's range: its error, and No stays on the pattern
+                d.Set("SplitPercentage", "95").Task("PatternSave");
+                Assert.Equal("UserMessage", d.ScreenId);
+                d.Task("NO_ID");
+                Assert.Equal("ClaimPayout", d.ScreenId);
+                Assert.Contains("Claim pattern split percent invalid: 95", d.Errors());
+                d.Set("SplitPercentage", "30").Set("Term", "120").Task("PatternSave");
+                Assert.Equal("FutureChoiceBenefitList", d.ScreenId);
+                d.List().Items[0].Selected = true;
+                Assert.Equal(new object[] { "LSM Lump sum 70%", "INC Monthly income 30%" }, patterns());
+                d.Next();
+                Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {
