@@ -246,6 +246,117 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void ConversionPolicyIsAddedOnTheConversionDetailsOfADynamicLifeQuote()
+        {
+            Assert.NotNull(DalroRel.Tests.WebServices.HeadOffice.SystemService);
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C").Task("DoAccept");
+                d.Next().Next().Next().Set("SumInsured", "500000").Next();
+                Assert.Equal("ConversionDetails", d.ScreenId);
+                // Add: the conversion policy list, and a policy number (with its sequence number) typed in
+                d.Task("AddPolicy").Task("NewConversion");
+                Assert.Equal("CaptureConversionPolicyNo", d.ScreenId);
+                d.Task("Save");
+                Assert.Equal("CaptureConversionPolicyNo", d.ScreenId);
+                Assert.Contains("The policy number is not valid: Blank", d.Errors());
+                d.Set("PolicyNumber", "00000000080451201").Task("Save");
+                Assert.Equal("ConversionPolicyList", d.ScreenId);
+                Assert.Equal("00000000080451201", Row(d.List(), 0, "Policy Nb"));
+                // Select asks head office for the policy: its version check refuses
+                d.List().Items[0].Selected = true;
+                d.Task("PolicySelect");
+                Assert.Equal("ConversionPolicyList", d.ScreenId);
+                Assert.Contains("This version of the application has expired. Please install the new version.", d.Errors());
+                // behind the check, as Select goes on: head office's conversion details processed into the quote
+                DalroRel.GUI.Process.ConversionPolicyMaintenance.ConversionPolicyMaintenanceProcess process =
+                    (DalroRel.GUI.Process.ConversionPolicyMaintenance.ConversionPolicyMaintenanceProcess)d.App.ProcController.ActiveProcess;
+                DalroRel.Business.Service.QuoteService service = new DalroRel.Business.Service.QuoteService();
+                DalroRel.Model.Quote quote;
+                service.GetTemporaryQuote(process.CurrentQuoteKey, out quote);
+                DalroRel.Model.External.ConversionInput request = new DalroRel.Model.External.ConversionInput();
+                request.UserSignOn.Val = "jsmith";
+                request.PolicySeqNb.Val = "00000000080451201";
+                request.CompanyCode.Val = (char)quote.CompanyCode;
+                request.PackageCode.Val = (string)quote.PackageCode;
+                request.CountryCode.Val = (string)quote.CountryCode;
+                request.PolicyTypeCode.Val = (char)quote.TypeCode;
+                request.ClientAbsKey.Val = -1;
+                DalroRel.Model.External.ConversionOutput answer;
+                bool ignoreMinTransferAmount;
+                DalroRel.Model.Errors.DalroRelResultList errors = service.GetConversionDetails(request, out answer, out ignoreMinTransferAmount);
+                Assert.True((bool)answer.IsContinued, errors.ToString());
+                errors.AddAll(service.ProcessConversionFromWS(quote, answer));
+                errors.AddAll(service.ConversionsPostProcessing(quote));
+                errors.AddAll(service.StoreTemporaryQuote(quote, process.CurrentQuoteKey));
+                Assert.False(errors.HasError, errors.ToString());
+                // back on the conversion details: the old FLIP policy with its premium, and on through Next
+                d.Task("PolicyCancel");
+                Assert.Equal("ConversionDetails", d.ScreenId);
+                Assert.Equal("00000000080451201", Row(d.List(), 0, "Policy Nb"));
+                Assert.Equal("7H", Row(d.List(), 0, "Package Code"));
+                Assert.Equal("450", Row(d.List(), 0, "Premium"));
+                d.Next();
+                Assert.True("DynamicLifeBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            }
+        }
+
+        [Fact]
+        public void PrintLettersFromTheDynamicLifePreviewShowsTheLetterChosen()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C").Task("DoAccept");
+                d.Next().Next().Next().Set("SumInsured", "500000").Next().Next().Next();
+                d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.Equal("PreviewDetails", d.ScreenId);
+                string premium = d.Get("Premium");
+                // the letters offered (fixed in the code), one chosen and previewed in the printing process
+                d.Task("PrintLetters");
+                Assert.Equal("PrintLetters", d.ScreenId);
+                d.Set("LetterType", "Appointment").Task("Preview");
+                Assert.Equal("PrintingLetters", d.ScreenId);
+                Assert.Equal("Appointment", d.Get("Letter"));
+                Assert.Equal(premium, d.Get("Premium"));
+                // Back: the letters, then the quote's preview
+                d.Task("Back");
+                Assert.Equal("PrintLetters", d.ScreenId);
+                d.Task("Back");
+                Assert.Equal("PreviewDetails", d.ScreenId);
+            }
+        }
+
+        [Fact]
+        public void PayoutPatternIsCapturedForAFutureChoiceBenefit()
+        {
+            using (CaptureDriver d = NewQuote(company: "0"))
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
+                d.Next().Next().Next().Set("SumInsured", "500000").Next();
+                Assert.Equal("FutureChoiceBenefitList", d.ScreenId);
+                // the basic benefit pays a lump sum by default; an income pattern added to it
+                d.List().Items[0].Selected = true;
+                System.Func<object[]> patterns = () => d.Form.Screen.Controls.OfType<ComboBox>().Last().Items.Cast<object>().ToArray();
+                Assert.Equal(new object[] { "LSM Lump sum 100%" }, patterns());
+                d.Task("AddPattern");
+                Assert.True("ClaimPayout" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal("Monthly income", d.Get("TypeCode"));
+                // a split outside the product's range: its error, and No stays on the pattern
+                d.Set("SplitPercentage", "95").Task("PatternSave");
+                Assert.Equal("UserMessage", d.ScreenId);
+                d.Task("NO_ID");
+                Assert.Equal("ClaimPayout", d.ScreenId);
+                Assert.Contains("Claim pattern split percent invalid: 95", d.Errors());
+                d.Set("SplitPercentage", "30").Set("Term", "120").Task("PatternSave");
+                Assert.Equal("FutureChoiceBenefitList", d.ScreenId);
+                d.List().Items[0].Selected = true;
+                Assert.Equal(new object[] { "LSM Lump sum 70%", "INC Monthly income 30%" }, patterns());
+                d.Next();
+                Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {

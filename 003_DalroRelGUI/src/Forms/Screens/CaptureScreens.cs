@@ -276,6 +276,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ClaimPayoutScreen : BaseScreen, IClaimPayoutScreen
     {
+        public override void LoadScreenDynamic()
+        {
+            ((DalroRel.GUI.Process.PayoutPatternMaintenance.ClaimPayoutWorkItem)WorkItem).LoadTypeCodes();
+        }
+
         public void BindTypeCodes(IList<DataPair> typeCodes)
         {
             Lookup("TypeCode", typeCodes);
@@ -457,7 +462,8 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateData(ref string policyNo)
         {
             Save(m_policy);
-            policyNo = m_policy.PolicyNumber;
+            // the text as typed: an empty field is an empty number
+            policyNo = m_policy.PolicyNumber ?? "";
         }
 
         public void UpdateScreen()
@@ -514,6 +520,11 @@ namespace DalroRel.GUI.Forms.Screens
         }
 
         private Letter m_letter = new Letter();
+
+        public override void LoadScreenStatic()
+        {
+            ((DalroRel.GUI.Process.PrintLetters.PrintLettersWorkItem)WorkItem).LoadDocumentTypeCodes();
+        }
 
         public void BindDocumentTypeCodes(IList<DataPair> documentTypes)
         {
