@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using DalroRel.GUI.Process.BenefitMaintenance;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using DalroRel.GUI.Process.CaptureFutureChoice;
@@ -61,7 +62,20 @@ namespace DalroRel.Tests.Capture
                 // the basic benefit's sum insured on the policy details
                 d.Set("SumInsured", "500000").Next();
                 Assert.Equal("ConversionDetails", d.ScreenId);
-                d.Next().Next();
+                d.Next();
+                // Add on the benefit list: the benefit maintenance lists the first life's choices; hospital cash (HC) taken on the basic benefit LV
+                d.Task("Add");
+                Assert.IsType<BenefitMaintenanceProcess>(d.App.ProcController.ActiveProcess);
+                Assert.Equal("BenefitDetails", d.ScreenId);
+                Assert.Equal("First life", d.Get("ProductRelationCode"));
+                Assert.Equal("Dynamic Life", d.Get("TakeOnCode"));
+                d.Set("BenefitCode", "HC");
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Benefit chosen").PerformClick();
+                d.Set("SumInsured", "500").Task("BenefitSave");
+                Assert.True("DynamicLifeBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal("HC", Row(d.List(), 1, "Benefit Code"));
+                Assert.Equal("LV", Row(d.List(), 1, "Take On Code"));
+                d.Next();
                 // the commission's required payment basis left empty: its error, and Next stays
                 Assert.Equal("CommissionDetails", d.ScreenId);
                 Assert.DoesNotContain(d.Errors(), e => e.Contains("Invalid field value"));
@@ -73,11 +87,16 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
                 // the basic benefit's premium from the product engine, and the commission on it
                 Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.Equal("HC", Row(d.List(), 1, "Benefit Code"));
+                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
                 Assert.NotEqual(0m, ((DalroRel.GUI.Process.CaptureProcess.AbstractPreviewDetailsWorkItem)d.App.ProcController.ActiveProcess.ActiveItem).Commission);
                 // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Dynamic Life"));
+                DalroRel.Model.Quote saved;
+                Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
+                Assert.Equal(500m, saved.Benefits.HC.SumInsured.Val);
                 // Print: the saved quote is mapped (002) and handed to the quotation document (007, 014)
                 d.List().Items[0].Selected = true;
                 d.Task("PREVIEW");

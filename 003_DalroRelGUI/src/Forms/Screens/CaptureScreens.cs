@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
-using DalroRel.GUI.Process.EHPBenefitMaintenance;
 using DalroRel.GUI.Process.NewQuotes;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -210,10 +209,25 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
-    /// A benefit detail and its benefit; the codes the work item binds are drop-downs.
+    /// A benefit detail and its benefit; the codes the work item binds are drop-downs (BenefitDetails,
+    /// EHPBenefitDetails). The work item loads its lists, and takes a change of life, taken-on
+    /// benefit or benefit code, which sets the benefit up for the choice: BenefitDetailsWorkItem and
+    /// EHPBenefitDetailsWorkItem have these members alike, with no type in common, hence dynamic.
     /// </summary>
     public class BenefitDetailScreen : BaseScreen, IBenefitDetailScreen
     {
+        public BenefitDetailScreen()
+        {
+            Button("Life chosen", delegate { ((dynamic)WorkItem).ProductRelationCodeChanged(); });
+            Button("Taken on chosen", delegate { ((dynamic)WorkItem).BenefitTakenOnCodeChanged(); });
+            Button("Benefit chosen", delegate { ((dynamic)WorkItem).BenefitCodeChanged(); });
+        }
+
+        public override void LoadScreenDynamic()
+        {
+            ((dynamic)WorkItem).InitialiseAllComboBoxes();
+        }
+
         public void BindBenefitCodes(IList<DataPair> codes, ClientBenefitDetail benefitDetail)
         {
             Lookup("BenefitCode", codes);
@@ -252,25 +266,6 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateTerm(ClientBenefitDetail benefitDetail)
         {
             Show(benefitDetail.OwningBenefit, benefitDetail);
-        }
-    }
-
-    /// <summary>
-    /// An EHP benefit detail: its lists loaded by the work item, and a change of life, taken-on
-    /// benefit or benefit code handed to it, which sets the benefit up for the choice.
-    /// </summary>
-    public class EHPBenefitDetailScreen : BenefitDetailScreen
-    {
-        public EHPBenefitDetailScreen()
-        {
-            Button("Life chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).ProductRelationCodeChanged(); });
-            Button("Taken on chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).BenefitTakenOnCodeChanged(); });
-            Button("Benefit chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).BenefitCodeChanged(); });
-        }
-
-        public override void LoadScreenDynamic()
-        {
-            ((EHPBenefitDetailsWorkItem)WorkItem).InitialiseAllComboBoxes();
         }
     }
 

@@ -58,7 +58,7 @@ namespace DalroRel.GUI.Forms.Screens
             { "PreviewDetails", typeof(PreviewDetailsScreen) },
             { "ConversionDetails", typeof(ConversionDetailsScreen) },
             { "BenefitDetails", typeof(BenefitDetailScreen) },
-            { "EHPBenefitDetails", typeof(EHPBenefitDetailScreen) },
+            { "EHPBenefitDetails", typeof(BenefitDetailScreen) },
             { "ClaimPayout", typeof(ClaimPayoutScreen) },
             { "FCIPPolicyDetails", typeof(FCIPPolicyDetailsScreen) },
             { "TermAssuranceBenefitDetails", typeof(TermAssuranceBenefitDetailsScreen) },
