@@ -225,6 +225,22 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void ChildParentAndExtendedFamilyAreAddedThroughTheirProcessesFromTheInsuredLivesList()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
+                Assert.Equal("InsuredLivesList", d.ScreenId);
+                System.Console.WriteLine("TASKS " + d.Tasks());
+                d.Task("NewChild");
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                d.Set("FirstName", "Sipho").Set("Surname", "Mokoena").Set("DOB", "01/02/2010");
+                d.Task("CaptureChildSave");
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {

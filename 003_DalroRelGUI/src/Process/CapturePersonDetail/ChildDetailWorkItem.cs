@@ -97,6 +97,14 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 
         #region Process Abstract Data Item
 
+        /// <summary>
+        /// The child's life on the temporary quote, or a new one numbered after the quote's children ("M01", "M02", ...).
+        /// </summary>
+        public override void InitWorkItem(ProcessCtx ctx)
+        {
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, new QuoteService().InitialiseChildLife);
+        }
+
         protected override void ActivateInternal()
         {
             this.ScreenTitle = TEXT;

@@ -86,6 +86,14 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         #region Overriden Methods
 
         /// <summary>
+        /// The parent's life on the temporary quote, or a new one (its relation code is the parent relation chosen).
+        /// </summary>
+        public override void InitWorkItem(ProcessCtx ctx)
+        {
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, new QuoteService().InitialiseParentLife);
+        }
+
+        /// <summary>
         /// InitWorkItem runs before UpdateScreen so that the screen shows the prepared state.
         /// </summary>
         protected override void ActivateInternal()

@@ -64,6 +64,14 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 
         #region Overriden Methods
 
+        /// <summary>
+        /// The person's life on the temporary quote, or a new one whose role the user chooses.
+        /// </summary>
+        public override void InitWorkItem(ProcessCtx ctx)
+        {
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, null);
+        }
+
         protected override void ActivateInternal()
         {
             ScreenTitle = PersonInsuredLifeWorkItem.TEXT;
