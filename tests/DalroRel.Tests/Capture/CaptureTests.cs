@@ -232,13 +232,36 @@ namespace DalroRel.Tests.Capture
             {
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
                 Assert.Equal("InsuredLivesList", d.ScreenId);
-                System.Console.WriteLine("TASKS " + d.Tasks());
-                d.Task("NewChild");
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                d.Set("FirstName", "Sipho").Set("Surname", "Mokoena").Set("DOB", "01/02/2010");
-                d.Task("CaptureChildSave");
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                System.Func<string> fields = () => string.Join(",", d.Form.Screen.Controls.Find("FirstName", true).Length > 0 ? AllNames(d.Form.Screen) : new string[0]);
+                foreach (string kind in new[] { "Person", "Child", "Parent", "ExtendedFamily" })
+                {
+                    d.Task("New" + kind);
+                    System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                    System.Console.WriteLine("FIELDS " + fields());
+                    d.Set("FirstName", kind).Set("Surname", "Mokoena").Set("DOB", kind == "Child" ? "01/02/2010" : kind == "Parent" ? "01/02/1950" : "01/02/1985");
+                    if (kind == "Person")
+                    {
+                        d.Task("PersonContactDetail");
+                        foreach (string n in new[] { "", "#2" })
+                            d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+                        d.Task("PremiumRating").Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
+                        d.Task("InsuredLife");
+                        System.Console.WriteLine("FIELDS " + string.Join(",", AllNames(d.Form.Screen)));
+                        d.Set("ProductRelationCode", "V02");
+                    }
+                    if (kind == "ExtendedFamily") d.Set("MaritalStatusCode", "Z").Set("LanguageCode", "E");
+                    if (kind == "Parent") { System.Console.WriteLine("FIELDS " + string.Join(",", AllNames(d.Form.Screen))); d.Set("ParentRelation#2", "I02"); }
+                    d.Task(kind == "Person" ? "CapturePersonSave" : "Capture" + kind + "Save");
+                    System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                    if (d.ScreenId != "InsuredLivesList") d.App.ProcController.Pop();
+                    System.Console.WriteLine("LIVES " + string.Join(";", d.Form.Screen.Controls.OfType<ComboBox>().First().Items.Cast<object>()));
+                }
             }
+        }
+
+        static string[] AllNames(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x.Name + "=" + x.Text }.Concat(AllNames(x))).Where(n => n.Length > 1).ToArray();
         }
 
         /// <summary>The text of a list row's column, by the column's heading.</summary>

@@ -4,9 +4,12 @@ using System.Data;
 using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
+using DalroRel.GUI.Process.CapturePersonDetail;
+using DalroRel.GUI.Process.ManageQuotes;
 using DalroRel.GUI.Process.NewQuotes;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
+using DalroRel.Model.LookupData;
 using DalroRel.Model.View;
 using DalroRel.Util.Containers;
 
@@ -328,6 +331,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ChildDetailsScreen : BaseScreen, IChildDetailsScreen
     {
+        public override void LoadScreenStatic()
+        {
+            Lookups(((AbstractClientDetailWorkItem)WorkItem).GetPersonDetailLookupData(true));
+        }
+
         public void UpdateData(Client client, InsuredLife insuredLife)
         {
             Save(client, insuredLife);
@@ -341,6 +349,16 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ParentDetailScreen : BaseScreen, IParentDetailScreen
     {
+        /// <summary>
+        /// The parent relation a drop-down of the relations not yet on the quote (for a new parent).
+        /// </summary>
+        public override void LoadScreenStatic()
+        {
+            PersonDetailLookupData lookupData = ((ParentDetailWorkItem)WorkItem).GetParentDetailLookupData();
+            Lookups(lookupData);
+            Lookup("ParentRelation", lookupData.ParentRelationList);
+        }
+
         public void UpdateData(Client client, InsuredLife insuredLife)
         {
             Save(client, insuredLife);
@@ -354,6 +372,16 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ExtendedFamilyDetailScreen : BaseScreen, IExtendedFamilyDetailScreen
     {
+        /// <summary>
+        /// Title and marital status with their "Not Applicable" entry.
+        /// </summary>
+        public override void LoadScreenStatic()
+        {
+            ExtendedFamilyDetailWorkItem workItem = (ExtendedFamilyDetailWorkItem)WorkItem;
+            Lookups(workItem.GetTitleDetailLookupData());
+            Lookup("MaritalStatusCode", workItem.GetMaritalStatusDetailLookupData().MaritalStatusList);
+        }
+
         public void UpdateData(Client client, InsuredLife insuredLife)
         {
             Save(client, insuredLife);
