@@ -179,7 +179,9 @@ namespace DalroRel.Tests.Capture
                 // the basic benefit's sum insured on the policy details, then its benefit list (EHP)
                 d.Set("SumInsured", "500000").Next();
                 Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                d.Next();
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 string premium = Row(d.List(), 0, "Premium");
                 Assert.NotEqual(0m, decimal.Parse(premium));
@@ -256,6 +258,17 @@ namespace DalroRel.Tests.Capture
                     if (d.ScreenId != "InsuredLivesList") d.App.ProcController.Pop();
                     System.Console.WriteLine("LIVES " + string.Join(";", d.Form.Screen.Controls.OfType<ComboBox>().First().Items.Cast<object>()));
                 }
+                d.Next().Next().Next();
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                d.Set("SumInsured", "500000").Next();
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                System.Console.WriteLine("BENEFITS " + string.Join(";", d.List().Items.Cast<ListViewItem>().Select(r => string.Join("|", r.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text)))));
+                d.Next();
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                d.Task("Save");
+                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
             }
         }
 
