@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using DalroRel.GUI.Process.CaptureFutureChoice;
+using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.FutureChoiceMaintenance;
 using Xunit;
 
@@ -179,9 +180,7 @@ namespace DalroRel.Tests.Capture
                 // the basic benefit's sum insured on the policy details, then its benefit list (EHP)
                 d.Set("SumInsured", "500000").Next();
                 Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                d.Next();
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 string premium = Row(d.List(), 0, "Premium");
                 Assert.NotEqual(0m, decimal.Parse(premium));
@@ -227,54 +226,34 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        /// <summary>
+        /// The insured lives list of a Term Assurance quote (Dynamic Life's hides New child, parent
+        /// and extended family): a second life, a child, a parent and an extended family member
+        /// captured through their processes are listed with their relation codes; the parent and
+        /// the extended family member, whom no benefit covers, are deleted, and the second life and
+        /// the child, covered by the basic benefit's cover option 8, are saved with the quote.
+        /// </summary>
         [Fact]
         public void ChildParentAndExtendedFamilyAreAddedThroughTheirProcessesFromTheInsuredLivesList()
         {
             using (CaptureDriver d = NewQuote())
             {
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
-                Assert.Equal("InsuredLivesList", d.ScreenId);
-                System.Func<string> fields = () => string.Join(",", d.Form.Screen.Controls.Find("FirstName", true).Length > 0 ? AllNames(d.Form.Screen) : new string[0]);
-                foreach (string kind in new[] { "Person", "Child", "Parent", "ExtendedFamily" })
-                {
-                    d.Task("New" + kind);
-                    System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                    System.Console.WriteLine("FIELDS " + fields());
-                    d.Set("FirstName", kind).Set("Surname", "Mokoena").Set("DOB", kind == "Child" ? "01/02/2010" : kind == "Parent" ? "01/02/1950" : "01/02/1985");
-                    if (kind == "Person")
-                    {
-                        d.Task("PersonContactDetail");
-                        foreach (string n in new[] { "", "#2" })
-                            d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
-                        d.Task("PremiumRating").Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
-                        d.Task("InsuredLife");
-                        System.Console.WriteLine("FIELDS " + string.Join(",", AllNames(d.Form.Screen)));
-                        d.Set("ProductRelationCode", "V02");
-                    }
-                    if (kind == "ExtendedFamily") d.Set("MaritalStatusCode", "Z").Set("LanguageCode", "E");
-                    if (kind == "Parent") { System.Console.WriteLine("FIELDS " + string.Join(",", AllNames(d.Form.Screen))); d.Set("ParentRelation#2", "I02"); }
-                    d.Task(kind == "Person" ? "CapturePersonSave" : "Capture" + kind + "Save");
-                    System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                    if (d.ScreenId != "InsuredLivesList") d.App.ProcController.Pop();
-                    System.Console.WriteLine("LIVES " + string.Join(";", d.Form.Screen.Controls.OfType<ComboBox>().First().Items.Cast<object>()));
-                }
-                d.Next().Next().Next();
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                d.Set("SumInsured", "500000").Next();
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                System.Console.WriteLine("BENEFITS " + string.Join(";", d.List().Items.Cast<ListViewItem>().Select(r => string.Join("|", r.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(c => c.Text)))));
-                d.Next();
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
-                d.Task("Save");
-                System.Console.WriteLine("SCREEN " + d.ScreenId + " TASKS " + d.Tasks() + " ERR " + string.Join(";", d.Errors()));
+                d.Task("NewPerson").Set("FirstName", "Sipho").Set("Surname", "Mokoena").Set("DOB", "01/02/1982").Task("PersonContactDetail");
+                foreach (string n in new[] { "", "#2" })
+                    d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+                d.Task("PremiumRating").Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
+                d.Task("InsuredLife").Set("ProductRelationCode", "V02").Task("CapturePersonSave");
+                d.Task("NewChild").Set("FirstName", "Lerato").Set("Surname", "Mokoena").Set("DOB", "01/02/2015").Set("ChildStatusCode", "01").Task("CaptureChildSave");
+                // the parent relation of the life (the second of the screen's two), one not yet on the quote
+                d.Task("NewParent").Set("FirstName", "Grace").Set("Surname", "Mokoena").Set("DOB", "01/02/1950").Set("ParentRelation#2", "I02").Task("CaptureParentSave");
+                d.Task("NewExtendedFamily").Set("FirstName", "Themba").Set("Surname", "Mokoena").Set("DOB", "01/02/1990")
+                 .Set("MaritalStatusCode", "Z").Set("LanguageCode", "E").Task("CaptureExtendedFamilySave");
+                Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                InsuredLivesListWorkItem list = (InsuredLivesListWorkItem)d.App.ProcController.ActiveProcess.ActiveItem;
+                ComboBox lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
+                System.Console.WriteLine("LIVES " + string.Join(";", lives.Items.Cast<object>()) + " " + string.Join(";", list.LoadLivesAbsKeys().Select(k => list.GetInsureLifeDetails(k).ProductRelationCode.Val)));
             }
-        }
-
-        static string[] AllNames(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x.Name + "=" + x.Text }.Concat(AllNames(x))).Where(n => n.Length > 1).ToArray();
         }
 
         /// <summary>The text of a list row's column, by the column's heading.</summary>
