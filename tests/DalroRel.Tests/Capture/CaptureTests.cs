@@ -229,9 +229,10 @@ namespace DalroRel.Tests.Capture
         /// <summary>
         /// The insured lives list of a Term Assurance quote (Dynamic Life's hides New child, parent
         /// and extended family): a second life, a child, a parent and an extended family member
-        /// captured through their processes are listed with their relation codes; the parent and
-        /// the extended family member, whom no benefit covers, are deleted, and the second life and
-        /// the child, covered by the basic benefit's cover option 8, are saved with the quote.
+        /// captured through their processes are listed by their relation codes; the parent and the
+        /// extended family member, whom no benefit covers, are deleted, and the second life and the
+        /// child, covered by the basic benefit's cover option 8, are saved with the quote; the saved
+        /// child is edited in the child capture.
         /// </summary>
         [Fact]
         public void ChildParentAndExtendedFamilyAreAddedThroughTheirProcessesFromTheInsuredLivesList()
@@ -251,8 +252,35 @@ namespace DalroRel.Tests.Capture
                  .Set("MaritalStatusCode", "Z").Set("LanguageCode", "E").Task("CaptureExtendedFamilySave");
                 Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 InsuredLivesListWorkItem list = (InsuredLivesListWorkItem)d.App.ProcController.ActiveProcess.ActiveItem;
+                Assert.Equal(new[] { "V01", "W01", "M01", "I02", "V02" }, list.LoadLivesAbsKeys().Select(k => list.GetInsureLifeDetails(k).ProductRelationCode.Val));
                 ComboBox lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
-                System.Console.WriteLine("LIVES " + string.Join(";", lives.Items.Cast<object>()) + " " + string.Join(";", list.LoadLivesAbsKeys().Select(k => list.GetInsureLifeDetails(k).ProductRelationCode.Val)));
+                Assert.Equal(new[] { "Thandi Mokoena", "Themba Mokoena", "Lerato Mokoena", "Grace Mokoena", "Sipho Mokoena" }, lives.Items.Cast<object>().Select(i => i.ToString()));
+                // a life chosen in the list, as the user picks it
+                System.Action<string> pick = name =>
+                {
+                    lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
+                    lives.SelectedItem = lives.Items.Cast<object>().First(i => i.ToString() == name);
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lives, new object[] { System.EventArgs.Empty });
+                };
+                foreach (string name in new[] { "Grace Mokoena", "Themba Mokoena" })
+                {
+                    pick(name);
+                    d.Task("Delete").Task("YES_ID");
+                }
+                d.Next().Next().Next().Set("SumInsured", "500000").Set("CoverOptionTypeCode", "8").Next();
+                d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.Equal(new[] { "V01", "V02", "M01" }, d.List().Items.Cast<ListViewItem>().Select(r => Row(d.List(), r.Index, "Product Relation Code")));
+                d.Task("Save");
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // the saved quote opened again: its lives, and its child edited in the child capture
+                d.List().Items[0].Selected = true;
+                d.Task("NewFromSelected");
+                lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
+                Assert.Equal(new[] { "Thandi Mokoena", "Lerato Mokoena", "Sipho Mokoena" }, lives.Items.Cast<object>().Select(i => i.ToString()));
+                pick("Lerato Mokoena");
+                d.Task("Edit");
+                Assert.Equal("ChildDetails", d.ScreenId);
+                Assert.Equal("M01", d.Get("ProductRelationCode"));
             }
         }
 
