@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
 using DalroRel.GUI.Process.CapturePersonDetail;
 using DalroRel.GUI.Process.ManageQuotes;
+using DalroRel.GUI.Process.EHPBenefitMaintenance;
 using DalroRel.GUI.Process.NewQuotes;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
@@ -70,7 +72,17 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class FutureChoicePaymentDetailsScreen : QuoteScreen, IFutureChoicePaymentDetails { }
 
-    public class FLIPPolicyDetailsScreen : QuoteScreen, IFLIPPolicyDetails { }
+    /// <summary>
+    /// The FLIP's policy fields; a new total premium is handed to the work item, which derives the
+    /// increase on the existing premium from it.
+    /// </summary>
+    public class FLIPPolicyDetailsScreen : QuoteScreen, IFLIPPolicyDetails
+    {
+        public FLIPPolicyDetailsScreen()
+        {
+            Button("New total premium", delegate { ((FLIPPolicyDetailsWorkItem)WorkItem).FLIPNewTotalPremiumChanged(); });
+        }
+    }
 
     public class FLIPPaymentDetailsScreen : QuoteScreen, IFLIPPaymentDetails { }
 
@@ -243,6 +255,25 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateTerm(ClientBenefitDetail benefitDetail)
         {
             Show(benefitDetail.OwningBenefit, benefitDetail);
+        }
+    }
+
+    /// <summary>
+    /// An EHP benefit detail: its lists loaded by the work item, and a change of life, taken-on
+    /// benefit or benefit code handed to it, which sets the benefit up for the choice.
+    /// </summary>
+    public class EHPBenefitDetailScreen : BenefitDetailScreen
+    {
+        public EHPBenefitDetailScreen()
+        {
+            Button("Life chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).ProductRelationCodeChanged(); });
+            Button("Taken on chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).BenefitTakenOnCodeChanged(); });
+            Button("Benefit chosen", delegate { ((EHPBenefitDetailsWorkItem)WorkItem).BenefitCodeChanged(); });
+        }
+
+        public override void LoadScreenDynamic()
+        {
+            ((EHPBenefitDetailsWorkItem)WorkItem).InitialiseAllComboBoxes();
         }
     }
 
