@@ -250,10 +250,10 @@ namespace DalroRel.Tests.Capture
         /// <summary>
         /// The insured lives list of a Term Assurance quote (Dynamic Life's hides New child, parent
         /// and extended family): a second life, a child, a parent and an extended family member
-        /// captured through their processes are listed by their relation codes; the parent and the
-        /// extended family member, whom no benefit covers, are deleted, and the second life and the
-        /// child, covered by the basic benefit's cover option 8, are saved with the quote; the saved
-        /// child is edited in the child capture.
+        /// captured through their processes are listed by their relation codes; the parent, whom no
+        /// EHP benefit covers, is deleted; the second life and the child, covered by the basic
+        /// benefit's cover option 8, and the extended family member, by a benefit of its own, are
+        /// saved with the quote; the saved child is edited in the child capture.
         /// </summary>
         [Fact]
         public void ChildParentAndExtendedFamilyAreAddedThroughTheirProcessesFromTheInsuredLivesList()
@@ -283,21 +283,25 @@ namespace DalroRel.Tests.Capture
                     lives.SelectedItem = lives.Items.Cast<object>().First(i => i.ToString() == name);
                     typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lives, new object[] { System.EventArgs.Empty });
                 };
-                foreach (string name in new[] { "Grace Mokoena", "Themba Mokoena" })
-                {
-                    pick(name);
-                    d.Task("Delete").Task("YES_ID");
-                }
+                // the parent deleted: no EHP benefit covers a parent
+                pick("Grace Mokoena");
+                d.Task("Delete").Task("YES_ID");
+                // the basic benefit covers the second life and the children (cover option 8), a
+                // term assurance taken on it the extended family member
                 d.Next().Next().Next().Set("SumInsured", "500000").Set("CoverOptionTypeCode", "8").Next();
+                d.Task("Add").Set("ProductRelationCode", "W01");
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Life chosen").PerformClick();
+                d.Set("BenefitCode", "L1").Set("SumInsured", "100000").Task("BenefitSave");
+                Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
-                Assert.Equal(new[] { "V01", "V02", "M01" }, d.List().Items.Cast<ListViewItem>().Select(r => Row(d.List(), r.Index, "Product Relation Code")));
+                Assert.Equal(new[] { "V01", "V02", "M01", "W01" }, d.List().Items.Cast<ListViewItem>().Select(r => Row(d.List(), r.Index, "Product Relation Code")));
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // the saved quote opened again: its lives, and its child edited in the child capture
                 d.List().Items[0].Selected = true;
                 d.Task("NewFromSelected");
                 lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
-                Assert.Equal(new[] { "Thandi Mokoena", "Lerato Mokoena", "Sipho Mokoena" }, lives.Items.Cast<object>().Select(i => i.ToString()));
+                Assert.Equal(new[] { "Thandi Mokoena", "Themba Mokoena", "Lerato Mokoena", "Sipho Mokoena" }, lives.Items.Cast<object>().Select(i => i.ToString()));
                 pick("Lerato Mokoena");
                 d.Task("Edit");
                 Assert.Equal("ChildDetails", d.ScreenId);
