@@ -98,7 +98,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         #region Process Abstract Data Item
 
         /// <summary>
-        /// The child's life on the temporary quote, or a new one numbered after the quote's children ("M01", "M02", ...).
+        /// The child's life on the temporary quote, or a new one numbered after the quote's children
+        /// ("M01", "M02", ...).
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {

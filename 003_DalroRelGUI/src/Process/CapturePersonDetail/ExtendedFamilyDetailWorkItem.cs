@@ -159,7 +159,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         #region Process Abstract Data Item
 
         /// <summary>
-        /// The extended family member's life on the temporary quote, or a new one numbered after the quote's extended family ("W01", ...).
+        /// The extended family member's life on the temporary quote, or a new one numbered after the
+        /// quote's extended family ("W01", ...).
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {

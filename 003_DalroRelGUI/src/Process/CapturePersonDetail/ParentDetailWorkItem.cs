@@ -21,8 +21,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         public const int IMAGEINDEX = 9;
 
         /// <summary>
-        /// Set from outside before activation; ProcessWorkItem and InsuredLifeChanged read its
-        /// members without a null check.
+        /// Set by InitWorkItem on activation (or on save); ProcessWorkItem and InsuredLifeChanged
+        /// read its members without a null check.
         /// </summary>
         private InsuredLife m_insuredLife = null;
         private QuoteKey m_currentQuoteKey = null;
@@ -86,7 +86,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         #region Overriden Methods
 
         /// <summary>
-        /// The parent's life on the temporary quote, or a new one (its relation code is the parent relation chosen).
+        /// The parent's life on the temporary quote, or a new one (its relation code is the parent
+        /// relation chosen).
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {
