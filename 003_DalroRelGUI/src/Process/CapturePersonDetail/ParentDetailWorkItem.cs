@@ -21,8 +21,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         public const int IMAGEINDEX = 9;
 
         /// <summary>
-        /// Set from outside before activation; ProcessWorkItem and InsuredLifeChanged read its
-        /// members without a null check.
+        /// Set by InitWorkItem on activation (or on save); ProcessWorkItem and InsuredLifeChanged
+        /// read its members without a null check.
         /// </summary>
         private InsuredLife m_insuredLife = null;
         private QuoteKey m_currentQuoteKey = null;
@@ -84,6 +84,15 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         #endregion
 
         #region Overriden Methods
+
+        /// <summary>
+        /// The parent's life on the temporary quote, or a new one (its relation code is the parent
+        /// relation chosen).
+        /// </summary>
+        public override void InitWorkItem(ProcessCtx ctx)
+        {
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, new QuoteService().InitialiseParentLife);
+        }
 
         /// <summary>
         /// InitWorkItem runs before UpdateScreen so that the screen shows the prepared state.
