@@ -342,6 +342,7 @@ INSERT INTO Package (PackageCode, PackageClassCode, ProposalTypeCode, LanguageCo
     ('FCE', 'N', 'N', 'E', 'FCIP', '2000-01-01 00:00:00', NULL),
     ('PLC', 'L', 'N', 'E', 'Future Choice', '2000-01-01 00:00:00', NULL),
     ('L1', 'A', 'N', 'E', 'Conventional Annuity', '2000-01-01 00:00:00', NULL),
+    ('J1', 'A', 'N', 'E', 'Annuity Certain', '2000-01-01 00:00:00', NULL),
     ('CPC', 'O', 'N', 'E', 'Capital Preservation Annuity', '2000-01-01 00:00:00', NULL),
     ('URO', 'F', 'N', 'E', 'Variable Annuity', '2000-01-01 00:00:00', NULL),
     ('URA', 'P', 'N', 'E', 'Preservation Plan', '2000-01-01 00:00:00', NULL),
@@ -351,6 +352,7 @@ INSERT INTO Package (PackageCode, PackageClassCode, ProposalTypeCode, LanguageCo
     ('FCE', 'N', 'N', 'A', 'FCIP', '2000-01-01 00:00:00', NULL),
     ('PLC', 'L', 'N', 'A', 'Future Choice', '2000-01-01 00:00:00', NULL),
     ('L1', 'A', 'N', 'A', 'Konvensionele Annuiteit', '2000-01-01 00:00:00', NULL),
+    ('J1', 'A', 'N', 'A', 'Termynannuiteit', '2000-01-01 00:00:00', NULL),
     ('CPC', 'O', 'N', 'A', 'Kapitaalbewaringsannuiteit', '2000-01-01 00:00:00', NULL),
     ('URO', 'F', 'N', 'A', 'Veranderlike Annuiteit', '2000-01-01 00:00:00', NULL),
     ('URA', 'P', 'N', 'A', 'Bewaringsplan', '2000-01-01 00:00:00', NULL);

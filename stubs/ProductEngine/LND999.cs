@@ -64,7 +64,7 @@ namespace ProductEngine
             // A query that names a package only belongs to the package's group (rows 74).
             if (group == "" && package != "") group = Table.Find("74", "", package, "", '\0', 0, name => "").Select(r => r["szOtpRlt"]).FirstOrDefault() ?? "";
             List<Row> rows = Table.Find(code, group, package, benefit, company == "" ? '\0' : company[0], dateField.StartsWith("=") ? 0 : (uint)Fields.Number(box, dateField),
-                name => (field == null ? null : field(name)) ?? Fields.Text(box, name.Contains(".") || module != "LND999" && module != "LND998" ? name : "query." + name));
+                name => (field == null ? null : field(name)) ?? Fields.Text(box, name.Contains(".") || box.GetType().GetField(name) != null || module != "LND999" && module != "LND998" ? name : "query." + name));
             if (rows.Count == 0)
                 Engine.Fail(error, Engine.NoRecordsFound, "No records found", module, "liQryFncCde",
                     string.Format("query {0}: no row for group {1}, package {2}, benefit {3}, company {4}, date {5}", code, group, package, benefit, company, value(dateField)));

@@ -126,6 +126,46 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        /// <summary>
+        /// The annuity option the product engine gives the quote picks the policy details: a
+        /// second insured life makes it joint life, the annuity-certain package (J1) chosen on
+        /// the quote details makes it certain.
+        /// </summary>
+        [Theory]
+        [InlineData(true, "L1", "ConventionalAnnuityJointPolicyDetails")]
+        [InlineData(false, "J1", "ConventionalAnnuityCertainPolicyDetails")]
+        public void ConventionalAnnuityJointLifeOrCertainQuoteIsCapturedThroughItsPolicyDetailsAndSaved(bool secondLife, string package, string policyScreen)
+        {
+            using (CaptureDriver d = NewQuote("17/05/1960"))
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "A").Task("DoAccept");
+                if (secondLife)
+                {
+                    d.Task("NewPerson").Set("FirstName", "Sipho").Set("Surname", "Mokoena").Set("DOB", "01/02/1958").Task("PersonContactDetail");
+                    foreach (string n in new[] { "", "#2" })
+                        d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+                    d.Task("PremiumRating").Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
+                    d.Task("InsuredLife").Set("ProductRelationCode", "V02").Task("CapturePersonSave");
+                    Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                }
+                d.Next();
+                Assert.Equal("QuoteDetails", d.ScreenId);
+                d.Set("PackageCode", package).Next();
+                Assert.True("AnnuityPaymentDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Next();
+                Assert.True(policyScreen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Next();
+                Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
+                Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // the annuity's premium: its purchase amount
+                Assert.Equal(50000m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                d.Task("Save");
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
+            }
+        }
+
         [Theory]
         [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP")]
         [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity")]
