@@ -15,7 +15,7 @@ namespace DalroRel.Util.PRRData
 
         public static void SaveAnnuityInterestCodes(string strAnnuityCodes)
         {
-            string fileName = AppDomain.CurrentDomain.BaseDirectory + FILE_ANNUITY_INTEREST_CODES;
+            string fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FILE_ANNUITY_INTEREST_CODES);
 
             StreamWriter sw = null;
 
@@ -52,7 +52,7 @@ namespace DalroRel.Util.PRRData
 
         public static void SaveAnnuityInterestCodes(string[] rowList)
         {
-            string fileName = AppDomain.CurrentDomain.BaseDirectory + FILE_ANNUITY_INTEREST_CODES;
+            string fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FILE_ANNUITY_INTEREST_CODES);
 
             StreamWriter sw = null;
 

@@ -166,6 +166,32 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        /// <summary>
+        /// The menu's annuity interest codes: a typed line is checked (its last four hex digits
+        /// the CRC of the company and the line) before it is kept in PRRDATA; Download takes the
+        /// head office's codes in its place and closes once the engine finds rates available.
+        /// </summary>
+        [Fact]
+        public void AnnuityInterestCodesAreCheckedAndSavedFromTheMenuAndDownloadedFromTheHeadOffice()
+        {
+            string codes = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "PRRDATA/Tmxx062.dat");
+            using (CaptureDriver d = new CaptureDriver())
+            {
+                d.Task("ManageQuotes").Menu("AnnuityInterestCodes");
+                Assert.Equal("AnnuityInterestCodes", d.ScreenId);
+                d.Set("CompanyCode", "1").Set("CodesLine1", "1A0850FFFF").Task("Save");
+                Assert.Contains(d.Errors(), e => e.Contains("Interest rate code line 1 fails its check"));
+                d.Set("CodesLine1", "1A08504DE9").Task("Save");
+                Assert.Contains("The annuity interest codes were saved.", d.Errors());
+                Assert.Contains("1A08504DE9", System.IO.File.ReadAllLines(codes));
+
+                Assert.NotNull(DalroRel.Tests.WebServices.HeadOffice.SystemService);
+                d.Task("Download");
+                Assert.Equal(new[] { "1A0850", "1B0875", "2A0900" }, System.IO.File.ReadAllLines(codes));
+                Assert.Equal("SelectedOwnerEmpty", d.ScreenId);
+            }
+        }
+
         [Theory]
         [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP")]
         [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity")]
