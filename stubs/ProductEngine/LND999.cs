@@ -1,7 +1,7 @@
 // Stands in for LND999.DLL, the native product-rules engine: answers the query whose function code
 // the wrappers put in cma.query.liQryFncCde from the rows of ProductEngine.dat matched on the
 // query's package group, package, benefit, company and quote date, and computes what is arithmetic
-// on the inputs: client age (109), premiums (56, 331, 171, 174, 374), stamp duty (58), commission
+// on the inputs (and the interest rate codes kept, 203): client age (109), premiums (56, 331, 171, 174, 374), stamp duty (58), commission
 // (12) and the cover-to-income check (376).
 using System;
 using System.Collections.Generic;
@@ -35,6 +35,7 @@ namespace ProductEngine
                 case 58: StampDuty(cma, error); break;
                 case 12: Commission(cma, error); break;
                 case 376: CoverLimitToIncome(cma, error); break;
+                case 203: InterestRatesAvailable(cma, error); break;
                 default:
                     foreach (Row row in Rows(cma, error, "LND999", code.ToString(), Benefit(cma), null)) Apply(cma, row, error);
                     break;
@@ -142,6 +143,17 @@ namespace ProductEngine
                 return;
             }
             Fields.Set(cma, "query.dMinAmt", AgeAt(born, at, (uint)Fields.Number(cma, "query.liAgeClcTypCde"), (uint)Fields.Number(cma, "query.liIplFrqCde")));
+        }
+
+        /// <summary>
+        /// 203: the annuity interest rates are available once interest rate codes are kept in the
+        /// program's PRRDATA/Tmxx062.dat (005 PRRData.DataFile); the rows' "codes" is Y or N.
+        /// </summary>
+        static void InterestRatesAvailable(object cma, object error)
+        {
+            string file = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PRRDATA", "Tmxx062.dat");
+            string kept = System.IO.File.Exists(file) && System.IO.File.ReadAllLines(file).Any(l => l.Trim() != "") ? "Y" : "N";
+            foreach (Row row in Rows(cma, error, "LND999", "203", Benefit(cma), name => name == "codes" ? kept : null)) Apply(cma, row, error);
         }
 
         /// <summary>Payments a year of the query's frequency, from the package's frequency rows (3).</summary>

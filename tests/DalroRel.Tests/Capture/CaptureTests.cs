@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using DalroRel.GUI.Process.BenefitMaintenance;
+using DalroRel.GUI.Process.CaptureAnnuityInterestCodes;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using DalroRel.GUI.Process.CaptureFutureChoice;
@@ -167,28 +168,33 @@ namespace DalroRel.Tests.Capture
         }
 
         /// <summary>
-        /// The menu's annuity interest codes: a typed line is checked (its last four hex digits
-        /// the CRC of the company and the line) before it is kept in PRRDATA; Download takes the
-        /// head office's codes in its place and closes once the engine finds rates available.
+        /// With no annuity interest rate codes kept (PRRDATA), the engine finds no rates and an
+        /// annuity class sends the user to capture them: a typed line is checked (its last four
+        /// hex digits the CRC of the company and the line) before it is kept; Download takes the
+        /// head office's codes in its place and closes, and the class is then accepted.
         /// </summary>
         [Fact]
-        public void AnnuityInterestCodesAreCheckedAndSavedFromTheMenuAndDownloadedFromTheHeadOffice()
+        public void AnAnnuityQuoteWithoutInterestCodesCapturesThemCheckedOrDownloadsThem()
         {
             string codes = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "PRRDATA/Tmxx062.dat");
-            using (CaptureDriver d = new CaptureDriver())
+            System.IO.File.WriteAllText(codes, "");
+            using (CaptureDriver d = NewQuote("17/05/1960"))
             {
-                d.Task("ManageQuotes").Menu("AnnuityInterestCodes");
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "A").Task("DoAccept");
+                Assert.IsType<CaptureAnnuityInterestCodesProcess>(d.App.ProcController.ActiveProcess);
                 Assert.Equal("AnnuityInterestCodes", d.ScreenId);
                 d.Set("CompanyCode", "1").Set("CodesLine1", "1A0850FFFF").Task("Save");
                 Assert.Contains(d.Errors(), e => e.Contains("Interest rate code line 1 fails its check"));
                 d.Set("CodesLine1", "1A08504DE9").Task("Save");
                 Assert.Contains("The annuity interest codes were saved.", d.Errors());
-                Assert.Contains("1A08504DE9", System.IO.File.ReadAllLines(codes));
+                Assert.Equal(new[] { "1A08504DE9" }, System.IO.File.ReadAllLines(codes));
 
                 Assert.NotNull(DalroRel.Tests.WebServices.HeadOffice.SystemService);
                 d.Task("Download");
                 Assert.Equal(new[] { "1A0850", "1B0875", "2A0900" }, System.IO.File.ReadAllLines(codes));
-                Assert.Equal("SelectedOwnerEmpty", d.ScreenId);
+                Assert.Equal("PackageClassSelection", d.ScreenId);
+                d.Task("DoAccept");
+                Assert.IsType<CaptureConventionalAnnuityProcess>(d.App.ProcController.ActiveProcess);
             }
         }
 
