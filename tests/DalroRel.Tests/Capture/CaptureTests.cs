@@ -155,6 +155,9 @@ namespace DalroRel.Tests.Capture
                 Assert.True("AnnuityPaymentDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Next();
                 Assert.True(policyScreen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // a joint life's annuity reduces on the first death
+                if (secondLife)
+                    d.Set("AnnuityReductionTypeCode", "S");
                 d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
@@ -164,6 +167,9 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
+                DalroRel.Model.Quote saved;
+                Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
+                Assert.Equal(secondLife ? 'S' : 'Z', saved.Benefits.BasicBenefit.RecurringClaim.AnnuityReductionTypeCode.Val);
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
@@ -62,6 +63,29 @@ namespace DalroRel.GUI.Forms.Screens
     public class TermAssuranceBenefitDetailsScreen : QuoteScreen, ITermAssuranceBenefitDetails { }
 
     public class ConventionalAnnuityPolicyScreen : QuoteScreen, IConventionalAnnuityPolicyScreen { }
+
+    /// <summary>
+    /// The joint-life annuity's policy fields and its basic benefit's annuity payment; the
+    /// reduction on a death is a drop-down of the types the rules allow for the two lives.
+    /// </summary>
+    public class ConventionalAnnuityJointPolicyScreen : BaseScreen, IConventionalAnnuityPolicyScreen
+    {
+        public override void LoadScreenStatic()
+        {
+            AnnuityJointLifePolicyDetailLookupData lookups = ((ConventionalAnnuityJointPolicyDetailsWorkItem)WorkItem).GetLookupData();
+            if (lookups != null) Lookup("AnnuityReductionTypeCode", lookups.ReductionTypeList);
+        }
+
+        public void UpdateScreen(Quote quote)
+        {
+            Show(quote, quote.Benefits.BasicBenefit.RecurringClaim);
+        }
+
+        public void UpdateData(Quote quote)
+        {
+            Save(quote, quote.Benefits.BasicBenefit.RecurringClaim);
+        }
+    }
 
     public class AnnuityPaymentScreen : QuoteScreen, IAnnuityPaymentScreen { }
 

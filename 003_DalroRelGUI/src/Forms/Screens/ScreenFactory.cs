@@ -65,7 +65,7 @@ namespace DalroRel.GUI.Forms.Screens
             { "EHPBenefitList", typeof(BenefitListScreen) },
             { "TermAssurancePolicyDetails", typeof(TermAssurancePolicyDetailsScreen) },
             { "ConventionalAnnuitySinglePolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
-            { "ConventionalAnnuityJointPolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
+            { "ConventionalAnnuityJointPolicyDetails", typeof(ConventionalAnnuityJointPolicyScreen) },
             { "ConventionalAnnuityCertainPolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
             { "AnnuityPaymentDetails", typeof(AnnuityPaymentScreen) },
             { "PreviewAnnuityDetails", typeof(PreviewDetailsScreen) },
