@@ -94,7 +94,11 @@ namespace DalroRel.IO
 
 		internal static IList<T> Select<T>(IntermediarySearchCriteria searchCriteria)
 		{
-			return Mapper().QueryForList<T>("Intermediary.Search", searchCriteria);
+			IList<T> list = Mapper().QueryForList<T>("Intermediary.Search", searchCriteria);
+			// each found intermediary with its contact details, as Select and SelectForUser give it
+			foreach (Intermediary intermediary in (IList)list)
+				intermediary.ContactInfoList = ContactInfoDAO.SelectForIntermediary<Intermediary>(intermediary.IntermediaryNb);
+			return list;
 		}
 
 		internal static Intermediary SelectForUser(int id)
