@@ -249,8 +249,12 @@ namespace DalroRel.GUI.App
 
 		private void ActivateProcess(DalroRel.GUI.Process.Interfaces.IProcess newProc)
 		{
-			// Pushes onto the process stack without a return handler.
-			m_app.ProcController.Push(newProc);
+			// Pushes onto the process stack without a return handler; a process marked
+			// RemoveIfReplaced is replaced, not stacked under the new one.
+			if (m_app.ProcController.ActiveProcess.RemoveIfReplaced)
+				m_app.ProcController.GoTo(newProc);
+			else
+				m_app.ProcController.Push(newProc);
 		}
 	}
 }

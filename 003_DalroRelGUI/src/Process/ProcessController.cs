@@ -235,17 +235,14 @@ namespace DalroRel.GUI.Process
     public void Push(IProcess newProcess, ProcessPoppedHandler popHandler, params object[] state)
     {
       
-      // A process marked RemoveIfReplaced is not saved, so a later Pop skips it and returns to
-      // whatever was stacked beneath it.
-      if(!ActiveProcess.RemoveIfReplaced)
-      {
-        ProcessStateData pd = new ProcessStateData(m_currProcess, popHandler, state);
-        // The app state is captured at the moment of the push so Pop can put the screen back as it
-        // was.
-        pd.AppState = App.GetState();
+      // The calling process is saved, so Pop returns to it (a process marked RemoveIfReplaced
+      // is left unsaved only when the menu replaces it: AppMenu.ActivateProcess).
+      ProcessStateData pd = new ProcessStateData(ActiveProcess, popHandler, state);
+      // The app state is captured at the moment of the push so Pop can put the screen back as it
+      // was.
+      pd.AppState = App.GetState();
 
-        m_processStack.Push(pd) ;
-      }
+      m_processStack.Push(pd) ;
 
       // enter the new process
       GoTo(newProcess) ;

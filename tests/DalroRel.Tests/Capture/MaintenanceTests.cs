@@ -32,6 +32,29 @@ namespace DalroRel.Tests.Capture
             return nb;
         }
 
+        private static void Find(CaptureDriver d)
+        {
+            d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Find").PerformClick();
+        }
+
+        private static void Select(CaptureDriver d, string column, string value)
+        {
+            ListViewItem row = d.List().Items.Cast<ListViewItem>().FirstOrDefault(r => CaptureTests.Row(d.List(), r.Index, column) == value);
+            Assert.True(row != null, "no " + value + " in " + d.ScreenId);
+            row.Selected = true;
+        }
+
+        /// <summary>A conventional annuity quote captured and saved for a new owner (surname given); its portfolio number.</summary>
+        private static string SavedQuote(CaptureDriver d, string surname)
+        {
+            d.Set("CapitalSourceCode", "1").Set("PackageClass", "A").Task("DoAccept");
+            d.Next().Next().Next().Next();
+            d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
+            d.Task("Save");
+            Assert.True("ListClientQuotes" == d.ScreenId, Errors(d));
+            return CaptureTests.Row(d.List(), 0, "Portfolio Nb");
+        }
+
         private static string Errors(CaptureDriver d)
         {
             return d.ScreenId + ": " + string.Join(";", d.Errors()) + " [" + d.Tasks() + "]";
@@ -84,7 +107,7 @@ namespace DalroRel.Tests.Capture
                 NewIntermediary(d, "Interman");
                 Assert.True("SearchIntermediary" == d.ScreenId, Errors(d));
                 d.Set("Surname", "Interman");
-                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Find").PerformClick();
+                Find(d);
                 Assert.Single(d.List().Items);
                 d.List().Items[0].Selected = true;
                 d.Task("Edit");
@@ -92,6 +115,78 @@ namespace DalroRel.Tests.Capture
                 d.Set("Surname", "Intermann").Task("CaptureIntermediarySave");
                 Assert.True("SearchIntermediary" == d.ScreenId, Errors(d));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Intermann"));
+            }
+        }
+
+        [Fact]
+        public void ClientMaintenanceFindsOpensEditsAndSavesAPerson()
+        {
+            using (CaptureDriver d = CaptureTests.NewQuote())
+            {
+                d.Task("Cancel").Task("YES_ID");
+                Menu(d, "ClientMaintenance");
+                Assert.Equal("PersonSearch", d.ScreenId);
+                d.Set("Surname", "Mokoena");
+                Find(d);
+                Select(d, "First Name", "Thandi");
+                d.Task("Edit");
+                Assert.Equal("Mokoena", d.Get("Surname"));
+                d.Set("FirstName", "Thandeka").Task("CapturePersonSave");
+                Assert.True("PersonSearch" == d.ScreenId, Errors(d));
+                Select(d, "First Name", "Thandeka");
+            }
+        }
+
+        [Fact]
+        public void QuoteMaintenanceFindsASavedQuoteAndDeletesItsPortfolio()
+        {
+            using (CaptureDriver d = CaptureTests.NewQuote("17/05/1960"))
+            {
+                string portfolio = SavedQuote(d, "Mokoena");
+                Menu(d, "QuoteMaintenance");
+                Assert.Equal("ExistingQuoteSearch", d.ScreenId);
+                d.Set("PortfolioNb", portfolio);
+                Find(d);
+                Select(d, "Portfolio Nb", portfolio);
+                d.Task("Delete").Task("YES_ID");
+                Assert.True("ExistingQuoteSearch" == d.ScreenId, Errors(d));
+                Assert.Empty(d.List().Items);
+                Find(d);
+                Assert.Empty(d.List().Items);
+            }
+        }
+
+        [Fact]
+        public void ReviewQuotesAddsAFoundQuoteToTheReviewListAndManagesIt()
+        {
+            using (CaptureDriver d = CaptureTests.NewQuote("17/05/1960"))
+            {
+                string portfolio = SavedQuote(d, "Mokoena");
+                Menu(d, "ReviewQuotes");
+                Assert.Equal("ReviewQuoteList", d.ScreenId);
+                d.Task("Add");
+                Assert.Equal("ExistingQuoteSearch", d.ScreenId);
+                d.Set("PortfolioNb", portfolio);
+                Find(d);
+                Select(d, "Portfolio Nb", portfolio);
+                d.Task("ActionSelect");
+                Assert.True("ReviewQuoteList" == d.ScreenId, Errors(d));
+                // its transfer box ticked, saved as the list is left for Manage quotes
+                Select(d, "Portfolio Nb", portfolio);
+                d.List().SelectedItems[0].Checked = true;
+                d.Task("MANAGEQUOTES");
+                Assert.IsType<ManageQuoteProcess>(d.App.ProcController.ActiveProcess);
+                Assert.True("ListClientQuotes" == d.ScreenId, Errors(d));
+                System.Collections.Generic.IList<DalroRel.Model.View.ReviewQuoteView> workspace;
+                new QuoteService().GetPortfolioWorkSpace((int)d.App.AppContext.ActiveIntermediary.IntermediaryNb, out workspace);
+                Assert.True(workspace.Single(q => (string)q.PortfolioNb == portfolio).Transfer);
+                // back on the review list, removed from it
+                d.Task("Back");
+                Assert.Equal("ReviewQuoteList", d.ScreenId);
+                Select(d, "Portfolio Nb", portfolio);
+                d.Task("Remove").Task("YES_ID");
+                Assert.True("ReviewQuoteList" == d.ScreenId, Errors(d));
+                Assert.Empty(d.List().Items);
             }
         }
     }
