@@ -316,7 +316,11 @@ namespace DalroRel.IO
         internal static IList<T> SearchClient<T>(PersonSearchCriteria criteria)
         {
 
-            return Mapper().QueryForList<T>( "Client.Person.Search", criteria );
+            IList<T> list = Mapper().QueryForList<T>( "Client.Person.Search", criteria );
+            // each client found with its contact details, as SelectPerson and SelectInstitution give them
+            foreach (Client client in (IList)list)
+                client.ContactInfoList = ContactInfoDAO.SelectForClient<ContactInfo>(client.AbsoluteKey);
+            return list;
         }
 
         #endregion Client
@@ -409,7 +413,11 @@ namespace DalroRel.IO
         internal static IList<T> SearchClient<T>(InstitutionSearchCriteria criteria)
         {
 
-            return Mapper().QueryForList<T>("Client.Institution.Search", criteria);
+            IList<T> list = Mapper().QueryForList<T>("Client.Institution.Search", criteria);
+            // each client found with its contact details, as SelectPerson and SelectInstitution give them
+            foreach (Client client in (IList)list)
+                client.ContactInfoList = ContactInfoDAO.SelectForClient<ContactInfo>(client.AbsoluteKey);
+            return list;
         }
        
         #endregion Institution

@@ -133,7 +133,12 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("Mokoena", d.Get("Surname"));
                 d.Set("FirstName", "Thandeka").Task("CapturePersonSave");
                 Assert.True("PersonSearch" == d.ScreenId, Errors(d));
+                // saved with the contact details it had
                 Select(d, "First Name", "Thandeka");
+                Person saved;
+                new EntityService().LoadFullPerson((int)((Person)d.List().SelectedItems[0].Tag).AbsoluteKey, out saved);
+                Assert.Equal("Thandeka", (string)saved.FirstName);
+                Assert.Contains(saved.ContactInfoList, c => (string)c.Val == "0811234567");
             }
         }
 
