@@ -61,7 +61,7 @@ namespace DalroRel.Tests.Capture
         }
 
         [Fact]
-        public void UserMaintenanceTakesANewIntermediaryForTheUserAndSavesIt()
+        public void UserMaintenanceTakesANewOrAFoundIntermediaryForTheUserAndSavesIt()
         {
             using (CaptureDriver d = new CaptureDriver())
             {
@@ -72,6 +72,18 @@ namespace DalroRel.Tests.Capture
                 string nb = NewIntermediary(d, "Userman");
                 Assert.True("UserDetails" == d.ScreenId, Errors(d));
                 Assert.Equal("Userman", d.Get("Surname"));
+                d.Task("New");
+                NewIntermediary(d, "Userother");
+                Assert.Equal("Userother", d.Get("Surname"));
+                // or one chosen from a search
+                d.Task("Select");
+                Assert.Equal("SearchIntermediary", d.ScreenId);
+                d.Set("IntermediaryNb", nb);
+                Find(d);
+                Select(d, "Surname", "Userman");
+                d.Task("IntermediarySelect");
+                Assert.True("UserDetails" == d.ScreenId, Errors(d));
+                Assert.Equal(nb, d.Get("IntermediaryNb"));
                 d.Task("CaptureUserDetailSave");
                 Assert.True("UserDetails" != d.ScreenId, Errors(d));
                 UserDetail saved;
