@@ -44,8 +44,8 @@ namespace DalroRel.Tests.Capture
             row.Selected = true;
         }
 
-        /// <summary>A conventional annuity quote captured and saved for a new owner (surname given); its portfolio number.</summary>
-        private static string SavedQuote(CaptureDriver d, string surname)
+        /// <summary>A conventional annuity quote captured and saved for the new owner; its portfolio number.</summary>
+        private static string SavedQuote(CaptureDriver d)
         {
             d.Set("CapitalSourceCode", "1").Set("PackageClass", "A").Task("DoAccept");
             d.Next().Next().Next().Next();
@@ -159,7 +159,7 @@ namespace DalroRel.Tests.Capture
         {
             using (CaptureDriver d = CaptureTests.NewQuote("17/05/1960"))
             {
-                string portfolio = SavedQuote(d, "Mokoena");
+                string portfolio = SavedQuote(d);
                 Menu(d, "QuoteMaintenance");
                 Assert.Equal("ExistingQuoteSearch", d.ScreenId);
                 d.Set("PortfolioNb", portfolio);
@@ -178,7 +178,7 @@ namespace DalroRel.Tests.Capture
         {
             using (CaptureDriver d = CaptureTests.NewQuote("17/05/1960"))
             {
-                string portfolio = SavedQuote(d, "Mokoena");
+                string portfolio = SavedQuote(d);
                 Menu(d, "ReviewQuotes");
                 Assert.Equal("ReviewQuoteList", d.ScreenId);
                 d.Task("Add");
