@@ -4,6 +4,7 @@ using DalroRel.GUI.Process.BenefitMaintenance;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
 using DalroRel.GUI.Process.CaptureFutureChoice;
+using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.EHPBenefitMaintenance;
 using DalroRel.GUI.Process.FutureChoiceMaintenance;
 using Xunit;
@@ -373,6 +374,68 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal(new object[] { "LSM Lump sum 70%", "INC Monthly income 30%" }, patterns());
                 d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            }
+        }
+
+        /// <summary>
+        /// The insured lives list of a Term Assurance quote (Dynamic Life's hides New child, parent
+        /// and extended family): a second life, a child, a parent and an extended family member
+        /// captured through their processes are listed by their relation codes; the parent, whom no
+        /// EHP benefit covers, is deleted; the second life and the child, covered by the basic
+        /// benefit's cover option 8, and the extended family member, by a benefit of its own, are
+        /// saved with the quote; the saved child is edited in the child capture.
+        /// </summary>
+        [Fact]
+        public void ChildParentAndExtendedFamilyAreAddedThroughTheirProcessesFromTheInsuredLivesList()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
+                d.Task("NewPerson").Set("FirstName", "Sipho").Set("Surname", "Mokoena").Set("DOB", "01/02/1982").Task("PersonContactDetail");
+                foreach (string n in new[] { "", "#2" })
+                    d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+                d.Task("PremiumRating").Set("OccupationAccidentClassCode", "*").Set("OccupationDisabilityClassCode", "*");
+                d.Task("InsuredLife").Set("ProductRelationCode", "V02").Task("CapturePersonSave");
+                d.Task("NewChild").Set("FirstName", "Lerato").Set("Surname", "Mokoena").Set("DOB", "01/02/2015").Set("ChildStatusCode", "01").Task("CaptureChildSave");
+                // the parent relation of the life (the second of the screen's two), one not yet on the quote
+                d.Task("NewParent").Set("FirstName", "Grace").Set("Surname", "Mokoena").Set("DOB", "01/02/1950").Set("ParentRelation#2", "I02").Task("CaptureParentSave");
+                d.Task("NewExtendedFamily").Set("FirstName", "Themba").Set("Surname", "Mokoena").Set("DOB", "01/02/1990")
+                 .Set("MaritalStatusCode", "Z").Set("LanguageCode", "E").Task("CaptureExtendedFamilySave");
+                Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                InsuredLivesListWorkItem list = (InsuredLivesListWorkItem)d.App.ProcController.ActiveProcess.ActiveItem;
+                Assert.Equal(new[] { "V01", "W01", "M01", "I02", "V02" }, list.LoadLivesAbsKeys().Select(k => list.GetInsureLifeDetails(k).ProductRelationCode.Val));
+                ComboBox lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
+                Assert.Equal(new[] { "Thandi Mokoena", "Themba Mokoena", "Lerato Mokoena", "Grace Mokoena", "Sipho Mokoena" }, lives.Items.Cast<object>().Select(i => i.ToString()));
+                // a life chosen in the list, as the user picks it
+                System.Action<string> pick = name =>
+                {
+                    lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
+                    lives.SelectedItem = lives.Items.Cast<object>().First(i => i.ToString() == name);
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lives, new object[] { System.EventArgs.Empty });
+                };
+                // the parent deleted: no EHP benefit covers a parent
+                pick("Grace Mokoena");
+                d.Task("Delete").Task("YES_ID");
+                // the basic benefit covers the second life and the children (cover option 8), a
+                // term assurance taken on it the extended family member
+                d.Next().Next().Next().Set("SumInsured", "500000").Set("CoverOptionTypeCode", "8").Next();
+                d.Task("Add").Set("ProductRelationCode", "W01");
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Life chosen").PerformClick();
+                d.Set("BenefitCode", "L1").Set("SumInsured", "100000").Task("BenefitSave");
+                Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.Equal(new[] { "V01", "V02", "M01", "W01" }, d.List().Items.Cast<ListViewItem>().Select(r => Row(d.List(), r.Index, "Product Relation Code")));
+                d.Task("Save");
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // the saved quote opened again: its lives, and its child edited in the child capture
+                d.List().Items[0].Selected = true;
+                d.Task("NewFromSelected");
+                lives = d.Form.Screen.Controls.OfType<ComboBox>().First();
+                Assert.Equal(new[] { "Thandi Mokoena", "Themba Mokoena", "Lerato Mokoena", "Sipho Mokoena" }, lives.Items.Cast<object>().Select(i => i.ToString()));
+                pick("Lerato Mokoena");
+                d.Task("Edit");
+                Assert.Equal("ChildDetails", d.ScreenId);
+                Assert.Equal("M01", d.Get("ProductRelationCode"));
             }
         }
 
