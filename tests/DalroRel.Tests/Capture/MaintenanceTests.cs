@@ -140,7 +140,9 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("PersonSearch", d.ScreenId);
                 d.Set("Surname", "Mokoena");
                 Find(d);
-                Select(d, "First Name", "Thandi");
+                // the person this test made: the newest local client has the lowest key
+                d.List().Items.Cast<ListViewItem>().Where(r => CaptureTests.Row(d.List(), r.Index, "First Name") == "Thandi")
+                    .OrderBy(r => (int)((Person)r.Tag).AbsoluteKey).First().Selected = true;
                 d.Task("Edit");
                 Assert.Equal("Mokoena", d.Get("Surname"));
                 d.Set("FirstName", "Thandeka").Task("CapturePersonSave");
