@@ -220,6 +220,13 @@ namespace DalroRel.Tests.Capture
                     d.Next();
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 }
+                // no rider is taken on FCIP's or the Preservation Plan's basic benefit: Add shows the engine's answer and stays on the list
+                if (d.ScreenId == "DynamicLifeBenefitList")
+                {
+                    d.Task("Add");
+                    Assert.Equal("DynamicLifeBenefitList", d.ScreenId);
+                    Assert.Contains(d.Errors(), e => e.StartsWith("(GetBenefitTakenOnAvailable)Description: No records found."));
+                }
                 d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
@@ -322,12 +329,23 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("FutureChoicePaymentDetails", d.ScreenId);
                 Assert.Equal("GF5", d.Get("PackageGroupCode"));
                 Assert.Equal("PLC", d.Get("PackageCode"));
-                d.Next().Set("SumInsured", "500000").Next().Next();
+                d.Next().Set("SumInsured", "500000").Next();
+                // Add on the benefit list: the dread disease rider (DD, the critical illness the quotation prints for class L) taken on the basic benefit LV
+                d.Task("Add");
+                Assert.True("BenefitDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal("Future Choice", d.Get("TakeOnCode"));
+                d.Set("BenefitCode", "DD");
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Benefit chosen").PerformClick();
+                d.Set("SumInsured", "100000").Task("BenefitSave");
+                Assert.True("FutureChoiceBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
-                string premium = Row(d.List(), 0, "Premium");
-                Assert.NotEqual(0m, decimal.Parse(premium));
+                Assert.Equal("DD", Row(d.List(), 1, "Benefit Code"));
+                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
+                string premium = (decimal.Parse(Row(d.List(), 0, "Premium")) + decimal.Parse(Row(d.List(), 1, "Premium"))).ToString();
+                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
                 // saved into its own portfolio, which the portfolio view lists and previews
                 d.Task("Save");
                 Assert.IsType<FutureChoiceMaintenanceProcess>(d.App.ProcController.ActiveProcess);
