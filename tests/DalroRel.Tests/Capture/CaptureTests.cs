@@ -517,6 +517,38 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        [Fact]
+        public void InstitutionOwnerQuoteIsCapturedAndSaved()
+        {
+            using (CaptureDriver d = new CaptureDriver())
+            {
+                d.Task("ManageQuotes").Task("Intermediary").Task("NewIntermediary");
+                d.Set("IntermediaryNb", (s_intermediaryNb++).ToString()).Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000")
+                 .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
+                d.Task("CaptureIntermediarySave");
+                d.Task("SelectedOwner").Task("NewInstitution");
+                d.Set("Name", "Karoo Pension Fund").Set("ContactPerson", "Jan Smit").Task("InstitutionContactDetail");
+                foreach (string n in new[] { "", "#2" })
+                    d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+                d.Set("WorkPhone", "0611234567").Task("CaptureInstitutionSave");
+                d.Task("Quotes").Task("NewQuote");
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "N").Task("DoAccept");
+                d.Task("Edit");
+                Assert.True("InstitutionInsuredLife" == d.ScreenId, d.ScreenId);
+                d.Task("CaptureInstitutionSave");
+                Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                foreach (string screen in new[] { "QuoteDetails", "DynamicLifePaymentDetails", "FCIPPolicyDetails", "ConversionDetails", "DynamicLifeBenefitList", "CommissionDetails" })
+                {
+                    d.Next();
+                    Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                }
+                d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.StartsWith("Preview", d.ScreenId);
+                d.Task("Save");
+                Assert.True(false,  d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.Tasks());
+            }
+        }
+
         /// <summary>The text of a list row's column, by the column's heading.</summary>
         internal static string Row(ListView list, int row, string column)
         {

@@ -96,6 +96,24 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
 
         #region AbstractWorkItem
 
+        /// <summary>
+        /// The institution's life on the temporary quote, or a new one for an institution not on
+        /// it yet.
+        /// </summary>
+        public override void InitWorkItem(ProcessCtx ctx)
+        {
+            if (m_insuredLife != null) return;
+            QuoteService quoteService = new QuoteService();
+            Quote temporaryQuote;
+            ErrorList.AddAll(quoteService.GetTemporaryQuote(m_currentQuoteKey, out temporaryQuote));
+            if (temporaryQuote == null) return;
+            ErrorList.AddAll(new EntityService().GetClientInsuredLife(temporaryQuote, CurrentInstitution, out m_insuredLife));
+            if (m_insuredLife != null) return;
+            m_insuredLife = new InsuredLife();
+            m_insuredLife.InsuredClient = CurrentInstitution;
+            ErrorList.AddAll(quoteService.InitialiseLife(temporaryQuote, m_insuredLife));
+        }
+
         protected override void ActivateInternal()
         {
             
