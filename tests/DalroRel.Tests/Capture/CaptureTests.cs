@@ -532,10 +532,14 @@ namespace DalroRel.Tests.Capture
                     d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
                 d.Set("WorkPhone", "0611234567").Task("CaptureInstitutionSave");
                 d.Task("Quotes").Task("NewQuote");
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
+                Assert.Equal("PackageClassSelection", d.ScreenId);
+                Assert.Contains("Package code not allowed.", d.Errors());
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "N").Task("DoAccept");
                 d.Task("Edit");
                 Assert.True("InstitutionInsuredLife" == d.ScreenId, d.ScreenId);
-                d.Task("CaptureInstitutionSave");
+                Assert.Equal("First life", d.Get("ProductRelationCode"));
+                d.Set("RelationToOwner", "Z").Set("RelationToFirstLife", "Z").Task("CaptureInstitutionSave");
                 Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 foreach (string screen in new[] { "QuoteDetails", "DynamicLifePaymentDetails", "FCIPPolicyDetails", "ConversionDetails", "DynamicLifeBenefitList", "CommissionDetails" })
                 {

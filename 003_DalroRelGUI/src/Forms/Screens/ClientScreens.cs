@@ -213,6 +213,17 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class InstitutionInsuredLifeScreen : BaseScreen, IInstitutionInsuredLifeScreen
     {
+        /// <summary>
+        /// The roles of the quote's package class and the relations as drop-downs.
+        /// </summary>
+        public override void LoadScreenStatic()
+        {
+            InsuredLifeLookupData lookupData = ((DalroRel.GUI.Process.CaptureInstitutionDetail.InstitutionInsuredLifeWorkItem)WorkItem).GetInsuredLifeLookupData();
+            Lookup("ProductRelationCode", lookupData.InsuredLivesList);
+            Lookup("RelationToOwner", lookupData.RelationToOwnerList);
+            Lookup("RelationToFirstLife", lookupData.RelationToFirstLifeList);
+        }
+
         public void UpdateData(InsuredLife insuredLife)
         {
             Save(insuredLife);
