@@ -517,6 +517,11 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        /// <summary>
+        /// A new institution made in Manage Quotes owns an FCIP quote (a keyman quote it may not
+        /// own); edited from the insured lives list, its life on the quote is set up, its relations
+        /// chosen and saved with the quote.
+        /// </summary>
         [Fact]
         public void InstitutionOwnerQuoteIsCapturedAndSaved()
         {
@@ -549,7 +554,12 @@ namespace DalroRel.Tests.Capture
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.StartsWith("Preview", d.ScreenId);
                 d.Task("Save");
-                Assert.True(false,  d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.Tasks());
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Contains(d.List().Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>(), c => c.Text == "FCIP");
+                DalroRel.Model.Quote saved;
+                Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
+                Assert.Equal("Karoo Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
+                Assert.Equal("Z", saved.InsuredLives.FirstLife.RelationToOwner.Val);
             }
         }
 
