@@ -532,7 +532,7 @@ namespace DalroRel.Tests.Capture
                  .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
                 d.Task("CaptureIntermediarySave");
                 d.Task("SelectedOwner").Task("NewInstitution");
-                d.Set("Name", "Karoo Pension Fund").Set("ContactPerson", "Jan Smit").Task("InstitutionContactDetail");
+                d.Set("Name", "Namib Pension Fund").Set("ContactPerson", "Jan Smit").Task("InstitutionContactDetail");
                 foreach (string n in new[] { "", "#2" })
                     d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
                 d.Set("WorkPhone", "0611234567").Task("CaptureInstitutionSave");
@@ -558,7 +558,7 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains(d.List().Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>(), c => c.Text == "FCIP");
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
-                Assert.Equal("Karoo Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
+                Assert.Equal("Namib Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
                 Assert.Equal("Z", saved.InsuredLives.FirstLife.RelationToOwner.Val);
             }
         }
