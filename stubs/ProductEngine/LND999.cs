@@ -36,6 +36,8 @@ namespace ProductEngine
                 case 12: Commission(cma, error); break;
                 case 376: CoverLimitToIncome(cma, error); break;
                 case 203: InterestRatesAvailable(cma, error); break;
+                // the package's compulsory benefits take the place of the quote's benefits sent
+                case 53: Fields.Clear(cma, "benefits"); Fields.Set(cma, "liBnfOccCnr", 0); goto default;
                 default:
                     foreach (Row row in Rows(cma, error, "LND999", code.ToString(), Benefit(cma), null)) Apply(cma, row, error);
                     break;

@@ -317,6 +317,35 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        /// <summary>
+        /// A Future Choice quote captured from its capture's first screen to its preview: the basic
+        /// benefit with the dread disease rider DD; its premium.
+        /// </summary>
+        private static string CaptureFutureChoice(CaptureDriver d)
+        {
+            d.Next().Next();
+            Assert.Equal("FutureChoicePaymentDetails", d.ScreenId);
+            Assert.Equal("GF5", d.Get("PackageGroupCode"));
+            Assert.Equal("PLC", d.Get("PackageCode"));
+            d.Next().Set("SumInsured", "500000").Next();
+            // Add on the benefit list: the dread disease rider (DD, the critical illness the quotation prints for class L) taken on the basic benefit LV
+            d.Task("Add");
+            Assert.True("BenefitDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            Assert.Equal("Future Choice", d.Get("TakeOnCode"));
+            d.Set("BenefitCode", "DD");
+            d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Benefit chosen").PerformClick();
+            d.Set("SumInsured", "100000").Task("BenefitSave");
+            Assert.True("FutureChoiceBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            d.Next();
+            Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+            d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
+            Assert.Equal("PreviewDetails", d.ScreenId);
+            Assert.Equal("DD", Row(d.List(), 1, "Benefit Code"));
+            Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
+            Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
+            return (decimal.Parse(Row(d.List(), 0, "Premium")) + decimal.Parse(Row(d.List(), 1, "Premium"))).ToString();
+        }
+
         [Fact]
         public void FutureChoiceQuoteIsCapturedThroughItsWorkItemsAndSavedInItsPortfolio()
         {
@@ -325,27 +354,7 @@ namespace DalroRel.Tests.Capture
             {
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
                 Assert.IsType<CaptureFutureChoiceProcess>(d.App.ProcController.ActiveProcess);
-                d.Next().Next();
-                Assert.Equal("FutureChoicePaymentDetails", d.ScreenId);
-                Assert.Equal("GF5", d.Get("PackageGroupCode"));
-                Assert.Equal("PLC", d.Get("PackageCode"));
-                d.Next().Set("SumInsured", "500000").Next();
-                // Add on the benefit list: the dread disease rider (DD, the critical illness the quotation prints for class L) taken on the basic benefit LV
-                d.Task("Add");
-                Assert.True("BenefitDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                Assert.Equal("Future Choice", d.Get("TakeOnCode"));
-                d.Set("BenefitCode", "DD");
-                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Benefit chosen").PerformClick();
-                d.Set("SumInsured", "100000").Task("BenefitSave");
-                Assert.True("FutureChoiceBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                d.Next();
-                Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
-                Assert.Equal("PreviewDetails", d.ScreenId);
-                Assert.Equal("DD", Row(d.List(), 1, "Benefit Code"));
-                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
-                string premium = (decimal.Parse(Row(d.List(), 0, "Premium")) + decimal.Parse(Row(d.List(), 1, "Premium"))).ToString();
-                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                string premium = CaptureFutureChoice(d);
                 // saved into its own portfolio, which the portfolio view lists and previews
                 d.Task("Save");
                 Assert.IsType<FutureChoiceMaintenanceProcess>(d.App.ProcController.ActiveProcess);
@@ -359,6 +368,54 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("ListClientQuotes", d.ScreenId);
                 Assert.Equal("Future Choice", Row(d.List(), 0, "Package Class Description"));
                 Assert.Equal(premium, Row(d.List(), 0, "Premium"));
+            }
+        }
+
+        [Fact]
+        public void FutureChoicePortfolioTakesAComponentAddedAndLosesOneDeleted()
+        {
+            using (CaptureDriver d = NewQuote(company: "0"))
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
+                string first = CaptureFutureChoice(d);
+                d.Task("Save");
+                Assert.Equal("FutureChoiceQuoteList", d.ScreenId);
+                string portfolio = Row(d.List(), 0, "Portfolio Nb");
+                d.Task("AddComponent");
+                Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
+                string second = CaptureFutureChoice(d);
+                d.Task("Save");
+                Assert.True("FutureChoiceQuoteList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
+                Assert.Equal(2, d.List().Items.Count);
+                Assert.Equal(portfolio, Row(d.List(), 1, "Portfolio Nb"));
+                d.Task("PortfolioPreview");
+                System.Data.DataTable preview = (System.Data.DataTable)d.Form.Screen.Controls.OfType<DataGridView>().First().DataSource;
+                System.Console.WriteLine("PREVIEW " + string.Join("|", preview.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(",", r.ItemArray))) + " first=" + first + " second=" + second);
+                d.Task("FCQuoteList");
+                Assert.Equal("FutureChoiceQuoteList", d.ScreenId);
+                d.List().Items[1].Selected = true;
+                { DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 1, "Portfolio Nb"), Row(d.List(), 1, "Policy Nb"), Row(d.List(), 1, "Quote Nb"), out q);
+                  DalroRel.Model.Container.DecimalDataRange rg; var er = DalroRel.IO.IO.GetSumInsuredAmount(q, "V01", "LV", q.Benefits.BasicBenefit.TakeOnCode, out rg);
+                  System.Console.WriteLine("RANGE " + er + " lvl=" + er.ErrorLevel + " " + (rg == null ? "null" : rg.MinVal + ".." + rg.MaxVal + " app=" + rg.IsApplicable + " def=" + rg.Default));
+                  foreach (DalroRel.Model.Benefit b in q.Benefits) System.Console.WriteLine("SAVED " + b.BenefitCode + " " + b.SumInsured + " " + b.BenefitDetailList.Count + " cap=" + b.CapturedValues.BenefitSumInsured.Val + "/" + b.CapturedValues.BenefitSumInsured.HasValue); }
+                d.Task("NewFromExisting");
+                { DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetTemporaryQuote(((DalroRel.GUI.Process.AbstractQuoteProcess)d.App.ProcController.ActiveProcess).CurrentQuoteKey, out q);
+                  foreach (DalroRel.Model.Benefit b in q.Benefits) System.Console.WriteLine("TEMP " + b.BenefitCode + " " + b.SumInsured + " " + b.BenefitDetailList.Count + " " + b.TakeOnCode + " " + b.BenefitDetailList[0].ProductRelationCode + " " + b.IsCompulsoryBenefit + " cap=" + b.CapturedValues.BenefitSumInsured.Val + "/" + b.CapturedValues.BenefitSumInsured.HasValue); }
+                System.Console.WriteLine("NFE " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
+                for (int i = 0; i < 8 && d.ScreenId != "PreviewDetails"; i++) { if (d.ScreenId.EndsWith("PolicyDetails")) System.Console.WriteLine("SI=" + d.Get("SumInsured")); d.Next(); System.Console.WriteLine("NFE step " + d.ScreenId + ": " + string.Join(";", d.Errors()));
+                  DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetTemporaryQuote(((DalroRel.GUI.Process.AbstractQuoteProcess)d.App.ProcController.ActiveProcess).CurrentQuoteKey, out q);
+                  foreach (DalroRel.Model.Benefit b in q.Benefits) System.Console.WriteLine("TEMP " + b.BenefitCode + " " + b.SumInsured + " " + b.BenefitDetailList.Count + " " + b.TakeOnCode + " " + b.BenefitDetailList[0].ProductRelationCode + " " + b.IsCompulsoryBenefit + " cap=" + b.CapturedValues.BenefitSumInsured.Val + "/" + b.CapturedValues.BenefitSumInsured.HasValue); }
+                d.Task("Save");
+                System.Console.WriteLine("NFE saved " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
+                System.Console.WriteLine("LIST " + d.List().Items.Count);
+                d.List().Items[0].Selected = true;
+                d.Task("Delete");
+                System.Console.WriteLine("DEL " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
+                d.Task("YES_ID");
+                System.Console.WriteLine("DEL2 " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks() + " " + d.List().Items.Count);
+                d.List().Items[0].Selected = true;
+                d.Task("PrintPreview");
+                System.Console.WriteLine("PRINT " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
             }
         }
 

@@ -51,6 +51,8 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateData(Quote quote)
         {
             Save(quote, quote.Benefits.BasicBenefit);
+            // the sum insured typed is the captured one, which the policy details check and keep
+            quote.Benefits.BasicBenefit.CapturedValues.BenefitSumInsured.Val = quote.Benefits.BasicBenefit.SumInsured.Val;
         }
     }
 
