@@ -319,15 +319,15 @@ namespace DalroRel.Tests.Capture
 
         /// <summary>
         /// A Future Choice quote captured from its capture's first screen to its preview: the basic
-        /// benefit with the dread disease rider DD; its premium.
+        /// benefit of the sum insured given with the dread disease rider DD; its premium.
         /// </summary>
-        private static string CaptureFutureChoice(CaptureDriver d)
+        private static string CaptureFutureChoice(CaptureDriver d, string sumInsured = "500000")
         {
             d.Next().Next();
             Assert.Equal("FutureChoicePaymentDetails", d.ScreenId);
             Assert.Equal("GF5", d.Get("PackageGroupCode"));
             Assert.Equal("PLC", d.Get("PackageCode"));
-            d.Next().Set("SumInsured", "500000").Next();
+            d.Next().Set("SumInsured", sumInsured).Next();
             // Add on the benefit list: the dread disease rider (DD, the critical illness the quotation prints for class L) taken on the basic benefit LV
             d.Task("Add");
             Assert.True("BenefitDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
@@ -371,51 +371,60 @@ namespace DalroRel.Tests.Capture
             }
         }
 
+        /// <summary>
+        /// The portfolio view of company 0: Add component captures a further Future Choice quote
+        /// into the portfolio, which the portfolio preview shows beside the first with its premium;
+        /// Delete takes a component out; New from selected and Find existing copy a component into
+        /// the portfolio with its sum insured and rider; Print/Preview opens the printing.
+        /// </summary>
         [Fact]
-        public void FutureChoicePortfolioTakesAComponentAddedAndLosesOneDeleted()
+        public void FutureChoicePortfolioViewAddsCopiesDeletesAndPrintsItsComponents()
         {
             using (CaptureDriver d = NewQuote(company: "0"))
             {
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
                 string first = CaptureFutureChoice(d);
                 d.Task("Save");
-                Assert.Equal("FutureChoiceQuoteList", d.ScreenId);
-                string portfolio = Row(d.List(), 0, "Portfolio Nb");
+                string portfolio = Row(d.List(), 0, "Portfolio Nb"), policy = Row(d.List(), 0, "Policy Nb");
                 d.Task("AddComponent");
-                Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
-                string second = CaptureFutureChoice(d);
+                Assert.IsType<CaptureFutureChoiceProcess>(d.App.ProcController.ActiveProcess);
+                string second = CaptureFutureChoice(d, "1000000");
                 d.Task("Save");
-                Assert.True("FutureChoiceQuoteList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
+                Assert.Equal("FutureChoiceQuoteList", d.ScreenId);
                 Assert.Equal(2, d.List().Items.Count);
                 Assert.Equal(portfolio, Row(d.List(), 1, "Portfolio Nb"));
+                Assert.NotEqual(policy, Row(d.List(), 1, "Policy Nb"));
+                // the preview: a column per component, its premium on the total premium row
                 d.Task("PortfolioPreview");
                 System.Data.DataTable preview = (System.Data.DataTable)d.Form.Screen.Controls.OfType<DataGridView>().First().DataSource;
-                System.Console.WriteLine("PREVIEW " + string.Join("|", preview.Rows.Cast<System.Data.DataRow>().Select(r => string.Join(",", r.ItemArray))) + " first=" + first + " second=" + second);
+                object[] total = preview.Rows[preview.Rows.Count - 1].ItemArray;
+                Assert.Equal("Total premium", total[0]);
+                Assert.Equal(new[] { decimal.Parse(first), decimal.Parse(second) }, total.Skip(1).Select(p => decimal.Parse((string)p)));
+                // Delete (Yes): the first component is gone from the portfolio
                 d.Task("FCQuoteList");
-                Assert.Equal("FutureChoiceQuoteList", d.ScreenId);
-                d.List().Items[1].Selected = true;
-                { DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 1, "Portfolio Nb"), Row(d.List(), 1, "Policy Nb"), Row(d.List(), 1, "Quote Nb"), out q);
-                  DalroRel.Model.Container.DecimalDataRange rg; var er = DalroRel.IO.IO.GetSumInsuredAmount(q, "V01", "LV", q.Benefits.BasicBenefit.TakeOnCode, out rg);
-                  System.Console.WriteLine("RANGE " + er + " lvl=" + er.ErrorLevel + " " + (rg == null ? "null" : rg.MinVal + ".." + rg.MaxVal + " app=" + rg.IsApplicable + " def=" + rg.Default));
-                  foreach (DalroRel.Model.Benefit b in q.Benefits) System.Console.WriteLine("SAVED " + b.BenefitCode + " " + b.SumInsured + " " + b.BenefitDetailList.Count + " cap=" + b.CapturedValues.BenefitSumInsured.Val + "/" + b.CapturedValues.BenefitSumInsured.HasValue); }
-                d.Task("NewFromExisting");
-                { DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetTemporaryQuote(((DalroRel.GUI.Process.AbstractQuoteProcess)d.App.ProcController.ActiveProcess).CurrentQuoteKey, out q);
-                  foreach (DalroRel.Model.Benefit b in q.Benefits) System.Console.WriteLine("TEMP " + b.BenefitCode + " " + b.SumInsured + " " + b.BenefitDetailList.Count + " " + b.TakeOnCode + " " + b.BenefitDetailList[0].ProductRelationCode + " " + b.IsCompulsoryBenefit + " cap=" + b.CapturedValues.BenefitSumInsured.Val + "/" + b.CapturedValues.BenefitSumInsured.HasValue); }
-                System.Console.WriteLine("NFE " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
-                for (int i = 0; i < 8 && d.ScreenId != "PreviewDetails"; i++) { if (d.ScreenId.EndsWith("PolicyDetails")) System.Console.WriteLine("SI=" + d.Get("SumInsured")); d.Next(); System.Console.WriteLine("NFE step " + d.ScreenId + ": " + string.Join(";", d.Errors()));
-                  DalroRel.Model.Quote q; new DalroRel.Business.Service.QuoteService().GetTemporaryQuote(((DalroRel.GUI.Process.AbstractQuoteProcess)d.App.ProcController.ActiveProcess).CurrentQuoteKey, out q);
-                  foreach (DalroRel.Model.Benefit b in q.Benefits) System.Console.WriteLine("TEMP " + b.BenefitCode + " " + b.SumInsured + " " + b.BenefitDetailList.Count + " " + b.TakeOnCode + " " + b.BenefitDetailList[0].ProductRelationCode + " " + b.IsCompulsoryBenefit + " cap=" + b.CapturedValues.BenefitSumInsured.Val + "/" + b.CapturedValues.BenefitSumInsured.HasValue); }
-                d.Task("Save");
-                System.Console.WriteLine("NFE saved " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
-                System.Console.WriteLine("LIST " + d.List().Items.Count);
                 d.List().Items[0].Selected = true;
-                d.Task("Delete");
-                System.Console.WriteLine("DEL " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
-                d.Task("YES_ID");
-                System.Console.WriteLine("DEL2 " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks() + " " + d.List().Items.Count);
+                d.Task("Delete").Task("YES_ID");
+                Assert.Equal("FutureChoiceQuoteList", d.ScreenId);
+                Assert.Single(d.List().Items);
+                Assert.NotEqual(policy, Row(d.List(), 0, "Policy Nb"));
+                // New from selected, then Find existing: the copy runs through the capture as captured, and is saved in the portfolio
+                d.List().Items[0].Selected = true;
+                d.Task("NewFromExisting");
+                d.Next().Next().Next().Next().Next().Next();
+                Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Task("Save");
+                d.Task("FindExisting").Set("PortfolioNb", portfolio);
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Find").PerformClick();
+                d.List().Items[0].Selected = true;
+                d.Task("ActionSelect").Next().Next().Next().Next().Next().Next();
+                Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Task("Save");
+                Assert.Equal(new[] { second, second, second }, d.List().Items.Cast<ListViewItem>().Select(r => decimal.Parse(Row(d.List(), r.Index, "Premium")).ToString("0.00")));
+                Assert.All(d.List().Items.Cast<ListViewItem>(), r => Assert.Equal(portfolio, Row(d.List(), r.Index, "Portfolio Nb")));
+                // Print/Preview: the printing of the chosen component
                 d.List().Items[0].Selected = true;
                 d.Task("PrintPreview");
-                System.Console.WriteLine("PRINT " + d.ScreenId + ": " + string.Join(";", d.Errors()) + d.Tasks());
+                Assert.Equal("PrintingReports", d.ScreenId);
             }
         }
 
