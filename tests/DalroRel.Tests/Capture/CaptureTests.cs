@@ -259,7 +259,14 @@ namespace DalroRel.Tests.Capture
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                     // the policy's premium (450) raised to a new total of 600 on its policy details
                     if (screen == "FLIPPolicyDetails")
+                    {
+                        // an increase typed gives the new total; a total typed over it is restored from the parts on an investment amount
+                        all(d.Set("PremiumIncrease", "200").Form.Screen).OfType<Button>().First(b => b.Text == "Premium increase").PerformClick();
+                        Assert.Equal(650m, decimal.Parse(d.Get("Premium")));
+                        all(d.Set("Premium", "999").Form.Screen).OfType<Button>().First(b => b.Text == "Investment amount").PerformClick();
+                        Assert.Equal(650m, decimal.Parse(d.Get("Premium")));
                         all(d.Set("Premium", "600").Form.Screen).OfType<Button>().First(b => b.Text == "New total premium").PerformClick();
+                    }
                 }
                 // the preview keeps the FLIP's premium: the existing premium plus its increase
                 Assert.Equal(600m, decimal.Parse(Row(d.List(), 0, "Premium")));

@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using DalroRel.GUI.Process.CaptureAnnuityProcess;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
+using DalroRel.GUI.Process.CaptureDynamicLife;
+using DalroRel.GUI.Process.CaptureFCIP;
 using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
@@ -39,10 +42,21 @@ namespace DalroRel.GUI.Forms.Screens
 
     /// <summary>
     /// The policy's fields and its basic benefit's (the cover the policy is quoted for; the benefit
-    /// list does not edit the basic benefit).
+    /// list does not edit the basic benefit). A change of policy options, package units, term or
+    /// sum insured is handed to the work item, which recalculates the quote: the Dynamic Life, Term
+    /// Assurance and Future Choice policy details work items have these members alike, with no
+    /// type in common, hence dynamic.
     /// </summary>
     public class DynamicLifePolicyDetailsScreen : BaseScreen, IDynamicLifePolicyDetails
     {
+        public DynamicLifePolicyDetailsScreen()
+        {
+            Button("Policy options", delegate { ((dynamic)WorkItem).PolicyOptionsChanged(); });
+            Button("Package units", delegate { ((dynamic)WorkItem).PackageUnitsChanged(); });
+            Button("Term", delegate { ((dynamic)WorkItem).BasicTermChanged(); });
+            Button("Sum insured", delegate { ((dynamic)WorkItem).SumInsuredChanged(); });
+        }
+
         public void UpdateScreen(Quote quote)
         {
             Show(quote, quote.Benefits.BasicBenefit);
@@ -54,15 +68,68 @@ namespace DalroRel.GUI.Forms.Screens
         }
     }
 
-    public class DynamicLifePaymentDetailsScreen : QuoteScreen, IDynamicLifePaymentDetails { }
+    /// <summary>
+    /// The payment fields; each change that sets others up is handed to the work item.
+    /// </summary>
+    public class DynamicLifePaymentDetailsScreen : QuoteScreen, IDynamicLifePaymentDetails
+    {
+        public DynamicLifePaymentDetailsScreen()
+        {
+            Button("AIM type", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).AimTypeChanged(); });
+            Button("Level of life cover", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).LevelOfLifeCoverChanged(); });
+            Button("Mode of payment", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).ModeOfPaymentTypeChanged(); });
+            Button("Bank account type", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).BankAccTypeChanged(); });
+            Button("Payment frequency", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).PaymentFrequencyChanged(); });
+            Button("Policy type", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).PolicyTypeChanged(); });
+            Button("Employer", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).EmployerCodeChanged(); });
+            Button("Stop order agency", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).StopOrderAgencyChanged(); });
+            Button("Premium entry date", delegate { ((DynamicLifePaymentDetailsWorkItem)WorkItem).PremiumEntryDateChanged(); });
+        }
+    }
 
-    public class FCIPPolicyDetailsScreen : QuoteScreen, IFCIPPolicyDetails { }
+    /// <summary>
+    /// The FCIP's policy fields; a change of policy options, package units, term or sum insured is
+    /// handed to the work item, which recalculates the quote.
+    /// </summary>
+    public class FCIPPolicyDetailsScreen : QuoteScreen, IFCIPPolicyDetails
+    {
+        public FCIPPolicyDetailsScreen()
+        {
+            Button("Policy options", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).PolicyOptionsChanged(); });
+            Button("Package units", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).PackageUnitsChanged(); });
+            Button("Term", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).BasicTermChanged(); });
+            Button("Sum insured", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).SumInsuredChanged(); });
+        }
+    }
 
     public class TermAssurancePolicyDetailsScreen : DynamicLifePolicyDetailsScreen, ITermAssurancePolicyDetailsScreen { }
 
     public class TermAssuranceBenefitDetailsScreen : QuoteScreen, ITermAssuranceBenefitDetails { }
 
-    public class ConventionalAnnuityPolicyScreen : QuoteScreen, IConventionalAnnuityPolicyScreen { }
+    /// <summary>
+    /// The annuity's policy fields (single life and certain); a change of instalment is handed to
+    /// the work item, which recalculates the annuity: the two work items have it alike, with no
+    /// type in common, hence dynamic.
+    /// </summary>
+    public class ConventionalAnnuityPolicyScreen : QuoteScreen, IConventionalAnnuityPolicyScreen
+    {
+        public ConventionalAnnuityPolicyScreen()
+        {
+            Button("Instalment", delegate { ((dynamic)WorkItem).OnChangeInstallmentAmount(); });
+        }
+    }
+
+    /// <summary>
+    /// The single-life annuity also takes a change of term and of its life annuity indicator.
+    /// </summary>
+    public class ConventionalAnnuitySinglePolicyScreen : ConventionalAnnuityPolicyScreen
+    {
+        public ConventionalAnnuitySinglePolicyScreen()
+        {
+            Button("Term", delegate { ((ConventionalAnnuitySinglePolicyDetailsWorkItem)WorkItem).OnChangeBasicTerm(); });
+            Button("Life annuity", delegate { ((ConventionalAnnuitySinglePolicyDetailsWorkItem)WorkItem).OnChangeLifeAnnuityIndicator(); });
+        }
+    }
 
     /// <summary>
     /// The joint-life annuity's policy fields and its basic benefit's annuity payment; the
@@ -70,6 +137,12 @@ namespace DalroRel.GUI.Forms.Screens
     /// </summary>
     public class ConventionalAnnuityJointPolicyScreen : BaseScreen, IConventionalAnnuityPolicyScreen
     {
+        public ConventionalAnnuityJointPolicyScreen()
+        {
+            Button("Instalment", delegate { ((ConventionalAnnuityJointPolicyDetailsWorkItem)WorkItem).OnChangeInstallmentAmount(); });
+            Button("Reduction type", delegate { ((ConventionalAnnuityJointPolicyDetailsWorkItem)WorkItem).OnChangeReductionType(); });
+        }
+
         public override void LoadScreenStatic()
         {
             AnnuityJointLifePolicyDetailLookupData lookups = ((ConventionalAnnuityJointPolicyDetailsWorkItem)WorkItem).GetLookupData();
@@ -87,33 +160,110 @@ namespace DalroRel.GUI.Forms.Screens
         }
     }
 
-    public class AnnuityPaymentScreen : QuoteScreen, IAnnuityPaymentScreen { }
+    /// <summary>
+    /// The annuity's payment fields; each change that recalculates the annuity is handed to the
+    /// work item.
+    /// </summary>
+    public class AnnuityPaymentScreen : QuoteScreen, IAnnuityPaymentScreen
+    {
+        public AnnuityPaymentScreen()
+        {
+            Button("Claim frequency", delegate { ((AnnuityPaymentDetailsWorkItem)WorkItem).OnChangeClaimFrequencyCode(); });
+            Button("Increase percentage", delegate { ((AnnuityPaymentDetailsWorkItem)WorkItem).OnChangeIncreasePaymentPercentage(); });
+            Button("Tax tables", delegate { ((AnnuityPaymentDetailsWorkItem)WorkItem).OnChangeTaxTablesCheckBox(); });
+            Button("Total premium", delegate { ((AnnuityPaymentDetailsWorkItem)WorkItem).OnChangeTotalPremium(); });
+            Button("Payment method", delegate { ((AnnuityPaymentDetailsWorkItem)WorkItem).OnChangePaymentMethod(); });
+            Button("Premium entry date", delegate { ((AnnuityPaymentDetailsWorkItem)WorkItem).OnChangePremiumEntryDate(); });
+            Button("Capital preservation", delegate { ((AnnuityPaymentDetailsWorkItem)WorkItem).OnChangeCapitalPreservationPercentage(); });
+        }
+    }
 
-    public class VariableAnnuityPolicyScreen : QuoteScreen, IVariableAnnuityPolicyScreen { }
+    /// <summary>
+    /// The variable annuity's policy fields; a change of instalment or income is handed to the
+    /// work item, which recalculates the annuity.
+    /// </summary>
+    public class VariableAnnuityPolicyScreen : QuoteScreen, IVariableAnnuityPolicyScreen
+    {
+        public VariableAnnuityPolicyScreen()
+        {
+            Button("Instalment", delegate { ((DalroRel.GUI.Process.CaptureVariableAnnuity.VariableAnnuityPolicyDetailsWorkItem)WorkItem).OnChangeInstallmentAmount(); });
+            Button("Income level", delegate { ((DalroRel.GUI.Process.CaptureVariableAnnuity.VariableAnnuityPolicyDetailsWorkItem)WorkItem).OnChangeAnnuityIncomeLevelCode(); });
+            Button("Income percentage", delegate { ((DalroRel.GUI.Process.CaptureVariableAnnuity.VariableAnnuityPolicyDetailsWorkItem)WorkItem).OnChangeAnnuityIncomePercentage(); });
+        }
+    }
 
     public class FutureChoicePolicyDetailsScreen : DynamicLifePolicyDetailsScreen, IFutureChoicePolicyDetails { }
 
-    public class FutureChoicePaymentDetailsScreen : QuoteScreen, IFutureChoicePaymentDetails { }
+    /// <summary>
+    /// The payment fields; each change that sets others up is handed to the work item.
+    /// </summary>
+    public class FutureChoicePaymentDetailsScreen : QuoteScreen, IFutureChoicePaymentDetails
+    {
+        public FutureChoicePaymentDetailsScreen()
+        {
+            Button("AIM type", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).AimTypeChanged(); });
+            Button("Level of life cover", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).LevelOfLifeCoverChanged(); });
+            Button("Mode of payment", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).ModeOfPaymentTypeChanged(); });
+            Button("Bank account type", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).BankAccountTypeChanged(); });
+            Button("Payment frequency", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).PaymentFrequencyChanged(); });
+            Button("Joint lives", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).IsJointLivesChanged(); });
+            Button("Policy type", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).PolicyTypeChanged(); });
+            Button("Employer", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).EmployerCodeChanged(); });
+            Button("Stop order agency", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).StopOrderAgencyChanged(); });
+            Button("Premium entry date", delegate { ((FutureChoicePaymentDetailsWorkItem)WorkItem).PremiumEntryDateChanged(); });
+        }
+    }
 
     /// <summary>
-    /// The FLIP's policy fields; a new total premium is handed to the work item, which derives the
-    /// increase on the existing premium from it.
+    /// The FLIP's policy fields and its existing policy's (FLIPPolicyInfo: the existing premium and
+    /// the increase on it); a new total premium, a premium increase or an investment amount is
+    /// handed to the work item, which derives the others from it.
     /// </summary>
-    public class FLIPPolicyDetailsScreen : QuoteScreen, IFLIPPolicyDetails
+    public class FLIPPolicyDetailsScreen : BaseScreen, IFLIPPolicyDetails
     {
         public FLIPPolicyDetailsScreen()
         {
             Button("New total premium", delegate { ((FLIPPolicyDetailsWorkItem)WorkItem).FLIPNewTotalPremiumChanged(); });
+            Button("Premium increase", delegate { ((FLIPPolicyDetailsWorkItem)WorkItem).FLIPPremiumIncreaseChanged(); });
+            Button("Investment amount", delegate { ((FLIPPolicyDetailsWorkItem)WorkItem).FLIPInvestmentAmountChanged(); });
+        }
+
+        public void UpdateScreen(Quote quote)
+        {
+            Show(quote, quote.FLIPPolicyInfo);
+        }
+
+        public void UpdateData(Quote quote)
+        {
+            Save(quote, quote.FLIPPolicyInfo);
         }
     }
 
-    public class FLIPPaymentDetailsScreen : QuoteScreen, IFLIPPaymentDetails { }
+    /// <summary>
+    /// The FLIP's payment fields; each change that sets others up is handed to the work item.
+    /// </summary>
+    public class FLIPPaymentDetailsScreen : QuoteScreen, IFLIPPaymentDetails
+    {
+        public FLIPPaymentDetailsScreen()
+        {
+            Button("AIM type", delegate { ((FLIPPaymentDetailsWorkItem)WorkItem).AimTypeChanged(); });
+            Button("Mode of payment", delegate { ((FLIPPaymentDetailsWorkItem)WorkItem).ModeOfPaymentTypeChanged(); });
+            Button("Bank account type", delegate { ((FLIPPaymentDetailsWorkItem)WorkItem).BankAccTypeChanged(); });
+            Button("Employer", delegate { ((FLIPPaymentDetailsWorkItem)WorkItem).EmployerCodeChanged(); });
+            Button("Stop order agency", delegate { ((FLIPPaymentDetailsWorkItem)WorkItem).StopOrderAgencyCodeChanged(); });
+        }
+    }
 
     /// <summary>
     /// The quote's commission: its policy commission detail.
     /// </summary>
     public class CommissionScreen : BaseScreen, ICommissionScreen
     {
+        public CommissionScreen()
+        {
+            Button("Payment basis", delegate { ((CommissionWorkItem)WorkItem).CommissionPaymentBasisCodeChange(); });
+        }
+
         public void UpdateScreen(Quote quote)
         {
             Show(quote.PolicyCommissionDetail);
@@ -248,6 +398,8 @@ namespace DalroRel.GUI.Forms.Screens
             Button("Life chosen", delegate { ((dynamic)WorkItem).ProductRelationCodeChanged(); });
             Button("Taken on chosen", delegate { ((dynamic)WorkItem).BenefitTakenOnCodeChanged(); });
             Button("Benefit chosen", delegate { ((dynamic)WorkItem).BenefitCodeChanged(); });
+            Button("Number of children", delegate { ((dynamic)WorkItem).OnNumberOfChildrenChange(); });
+            Button("Future children cover", delegate { ((dynamic)WorkItem).OnFutureChildrenCoverFlagChanged(); });
         }
 
         public override void LoadScreenDynamic()
@@ -298,6 +450,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ClaimPayoutScreen : BaseScreen, IClaimPayoutScreen
     {
+        public ClaimPayoutScreen()
+        {
+            Button("Split percentage", delegate { ((DalroRel.GUI.Process.PayoutPatternMaintenance.ClaimPayoutWorkItem)WorkItem).OnSplitPercentageChange(); });
+        }
+
         public override void LoadScreenDynamic()
         {
             ((DalroRel.GUI.Process.PayoutPatternMaintenance.ClaimPayoutWorkItem)WorkItem).LoadTypeCodes();
@@ -386,6 +543,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ChildDetailsScreen : BaseScreen, IChildDetailsScreen
     {
+        public ChildDetailsScreen()
+        {
+            Button("Insured life", delegate { ((ChildDetailWorkItem)WorkItem).InsuredLifeChanged(); });
+        }
+
         public override void LoadScreenStatic()
         {
             Lookups(((AbstractClientDetailWorkItem)WorkItem).GetPersonDetailLookupData(true));
@@ -404,6 +566,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ParentDetailScreen : BaseScreen, IParentDetailScreen
     {
+        public ParentDetailScreen()
+        {
+            Button("Insured life", delegate { ((ParentDetailWorkItem)WorkItem).InsuredLifeChanged(); });
+        }
+
         /// <summary>
         /// The parent relation a drop-down of the relations not yet on the quote (for a new parent).
         /// </summary>
@@ -427,6 +594,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class ExtendedFamilyDetailScreen : BaseScreen, IExtendedFamilyDetailScreen
     {
+        public ExtendedFamilyDetailScreen()
+        {
+            Button("Insured life", delegate { ((ExtendedFamilyDetailWorkItem)WorkItem).InsuredLifeChanged(); });
+        }
+
         /// <summary>
         /// Title and marital status with their "Not Applicable" entry.
         /// </summary>

@@ -16,6 +16,11 @@ namespace DalroRel.GUI.Forms.Screens
     /// </summary>
     public class PersonDetailScreen : BaseScreen, IPersonDetailScreen
     {
+        public PersonDetailScreen()
+        {
+            Button("Tax status", delegate { ((DalroRel.GUI.Process.CapturePersonDetail.PersonalDetailWorkItem)WorkItem).OnTaxStatusCodeChange(); });
+        }
+
         public override void LoadScreenStatic()
         {
             Lookups(((AbstractClientDetailWorkItem)WorkItem).GetPersonDetailLookupData());
@@ -76,6 +81,11 @@ namespace DalroRel.GUI.Forms.Screens
     /// </summary>
     public class PersonContactDetailScreen : BaseScreen, IPersonContactDetailScreen
     {
+        public PersonContactDetailScreen()
+        {
+            Button("Country", delegate { ((DalroRel.GUI.Process.CapturePersonDetail.ContactDetailWorkItem)WorkItem).OnCountryChange(); });
+        }
+
         private ContactNumbers m_numbers;
 
         public override void LoadScreenStatic()
@@ -157,6 +167,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class PersonInsuredLifeScreen : BaseScreen, IPersonInsuredLifeScreen
     {
+        public PersonInsuredLifeScreen()
+        {
+            Button("Insured life", delegate { ((DalroRel.GUI.Process.CapturePersonDetail.PersonInsuredLifeWorkItem)WorkItem).InsuredLifeChanged(); });
+        }
+
         public void UpdateData(InsuredLife insuredLife)
         {
             Save(insuredLife);
@@ -170,6 +185,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class InstitutionDetailScreen : BaseScreen, IInstitutionDetailScreen
     {
+        public InstitutionDetailScreen()
+        {
+            Button("Tax status", delegate { ((DalroRel.GUI.Process.CaptureInstitutionDetail.InstitutionDetailWorkItem)WorkItem).OnTaxStatusCodeChange(); });
+        }
+
         public override void LoadScreenStatic()
         {
             Lookups(((AbstractClientDetailWorkItem)WorkItem).GetInstitutionDetailLookupData());
@@ -213,6 +233,11 @@ namespace DalroRel.GUI.Forms.Screens
 
     public class InstitutionInsuredLifeScreen : BaseScreen, IInstitutionInsuredLifeScreen
     {
+        public InstitutionInsuredLifeScreen()
+        {
+            Button("Insured life", delegate { ((DalroRel.GUI.Process.CaptureInstitutionDetail.InstitutionInsuredLifeWorkItem)WorkItem).InsuredLifeChanged(); });
+        }
+
         public void UpdateData(InsuredLife insuredLife)
         {
             Save(insuredLife);

@@ -64,7 +64,7 @@ namespace DalroRel.GUI.Forms.Screens
             { "TermAssuranceBenefitDetails", typeof(TermAssuranceBenefitDetailsScreen) },
             { "EHPBenefitList", typeof(BenefitListScreen) },
             { "TermAssurancePolicyDetails", typeof(TermAssurancePolicyDetailsScreen) },
-            { "ConventionalAnnuitySinglePolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
+            { "ConventionalAnnuitySinglePolicyDetails", typeof(ConventionalAnnuitySinglePolicyScreen) },
             { "ConventionalAnnuityJointPolicyDetails", typeof(ConventionalAnnuityJointPolicyScreen) },
             { "ConventionalAnnuityCertainPolicyDetails", typeof(ConventionalAnnuityPolicyScreen) },
             { "AnnuityPaymentDetails", typeof(AnnuityPaymentScreen) },

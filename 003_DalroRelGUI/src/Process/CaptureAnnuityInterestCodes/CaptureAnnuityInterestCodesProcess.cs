@@ -66,6 +66,7 @@ namespace DalroRel.GUI.Process.CaptureAnnuityInterestCodes
         /// </summary>
         /// <param name="detailId"></param>
         [WorkItemSelection(AnnuityInterestCodesWorkItem.ID, AnnuityInterestCodesWorkItem.TEXT, AnnuityInterestCodesWorkItem.HINT, AnnuityInterestCodesWorkItem.IMAGEINDEX)]
+        [WorkItemSelection(AnnuityInterestCodesLinkWorkItem.ID, AnnuityInterestCodesLinkWorkItem.TEXT, AnnuityInterestCodesLinkWorkItem.HINT, AnnuityInterestCodesLinkWorkItem.IMAGEINDEX)]
         private void WorkItemSelection(string detailId) { }
 
         #region Overrides
