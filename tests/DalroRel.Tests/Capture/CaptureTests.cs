@@ -157,7 +157,12 @@ namespace DalroRel.Tests.Capture
                 Assert.True(policyScreen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // a joint life's annuity reduces on the first death
                 if (secondLife)
-                    d.Set("AnnuityReductionTypeCode", "S");
+                {
+                    // a reduction percentage out of the rules' range is set back into it when the type is chosen
+                    d.Set("AnnuityReductionTypeCode", "S").Set("AnnuityReductionPercentage", "1000");
+                    d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Reduction type").PerformClick();
+                    Assert.Equal(0m, decimal.Parse(d.Get("AnnuityReductionPercentage")));
+                }
                 d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
