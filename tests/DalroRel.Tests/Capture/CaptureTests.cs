@@ -151,6 +151,8 @@ namespace DalroRel.Tests.Capture
                 }
                 d.Next();
                 Assert.Equal("QuoteDetails", d.ScreenId);
+                // the package a drop-down of the packages the rules offer the class
+                Assert.IsType<ComboBox>(d.Form.Screen.Controls.Find("PackageCode", true).Single());
                 d.Set("PackageCode", package).Next();
                 Assert.True("AnnuityPaymentDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Next();

@@ -36,7 +36,17 @@ namespace DalroRel.GUI.Forms.Screens
         }
     }
 
-    public class QuoteDetailsScreen : QuoteScreen, IDynamicLifeQuoteDetails { }
+    /// <summary>
+    /// The quote's fields; the package code a drop-down of the packages the work item looks up.
+    /// </summary>
+    public class QuoteDetailsScreen : QuoteScreen, IDynamicLifeQuoteDetails
+    {
+        public override void LoadScreenStatic()
+        {
+            DynamicLifeQuoteDetailsLookupData lookups = ((QuoteDetailsWorkItem)WorkItem).GetLookupData();
+            if (lookups != null) Lookup("PackageCode", lookups.PackageCodeList);
+        }
+    }
 
     public class SpecialQuoteDetailsScreen : QuoteScreen, ISpecialQuoteDetails { }
 
