@@ -203,6 +203,11 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal(new[] { "1A08504DE9" }, System.IO.File.ReadAllLines(codes));
 
                 Assert.NotNull(DalroRel.Tests.WebServices.HeadOffice.SystemService);
+                // the Download tab's link takes the head office's codes too, and leaves the process open
+                d.Task("AnnuityInterestCodesLink");
+                Assert.Equal("AnnuityInterestCodesLink", d.ScreenId);
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Update interest rates").PerformClick();
+                Assert.Equal(new[] { "1A0850", "1B0875", "2A0900" }, System.IO.File.ReadAllLines(codes));
                 d.Task("Download");
                 Assert.Equal(new[] { "1A0850", "1B0875", "2A0900" }, System.IO.File.ReadAllLines(codes));
                 Assert.Equal("PackageClassSelection", d.ScreenId);
