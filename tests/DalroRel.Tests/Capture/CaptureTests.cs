@@ -232,6 +232,13 @@ namespace DalroRel.Tests.Capture
                     d.Next();
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 }
+                // no rider is taken on FCIP's or the Preservation Plan's basic benefit: Add shows the engine's answer and stays on the list
+                if (d.ScreenId == "DynamicLifeBenefitList")
+                {
+                    d.Task("Add");
+                    Assert.Equal("DynamicLifeBenefitList", d.ScreenId);
+                    Assert.Contains(d.Errors(), e => e.StartsWith("(GetBenefitTakenOnAvailable)Description: No records found."));
+                }
                 d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
@@ -341,12 +348,23 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("FutureChoicePaymentDetails", d.ScreenId);
                 Assert.Equal("GF5", d.Get("PackageGroupCode"));
                 Assert.Equal("PLC", d.Get("PackageCode"));
-                d.Next().Set("SumInsured", "500000").Next().Next();
+                d.Next().Set("SumInsured", "500000").Next();
+                // Add on the benefit list: the dread disease rider (DD, the critical illness the quotation prints for class L) taken on the basic benefit LV
+                d.Task("Add");
+                Assert.True("BenefitDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal("Future Choice", d.Get("TakeOnCode"));
+                d.Set("BenefitCode", "DD");
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Benefit chosen").PerformClick();
+                d.Set("SumInsured", "100000").Task("BenefitSave");
+                Assert.True("FutureChoiceBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
-                string premium = Row(d.List(), 0, "Premium");
-                Assert.NotEqual(0m, decimal.Parse(premium));
+                Assert.Equal("DD", Row(d.List(), 1, "Benefit Code"));
+                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
+                string premium = (decimal.Parse(Row(d.List(), 0, "Premium")) + decimal.Parse(Row(d.List(), 1, "Premium"))).ToString();
+                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
                 // saved into its own portfolio, which the portfolio view lists and previews
                 d.Task("Save");
                 Assert.IsType<FutureChoiceMaintenanceProcess>(d.App.ProcController.ActiveProcess);
@@ -533,6 +551,52 @@ namespace DalroRel.Tests.Capture
                 d.Task("Edit");
                 Assert.Equal("ChildDetails", d.ScreenId);
                 Assert.Equal("M01", d.Get("ProductRelationCode"));
+            }
+        }
+
+        /// <summary>
+        /// A new institution made in Manage Quotes owns an FCIP quote (a keyman quote it may not
+        /// own); edited from the insured lives list, its life on the quote is set up, its relations
+        /// chosen and saved with the quote.
+        /// </summary>
+        [Fact]
+        public void InstitutionOwnerQuoteIsCapturedAndSaved()
+        {
+            using (CaptureDriver d = new CaptureDriver())
+            {
+                d.Task("ManageQuotes").Task("Intermediary").Task("NewIntermediary");
+                d.Set("IntermediaryNb", (s_intermediaryNb++).ToString()).Set("FirstName", "Pieter").Set("Surname", "Botha").Set("EmploymentDate", "01/01/2000")
+                 .Set("CellPhone", "0821234567").Set("Status", "1").Set("CompanyCode", "1");
+                d.Task("CaptureIntermediarySave");
+                d.Task("SelectedOwner").Task("NewInstitution");
+                d.Set("Name", "Namib Pension Fund").Set("ContactPerson", "Jan Smit").Task("InstitutionContactDetail");
+                foreach (string n in new[] { "", "#2" })
+                    d.Set("CountryCode" + n, "NAM").Set("Line1" + n, "1 Main Rd").Set("NewSuburb" + n, "Klein Windhoek").Set("Town" + n, "Windhoek").Set("PostalCode" + n, "9000");
+                d.Set("WorkPhone", "0611234567").Task("CaptureInstitutionSave");
+                d.Task("Quotes").Task("NewQuote");
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
+                Assert.Equal("PackageClassSelection", d.ScreenId);
+                Assert.Contains("Package code not allowed.", d.Errors());
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "N").Task("DoAccept");
+                d.Task("Edit");
+                Assert.True("InstitutionInsuredLife" == d.ScreenId, d.ScreenId);
+                Assert.Equal("First life", d.Get("ProductRelationCode"));
+                d.Set("RelationToOwner", "Z").Set("RelationToFirstLife", "Z").Task("CaptureInstitutionSave");
+                Assert.True("InsuredLivesList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                foreach (string screen in new[] { "QuoteDetails", "DynamicLifePaymentDetails", "FCIPPolicyDetails", "ConversionDetails", "DynamicLifeBenefitList", "CommissionDetails" })
+                {
+                    d.Next();
+                    Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                }
+                d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
+                Assert.StartsWith("Preview", d.ScreenId);
+                d.Task("Save");
+                Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Contains(d.List().Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>(), c => c.Text == "FCIP");
+                DalroRel.Model.Quote saved;
+                Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
+                Assert.Equal("Namib Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
+                Assert.Equal("Z", saved.InsuredLives.FirstLife.RelationToOwner.Val);
             }
         }
 

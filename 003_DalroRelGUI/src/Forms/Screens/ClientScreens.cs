@@ -238,6 +238,17 @@ namespace DalroRel.GUI.Forms.Screens
             Button("Insured life", delegate { ((DalroRel.GUI.Process.CaptureInstitutionDetail.InstitutionInsuredLifeWorkItem)WorkItem).InsuredLifeChanged(); });
         }
 
+        /// <summary>
+        /// The roles of the quote's package class and the relations as drop-downs.
+        /// </summary>
+        public override void LoadScreenStatic()
+        {
+            InsuredLifeLookupData lookupData = ((DalroRel.GUI.Process.CaptureInstitutionDetail.InstitutionInsuredLifeWorkItem)WorkItem).GetInsuredLifeLookupData();
+            Lookup("ProductRelationCode", lookupData.InsuredLivesList);
+            Lookup("RelationToOwner", lookupData.RelationToOwnerList);
+            Lookup("RelationToFirstLife", lookupData.RelationToFirstLifeList);
+        }
+
         public void UpdateData(InsuredLife insuredLife)
         {
             Save(insuredLife);
