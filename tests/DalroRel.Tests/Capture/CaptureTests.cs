@@ -151,13 +151,20 @@ namespace DalroRel.Tests.Capture
                 }
                 d.Next();
                 Assert.Equal("QuoteDetails", d.ScreenId);
+                // the package a drop-down of the packages the rules offer the class
+                Assert.IsType<ComboBox>(d.Form.Screen.Controls.Find("PackageCode", true).Single());
                 d.Set("PackageCode", package).Next();
                 Assert.True("AnnuityPaymentDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Next();
                 Assert.True(policyScreen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // a joint life's annuity reduces on the first death
                 if (secondLife)
-                    d.Set("AnnuityReductionTypeCode", "S");
+                {
+                    // a reduction percentage out of the rules' range is set back into it when the type is chosen
+                    d.Set("AnnuityReductionTypeCode", "S").Set("AnnuityReductionPercentage", "1000");
+                    d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Reduction type").PerformClick();
+                    Assert.Equal(0m, decimal.Parse(d.Get("AnnuityReductionPercentage")));
+                }
                 d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
@@ -196,6 +203,11 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal(new[] { "1A08504DE9" }, System.IO.File.ReadAllLines(codes));
 
                 Assert.NotNull(DalroRel.Tests.WebServices.HeadOffice.SystemService);
+                // the Download tab's link takes the head office's codes too, and leaves the process open
+                d.Task("AnnuityInterestCodesLink");
+                Assert.Equal("AnnuityInterestCodesLink", d.ScreenId);
+                d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Update interest rates").PerformClick();
+                Assert.Equal(new[] { "1A0850", "1B0875", "2A0900" }, System.IO.File.ReadAllLines(codes));
                 d.Task("Download");
                 Assert.Equal(new[] { "1A0850", "1B0875", "2A0900" }, System.IO.File.ReadAllLines(codes));
                 Assert.Equal("PackageClassSelection", d.ScreenId);
@@ -266,7 +278,14 @@ namespace DalroRel.Tests.Capture
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                     // the policy's premium (450) raised to a new total of 600 on its policy details
                     if (screen == "FLIPPolicyDetails")
+                    {
+                        // an increase typed gives the new total; a total typed over it is restored from the parts on an investment amount
+                        all(d.Set("PremiumIncrease", "200").Form.Screen).OfType<Button>().First(b => b.Text == "Premium increase").PerformClick();
+                        Assert.Equal(650m, decimal.Parse(d.Get("Premium")));
+                        all(d.Set("Premium", "999").Form.Screen).OfType<Button>().First(b => b.Text == "Investment amount").PerformClick();
+                        Assert.Equal(650m, decimal.Parse(d.Get("Premium")));
                         all(d.Set("Premium", "600").Form.Screen).OfType<Button>().First(b => b.Text == "New total premium").PerformClick();
+                    }
                 }
                 // the preview keeps the FLIP's premium: the existing premium plus its increase
                 Assert.Equal(600m, decimal.Parse(Row(d.List(), 0, "Premium")));
