@@ -102,16 +102,7 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {
-            if (m_insuredLife != null) return;
-            QuoteService quoteService = new QuoteService();
-            Quote temporaryQuote;
-            ErrorList.AddAll(quoteService.GetTemporaryQuote(m_currentQuoteKey, out temporaryQuote));
-            if (temporaryQuote == null) return;
-            ErrorList.AddAll(new EntityService().GetClientInsuredLife(temporaryQuote, CurrentInstitution, out m_insuredLife));
-            if (m_insuredLife != null) return;
-            m_insuredLife = new InsuredLife();
-            m_insuredLife.InsuredClient = CurrentInstitution;
-            ErrorList.AddAll(quoteService.InitialiseLife(temporaryQuote, m_insuredLife));
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(m_currentQuoteKey, CurrentInstitution, null);
         }
 
         protected override void ActivateInternal()

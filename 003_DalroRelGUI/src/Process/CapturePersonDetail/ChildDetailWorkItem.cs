@@ -103,7 +103,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {
-            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, new QuoteService().InitialiseChildLife);
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, CurrentPerson, new QuoteService().InitialiseChildLife);
         }
 
         protected override void ActivateInternal()

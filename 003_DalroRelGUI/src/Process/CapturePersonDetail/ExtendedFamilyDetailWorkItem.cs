@@ -164,7 +164,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {
-            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, new QuoteService().InitialiseExtendedFamilyLife);
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, CurrentPerson, new QuoteService().InitialiseExtendedFamilyLife);
         }
 
         protected override void ActivateInternal()

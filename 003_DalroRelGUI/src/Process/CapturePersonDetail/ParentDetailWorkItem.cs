@@ -91,7 +91,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {
-            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, new QuoteService().InitialiseParentLife);
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, CurrentPerson, new QuoteService().InitialiseParentLife);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         /// </summary>
         public override void InitWorkItem(ProcessCtx ctx)
         {
-            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, null);
+            if (m_insuredLife == null) m_insuredLife = GetQuoteLife(CurrentQuoteKey, CurrentPerson, null);
         }
 
         protected override void ActivateInternal()

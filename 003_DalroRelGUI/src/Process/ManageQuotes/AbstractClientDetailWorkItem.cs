@@ -112,5 +112,24 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
         #endregion
 
+        /// <summary>
+        /// The client's life on the temporary quote; a client not on it yet gets a new life, given
+        /// its relation code by the initialiser of its kind (none for a person or an institution, who chooses it).
+        /// </summary>
+        protected InsuredLife GetQuoteLife(QuoteKey quoteKey, Client client, Func<Quote, InsuredLife, DalroRelResultList> initialise)
+        {
+            QuoteService qs = new QuoteService();
+            Quote currQuote;
+            ErrorList.AddAll(qs.GetTemporaryQuote(quoteKey, out currQuote));
+            if (currQuote == null) return null;
+            InsuredLife life;
+            ErrorList.AddAll(new EntityService().GetClientInsuredLife(currQuote, client, out life));
+            if (life != null) return life;
+            life = new InsuredLife();
+            life.InsuredClient = client;
+            if (initialise != null) ErrorList.AddAll(initialise(currQuote, life));
+            ErrorList.AddAll(qs.InitialiseLife(currQuote, life));
+            return life;
+        }
     }
 }
