@@ -438,9 +438,16 @@ namespace DalroRel.Tests.Capture
                 d.Task("ActionSelect").Next().Next().Next().Next().Next().Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Task("Save");
-                Assert.Equal(new[] { second, second, second }, d.List().Items.Cast<ListViewItem>().Select(r => decimal.Parse(Row(d.List(), r.Index, "Premium")).ToString("0.00")));
-                Assert.All(d.List().Items.Cast<ListViewItem>(), r => Assert.Equal(portfolio, Row(d.List(), r.Index, "Portfolio Nb")));
+                // one line a policy, its newest quote; the preview: a column for that policy, and its premium
+                Assert.Equal(new[] { second }, d.List().Items.Cast<ListViewItem>().Select(r => decimal.Parse(Row(d.List(), r.Index, "Premium")).ToString("0.00")));
+                Assert.Equal(new[] { portfolio, "003" }, new[] { Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Quote Nb") });
+                string copied = ((DalroRel.Model.View.QuoteView)d.List().Items[0].Tag).PolicyNbDelimited.Val;
+                d.Task("PortfolioPreview");
+                preview = (System.Data.DataTable)d.Form.Screen.Controls.OfType<DataGridView>().First().DataSource;
+                Assert.Equal(new[] { "Benefit code", copied }, preview.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+                Assert.Equal(decimal.Parse(second), decimal.Parse((string)preview.Rows[preview.Rows.Count - 1][copied]));
                 // Print/Preview: the printing of the chosen component
+                d.Task("FCQuoteList");
                 d.List().Items[0].Selected = true;
                 d.Task("PrintPreview");
                 Assert.Equal("PrintingReports", d.ScreenId);
