@@ -13,7 +13,6 @@ namespace DalroRel.Tests.Reports
         [Fact]
         public void ExecutePrintReportWritesAPdfHoldingTheQuotesValues()
         {
-            ReportShellTests.ReadAbsentTextsAsKeys();
             Quote quote = ReportShellTests.BuildQuote("D", "DLP", "G7E", false);
             string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             Directory.CreateDirectory(localAppData);

@@ -19,16 +19,16 @@ namespace DalroRel.Tests.Reports
         }
 
         /// <summary>
-        /// The sections each layout picks print their headings (absent texts read as "[key]") and
-        /// the quote's own values; Afrikaans sets the texts' culture.
+        /// The sections each layout picks print their texts (the words of their names; where a
+        /// heading is only "Header", the lines it heads) and the quote's own values; Afrikaans sets
+        /// the texts' culture.
         /// </summary>
         [Theory]
-        [InlineData("D", "DLP", "G7E", "A", new[] { "Life Cover", "1234.56", "[A1_DescriptionHeader]", "[D1_Header]", "[D2_Header]", "[G1_Header]", "[H1_Header]", "[J1_Header]", "[J2_Header]", "[K1_Header]", "[A19_MatValues]" })]
-        [InlineData("A", "LAN", "GL1", "E", new[] { "[A8_Header]", "750000.00", "[D1_Header]", "[G1_Header]", "[H1_Header]", "[J1_Header]", "[K1_Header]" })]
-        [InlineData("L", "FCL", "GFC", "A", new[] { "Life Cover", "1234.56", "[AG2_Heading_Field]", "[DG1_MaintenanceHeader]", "[J1_Header]" })]
+        [InlineData("D", "DLP", "G7E", "A", new[] { "Life Cover", "1234.56", "Description Header", "Header\n11\n13\n17", "Header\n7\n\n10", "Call Centre Tel 1", "Header\nNotes", "Advice Text", "Header\nText\nText", "Cancel 3", "Mat Values" })]
+        [InlineData("A", "LAN", "GL1", "E", new[] { "Annuity Escalation", "750000.00", "Header\n11\n13\n17", "Call Centre Tel 1", "Header\nNotes", "Advice Text", "Cancel 3" })]
+        [InlineData("L", "FCL", "GFC", "A", new[] { "Life Cover", "1234.56", "Heading Field", "Maintenance Header", "Advice Text" })]
         public void TheDocumentRunsThroughTheSectionsItsLayoutPicks(string packageClass, string packageCode, string group, string language, string[] expected)
         {
-            ReportShellTests.ReadAbsentTextsAsKeys();
             Quote quote = ReportShellTests.BuildQuote(packageClass, packageCode, group, false);
             quote.QuoteLanguageCode = language;
             quote.CapitalSourceCode = '3';
@@ -48,16 +48,15 @@ namespace DalroRel.Tests.Reports
         [Fact]
         public void CriticalIllnessDisclosureShowsOnlyWithADreadDiseaseBenefit()
         {
-            ReportShellTests.ReadAbsentTextsAsKeys();
             Quote without = ReportShellTests.BuildQuote("D", "DLP", "G7E", false);
             Quote with = ReportShellTests.BuildQuote("D", "DLP", "G7E", false);
             Benefit dd = new Benefit { SumInsured = 250000m, OfficePremium = 99m };
             dd.BenefitCode.Set("DD", "Dread Disease");
             with.Benefits.Add(dd);
 
-            Assert.DoesNotContain("[A25_Header]", Run(without));
+            Assert.DoesNotContain("Critical Illness Benefit Disclosure", Run(without));
             string text = Run(with);
-            Assert.Contains("[A25_Header]", text);
+            Assert.Contains("Critical Illness Benefit Disclosure", text);
             Assert.Contains("Dread Disease: 250 000.00", text);
         }
     }

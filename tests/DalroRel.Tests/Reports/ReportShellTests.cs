@@ -1,8 +1,5 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Reflection;
-using System.Resources;
 using DalroRel.Reports;
 using DalroRel.Reports.Model;
 using DalroRel.Reports.SubReports.Section_C;
@@ -13,23 +10,6 @@ namespace DalroRel.Tests.Reports
 {
     public class ReportShellTests
     {
-        /// <summary>
-        /// ReportsRes.resx holds only the 129 texts its doc comments give; the sections format
-        /// many of the other, absent, texts. For a run, an absent text reads as "[its key]".
-        /// </summary>
-        internal static void ReadAbsentTextsAsKeys()
-        {
-            Type res = typeof(ReportShell).Assembly.GetType("DalroRel.Reports.ReportsRes");
-            res.GetField("resourceMan", BindingFlags.NonPublic | BindingFlags.Static)
-                .SetValue(null, new KeyFallbackResourceManager(res));
-        }
-
-        private class KeyFallbackResourceManager : ResourceManager
-        {
-            public KeyFallbackResourceManager(Type res) : base(res.FullName, res.Assembly) { }
-            public override string GetString(string name, CultureInfo culture) { return base.GetString(name, culture) ?? "[" + name + "]"; }
-        }
-
         /// <summary>A quote of one life (Thandi Mokoena) with life cover of 500,000.00 at a premium of 1,234.56.</summary>
         internal static Quote BuildQuote(string packageClass, string packageCode, string packageGroup, bool eac)
         {
@@ -93,12 +73,11 @@ namespace DalroRel.Tests.Reports
         }
 
         [Theory]
-        [InlineData("D", "DLP", "G7E", true, "[A23_Header_EAC]")]      // EAC: its own sections A, B, D, F, G, H
-        [InlineData("L", "FCL", "GFC", false, "[AG2_Heading_Field]")]  // Future Choice: the portfolio's sections
-        [InlineData("D", "DLP", "G7E", false, "[A1_DescriptionHeader]")] // standard
+        [InlineData("D", "DLP", "G7E", true, "Header EAC")]      // EAC: its own sections A, B, D, F, G, H
+        [InlineData("L", "FCL", "GFC", false, "Heading Field")]  // Future Choice: the portfolio's sections
+        [InlineData("D", "DLP", "G7E", false, "Description Header")] // standard
         public void ReportShellRunsTheLayoutItPicksToTheEndWithTheQuotesValues(string packageClass, string packageCode, string group, bool eac, string layoutText)
         {
-            ReadAbsentTextsAsKeys();
             Quote quote = BuildQuote(packageClass, packageCode, group, eac);
             Portfolio portfolio = new Portfolio();
             portfolio.Add(quote);
@@ -118,7 +97,6 @@ namespace DalroRel.Tests.Reports
         [Fact]
         public void SubReportFetchDataBindsEachRowToItsTextBox()
         {
-            ReadAbsentTextsAsKeys();
             Quote quote = BuildQuote("D", "DLP", "G7E", false);
             quote.ProductRuleValues.ApplicationTypeList.Add(new ApplicationFormInfo("Form DL1", "v3", "2026"));
             quote.ProductRuleValues.ApplicationTypeList.Add(new ApplicationFormInfo("Form DL2", "v4", "2026"));

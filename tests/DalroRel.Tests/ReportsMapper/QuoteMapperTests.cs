@@ -105,7 +105,6 @@ namespace DalroRel.Tests.ReportsMapper
         [Fact]
         public void AMappedPortfolioPrintsToAPdfHoldingItsValues()
         {
-            DalroRel.Tests.Reports.ReportShellTests.ReadAbsentTextsAsKeys();
             Portfolio portfolio = new Portfolio();
             portfolio.QuoteList.Add(DynamicLife("E", "001"));
             DalroRel.Reports.Model.Portfolio repPortfolio;
