@@ -434,7 +434,7 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 d.Task("FindExisting").Set("PortfolioNb", portfolio);
                 d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Find").PerformClick();
-                d.List().Items[0].Selected = true;
+                d.List().Items[0].Checked = true;
                 d.Task("ActionSelect").Next().Next().Next().Next().Next().Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 d.Task("Save");
@@ -465,8 +465,7 @@ namespace DalroRel.Tests.Capture
                 d.Set("PolicyNumber", "00000000080451201").Task("Save");
                 Assert.Equal("ConversionPolicyList", d.ScreenId);
                 Assert.Equal("00000000080451201", Row(d.List(), 0, "Policy Nb"));
-                // Select asks head office for the policy: its version check refuses
-                d.List().Items[0].Selected = true;
+                // Select asks head office for the policy added, selected as added: its version check refuses
                 d.Task("PolicySelect");
                 Assert.Equal("ConversionPolicyList", d.ScreenId);
                 Assert.Contains("This version of the application has expired. Please install the new version.", d.Errors());

@@ -166,8 +166,7 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("ExistingQuoteSearch", d.ScreenId);
                 d.Set("PortfolioNb", portfolio);
                 Find(d);
-                Select(d, "Portfolio Nb", portfolio);
-                d.Task("Delete").Task("YES_ID");
+                d.Task("SelectAll").Task("Delete").Task("YES_ID");
                 Assert.True("ExistingQuoteSearch" == d.ScreenId, Errors(d));
                 Assert.Empty(d.List().Items);
                 Find(d);
@@ -187,8 +186,8 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("ExistingQuoteSearch", d.ScreenId);
                 d.Set("PortfolioNb", portfolio);
                 Find(d);
-                Select(d, "Portfolio Nb", portfolio);
-                d.Task("ActionSelect");
+                // Select all flags the rows found, Select hands them on
+                d.Task("SelectAll").Task("ActionSelect");
                 Assert.True("ReviewQuoteList" == d.ScreenId, Errors(d));
                 // its transfer box ticked, saved as the list is left for Manage quotes
                 Select(d, "Portfolio Nb", portfolio);

@@ -308,10 +308,17 @@ namespace DalroRel.GUI.Forms.Screens
             return m_list.SelectedItems.Count > 0 ? m_list.SelectedItems[0].Tag as T : null;
         }
 
+        /// <summary>
+        /// The rows selected: where the check box is the row's Selected flag, the rows flagged;
+        /// else the rows highlighted.
+        /// </summary>
         protected IList<T> SelectedAll<T>() where T : class
         {
             IList<T> selected = new List<T>();
-            foreach (ListViewItem item in m_list.SelectedItems) selected.Add((T)item.Tag);
+            foreach (ListViewItem item in m_list.Items)
+            {
+                if (m_checkProp != null && m_checkProp.Name == "Selected" ? item.Checked : item.Selected) selected.Add((T)item.Tag);
+            }
             return selected;
         }
 

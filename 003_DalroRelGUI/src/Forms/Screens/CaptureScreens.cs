@@ -679,7 +679,7 @@ namespace DalroRel.GUI.Forms.Screens
 
         public void UpdateScreen(IList<ConversionPolicyListView> conversions)
         {
-            ShowList(conversions);
+            ShowList(conversions, "Selected");
         }
     }
 

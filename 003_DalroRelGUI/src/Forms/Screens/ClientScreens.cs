@@ -301,7 +301,7 @@ namespace DalroRel.GUI.Forms.Screens
             if (policyDownloadOnly) m_criteria.IsPolicyDownload = true;
             if (clientDownloadOnly) m_criteria.IsPolicyDownload = false;
             Show(m_criteria);
-            ShowList(downloads);
+            ShowList(downloads, "Selected");
         }
     }
 
@@ -341,7 +341,7 @@ namespace DalroRel.GUI.Forms.Screens
             if (policyDownloadOnly) m_criteria.IsPolicyDownload = true;
             if (clientDownloadOnly) m_criteria.IsPolicyDownload = false;
             Show(m_criteria);
-            ShowList(downloads);
+            ShowList(downloads, "Selected");
         }
     }
 }

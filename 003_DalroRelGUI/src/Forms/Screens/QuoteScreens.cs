@@ -199,7 +199,7 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateScreen(IList<ExistingQuoteView> quotes)
         {
             Show(m_criteria);
-            ShowList(quotes);
+            ShowList(quotes, "Selected");
         }
     }
 }
