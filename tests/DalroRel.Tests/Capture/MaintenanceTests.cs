@@ -120,6 +120,12 @@ namespace DalroRel.Tests.Capture
                 Assert.True("SearchIntermediary" == d.ScreenId, Errors(d));
                 d.Set("Surname", "Interman");
                 Find(d);
+                // the surname cleared: an empty Find, whose message goes with the next Find
+                d.Set("Surname", "");
+                Find(d);
+                Assert.Contains("Search entries invalid.", d.Errors());
+                d.Set("Surname", "Interman");
+                Find(d);
                 Assert.Single(d.List().Items);
                 d.List().Items[0].Selected = true;
                 d.Task("Edit");

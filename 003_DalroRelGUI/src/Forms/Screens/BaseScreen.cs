@@ -496,7 +496,8 @@ namespace DalroRel.GUI.Forms.Screens
         private static bool Parse(Type type, string text, out object value)
         {
             Type baseType = Nullable.GetUnderlyingType(type) ?? type;
-            value = type.IsValueType && baseType == type ? Activator.CreateInstance(type) : null;
+            // an emptied text field is "", as its text box's text
+            value = type == typeof(string) ? "" : type.IsValueType && baseType == type ? Activator.CreateInstance(type) : null;
             if (text.Length == 0) return true;
             try
             {

@@ -217,14 +217,15 @@ namespace DalroRel.GUI.Process.IntermediaryMaintenance
                 return;
             }
             EntityService entityService = new EntityService();
-            ErrorList.AddAll(entityService.DeleteIntermediary(currIntermediary));
+            DalroRel.Model.Errors.DalroRelResultList errors = entityService.DeleteIntermediary(currIntermediary);
 
             // After a delete, the last search runs again so the removed row disappears from the
-            // list.
+            // list; it clears the errors, so the delete's errors are added after it.
             if (m_findOnRecMaintenanceEnabled)
             {
                 GetIntermediaryList(m_searchCriteria);
             }
+            ErrorList.AddAll(errors);
         }
 
         /// <summary>
@@ -233,6 +234,7 @@ namespace DalroRel.GUI.Process.IntermediaryMaintenance
         /// <param name="searchCriteria"></param>
         public void GetIntermediaryList(IntermediarySearchCriteria searchCriteria)
         {
+            ErrorList.Clear();
             // The criteria are saved so later refreshes after maintenance repeat this same search.
             this.m_searchCriteria = searchCriteria;
             // Clear the List.
