@@ -17,7 +17,7 @@ namespace DalroRel.GUI.Forms.Screens
     /// (lookup codes as drop-downs), writes the changed ones back on Save, and lists rows for
     /// selection. Each screen adds only the members of its interface.
     /// </summary>
-    public class BaseScreen : UserControl, IScreen
+    public class BaseScreen : UserControl, IScreen, IContainerControl
     {
         private const string DATE_FORMAT = "dd/MM/yyyy";
 
@@ -58,6 +58,7 @@ namespace DalroRel.GUI.Forms.Screens
         private IDictionary<string, IList<Choice>> m_lookups = new Dictionary<string, IList<Choice>>();
         private PropertyInfo m_checkProp;
         private bool m_editable = true;
+        private bool m_focusing;
 
         /// <summary>
         /// Raised after a button of the screen ran its work, so the window shows what it changed.
@@ -101,6 +102,46 @@ namespace DalroRel.GUI.Forms.Screens
         public virtual void UnLoad() { }
 
         public virtual void SaveControlConfig() { }
+
+        #endregion
+
+        #region Focus
+
+        /// <summary>
+        /// Off while a control takes focus: Mono's ScrollControlIntoView, run then, measures a field
+        /// in the fields' table as if it sat on the screen and scrolls the screen away, past its
+        /// end. The screen brings the field into view itself.
+        /// </summary>
+        public override bool AutoScroll
+        {
+            get { return base.AutoScroll && !m_focusing; }
+            set { base.AutoScroll = value; }
+        }
+
+        Control IContainerControl.ActiveControl
+        {
+            get { return ActiveControl; }
+            set
+            {
+                m_focusing = true;
+                try
+                {
+                    ActiveControl = value;
+                }
+                finally
+                {
+                    m_focusing = false;
+                }
+                if (value == null || value.Parent != m_fields) return;
+                int top = m_fields.Top + value.Top, below = top + value.Height - ClientSize.Height;
+                if (top < 0 || below > 0) AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + (top < 0 ? top : below));
+            }
+        }
+
+        bool IContainerControl.ActivateControl(Control active)
+        {
+            return active.Focus();
+        }
 
         #endregion
 
