@@ -99,6 +99,9 @@ namespace DalroRel.GUI.Process.Printing
                     ActiveItem = m_printingReportsWorkItem;
                     break;
                 case PrintingDocumentType.Letters:
+                    // The Reports selection stays offered beside the letter: it prints the same
+                    // quote.
+                    m_printingReportsWorkItem.CurrentQuoteKey = CurrentQuoteKey;
                     m_printingLettersWorkItem.CurrentQuoteKey = CurrentQuoteKey;
                     m_printingLettersWorkItem.DocumentType = DocumentType;
 
