@@ -120,6 +120,12 @@ namespace DalroRel.Tests.Capture
                 Assert.True("SearchIntermediary" == d.ScreenId, Errors(d));
                 d.Set("Surname", "Interman");
                 Find(d);
+                // the surname cleared: an empty Find, whose message goes with the next Find
+                d.Set("Surname", "");
+                Find(d);
+                Assert.Contains("Search entries invalid.", d.Errors());
+                d.Set("Surname", "Interman");
+                Find(d);
                 Assert.Single(d.List().Items);
                 d.List().Items[0].Selected = true;
                 d.Task("Edit");
@@ -166,8 +172,7 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("ExistingQuoteSearch", d.ScreenId);
                 d.Set("PortfolioNb", portfolio);
                 Find(d);
-                Select(d, "Portfolio Nb", portfolio);
-                d.Task("Delete").Task("YES_ID");
+                d.Task("SelectAll").Task("Delete").Task("YES_ID");
                 Assert.True("ExistingQuoteSearch" == d.ScreenId, Errors(d));
                 Assert.Empty(d.List().Items);
                 Find(d);
@@ -187,8 +192,8 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("ExistingQuoteSearch", d.ScreenId);
                 d.Set("PortfolioNb", portfolio);
                 Find(d);
-                Select(d, "Portfolio Nb", portfolio);
-                d.Task("ActionSelect");
+                // Select all flags the rows found, Select hands them on
+                d.Task("SelectAll").Task("ActionSelect");
                 Assert.True("ReviewQuoteList" == d.ScreenId, Errors(d));
                 // its transfer box ticked, saved as the list is left for Manage quotes
                 Select(d, "Portfolio Nb", portfolio);

@@ -17,7 +17,7 @@ namespace DalroRel.GUI.Forms.Screens
     /// (lookup codes as drop-downs), writes the changed ones back on Save, and lists rows for
     /// selection. Each screen adds only the members of its interface.
     /// </summary>
-    public class BaseScreen : UserControl, IScreen
+    public class BaseScreen : UserControl, IScreen, IContainerControl
     {
         private const string DATE_FORMAT = "dd/MM/yyyy";
 
@@ -58,6 +58,7 @@ namespace DalroRel.GUI.Forms.Screens
         private IDictionary<string, IList<Choice>> m_lookups = new Dictionary<string, IList<Choice>>();
         private PropertyInfo m_checkProp;
         private bool m_editable = true;
+        private bool m_focusing;
 
         /// <summary>
         /// Raised after a button of the screen ran its work, so the window shows what it changed.
@@ -101,6 +102,46 @@ namespace DalroRel.GUI.Forms.Screens
         public virtual void UnLoad() { }
 
         public virtual void SaveControlConfig() { }
+
+        #endregion
+
+        #region Focus
+
+        /// <summary>
+        /// Off while a control takes focus: Mono's ScrollControlIntoView, run then, measures a field
+        /// in the fields' table as if it sat on the screen and scrolls the screen away, past its
+        /// end. The screen brings the field into view itself.
+        /// </summary>
+        public override bool AutoScroll
+        {
+            get { return base.AutoScroll && !m_focusing; }
+            set { base.AutoScroll = value; }
+        }
+
+        Control IContainerControl.ActiveControl
+        {
+            get { return ActiveControl; }
+            set
+            {
+                m_focusing = true;
+                try
+                {
+                    ActiveControl = value;
+                }
+                finally
+                {
+                    m_focusing = false;
+                }
+                if (value == null || value.Parent != m_fields) return;
+                int top = m_fields.Top + value.Top, below = top + value.Height - ClientSize.Height;
+                if (top < 0 || below > 0) AutoScrollPosition = new Point(-AutoScrollPosition.X, -AutoScrollPosition.Y + (top < 0 ? top : below));
+            }
+        }
+
+        bool IContainerControl.ActivateControl(Control active)
+        {
+            return active.Focus();
+        }
 
         #endregion
 
@@ -308,10 +349,17 @@ namespace DalroRel.GUI.Forms.Screens
             return m_list.SelectedItems.Count > 0 ? m_list.SelectedItems[0].Tag as T : null;
         }
 
+        /// <summary>
+        /// The rows selected: where the check box is the row's Selected flag, the rows flagged;
+        /// else the rows highlighted.
+        /// </summary>
         protected IList<T> SelectedAll<T>() where T : class
         {
             IList<T> selected = new List<T>();
-            foreach (ListViewItem item in m_list.SelectedItems) selected.Add((T)item.Tag);
+            foreach (ListViewItem item in m_list.Items)
+            {
+                if (m_checkProp != null && m_checkProp.Name == "Selected" ? item.Checked : item.Selected) selected.Add((T)item.Tag);
+            }
             return selected;
         }
 
@@ -489,7 +537,8 @@ namespace DalroRel.GUI.Forms.Screens
         private static bool Parse(Type type, string text, out object value)
         {
             Type baseType = Nullable.GetUnderlyingType(type) ?? type;
-            value = type.IsValueType && baseType == type ? Activator.CreateInstance(type) : null;
+            // an emptied text field is "", as its text box's text
+            value = type == typeof(string) ? "" : type.IsValueType && baseType == type ? Activator.CreateInstance(type) : null;
             if (text.Length == 0) return true;
             try
             {
