@@ -2087,6 +2087,7 @@ namespace DalroRel.Business.Components
             DalroRelResultList results = new DalroRelResultList();
             quote.QuoteIntermediary = intermediary;
             quote.CompanyCode.Val = intermediary.CompanyCode.Val;
+            quote.RegionCode.Val = intermediary.RegionCode.Val;
             // A region has one mode of marketing, which the quote is sold under.
             Region region = IO.IO.GetRegion(intermediary.RegionCode.Val);
             if (region != null)
