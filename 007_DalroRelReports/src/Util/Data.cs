@@ -287,7 +287,7 @@ namespace DalroRel.Reports.Util
         private static ReportBenefitCollection SortTheBenefits(ReportBenefitCollection oldList)
         {
             // Output order follows GetSortedBenefitReportCodesEnumList; benefits with equal codes
-            // keep their original relative order. Codes not in that list are dropped.
+            // keep their original relative order. Codes not in that list follow in their own order.
             ReportBenefitCollection newList = new ReportBenefitCollection();
             System.Collections.Generic.IList<BenefitReportCodes> ordinalEnumVals = GetSortedBenefitReportCodesEnumList();
 
@@ -305,10 +305,14 @@ namespace DalroRel.Reports.Util
                     }
                 }
             }
+            // every code is in the enum, so none is dropped (the list names only the later codes)
+            foreach (ReportBenefit benefit in oldList)
+                if (!ordinalEnumVals.Contains(benefit.BenefitCode))
+                    newList.Add(benefit);
             return newList;
         }
         /// <summary>
-        /// Defines the print order of benefits; a code missing here is omitted from the sorted
+        /// Defines the print order of benefits; a code missing here follows them in the sorted
         /// report list.
         /// </summary>
         private static System.Collections.Generic.IList<BenefitReportCodes> GetSortedBenefitReportCodesEnumList()

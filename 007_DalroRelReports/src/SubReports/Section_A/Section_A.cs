@@ -1914,6 +1914,8 @@ namespace DalroRel.Reports.SubReports.Section_A
                         case "4Q":
                         case "4R":
                         case "4T":
+                        // LV: the basic benefit of the stand-in's Dynamic Life, Future Choice and annuity packages
+                        case "LV":
                             // The basic codes in this group become Level2 rows only when the quote
                             // has no "DT" benefit. DTExists always returns false for frequency
                             // "9", so for that frequency they always become Level2.
