@@ -99,10 +99,23 @@ namespace DalroRel.Tests.Capture
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 Assert.Equal(500m, saved.Benefits.HC.SumInsured.Val);
-                // Print: the saved quote is mapped (002) and handed to the quotation document (007, 014)
+                // Print: the saved quote is mapped (002) and handed to the quotation document (007, 014), which
+                // writes it as DalroRelDoc_*.pdf; no rule misses the quote's region or paragraph text
+                string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+                System.DateTime start = System.DateTime.Now.AddSeconds(-1);
                 d.List().Items[0].Selected = true;
                 d.Task("PREVIEW");
                 Assert.Equal("PrintingReports", d.ScreenId);
+                Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("BranchCode") || e.Contains("GetQuoteParagraph"));
+                string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
+                string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
+                System.IO.File.Delete(file);
+                // the owner, the basic benefit's sum insured and the rider, the quote's premium
+                Assert.Contains("(MrThandiMokoena)Tj", pdf);
+                Assert.Contains("(500000.00)Tj", pdf);
+                Assert.Contains("(Dailyhospitalcash)Tj", pdf);
+                Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
             }
         }
 
