@@ -67,8 +67,9 @@ namespace DalroRel.GUI.Process.CaptureProcess
             if (currQuote == null) return;
             m_isFlipQuote = currQuote.ProposalTypeCode.Val == Constants.PROPOSAL_FLIP;
             m_packageClass = currQuote.PackageClass.Val;
-            // the lives' default roles: the owner the premium payer where the package says so
-            ErrorList.AddAll(new DalroRel.Business.Service.QuoteService().InitialiseLivesList(currQuote));
+            // the lives' default roles, once: the owner the premium payer where the package says so
+            if (!currQuote.InsuredLivesInitialised)
+                ErrorList.AddAll(new DalroRel.Business.Service.QuoteService().InitialiseLivesList(currQuote));
         }
 
         /// <summary>
