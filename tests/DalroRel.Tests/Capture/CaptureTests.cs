@@ -86,12 +86,18 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains("Commission payment basis mandatory.", d.Errors());
                 d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
-                Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
+                Assert.Equal(500000m, Amount(d.List(), 0, "Sum Insured"));
                 // the basic benefit's premium from the product engine, and the commission on it
-                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.NotEqual(0m, Amount(d.List(), 0, "Premium"));
                 Assert.Equal("HC", Row(d.List(), 1, "Benefit Code"));
-                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
-                Assert.NotEqual(0m, ((DalroRel.GUI.Process.CaptureProcess.AbstractPreviewDetailsWorkItem)d.App.ProcController.ActiveProcess.ActiveItem).Commission);
+                Assert.NotEqual(0m, Amount(d.List(), 1, "Premium"));
+                AbstractPreviewDetailsWorkItem preview = (AbstractPreviewDetailsWorkItem)d.App.ProcController.ActiveProcess.ActiveItem;
+                Assert.NotEqual(0m, preview.Commission);
+                // shown as the work item prepares them: its benefit rows (with their lives), illustrative values and commission rows
+                Assert.Equal("L1 : Thandi Mokoena", Row(d.List(), 0, "Insured Life"));
+                Assert.Equal(preview.Commission, decimal.Parse(d.Get("Commission")));
+                Assert.Equal(preview.HighValue, decimal.Parse(d.Get("HighValue")));
+                Assert.Equal(preview.LoadCommissionList().Count, d.Form.Screen.Controls.Find("CommissionType", true).Length);
                 // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
@@ -170,7 +176,7 @@ namespace DalroRel.Tests.Capture
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // the annuity's premium: its purchase amount
-                Assert.Equal(50000m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.Equal(50000m, Amount(d.List(), 0, "Premium"));
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
@@ -288,7 +294,7 @@ namespace DalroRel.Tests.Capture
                     }
                 }
                 // the preview keeps the FLIP's premium: the existing premium plus its increase
-                Assert.Equal(600m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.Equal(600m, Amount(d.List(), 0, "Premium"));
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // the FLIP quote (7H) on the downloaded policy, listed with its owner's quotes
@@ -321,7 +327,7 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("L1", Row(d.List(), 1, "Take On Code"));
                 d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                decimal premium = decimal.Parse(Row(d.List(), 0, "Premium")), h1Premium = decimal.Parse(Row(d.List(), 1, "Premium"));
+                decimal premium = Amount(d.List(), 0, "Premium"), h1Premium = Amount(d.List(), 1, "Premium");
                 Assert.Equal("H1", Row(d.List(), 1, "Benefit Code"));
                 Assert.NotEqual(0m, premium);
                 Assert.NotEqual(0m, h1Premium);
@@ -360,9 +366,9 @@ namespace DalroRel.Tests.Capture
             d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
             Assert.Equal("PreviewDetails", d.ScreenId);
             Assert.Equal("DD", Row(d.List(), 1, "Benefit Code"));
-            Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
-            Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
-            return (decimal.Parse(Row(d.List(), 0, "Premium")) + decimal.Parse(Row(d.List(), 1, "Premium"))).ToString();
+            Assert.NotEqual(0m, Amount(d.List(), 1, "Premium"));
+            Assert.NotEqual(0m, Amount(d.List(), 0, "Premium"));
+            return (Amount(d.List(), 0, "Premium") + Amount(d.List(), 1, "Premium")).ToString();
         }
 
         [Fact]
@@ -664,6 +670,12 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("Namib Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
                 Assert.Equal("Z", saved.InsuredLives.FirstLife.RelationToOwner.Val);
             }
+        }
+
+        /// <summary>An amount in a list row's column, also as the preview shows it ("500 000.00").</summary>
+        internal static decimal Amount(ListView list, int row, string column)
+        {
+            return decimal.Parse(new string(Row(list, row, column).Where(c => !char.IsWhiteSpace(c)).ToArray()));
         }
 
         /// <summary>The text of a list row's column, by the column's heading.</summary>

@@ -315,15 +315,56 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
-    /// The quote's preview: its fields and benefits, read-only.
+    /// The quote's preview, read-only, as its work item prepares it: the benefit rows
+    /// (LoadBenefitList) in a list of its own height above the fields; then its figures, the
+    /// commission rows (LoadCommissionList) and the quote's fields.
     /// </summary>
     public class PreviewDetailsScreen : BaseScreen, IPreviewDetails
     {
+        public PreviewDetailsScreen()
+        {
+            List.Dock = DockStyle.Top;
+            List.Height = 150;
+            List.SendToBack();
+        }
+
         public void UpdateScreen(Quote quote)
         {
+            AbstractPreviewDetailsWorkItem workItem = (AbstractPreviewDetailsWorkItem)WorkItem;
+            List<object> models = new List<object>();
+            models.Add(new Figures(workItem));
+            models.AddRange(workItem.LoadCommissionList());
+            models.Add(quote);
             Editable = false;
-            Show(quote);
-            ShowList(BenefitListScreen.Rows(quote));
+            Show(models.ToArray());
+            ShowList(workItem.LoadBenefitList());
+        }
+
+        /// <summary>
+        /// The illustrative values with their labels (where the quote has them), the loadings'
+        /// premium and the commission.
+        /// </summary>
+        public class Figures
+        {
+            public Figures(AbstractPreviewDetailsWorkItem workItem)
+            {
+                if (workItem.HasIllustrativeValues)
+                {
+                    HighValueLabel = workItem.HighValueLabel;
+                    HighValue = workItem.HighValue;
+                    LowValueLabel = workItem.LowValueLabel;
+                    LowValue = workItem.LowValue;
+                }
+                TotalLoadingPremium = workItem.TotalLoadingPremium();
+                Commission = workItem.Commission;
+            }
+
+            public string HighValueLabel { get; private set; }
+            public decimal? HighValue { get; private set; }
+            public string LowValueLabel { get; private set; }
+            public decimal? LowValue { get; private set; }
+            public decimal TotalLoadingPremium { get; private set; }
+            public decimal Commission { get; private set; }
         }
     }
 
