@@ -123,6 +123,8 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.Equal(screen, d.ScreenId);
+                    // the single-life annuity's payment (its basic benefit's instalment) on its policy details
+                    if (screen.EndsWith("PolicyDetails")) Assert.True(d.Form.Screen.Controls.Find("Installment", true).Single().Enabled);
                 }
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
@@ -223,10 +225,10 @@ namespace DalroRel.Tests.Capture
         }
 
         [Theory]
-        [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP")]
-        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity")]
-        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan")]
-        public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed)
+        [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP", "SumInsured=300000", 90)]
+        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 100000)]
+        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000", 0)]
+        public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed, string typed, int premium)
         {
             using (CaptureDriver d = NewQuote(dob))
             {
@@ -237,6 +239,9 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                    // the policy details show the basic benefit's fields: FCIP's sum insured, the variable annuity's income
+                    foreach (string[] field in typed.Split(',').Select(f => f.Split('=')).Where(f => screen.EndsWith("PolicyDetails")))
+                        if (field.Length > 1) d.Set(field[0], field[1]); else Assert.NotEmpty(d.Get(field[0]));
                 }
                 // no rider is taken on FCIP's or the Preservation Plan's basic benefit: Add shows the engine's answer and stays on the list
                 if (d.ScreenId == "DynamicLifeBenefitList")
@@ -252,6 +257,8 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
+                // saved with the premium the engine stand-in gives (FCIP's: 3.60 a year per 1000 of its sum insured, paid monthly)
+                if (premium > 0) Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
             }
         }
 

@@ -94,13 +94,13 @@ namespace DalroRel.Tests.IO
         public void AnInvestmentPackagesPremiumIsTheAmountCaptured()
         {
             TestDatabase.Ensure();
-            Quote fcip = DynamicLifeQuote();
-            fcip.PackageClass.Val = "N";
-            fcip.PackageCode.Val = "FCE";
-            fcip.PackageGroupCode.Val = "G4F";
-            fcip.Benefits[0].BenefitCode.Val = "FU";
-            fcip.Premium.Val = 1000m;
-            Assert.Equal(1000m, TotalPremium(fcip));
+            Quote plan = DynamicLifeQuote();
+            plan.PackageClass.Val = "P";
+            plan.PackageCode.Val = "URA";
+            plan.PackageGroupCode.Val = "GURA";
+            plan.Benefits[0].BenefitCode.Val = "PV";
+            plan.Premium.Val = 1000m;
+            Assert.Equal(1000m, TotalPremium(plan));
 
             // an annuity is bought with its investment amount, within the range and at the level of cover its rules give
             Quote annuity = DynamicLifeQuote();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DalroRel.GUI.Process.CaptureAnnuityProcess;
 using DalroRel.GUI.Process.CaptureConventionalAnnuity;
 using DalroRel.GUI.Process.CaptureDynamicLife;
-using DalroRel.GUI.Process.CaptureFCIP;
 using DalroRel.GUI.Process.CaptureFLIP;
 using DalroRel.GUI.Process.CaptureProcess;
 using DalroRel.GUI.Process.CaptureFutureChoice;
@@ -54,8 +53,8 @@ namespace DalroRel.GUI.Forms.Screens
     /// The policy's fields and its basic benefit's (the cover the policy is quoted for; the benefit
     /// list does not edit the basic benefit). A change of policy options, package units, term or
     /// sum insured is handed to the work item, which recalculates the quote: the Dynamic Life, Term
-    /// Assurance and Future Choice policy details work items have these members alike, with no
-    /// type in common, hence dynamic.
+    /// Assurance, Future Choice and FCIP policy details work items have these members alike, with
+    /// no type in common, hence dynamic.
     /// </summary>
     public class DynamicLifePolicyDetailsScreen : BaseScreen, IDynamicLifePolicyDetails
     {
@@ -100,34 +99,35 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
-    /// The FCIP's policy fields; a change of policy options, package units, term or sum insured is
-    /// handed to the work item, which recalculates the quote.
+    /// The FCIP's (and Preservation Plan's) policy fields and basic benefit, as Dynamic Life's.
     /// </summary>
-    public class FCIPPolicyDetailsScreen : QuoteScreen, IFCIPPolicyDetails
-    {
-        public FCIPPolicyDetailsScreen()
-        {
-            Button("Policy options", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).PolicyOptionsChanged(); });
-            Button("Package units", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).PackageUnitsChanged(); });
-            Button("Term", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).BasicTermChanged(); });
-            Button("Sum insured", delegate { ((FCIPPolicyDetailsWorkItem)WorkItem).SumInsuredChanged(); });
-        }
-    }
+    public class FCIPPolicyDetailsScreen : DynamicLifePolicyDetailsScreen, IFCIPPolicyDetails { }
 
     public class TermAssurancePolicyDetailsScreen : DynamicLifePolicyDetailsScreen, ITermAssurancePolicyDetailsScreen { }
 
     public class TermAssuranceBenefitDetailsScreen : QuoteScreen, ITermAssuranceBenefitDetails { }
 
     /// <summary>
-    /// The annuity's policy fields (single life and certain); a change of instalment is handed to
-    /// the work item, which recalculates the annuity: the two work items have it alike, with no
-    /// type in common, hence dynamic.
+    /// The annuity's policy fields and its basic benefit's annuity payment (its recurring claim:
+    /// the instalment, and the variable annuity's income); a change of instalment is handed to the
+    /// work item, which recalculates the annuity: the single life, certain, joint life and
+    /// variable annuity work items have it alike, with no type in common, hence dynamic.
     /// </summary>
-    public class ConventionalAnnuityPolicyScreen : QuoteScreen, IConventionalAnnuityPolicyScreen
+    public class ConventionalAnnuityPolicyScreen : BaseScreen, IConventionalAnnuityPolicyScreen
     {
         public ConventionalAnnuityPolicyScreen()
         {
             Button("Instalment", delegate { ((dynamic)WorkItem).OnChangeInstallmentAmount(); });
+        }
+
+        public void UpdateScreen(Quote quote)
+        {
+            Show(quote, quote.Benefits.BasicBenefit.RecurringClaim);
+        }
+
+        public void UpdateData(Quote quote)
+        {
+            Save(quote, quote.Benefits.BasicBenefit.RecurringClaim);
         }
     }
 
@@ -144,14 +144,13 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
-    /// The joint-life annuity's policy fields and its basic benefit's annuity payment; the
-    /// reduction on a death is a drop-down of the types the rules allow for the two lives.
+    /// The joint-life annuity's: the reduction on a death is a drop-down of the types the rules
+    /// allow for the two lives.
     /// </summary>
-    public class ConventionalAnnuityJointPolicyScreen : BaseScreen, IConventionalAnnuityPolicyScreen
+    public class ConventionalAnnuityJointPolicyScreen : ConventionalAnnuityPolicyScreen
     {
         public ConventionalAnnuityJointPolicyScreen()
         {
-            Button("Instalment", delegate { ((ConventionalAnnuityJointPolicyDetailsWorkItem)WorkItem).OnChangeInstallmentAmount(); });
             Button("Reduction type", delegate { ((ConventionalAnnuityJointPolicyDetailsWorkItem)WorkItem).OnChangeReductionType(); });
         }
 
@@ -159,16 +158,6 @@ namespace DalroRel.GUI.Forms.Screens
         {
             AnnuityJointLifePolicyDetailLookupData lookups = ((ConventionalAnnuityJointPolicyDetailsWorkItem)WorkItem).GetLookupData();
             if (lookups != null) Lookup("AnnuityReductionTypeCode", lookups.ReductionTypeList);
-        }
-
-        public void UpdateScreen(Quote quote)
-        {
-            Show(quote, quote.Benefits.BasicBenefit.RecurringClaim);
-        }
-
-        public void UpdateData(Quote quote)
-        {
-            Save(quote, quote.Benefits.BasicBenefit.RecurringClaim);
         }
     }
 
@@ -191,14 +180,12 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
-    /// The variable annuity's policy fields; a change of instalment or income is handed to the
-    /// work item, which recalculates the annuity.
+    /// The variable annuity's: a change of income is handed to the work item too.
     /// </summary>
-    public class VariableAnnuityPolicyScreen : QuoteScreen, IVariableAnnuityPolicyScreen
+    public class VariableAnnuityPolicyScreen : ConventionalAnnuityPolicyScreen, IVariableAnnuityPolicyScreen
     {
         public VariableAnnuityPolicyScreen()
         {
-            Button("Instalment", delegate { ((DalroRel.GUI.Process.CaptureVariableAnnuity.VariableAnnuityPolicyDetailsWorkItem)WorkItem).OnChangeInstallmentAmount(); });
             Button("Income level", delegate { ((DalroRel.GUI.Process.CaptureVariableAnnuity.VariableAnnuityPolicyDetailsWorkItem)WorkItem).OnChangeAnnuityIncomeLevelCode(); });
             Button("Income percentage", delegate { ((DalroRel.GUI.Process.CaptureVariableAnnuity.VariableAnnuityPolicyDetailsWorkItem)WorkItem).OnChangeAnnuityIncomePercentage(); });
         }
