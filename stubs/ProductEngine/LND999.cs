@@ -176,15 +176,15 @@ namespace ProductEngine
         /// Each benefit's premium: sum insured x the rate of its row (annual, per 1000) for the
         /// insured life's age next birthday, sex and smoker status, spread over the payments a year,
         /// plus its loadings (extra mortality percentages and per-mille rates); an investment
-        /// benefit's premium is the package's: the total premium given, else the investment amount
-        /// (a single premium), else the one the benefit was given.
+        /// benefit's premium is the package's: the investment amount (a single premium) given, else
+        /// the total premium, else the one the benefit was given.
         /// </summary>
         static bool Premiums(object cma, object error)
         {
             double perYear = PaymentsPerYear(cma, error);
             if (perYear == 0) return false;
-            double total = 0, unloaded = 0, given = Fields.Number(cma, "query.dTotPrmAmt");
-            if (given == 0) given = Fields.Number(cma, "query.dInvAmt");
+            double total = 0, unloaded = 0, given = Fields.Number(cma, "query.dInvAmt");
+            if (given == 0) given = Fields.Number(cma, "query.dTotPrmAmt");
             for (int i = 0; i < Fields.Count(cma, "liBnfOccCnr"); i++)
             {
                 string b = "benefits[" + i + "].";

@@ -227,7 +227,7 @@ namespace DalroRel.Tests.Capture
         [Theory]
         [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP", "SumInsured=300000", 90)]
         [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 100000)]
-        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000", 0)]
+        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000", 300000)]
         public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed, string typed, int premium)
         {
             using (CaptureDriver d = NewQuote(dob))
@@ -239,7 +239,7 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                    // the policy details show the basic benefit's fields: FCIP's sum insured, the variable annuity's income
+                    // the policy details show the basic benefit's fields: FCIP's sum insured, the variable annuity's income; the Preservation Plan's premium is typed
                     foreach (string[] field in typed.Split(',').Select(f => f.Split('=')).Where(f => screen.EndsWith("PolicyDetails")))
                         if (field.Length > 1) d.Set(field[0], field[1]); else Assert.NotEmpty(d.Get(field[0]));
                 }
@@ -257,8 +257,8 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
-                // saved with the premium the engine stand-in gives (FCIP's: 3.60 a year per 1000 of its sum insured, paid monthly)
-                if (premium > 0) Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
+                // saved with the premium the engine stand-in gives (FCIP's: 3.60 a year per 1000 of its sum insured, paid monthly), the Preservation Plan's as typed
+                Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
             }
         }
 
