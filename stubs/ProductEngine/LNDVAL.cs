@@ -272,13 +272,15 @@ namespace ProductEngine
         /// year at the PROJECTION row's lower and higher rates less its fund fee; surrender values
         /// less a charge running down from the row's surrender % to 0 at the end of the term,
         /// paid-up values less the same charge, and the maturity values at the end of the term.
+        /// Image 1 (the quote) answers in the first output and the cost disclosure, image 0 (a
+        /// FLIP's existing policy) in the second.
         /// </summary>
         public static void EMV_LND717Q(object[] a)
         {
             object input = a[0], eac = a[3], error = a[5];
             for (int image = 0; image < 2; image++)
             {
-                object output = a[1 + image];
+                object output = a[2 - image];
                 string p = "Images[" + image + "].";
                 double monthly = Fields.Number(input, p + "Premium.dTotalPremium"), single = Fields.Number(input, p + "Premium.dSinglePremium");
                 if (monthly == 0 && single == 0) continue;
@@ -312,7 +314,7 @@ namespace ProductEngine
                 Fields.Set(output, "dTotalPremium", premiums);
                 Fields.Set(output, "dTotalPremiumFirstDuration", monthly * 12);
                 Fields.Set(output, "dFinalPremium", monthly);
-                if (image > 0) continue;
+                if (image == 0) continue;
                 uint[] terms = { 1, 3, 5, 10 };
                 Fields.Set(eac, "liEAC_Term", terms);
                 Fields.Set(eac, "dEAC_IMC", terms.Select(t => rates.Number("fundfee")).ToArray());

@@ -97,6 +97,8 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("L1 : Thandi Mokoena", Row(d.List(), 0, "Insured Life"));
                 Assert.Equal(preview.Commission, decimal.Parse(d.Get("Commission")));
                 Assert.Equal(preview.HighValue, decimal.Parse(d.Get("HighValue")));
+                Assert.NotEqual(0m, preview.HighValue);
+                Assert.Equal("Assuming a gross rate of 10% pa:", d.Get("HighValueLabel"));
                 Assert.Equal(preview.LoadCommissionList().Count, d.Form.Screen.Controls.Find("CommissionType", true).Length);
                 // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
