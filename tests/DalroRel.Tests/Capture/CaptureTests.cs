@@ -86,12 +86,20 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains("Commission payment basis mandatory.", d.Errors());
                 d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
-                Assert.Equal("500000", Row(d.List(), 0, "Sum Insured"));
+                Assert.Equal(500000m, Amount(d.List(), 0, "Sum Insured"));
                 // the basic benefit's premium from the product engine, and the commission on it
-                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.NotEqual(0m, Amount(d.List(), 0, "Premium"));
                 Assert.Equal("HC", Row(d.List(), 1, "Benefit Code"));
-                Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
-                Assert.NotEqual(0m, ((DalroRel.GUI.Process.CaptureProcess.AbstractPreviewDetailsWorkItem)d.App.ProcController.ActiveProcess.ActiveItem).Commission);
+                Assert.NotEqual(0m, Amount(d.List(), 1, "Premium"));
+                AbstractPreviewDetailsWorkItem preview = (AbstractPreviewDetailsWorkItem)d.App.ProcController.ActiveProcess.ActiveItem;
+                Assert.NotEqual(0m, preview.Commission);
+                // shown as the work item prepares them: its benefit rows (with their lives), illustrative values and commission rows
+                Assert.Equal("L1 : Thandi Mokoena", Row(d.List(), 0, "Insured Life"));
+                Assert.Equal(preview.Commission, decimal.Parse(d.Get("Commission")));
+                Assert.Equal(preview.HighValue, decimal.Parse(d.Get("HighValue")));
+                Assert.NotEqual(0m, preview.HighValue);
+                Assert.Equal("Assuming a gross rate of 10% pa:", d.Get("HighValueLabel"));
+                Assert.Equal(preview.LoadCommissionList().Count, d.Form.Screen.Controls.Find("CommissionType", true).Length);
                 // saved at the process's end action, listed in Manage Quotes' quote list
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
@@ -130,6 +138,8 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.Equal(screen, d.ScreenId);
+                    // the single-life annuity's payment (its basic benefit's instalment) on its policy details
+                    if (screen.EndsWith("PolicyDetails")) Assert.True(d.Form.Screen.Controls.Find("Installment", true).Single().Enabled);
                 }
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
@@ -183,7 +193,7 @@ namespace DalroRel.Tests.Capture
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // the annuity's premium: its purchase amount
-                Assert.Equal(50000m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.Equal(50000m, Amount(d.List(), 0, "Premium"));
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
@@ -230,10 +240,10 @@ namespace DalroRel.Tests.Capture
         }
 
         [Theory]
-        [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP")]
-        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity")]
-        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan")]
-        public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed)
+        [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP", "SumInsured=300000", 90)]
+        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 100000)]
+        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000", 300000)]
+        public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed, string typed, int premium)
         {
             using (CaptureDriver d = NewQuote(dob))
             {
@@ -244,6 +254,9 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                    // the policy details show the basic benefit's fields: FCIP's sum insured, the variable annuity's income; the Preservation Plan's premium is typed
+                    foreach (string[] field in typed.Split(',').Select(f => f.Split('=')).Where(f => screen.EndsWith("PolicyDetails")))
+                        if (field.Length > 1) d.Set(field[0], field[1]); else Assert.NotEmpty(d.Get(field[0]));
                 }
                 // no rider is taken on FCIP's or the Preservation Plan's basic benefit: Add shows the engine's answer and stays on the list
                 if (d.ScreenId == "DynamicLifeBenefitList")
@@ -259,6 +272,8 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
+                // saved with the premium the engine stand-in gives (FCIP's: 3.60 a year per 1000 of its sum insured, paid monthly), the Preservation Plan's as typed
+                Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
             }
         }
 
@@ -301,7 +316,7 @@ namespace DalroRel.Tests.Capture
                     }
                 }
                 // the preview keeps the FLIP's premium: the existing premium plus its increase
-                Assert.Equal(600m, decimal.Parse(Row(d.List(), 0, "Premium")));
+                Assert.Equal(600m, Amount(d.List(), 0, "Premium"));
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // the FLIP quote (7H) on the downloaded policy, listed with its owner's quotes
@@ -334,7 +349,7 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("L1", Row(d.List(), 1, "Take On Code"));
                 d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                decimal premium = decimal.Parse(Row(d.List(), 0, "Premium")), h1Premium = decimal.Parse(Row(d.List(), 1, "Premium"));
+                decimal premium = Amount(d.List(), 0, "Premium"), h1Premium = Amount(d.List(), 1, "Premium");
                 Assert.Equal("H1", Row(d.List(), 1, "Benefit Code"));
                 Assert.NotEqual(0m, premium);
                 Assert.NotEqual(0m, h1Premium);
@@ -373,9 +388,9 @@ namespace DalroRel.Tests.Capture
             d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
             Assert.Equal("PreviewDetails", d.ScreenId);
             Assert.Equal("DD", Row(d.List(), 1, "Benefit Code"));
-            Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 1, "Premium")));
-            Assert.NotEqual(0m, decimal.Parse(Row(d.List(), 0, "Premium")));
-            return (decimal.Parse(Row(d.List(), 0, "Premium")) + decimal.Parse(Row(d.List(), 1, "Premium"))).ToString();
+            Assert.NotEqual(0m, Amount(d.List(), 1, "Premium"));
+            Assert.NotEqual(0m, Amount(d.List(), 0, "Premium"));
+            return (Amount(d.List(), 0, "Premium") + Amount(d.List(), 1, "Premium")).ToString();
         }
 
         [Fact]
@@ -683,6 +698,12 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("Namib Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
                 Assert.Equal("Z", saved.InsuredLives.FirstLife.RelationToOwner.Val);
             }
+        }
+
+        /// <summary>An amount in a list row's column, also as the preview shows it ("500 000.00").</summary>
+        internal static decimal Amount(ListView list, int row, string column)
+        {
+            return decimal.Parse(new string(Row(list, row, column).Where(c => !char.IsWhiteSpace(c)).ToArray()));
         }
 
         /// <summary>The text of a list row's column, by the column's heading.</summary>
