@@ -2,7 +2,7 @@
 // the wrappers put in cma.query.liQryFncCde from the rows of ProductEngine.dat matched on the
 // query's package group, package, benefit, company and quote date, and computes what is arithmetic
 // on the inputs (and the interest rate codes kept, 203): client age (109), premiums (56, 331, 171, 174, 374), stamp duty (58), commission
-// (12) and the cover-to-income check (376).
+// (12), the cover-to-income check (376) and the annuity components (127, with the values engine's annuity).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -36,6 +36,7 @@ namespace ProductEngine
                 case 12: Commission(cma, error); break;
                 case 376: CoverLimitToIncome(cma, error); break;
                 case 203: InterestRatesAvailable(cma, error); break;
+                case 127: LNDVALLibrary.AnnuityComponents(cma, error); break;
                 // the package's compulsory benefits take the place of the quote's benefits sent
                 case 53: Fields.Clear(cma, "benefits"); Fields.Set(cma, "liBnfOccCnr", 0); goto default;
                 default:

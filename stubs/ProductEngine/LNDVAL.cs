@@ -166,6 +166,33 @@ namespace ProductEngine
             Fields.Set(eac, "dEAC_IRRPct", rates.Number("interest") - other);
         }
 
+        /// <summary>
+        /// LND999 query 127 (PopulateAnnuityBenefitComponents): the annuity of the package's first
+        /// benefit, as IA_ImmediateAnnuityCalculation works it out: the instalment its investment
+        /// amount buys at the claim frequency (or the price of the instalment given), the tax on it;
+        /// the claim's other terms as the query gives them.
+        /// </summary>
+        internal static void AnnuityComponents(object cma, object error)
+        {
+            Row rates = Rows(cma, error, "ANNUITY", "query.ePcgGrpCde", "query.ePcgCde", null, "query.cCmpCde", "query.liQteDte", name => name == "sex" ? Fields.Text(cma, "lives[0].cSexCde") : null).FirstOrDefault();
+            if (rates == null) return;
+            double perYear = PerYear(cma, error, "query.ePcgGrpCde", "query.ePcgCde", "query.cCmpCde", "query.liQteDte", Fields.Text(cma, "query.cPcgClmFrqCde"));
+            if (perYear == 0) return;
+            double price = Fields.Number(cma, "query.dInvAmt"), payment = Fields.Number(cma, "query.dPcgBnfIslAmt");
+            double per = AnnualIncome(rates, 1, Fields.Number(cma, "lives[0].liAgeNxtBtyNbr"), Fields.Number(cma, "query.liPcgGrtAnyPerMth") / 12.0, Fields.Number(cma, "query.dPcgIcsPmtPct"), perYear) / perYear;
+            if (price > 0) payment = Math.Round(price * per, 2); else price = Math.Round(payment / per, 2);
+            double rate = TaxRate(cma, error, "query.ePcgGrpCde", "query.ePcgCde", "query.cCmpCde", "query.liQteDte", Fields.Number(cma, "query.dTaxDdcPct"), payment * perYear), taxable = rates.Number("taxable");
+            Fields.Set(cma, "liAnyOccCnr", 1);
+            Fields.Set(cma, "annuity[0].dBnfIslAmt", payment);
+            Fields.Set(cma, "annuity[0].dAnyPchPceAmt", price);
+            Fields.Set(cma, "annuity[0].dAnyIncTaxPct", rate);
+            Fields.Set(cma, "annuity[0].dAnyPcdTaxPct", taxable);
+            Fields.Set(cma, "annuity[0].dTaxDdcAmt", Math.Round(payment * taxable / 100 * rate / 100, 2));
+            foreach (var given in new[] { "dAnyRdcPct=query.dPcgAnyRdcPct", "dIcsPmtPct=query.dPcgIcsPmtPct", "liGrtAnyPerMth=query.liPcgGrtAnyPerMth", "liTrmMth=query.liPcgTrmMth",
+                "liAnyBnfSbtNbr=benefits[0].liBnfSeqNbr", "cClmFrqCde=query.cPcgClmFrqCde", "cAnyRdcTypCde=query.cPcgAnyRdcTypCde", "cPmtTmeCde=query.cPcgPmtTmeCde", "cAnyIncLvlCde=query.cPcgAnyIncLvlCde" })
+                Fields.Set(cma, "annuity[0]." + given.Split('=')[0], Fields.Get(cma, given.Split('=')[1]));
+        }
+
         /// <summary>BonusHistory(ref BONHIST_INPUT, ref BONHIST_OUTPUT, ...): the BONUS rows of the years before the quote year.</summary>
         public static void BonusHistory(object[] a)
         {

@@ -917,6 +917,16 @@ namespace DalroRel.Business.Components
                     {
                         benefit.RecurringClaim = annuities[i];
                     }
+                    else if (benefit.BenefitNb.Val == benefitLinkNumbers[i])
+                    {
+                        // a claim captured keeps its terms and takes the values the rules work out
+                        // (those CommissionBC.ImmediateAnnuityCalculation keeps)
+                        benefit.RecurringClaim.AnnuityPurchasePrice.Val = annuities[i].AnnuityPurchasePrice.Val;
+                        benefit.RecurringClaim.Installment.Val = annuities[i].Installment.Val;
+                        benefit.RecurringClaim.TaxDeduction.Val = annuities[i].TaxDeduction.Val;
+                        benefit.RecurringClaim.AnnuityProceedsTaxablePercentage.Val = annuities[i].AnnuityProceedsTaxablePercentage.Val;
+                        benefit.RecurringClaim.IncomeTaxPercentage.Val = annuities[i].IncomeTaxPercentage.Val;
+                    }
                 }
             }
             return resultList;

@@ -147,6 +147,24 @@ namespace DalroRel.Tests.Capture
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.Tasks());
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
+                DalroRel.Model.Quote saved;
+                Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
+                // the annuity its purchase sum buys, worked out by the policy details' annuity components
+                decimal annuity = saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val;
+                Assert.NotEqual(0m, annuity);
+                // Print / Preview from Manage Quotes: the document holds the owner, the purchase sum (the premium) and the annuity
+                string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+                System.DateTime start = System.DateTime.Now.AddSeconds(-1);
+                d.List().Items[0].Selected = true;
+                d.Task("PREVIEW");
+                Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("ReportsRes"));
+                string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
+                string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
+                System.IO.File.Delete(file);
+                Assert.Contains("(MrThandiMokoena)Tj", pdf);
+                Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
+                Assert.Contains("(" + annuity.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
             }
         }
 
