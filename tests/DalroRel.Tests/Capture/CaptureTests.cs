@@ -492,11 +492,12 @@ namespace DalroRel.Tests.Capture
                 preview = (System.Data.DataTable)d.Form.Screen.Controls.OfType<DataGridView>().First().DataSource;
                 Assert.Equal(new[] { "Benefit code", copied }, preview.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
                 Assert.Equal(decimal.Parse(second), decimal.Parse((string)preview.Rows[preview.Rows.Count - 1][copied]));
-                // Print/Preview: the printing of the chosen component
+                // Print/Preview: the printing of the chosen component's portfolio, its document produced
                 d.Task("FCQuoteList");
                 d.List().Items[0].Selected = true;
                 d.Task("PrintPreview");
                 Assert.Equal("PrintingReports", d.ScreenId);
+                Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
             }
         }
 
