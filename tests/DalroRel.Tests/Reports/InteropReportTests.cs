@@ -14,11 +14,14 @@ namespace DalroRel.Tests.Reports
         public void ExecutePrintReportWritesAPdfHoldingTheQuotesValues()
         {
             Quote quote = ReportShellTests.BuildQuote("D", "DLP", "G7E", false);
-            string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            Directory.CreateDirectory(localAppData);
+            // a new user's home: the local application data folder does not exist yet
+            string localAppData = Path.Combine(Path.GetTempPath(), "DalroRelHome" + Guid.NewGuid().ToString("N"), "share");
+            string xdgDataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", localAppData);
             DateTime start = DateTime.Now.AddSeconds(-1);
 
-            Assert.Equal(string.Empty, new Report().ExecutePrintReport(quote));
+            try { Assert.Equal(string.Empty, new Report().ExecutePrintReport(quote)); }
+            finally { Environment.SetEnvironmentVariable("XDG_DATA_HOME", xdgDataHome); }
 
             // The file is named after a temp file; it is the newest DalroRelDoc_*.pdf in the
             // user's local application data folder.
@@ -30,7 +33,7 @@ namespace DalroRel.Tests.Reports
             Assert.Contains("(Ms Thandi Mokoena) Tj", pdf);
             Assert.Contains("(Life Cover) Tj", pdf);
             Assert.Contains("1234.56", pdf.Replace(",", "").Replace(" ", "").Replace("\u00A0", ""));
-            File.Delete(file);
+            Directory.Delete(Path.GetDirectoryName(localAppData), true);
         }
     }
 }

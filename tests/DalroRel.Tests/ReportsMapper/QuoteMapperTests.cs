@@ -111,7 +111,6 @@ namespace DalroRel.Tests.ReportsMapper
             bool printQuote;
             PortfolioMapper.MapPortfolio(portfolio, false, false, "Win", out repPortfolio, out printQuote);
             string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            Directory.CreateDirectory(localAppData);
             DateTime start = DateTime.Now.AddSeconds(-1);
 
             Assert.Equal(string.Empty, new DalroRel.Reports.Interop.Report().ExecutePortfolioPrintReport(repPortfolio));
