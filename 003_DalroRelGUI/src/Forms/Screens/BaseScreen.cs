@@ -177,7 +177,7 @@ namespace DalroRel.GUI.Forms.Screens
                     Field field = new Field();
                     field.Model = i;
                     field.Prop = prop;
-                    field.Shown = Str(Get(prop, models[i]));
+                    field.Shown = Text(prop, models[i]);
                     field.Input = CreateInput(prop, field.Shown);
                     field.Input.Name = prop.Name;
                     field.Input.Enabled = m_editable && IsWritable(prop);
@@ -218,6 +218,19 @@ namespace DalroRel.GUI.Forms.Screens
                 foreach (object item in items) choices.Add(new Choice(item));
             }
             m_lookups[property] = choices;
+        }
+
+        /// <summary>
+        /// Makes the shown drop-down of this name offer the given items (a drop-down that follows
+        /// another's choice); its choice stays where they still offer it.
+        /// </summary>
+        protected void Relookup(string property, IEnumerable items)
+        {
+            Lookup(property, items);
+            foreach (Field field in m_inputs)
+            {
+                if (field.Prop.Name == property && field.Input is ComboBox) Fill((ComboBox)field.Input, m_lookups[property], InputText(field.Input));
+            }
         }
 
         /// <summary>
@@ -266,13 +279,7 @@ namespace DalroRel.GUI.Forms.Screens
                 ComboBox combo = new ComboBox();
                 combo.DropDownStyle = ComboBoxStyle.DropDownList;
                 combo.Width = 250;
-                combo.Items.Add(new Choice(""));
-                foreach (Choice choice in choices)
-                {
-                    combo.Items.Add(choice);
-                    if (choice.Code == text) combo.SelectedItem = choice;
-                }
-                if (combo.SelectedIndex < 0) combo.SelectedIndex = 0;
+                Fill(combo, choices, text);
                 return combo;
             }
             if (ValueType(prop.PropertyType) == typeof(bool))
@@ -288,7 +295,22 @@ namespace DalroRel.GUI.Forms.Screens
             return box;
         }
 
-        private static string InputText(Control input)
+        private static void Fill(ComboBox combo, IList<Choice> choices, string text)
+        {
+            combo.Items.Clear();
+            combo.Items.Add(new Choice(""));
+            foreach (Choice choice in choices)
+            {
+                combo.Items.Add(choice);
+                if (choice.Code == text) combo.SelectedItem = choice;
+            }
+            if (combo.SelectedIndex < 0) combo.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// The code chosen in a drop-down, the state of a check box, else the text typed.
+        /// </summary>
+        protected static string InputText(Control input)
         {
             if (input is ComboBox) return ((Choice)((ComboBox)input).SelectedItem).Code;
             if (input is CheckBox) return ((CheckBox)input).Checked.ToString();
@@ -330,8 +352,8 @@ namespace DalroRel.GUI.Forms.Screens
                 foreach (object row in rows)
                 {
                     if (columns == null) columns = Columns(row.GetType(), checkProperty);
-                    ListViewItem item = new ListViewItem(columns.Count > 0 ? Str(Get(columns[0], row)) : Str(row));
-                    for (int i = 1; i < columns.Count; i++) item.SubItems.Add(Str(Get(columns[i], row)));
+                    ListViewItem item = new ListViewItem(columns.Count > 0 ? Text(columns[0], row) : Str(row));
+                    for (int i = 1; i < columns.Count; i++) item.SubItems.Add(Text(columns[i], row));
                     item.Tag = row;
                     if (m_checkProp != null) item.Checked = Str(m_checkProp.GetValue(row, null)) == bool.TrueString;
                     m_list.Items.Add(item);
@@ -470,6 +492,25 @@ namespace DalroRel.GUI.Forms.Screens
         }
 
         /// <summary>
+        /// A term the code keeps in months (a whole-number DataItem named for a term: Term,
+        /// PremiumTerm, GuaranteedTerm, MaximumCommissionTermMonth ...), which the user reads and
+        /// types as years.months.
+        /// </summary>
+        private static bool IsTerm(PropertyInfo prop)
+        {
+            return prop.PropertyType == typeof(DataItem<int>) && prop.Name.Contains("Term");
+        }
+
+        /// <summary>
+        /// The text of the property's value; a term as years.months (126 months "10.06").
+        /// </summary>
+        private static string Text(PropertyInfo prop, object row)
+        {
+            object value = Get(prop, row);
+            return IsTerm(prop) && Str(value).Length > 0 ? DataItemUtil.SetTerm(((DataItem<int>)value).Val) : Str(value);
+        }
+
+        /// <summary>
         /// The property's value; null where the getter can't give one for this row (e.g. a
         /// delimited number of an unset number).
         /// </summary>
@@ -498,7 +539,8 @@ namespace DalroRel.GUI.Forms.Screens
 
         /// <summary>
         /// Writes the text into the property: a DataItem through DataItemUtil.Set where it has one
-        /// for the type (which flags text that doesn't parse), else through its Val.
+        /// for the type (which flags text that doesn't parse), a term through DataItemUtil.SetTerm
+        /// (years.months to months), else through its Val.
         /// </summary>
         private static void Write(object model, PropertyInfo prop, string text)
         {
@@ -517,7 +559,7 @@ namespace DalroRel.GUI.Forms.Screens
                 item = (AbstractDataItem)Activator.CreateInstance(prop.PropertyType);
                 prop.SetValue(model, item, null);
             }
-            MethodInfo set = typeof(DataItemUtil).GetMethod("Set", new Type[] { prop.PropertyType, typeof(string) });
+            MethodInfo set = typeof(DataItemUtil).GetMethod(IsTerm(prop) ? "SetTerm" : "Set", new Type[] { prop.PropertyType, typeof(string) });
             if (set != null && text.Length > 0)
             {
                 set.Invoke(null, new object[] { item, text });

@@ -275,8 +275,9 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
-    /// The package class and source of funds of a new quote; a change of package class is handed
-    /// to the work item, which sets the quote up for it.
+    /// The package class and source of funds of a new quote: the package classes offered are those
+    /// of the capital source chosen; a change of package class is handed to the work item, which
+    /// sets the quote up for it.
     /// </summary>
     public class PackageClassSelectionScreen : QuoteScreen, IPackageClassSelectionScreen
     {
@@ -294,10 +295,22 @@ namespace DalroRel.GUI.Forms.Screens
             {
                 foreach (DalroRel.Util.Containers.DataPair source in sourceOfFunds) workItem.SourceOfFunds.Add(Convert.ToString(source.Item1)[0]);
             }
-            List<PackageClass> classes = new List<PackageClass>();
-            foreach (IList<PackageClass> list in workItem.PackageClassList.Values) classes.AddRange(list);
-            Lookup("PackageClass", classes);
             Lookup("CapitalSourceCode", sourceOfFunds);
+        }
+
+        public new void UpdateScreen(Quote quote)
+        {
+            Lookup("PackageClass", Classes(quote.CapitalSourceCode.HasValue ? quote.CapitalSourceCode.Val.ToString() : ""));
+            Show(quote);
+            ComboBox source = (ComboBox)Controls.Find("CapitalSourceCode", true)[0];
+            source.SelectedIndexChanged += delegate { Relookup("PackageClass", Classes(InputText(source))); };
+        }
+
+        private IList<PackageClass> Classes(string capitalSource)
+        {
+            IList<PackageClass> classes = null;
+            if (capitalSource.Length > 0) ((PackageClassSelectionWorkItem)WorkItem).PackageClassList.TryGetValue(capitalSource[0], out classes);
+            return classes;
         }
     }
 
@@ -386,7 +399,7 @@ namespace DalroRel.GUI.Forms.Screens
                     row.BenefitCode.Val = (string)benefit.BenefitCode;
                     row.TakeOnCode.Val = (string)benefit.TakeOnCode;
                     row.SumInsured.Val = benefit.SumInsured.ToString();
-                    row.Term.Val = benefit.Term.ToString();
+                    row.Term.Val = DalroRel.Model.Container.DataItemUtil.SetTerm(benefit.Term.Val);
                     row.Premium.Val = detail.Premium.ToString();
                     rows.Add(row);
                 }
