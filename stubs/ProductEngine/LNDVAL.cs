@@ -270,7 +270,7 @@ namespace ProductEngine
 
         /// <summary>
         /// URA_CalculateURAFundValues(ref URA_INPUT, ref URA_OUTPUT, ref length, ...): the
-        /// allocation after the initial fee grown year by year at the lower and higher rates.
+        /// allocation after the initial fee grown year by year (of the term in months) at the lower and higher rates.
         /// </summary>
         public static void URA_CalculateURAFundValues(object[] a)
         {
@@ -279,7 +279,7 @@ namespace ProductEngine
             if (rates == null) return;
             double allocation = Math.Round(Fields.Number(input, "dInvestmentAmount") * (1 - rates.Number("initialfee") / 100), 2);
             double[] high = new double[100], low = new double[100];
-            for (int y = 0; y < Math.Min(100, Fields.Count(input, "liTerm") + 1); y++)
+            for (int y = 0; y < Math.Min(100, Fields.Count(input, "liTerm") / 12 + 1); y++)
             {
                 high[y] = Math.Round(allocation * Math.Pow(1 + (rates.Number("high") - rates.Number("fundfee")) / 100, y), 2);
                 low[y] = Math.Round(allocation * Math.Pow(1 + (rates.Number("low") - rates.Number("fundfee")) / 100, y), 2);

@@ -2145,18 +2145,14 @@ namespace DalroRel.Business.Components
         }
 
         /// <summary>
-        /// The term printed on the quote: the package's own term text where the rules give one,
-        /// else the basic benefit's term in years and months.
+        /// The policy term kept with the quote: the basic benefit's premium term where the package
+        /// shows its premium term (PT), else its term, in years and months.
         /// </summary>
         private string GetTermToDisplay(Quote currQuote, string termDisplay)
         {
-            if (!string.IsNullOrEmpty(termDisplay))
-            {
-                return termDisplay;
-            }
             if (currQuote.Benefits != null && currQuote.Benefits.BasicBenefit != null)
             {
-                return DataItemUtil.SetTerm(currQuote.Benefits.BasicBenefit.Term.Val, true);
+                return DataItemUtil.SetTerm(termDisplay == "PT" ? currQuote.Benefits.BasicBenefit.PremiumTerm.Val : currQuote.Benefits.BasicBenefit.Term.Val, true);
             }
             return string.Empty;
         }
