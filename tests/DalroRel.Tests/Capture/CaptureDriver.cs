@@ -86,6 +86,12 @@ namespace DalroRel.Tests.Capture
             return Form.Screen.Controls.Find(field, true).First().Text;
         }
 
+        /// <summary>The codes a drop-down of the current screen offers.</summary>
+        public string[] Items(string field)
+        {
+            return ((ComboBox)Form.Screen.Controls.Find(field, true).First()).Items.Cast<object>().Select(Code).ToArray();
+        }
+
         public string[] Errors()
         {
             return AllControls(Form).OfType<ListBox>().First().Items.Cast<object>().Select(o => o.ToString()).ToArray();

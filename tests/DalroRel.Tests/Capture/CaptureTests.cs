@@ -49,7 +49,12 @@ namespace DalroRel.Tests.Capture
         {
             using (CaptureDriver d = NewQuote())
             {
-                d.Set("CapitalSourceCode", "1").Set("PackageClass", "C").Task("DoAccept");
+                // the package classes offered are the capital source's, each once: a pension fund's with the Variable Annuity (F) and the Preservation Plan (P), own funds' without
+                d.Set("CapitalSourceCode", "A");
+                Assert.Equal(",A,F,O,P", string.Join(",", d.Items("PackageClass").OrderBy(c => c)));
+                d.Set("CapitalSourceCode", "1");
+                Assert.Equal(",A,C,K,L,N,O", string.Join(",", d.Items("PackageClass").OrderBy(c => c)));
+                d.Set("PackageClass", "C").Task("DoAccept");
                 Assert.IsType<CaptureDynamicLifeProcess>(d.App.ProcController.ActiveProcess);
                 Assert.Equal("InsuredLivesList", d.ScreenId);
                 Assert.Equal("V01", d.Get("ProductRelationCode"));
@@ -61,8 +66,13 @@ namespace DalroRel.Tests.Capture
                     Assert.Equal(screen, d.ScreenId);
                     Assert.Empty(d.Errors());
                 }
-                // the basic benefit's sum insured on the policy details
-                d.Set("SumInsured", "500000").Next();
+                // the basic benefit's sum insured and term on the policy details: the term is typed and shown in years (kept in months);
+                // 60 years is refused with the range in years, 15 years is taken
+                Assert.Equal("5.00", d.Get("Term"));
+                d.Set("SumInsured", "500000").Set("Term", "60").Next();
+                Assert.Equal("DynamicLifePolicyDetails", d.ScreenId);
+                Assert.Contains("Invalid benefit term: 60 must be from 5 to 50 in steps of 1 ().", d.Errors());
+                d.Set("Term", "15").Next();
                 Assert.Equal("ConversionDetails", d.ScreenId);
                 d.Next();
                 // Add on the benefit list: the benefit maintenance lists the first life's choices; hospital cash (HC) taken on the basic benefit LV
@@ -87,6 +97,7 @@ namespace DalroRel.Tests.Capture
                 d.Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.Equal("PreviewDetails", d.ScreenId);
                 Assert.Equal(500000m, Amount(d.List(), 0, "Sum Insured"));
+                Assert.Equal("15.00", Row(d.List(), 0, "Term"));
                 // the basic benefit's premium from the product engine, and the commission on it
                 Assert.NotEqual(0m, Amount(d.List(), 0, "Premium"));
                 Assert.Equal("HC", Row(d.List(), 1, "Benefit Code"));
@@ -107,6 +118,7 @@ namespace DalroRel.Tests.Capture
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 Assert.Equal(500m, saved.Benefits.HC.SumInsured.Val);
+                Assert.Equal(180, saved.Benefits.BasicBenefit.Term.Val);
                 // Print: the saved quote is mapped (002) and handed to the quotation document (007, 014), which
                 // writes it as DalroRelDoc_*.pdf; no rule misses the quote's region or paragraph text
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
@@ -119,9 +131,10 @@ namespace DalroRel.Tests.Capture
                 string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
-                // the owner, the basic benefit's sum insured and the rider, the quote's premium
+                // the owner, the basic benefit's sum insured, its term and the rider, the quote's premium
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
                 Assert.Contains("(500000.00)Tj", pdf);
+                Assert.Contains("(15Years)Tj", pdf);
                 Assert.Contains("(Dailyhospitalcash)Tj", pdf);
                 Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
             }
@@ -258,8 +271,8 @@ namespace DalroRel.Tests.Capture
         }
 
         [Theory]
-        [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP", "SumInsured=300000", 90)]
-        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 100000)]
+        [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP", "SumInsured=300000,Term=10", 90)]
+        [InlineData("F", "A", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 100000)]
         [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000", 300000)]
         public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed, string typed, int premium)
         {
@@ -292,6 +305,9 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
                 // saved with the premium the engine stand-in gives (FCIP's: 3.60 a year per 1000 of its sum insured, paid monthly), the Preservation Plan's as typed
                 Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
+                // a term typed in years is listed in years and months (FCIP's)
+                foreach (string term in typed.Split(',').Where(f => f.StartsWith("Term=")))
+                    Assert.Equal(term.Substring(5) + ".00", Row(d.List(), 0, "Policy Term"));
             }
         }
 
@@ -352,8 +368,8 @@ namespace DalroRel.Tests.Capture
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "K").Task("DoAccept");
                 d.Next().Next().Next();
                 Assert.True("TermAssurancePolicyDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                // the basic benefit's sum insured on the policy details, then its benefit list (EHP)
-                d.Set("SumInsured", "500000").Next();
+                // the basic benefit's sum insured and term (in years) on the policy details, then its benefit list (EHP)
+                d.Set("SumInsured", "500000").Set("Term", "10").Next();
                 Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // Add: the EHP benefit maintenance, a daily hospital cash (H1) taken on the basic benefit L1
                 d.Task("Add");
@@ -379,6 +395,7 @@ namespace DalroRel.Tests.Capture
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 Assert.Equal(500m, saved.Benefits.H1.SumInsured.Val);
+                Assert.Equal(120, saved.Benefits.BasicBenefit.Term.Val);
             }
         }
 
@@ -602,7 +619,7 @@ namespace DalroRel.Tests.Capture
                 d.Task("NO_ID");
                 Assert.Equal("ClaimPayout", d.ScreenId);
                 Assert.Contains("Claim pattern split percent invalid: 95", d.Errors());
-                d.Set("SplitPercentage", "30").Set("Term", "120").Task("PatternSave");
+                d.Set("SplitPercentage", "30").Set("Term", "10").Task("PatternSave");
                 Assert.Equal("FutureChoiceBenefitList", d.ScreenId);
                 d.List().Items[0].Selected = true;
                 Assert.Equal(new object[] { "LSM Lump sum 70%", "INC Monthly income 30%" }, patterns());
