@@ -85,7 +85,7 @@ namespace DalroRel.Tests.Business
             QuoteService service;
             Quote quote = PolicyDetails("C", 4801, out service);
             Assert.Equal(100m, quote.Premium.Val);
-            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal(60, quote.Benefits.BasicBenefit.Term.Val); // months: the rules' shortest term, 5 years
             Assert.Equal(5, quote.DynamicLifeVersionNb.Val);
             Assert.Equal('1', quote.AimTypeCode.Val); // no AIM
             Assert.Equal('2', quote.AimIncreaseTypeCode.Val); // premium and cover, the preferred default
@@ -101,7 +101,7 @@ namespace DalroRel.Tests.Business
             QuoteService service;
             Quote quote = PolicyDetails("N", 4802, out service);
             Assert.Equal(0m, quote.Premium.Val);
-            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal(60, quote.Benefits.BasicBenefit.Term.Val);
 
             quote.Premium.Val = 400;
             Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
@@ -113,7 +113,7 @@ namespace DalroRel.Tests.Business
             QuoteService service;
             Quote quote = PolicyDetails("K", 4803, out service);
             Assert.Equal(100m, quote.Premium.Val);
-            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal(60, quote.Benefits.BasicBenefit.Term.Val);
             Assert.Equal('0', quote.AimIncreaseTypeCode.Val);
             Assert.Equal(0m, quote.AimIncreasePercentage.Val);
         }
@@ -124,7 +124,7 @@ namespace DalroRel.Tests.Business
             QuoteService service;
             Quote quote = PolicyDetails("P", 4804, out service);
             Assert.Equal(20000m, quote.Premium.Val);
-            Assert.Equal(1, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal(12, quote.Benefits.BasicBenefit.Term.Val);
 
             quote.Premium.Val = 19999;
             Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidPremiumAmount"));
@@ -136,7 +136,7 @@ namespace DalroRel.Tests.Business
             QuoteService service;
             Quote quote = PolicyDetails("L", 4805, out service);
             Assert.Equal(100m, quote.Premium.Val);
-            Assert.Equal(5, quote.Benefits.BasicBenefit.Term.Val);
+            Assert.Equal(60, quote.Benefits.BasicBenefit.Term.Val);
             Assert.Equal('2', quote.AimIncreaseTypeCode.Val); // premium and cover
 
             quote.Premium.Val = 1;
