@@ -2,7 +2,7 @@
 // the wrappers put in cma.query.liQryFncCde from the rows of ProductEngine.dat matched on the
 // query's package group, package, benefit, company and quote date, and computes what is arithmetic
 // on the inputs (and the interest rate codes kept, 203): client age (109), premiums (56, 331, 171, 174, 374), stamp duty (58), commission
-// (12), the cover-to-income check (376) and the annuity components (127, with the values engine's annuity).
+// (12), the cover-to-income check (376), the annuity income range (42) and the annuity components (127, with the values engine's annuity).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -37,6 +37,7 @@ namespace ProductEngine
                 case 376: CoverLimitToIncome(cma, error); break;
                 case 203: InterestRatesAvailable(cma, error); break;
                 case 127: LNDVALLibrary.AnnuityComponents(cma, error); break;
+                case 42: IncomeRange(cma, error); break;
                 // the package's compulsory benefits take the place of the quote's benefits sent
                 case 53: Fields.Clear(cma, "benefits"); Fields.Set(cma, "liBnfOccCnr", 0); goto default;
                 default:
@@ -171,6 +172,22 @@ namespace ProductEngine
             if (row == null && frequencies.Count > 0)
                 Engine.Fail(error, Engine.NoRecordsFound, "No records found", module, "cFrqCde", "frequency " + frequency + " is not offered");
             return row == null ? 0 : row.Number("dRltAmt");
+        }
+
+        /// <summary>
+        /// 42: the income range of its row, min..max % a year of the investment amount (the purchase
+        /// sum; a row of chosen=Y the percentage the query gives), as amounts a claim payment; a
+        /// row without them answers as it stands.
+        /// </summary>
+        static void IncomeRange(object cma, object error)
+        {
+            List<Row> rows = Rows(cma, error, "LND999", "42", Benefit(cma), null);
+            if (rows.Count == 0 || rows[0]["max"] == null && rows[0]["chosen"] == null) { rows.ForEach(row => Apply(cma, row, error)); return; }
+            foreach (var answer in rows[0].Answer.Where(a => a.Key.StartsWith("query."))) Fields.Set(cma, answer.Key, answer.Value);
+            double perYear = PaymentsPerYear(Rows(cma, error, "LND999", "3", "", null), Fields.Text(cma, "query.cPcgClmFrqCde"), error, "LND999");
+            double each = perYear == 0 ? 0 : Fields.Number(cma, "query.dInvAmt") / 100 / perYear, chosen = Fields.Number(cma, "query.dPcgIcsPmtPct");
+            Fields.Set(cma, "query.dMinAmt", Math.Round(each * (rows[0]["chosen"] == "Y" ? chosen : rows[0].Number("min")), 2));
+            Fields.Set(cma, "query.dMaxAmt", Math.Round(each * (rows[0]["chosen"] == "Y" ? chosen : rows[0].Number("max")), 2));
         }
 
         /// <summary>

@@ -69,13 +69,22 @@ namespace ProductEngine
         }
 
         /// <summary>
-        /// The annual income a purchase price buys: level (reduced by the escalation) over the
-        /// longer of the guaranteed term and the life expectancy at the annuitant's age, at the
-        /// package's interest less its expense charge.
+        /// The years an annuity pays: an annuity certain's (the annuity option C the rules give
+        /// its package, rows 183) its term; another's the longer of the guaranteed term and the
+        /// life expectancy at the annuitant's age.
         /// </summary>
-        static double AnnualIncome(Row rates, double price, double age, double guaranteedYears, double escalation, double perYear)
+        static double Years(Row rates, string group, string package, double termMonths, double age, double guaranteedYears)
         {
-            double years = Math.Max(guaranteedYears, Math.Max(5, rates.Number("lifespan") - age));
+            if (Table.Find("183", group, package, "", '\0', 0, name => "").Any(r => r["szOtpRlt"] == "C")) return termMonths / 12;
+            return Math.Max(guaranteedYears, Math.Max(5, rates.Number("lifespan") - age));
+        }
+
+        /// <summary>
+        /// The annual income a purchase price buys: level (reduced by the escalation) over the
+        /// years it pays, at the package's interest less its expense charge.
+        /// </summary>
+        static double AnnualIncome(Row rates, double price, double years, double escalation, double perYear)
+        {
             double interest = (1 + rates.Number("interest") / 100) / (1 + escalation / 100) * 100 - 100 - rates.Number("expense");
             return price / AnnuityFactor(interest, years, perYear);
         }
@@ -98,7 +107,8 @@ namespace ProductEngine
             if (perYear == 0) return;
             double age = Age((uint)Fields.Number(input, "liDOB1"), (uint)Fields.Number(input, "liEntryDate"));
             double price = Fields.Number(input, "dPurchasePrice") * (1 - Fields.Number(input, "dCommReInvestPct") / 100);
-            double annual = AnnualIncome(rates, price, age, Fields.Number(input, "liGuaranteedTerm") / 12.0, Fields.Number(input, "dEscalationPercent"), perYear);
+            double years = Years(rates, Fields.Text(input, "ePcgGrp"), Fields.Text(input, "ePcg"), Fields.Number(input, "liTerm") * 12, age, Fields.Number(input, "liGuaranteedTerm") / 12.0);
+            double annual = AnnualIncome(rates, price, years, Fields.Number(input, "dEscalationPercent"), perYear);
             double taxable = rates.Number("taxable");
             double rate = TaxRate(input, error, "ePcgGrp", "ePcg", "cCompanyCode", "liQuoteDate", Fields.Number(input, "dPercentTaxRequested"), annual);
             double gross = Math.Round(annual / perYear, 2), tax = Math.Round(gross * taxable / 100 * rate / 100, 2);
@@ -145,10 +155,10 @@ namespace ProductEngine
             double age = Age((uint)Fields.Number(input, "liDOB1"), (uint)Fields.Number(input, "liEntryDate"));
             double guaranteed = Fields.Number(input, "liGuaranteedTerm") / 12.0, escalation = Fields.Number(input, "dEscalationPercent");
             double price = Fields.Number(input, "dPurchasePrice"), payment = Fields.Number(input, "dAnnuityPayment");
-            double per = AnnualIncome(rates, 1, age, guaranteed, escalation, perYear) / perYear;
+            double years = Years(rates, Fields.Text(input, "ePackageGroupCode"), Fields.Text(input, "ePackageCode"), Fields.Number(input, "liTerm"), age, guaranteed);
+            double per = AnnualIncome(rates, 1, years, escalation, perYear) / perYear;
             if (price > 0) payment = Math.Round(price * per, 2); else price = Math.Round(payment / per, 2);
             double rate = TaxRate(input, error, "ePackageGroupCode", "ePackageCode", "cCompanyCode", "liQuoteDate", Fields.Number(input, "dPercentTaxRequested"), payment * perYear);
-            double years = Math.Max(guaranteed, Math.Max(5, rates.Number("lifespan") - age));
             double capital = Math.Round(price / (years * perYear), 2), taxable = payment > 0 ? Math.Round((payment - Math.Min(capital, payment)) / payment * 100, 2) : 0;
             Fields.Set(output, "PurchasePrice", price);
             Fields.Set(output, "AnnuityPayment", payment);
@@ -169,8 +179,9 @@ namespace ProductEngine
         /// <summary>
         /// LND999 query 127 (PopulateAnnuityBenefitComponents): the annuity of the package's first
         /// benefit, as IA_ImmediateAnnuityCalculation works it out: the instalment its investment
-        /// amount buys at the claim frequency (or the price of the instalment given), the tax on it;
-        /// the claim's other terms as the query gives them.
+        /// amount buys at the claim frequency (or the price of the instalment given; both given, a
+        /// variable annuity's income chosen from its fund, as they are), the tax on it; the claim's
+        /// other terms as the query gives them.
         /// </summary>
         internal static void AnnuityComponents(object cma, object error)
         {
@@ -179,8 +190,9 @@ namespace ProductEngine
             double perYear = PerYear(cma, error, "query.ePcgGrpCde", "query.ePcgCde", "query.cCmpCde", "query.liQteDte", Fields.Text(cma, "query.cPcgClmFrqCde"));
             if (perYear == 0) return;
             double price = Fields.Number(cma, "query.dInvAmt"), payment = Fields.Number(cma, "query.dPcgBnfIslAmt");
-            double per = AnnualIncome(rates, 1, Fields.Number(cma, "lives[0].liAgeNxtBtyNbr"), Fields.Number(cma, "query.liPcgGrtAnyPerMth") / 12.0, Fields.Number(cma, "query.dPcgIcsPmtPct"), perYear) / perYear;
-            if (price > 0) payment = Math.Round(price * per, 2); else price = Math.Round(payment / per, 2);
+            double years = Years(rates, Fields.Text(cma, "query.ePcgGrpCde"), Fields.Text(cma, "query.ePcgCde"), Fields.Number(cma, "query.liPcgTrmMth"), Fields.Number(cma, "lives[0].liAgeNxtBtyNbr"), Fields.Number(cma, "query.liPcgGrtAnyPerMth") / 12.0);
+            double per = AnnualIncome(rates, 1, years, Fields.Number(cma, "query.dPcgIcsPmtPct"), perYear) / perYear;
+            if (payment == 0) payment = Math.Round(price * per, 2); else if (price == 0) price = Math.Round(payment / per, 2);
             double rate = TaxRate(cma, error, "query.ePcgGrpCde", "query.ePcgCde", "query.cCmpCde", "query.liQteDte", Fields.Number(cma, "query.dTaxDdcPct"), payment * perYear), taxable = rates.Number("taxable");
             Fields.Set(cma, "liAnyOccCnr", 1);
             Fields.Set(cma, "annuity[0].dBnfIslAmt", payment);
