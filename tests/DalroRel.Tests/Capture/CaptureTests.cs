@@ -152,6 +152,8 @@ namespace DalroRel.Tests.Capture
                 // the annuity its purchase sum buys, worked out by the policy details' annuity components
                 decimal annuity = saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val;
                 Assert.NotEqual(0m, annuity);
+                // over the annuitant's life: its first 5 years pay less than its purchase sum (an annuity certain pays it over its term)
+                Assert.True(annuity * 60 < saved.Premium.Val, annuity + " a month");
                 // Print / Preview from Manage Quotes: the document holds the owner, the purchase sum (the premium) and the annuity
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
                 System.DateTime start = System.DateTime.Now.AddSeconds(-1);
@@ -196,7 +198,7 @@ namespace DalroRel.Tests.Capture
                 Assert.IsType<ComboBox>(d.Form.Screen.Controls.Find("PackageCode", true).Single());
                 d.Set("PackageCode", package).Next();
                 Assert.True("AnnuityPaymentDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                d.Next();
+                d.Set("CapturedTotalPremium", "300000").Next();
                 Assert.True(policyScreen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // a joint life's annuity reduces on the first death
                 if (secondLife)
@@ -211,13 +213,16 @@ namespace DalroRel.Tests.Capture
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // the annuity's premium: its purchase amount
-                Assert.Equal(50000m, Amount(d.List(), 0, "Premium"));
+                Assert.Equal(300000m, Amount(d.List(), 0, "Premium"));
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 Assert.Equal(secondLife ? 'S' : 'Z', saved.Benefits.BasicBenefit.RecurringClaim.AnnuityReductionTypeCode.Val);
+                // the annuity certain pays over its term (60 months) alone: at least its purchase sum, above 5,000 a month
+                decimal instalment = saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val;
+                if (!secondLife) Assert.True(saved.Benefits.BasicBenefit.Term.Val == 60 && instalment > 5000m && instalment * 60 >= 300000m, instalment + " a month");
             }
         }
 
@@ -259,15 +264,16 @@ namespace DalroRel.Tests.Capture
 
         [Theory]
         [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP", "SumInsured=300000", 90)]
-        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 100000)]
+        [InlineData("F", "1", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 250000)]
         [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000", 300000)]
         public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed, string typed, int premium)
         {
             using (CaptureDriver d = NewQuote(dob))
             {
                 d.Set("CapitalSourceCode", capitalSource).Set("PackageClass", packageClass).Task("DoAccept");
-                // the quote and the payment details, then the family's own work items
+                // the quote and the payment details (the variable annuity's purchase sum typed), then the family's own work items
                 d.Next().Next();
+                if (packageClass == "F") d.Set("CapturedTotalPremium", "250000");
                 foreach (string screen in screens.Split(','))
                 {
                     d.Next();
@@ -275,6 +281,25 @@ namespace DalroRel.Tests.Capture
                     // the policy details show the basic benefit's fields: FCIP's sum insured, the variable annuity's income; the Preservation Plan's premium is typed
                     foreach (string[] field in typed.Split(',').Select(f => f.Split('=')).Where(f => screen.EndsWith("PolicyDetails")))
                         if (field.Length > 1) d.Set(field[0], field[1]); else Assert.NotEmpty(d.Get(field[0]));
+                }
+                // the variable annuity's income follows its purchase sum and the income level (6: a percentage of the fund) or percentage chosen
+                decimal income = 0;
+                if (packageClass == "F")
+                {
+                    System.Func<string, decimal> click = button =>
+                    {
+                        d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+                        return decimal.Parse(d.Get("Installment"));
+                    };
+                    decimal level = click("Instalment");
+                    Assert.NotEqual(0m, level);
+                    d.Set("AnnuityIncomeLevelCode", "6").Set("IncreaseInPaymentPercentage", "5");
+                    income = click("Income level");
+                    Assert.NotEqual(level, income);
+                    d.Set("IncreaseInPaymentPercentage", "10");
+                    decimal twice = click("Income percentage");
+                    Assert.Equal(2 * income, twice, 1);
+                    income = twice;
                 }
                 // no rider is taken on FCIP's or the Preservation Plan's basic benefit: Add shows the engine's answer and stays on the list
                 if (d.ScreenId == "DynamicLifeBenefitList")
@@ -292,6 +317,13 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
                 // saved with the premium the engine stand-in gives (FCIP's: 3.60 a year per 1000 of its sum insured, paid monthly), the Preservation Plan's as typed
                 Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
+                // the variable annuity with its income
+                if (packageClass == "F")
+                {
+                    DalroRel.Model.Quote saved;
+                    Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
+                    Assert.Equal(income, saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val);
+                }
             }
         }
 
