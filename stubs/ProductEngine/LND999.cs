@@ -2,7 +2,8 @@
 // the wrappers put in cma.query.liQryFncCde from the rows of ProductEngine.dat matched on the
 // query's package group, package, benefit, company and quote date, and computes what is arithmetic
 // on the inputs (and the interest rate codes kept, 203): client age (109), premiums (56, 331, 171, 174, 374), stamp duty (58), commission
-// (12), the cover-to-income check (376) and the annuity components (127, with the values engine's annuity).
+// (12), the cover-to-income check (376), the annuity components (127, with the values engine's annuity) and the
+// premium collected (298).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -37,6 +38,8 @@ namespace ProductEngine
                 case 376: CoverLimitToIncome(cma, error); break;
                 case 203: InterestRatesAvailable(cma, error); break;
                 case 127: LNDVALLibrary.AnnuityComponents(cma, error); break;
+                // the premium collected of the total premium: all of it (no package here offers a skipped month, 262)
+                case 298: Fields.Set(cma, "query.dMaxAmt", Fields.Number(cma, "query.dTotPrmAmt")); break;
                 // the package's compulsory benefits take the place of the quote's benefits sent
                 case 53: Fields.Clear(cma, "benefits"); Fields.Set(cma, "liBnfOccCnr", 0); goto default;
                 default:

@@ -193,17 +193,21 @@ namespace ProductEngine
                 Fields.Set(cma, "annuity[0]." + given.Split('=')[0], Fields.Get(cma, given.Split('=')[1]));
         }
 
-        /// <summary>BonusHistory(ref BONHIST_INPUT, ref BONHIST_OUTPUT, ...): the BONUS rows of the years before the quote year.</summary>
+        /// <summary>
+        /// BonusHistory(ref BONHIST_INPUT, ref BONHIST_OUTPUT, ...): the BONUS rows of the years
+        /// before the quote year, their percentages in hundredths (850 is 8.50%); a package's row
+        /// without a year is an empty history.
+        /// </summary>
         public static void BonusHistory(object[] a)
         {
             object input = a[0], output = a[1], error = a[3];
             uint year = (uint)Fields.Number(input, "liQuoteYear");
             List<Row> rows = LND999Library.Rows(input, error, "LNDVAL", "BONUS", "=", "ePackageCode", "", "cCmpCde", "=", name => name == "bonus" ? Fields.Text(input, "szBasBnfInvBnsCde") : null)
-                .Where(r => r.Number("year") < year).OrderByDescending(r => r.Number("year")).Take(Math.Min(20, Fields.Count(input, "liOutCnt"))).ToList();
+                .Where(r => r["year"] != null && r.Number("year") < year).OrderByDescending(r => r.Number("year")).Take(Math.Min(20, Fields.Count(input, "liOutCnt"))).ToList();
             Fields.Set(output, "HistoryCount", rows.Count);
             Fields.Set(output, "FinancialYear", rows.Select(r => (uint)r.Number("year")).Concat(new uint[20 - rows.Count]).ToArray());
-            Fields.Set(output, "VestingBonusPercentage", rows.Select(r => r.Number("vesting")).Concat(new double[20 - rows.Count]).ToArray());
-            Fields.Set(output, "TotalBonusPercentage", rows.Select(r => r.Number("total")).Concat(new double[20 - rows.Count]).ToArray());
+            Fields.Set(output, "VestingBonusPercentage", rows.Select(r => r.Number("vesting") * 100).Concat(new double[20 - rows.Count]).ToArray());
+            Fields.Set(output, "TotalBonusPercentage", rows.Select(r => r.Number("total") * 100).Concat(new double[20 - rows.Count]).ToArray());
         }
 
         /// <summary>
