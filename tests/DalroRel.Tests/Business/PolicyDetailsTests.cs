@@ -154,7 +154,7 @@ namespace DalroRel.Tests.Business
             Assert.Equal(investment, quote.InvestmentAmount.Val);
             Assert.Equal(60, basic.Term.Val); // months: the rules' shortest client package term
             Assert.Equal(60, basic.RecurringClaim.Term.Val);
-            Assert.Equal('A', basic.RecurringClaim.PaymentTimingCode.Val);
+            Assert.Equal('1', basic.RecurringClaim.PaymentTimingCode.Val); // in advance
 
             basic.Term.Val = 50;
             Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidBenefitTerm"));
