@@ -86,6 +86,7 @@ namespace DalroRel.Business.Components
                 // The premium entry date has to be set before SetBenefitEntryDates, which copies
                 // it onto every benefit.
                 resultList.AddAll(SetDefaultPremiumEntryDate(currQuote, activeUser));
+                resultList.AddAll(SetDefaultAgeNextBirthdayForInsuredLives(currQuote));
 
                 resultList.AddAll(SetDefaultPolicyTypeCode(currQuote));
 
