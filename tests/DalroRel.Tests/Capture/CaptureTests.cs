@@ -115,7 +115,7 @@ namespace DalroRel.Tests.Capture
                 d.Task("PREVIEW");
                 Assert.Equal("PrintingReports", d.ScreenId);
                 Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
-                Assert.DoesNotContain(d.Errors(), e => e.Contains("BranchCode") || e.Contains("GetQuoteParagraph"));
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("BranchCode") || e.Contains("GetQuoteParagraph") || e.Contains("No records found"));
                 string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
@@ -158,13 +158,18 @@ namespace DalroRel.Tests.Capture
                 d.List().Items[0].Selected = true;
                 d.Task("PREVIEW");
                 Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
-                Assert.DoesNotContain(d.Errors(), e => e.Contains("ReportsRes"));
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("ReportsRes") || e.Contains("No records found"));
                 string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
                 Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
                 Assert.Contains("(" + annuity.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
+                // titled with the product's marketing name; the first life's age next birthday the owner's (born 17/05/1960) as of today
+                Assert.Contains("(ConventionalAnnuity\\(L1\\)Quote)Tj", pdf);
+                int age = saved.InsuredLives.FirstLife.AgeNextBirthday.Val, last = System.DateTime.Today.Year - 1960 - (System.DateTime.Today < new System.DateTime(System.DateTime.Today.Year, 5, 17) ? 1 : 0);
+                Assert.InRange(age, last, last + 1);
+                Assert.Contains("(AgeNB)TjT*\n(:)TjT*\n(" + age + ")Tj", pdf);
             }
         }
 
@@ -292,6 +297,20 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
                 // saved with the premium the engine stand-in gives (FCIP's: 3.60 a year per 1000 of its sum insured, paid monthly), the Preservation Plan's as typed
                 Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
+                if (packageClass != "F") return;
+                // the Variable Annuity's Print / Preview from Manage Quotes writes the document with the owner, the title and the purchase sum, no rule missing a row
+                string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+                System.DateTime start = System.DateTime.Now.AddSeconds(-1);
+                d.List().Items[0].Selected = true;
+                d.Task("PREVIEW");
+                Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("No records found"));
+                string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
+                string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
+                System.IO.File.Delete(file);
+                Assert.Contains("(MrThandiMokoena)Tj", pdf);
+                Assert.Contains("(VariableAnnuity\\(URO\\)Quote)Tj", pdf);
+                Assert.Contains("(" + premium + ".00)Tj", pdf);
             }
         }
 
@@ -498,6 +517,7 @@ namespace DalroRel.Tests.Capture
                 d.Task("PrintPreview");
                 Assert.Equal("PrintingReports", d.ScreenId);
                 Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("No records found"));
             }
         }
 
