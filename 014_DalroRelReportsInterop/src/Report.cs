@@ -47,7 +47,7 @@ namespace DalroRel.Reports.Interop
                 // from overwriting another that is still open.
                 var path = Path.GetTempFileName();
                 targetFile = "DalroRelDoc_" + Path.GetFileNameWithoutExtension(path) + ".pdf";
-                string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
+                string localAppData = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)).FullName;
                 string filepath = Path.Combine(localAppData, targetFile);
 
                 // The type text is read before populating, so a later ReportException can name the
@@ -101,7 +101,7 @@ namespace DalroRel.Reports.Interop
             {
                 var path = Path.GetTempFileName();
                 targetFile = "DalroRelDoc_" + Path.GetFileNameWithoutExtension(path) + ".pdf";
-                string localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
+                string localAppData = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)).FullName;
                 string filepath = Path.Combine(localAppData, targetFile);
 
                 // An empty portfolio throws here, and the general catch returns that exception's
