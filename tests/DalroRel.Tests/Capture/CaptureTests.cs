@@ -127,7 +127,7 @@ namespace DalroRel.Tests.Capture
                 d.Task("PREVIEW");
                 Assert.Equal("PrintingReports", d.ScreenId);
                 Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
-                Assert.DoesNotContain(d.Errors(), e => e.Contains("BranchCode") || e.Contains("GetQuoteParagraph"));
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("BranchCode") || e.Contains("GetQuoteParagraph") || e.Contains("No records found"));
                 string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
@@ -173,13 +173,18 @@ namespace DalroRel.Tests.Capture
                 d.List().Items[0].Selected = true;
                 d.Task("PREVIEW");
                 Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
-                Assert.DoesNotContain(d.Errors(), e => e.Contains("ReportsRes"));
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("ReportsRes") || e.Contains("No records found"));
                 string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
                 Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
                 Assert.Contains("(" + annuity.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
+                // titled with the product's marketing name; the first life's age next birthday the owner's (born 17/05/1960) as of today
+                Assert.Contains("(ConventionalAnnuity\\(L1\\)Quote)Tj", pdf);
+                int age = saved.InsuredLives.FirstLife.AgeNextBirthday.Val, last = System.DateTime.Today.Year - 1960 - (System.DateTime.Today < new System.DateTime(System.DateTime.Today.Year, 5, 17) ? 1 : 0);
+                Assert.InRange(age, last, last + 1);
+                Assert.Contains("(AgeNB)TjT*\n(:)TjT*\n(" + age + ")Tj", pdf);
             }
         }
 
@@ -340,6 +345,21 @@ namespace DalroRel.Tests.Capture
                     Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                     Assert.Equal(income, saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val);
                 }
+                if (packageClass != "F") return;
+                // the Variable Annuity's Print / Preview from Manage Quotes writes the document with the owner, the title and the purchase sum, no rule missing a row
+                string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+                System.DateTime start = System.DateTime.Now.AddSeconds(-1);
+                d.List().Items[0].Selected = true;
+                d.Task("PREVIEW");
+                Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("No records found"));
+                string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
+                string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
+                System.IO.File.Delete(file);
+                Assert.Contains("(MrThandiMokoena)Tj", pdf);
+                Assert.Contains("(VariableAnnuity\\(URO\\)Quote)Tj", pdf);
+                Assert.Contains("(" + premium + ".00)Tj", pdf);
+                Assert.Contains("(" + income.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
             }
         }
 
@@ -547,6 +567,7 @@ namespace DalroRel.Tests.Capture
                 d.Task("PrintPreview");
                 Assert.Equal("PrintingReports", d.ScreenId);
                 Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
+                Assert.DoesNotContain(d.Errors(), e => e.Contains("No records found"));
             }
         }
 
