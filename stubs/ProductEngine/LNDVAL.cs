@@ -224,8 +224,9 @@ namespace ProductEngine
 
         /// <summary>
         /// URO_IncomeFundProjection(ref URO_INPUT, ref URO_INCOMEFUNDPROJECTION_OUT, ref LND717_EACVALUES, ...):
-        /// the fund and the income drawn at the selected percentage, year by year, at the lower
-        /// growth rate (slots 0-99) and the higher one (100-199), less the fund management fee.
+        /// the fund and the income drawn at the selected percentage (or the annuity amount's share of
+        /// the fund), year by year, at the lower growth rate (slots 0-99) and the higher one
+        /// (100-199), less the fund management fee.
         /// </summary>
         public static void URO_IncomeFundProjection(object[] a)
         {
@@ -234,6 +235,8 @@ namespace ProductEngine
             if (rates == null) return;
             double start = Fields.Number(input, "dStartFund") > 0 ? Fields.Number(input, "dStartFund") : Fields.Number(input, "dSinglePremium") * (1 - rates.Number("initialfee") / 100);
             double drawn = Fields.Number(input, "dSelectPct") / 100, fee = rates.Number("fundfee") / 100;
+            // an income chosen as an amount (no percentage): the share of the fund its year's payments draw
+            if (drawn == 0 && start > 0) drawn = Fields.Number(input, "dAnnuityAmount") * PerYear(input, error, "ePcgGrpCde", "ePcgCde", "cCompanyCde", "liQuoteDate", Fields.Text(input, "cFreqIncomePay")) / start;
             double[] fund = new double[200], income = new double[200], expectancy = new double[100];
             double age = Fields.Number(input, "liLife1AgeNext");
             for (int half = 0; half < 2; half++)
