@@ -448,6 +448,11 @@ namespace DalroRel.Tests.Capture
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 Assert.Equal(500m, saved.Benefits.H1.SumInsured.Val);
                 Assert.Equal(120, saved.Benefits.BasicBenefit.Term.Val);
+                // opened again from the list: its policy details keep the sum insured saved
+                d.List().Items[0].Selected = true;
+                d.Task("NewFromSelected").Next().Next().Next();
+                Assert.True("TermAssurancePolicyDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal(500000m, decimal.Parse(d.Get("SumInsured")));
             }
         }
 
