@@ -403,8 +403,8 @@ INSERT INTO StopOrderAgency (CompanyCode, StopOrderAgencyCode, StopOrderAgencyDe
     ('0', 201, 'Government of Namibia', 'Y', 'Y', 'Y', 'N');
 
 INSERT INTO InvestmentFund (InvestmentFundCode, InvestmentFundDescription, RiskProfileCode, NewBusinessInd) VALUES
-    (1, 'Money Market Fund', 'LOW', 'Y'), (2, 'Balanced Fund', 'MED', 'Y'), (3, 'Equity Fund', 'HIGH', 'Y'),
-    (4, 'Closed Growth Fund', 'HIGH', 'N');
+    (1, 'Money Market Fund (Low risk)', 'LOW', 'Y'), (2, 'Balanced Fund (Medium risk)', 'MED', 'Y'), (3, 'Equity Fund (High risk)', 'HIGH', 'Y'),
+    (4, 'Closed Growth Fund (High risk)', 'HIGH', 'N');
 
 INSERT INTO IntermediaryBranch (OperationalRegion, ManagerName, ManagerSurname, ManagerInitials, BranchPhoneNb) VALUES
     (10, 'Thabo', 'Mokoena', 'T', '011 555 0100'),

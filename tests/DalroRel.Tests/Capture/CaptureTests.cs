@@ -345,8 +345,8 @@ namespace DalroRel.Tests.Capture
                     Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                     Assert.Equal(income, saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val);
                 }
-                if (packageClass != "F") return;
-                // the Variable Annuity's Print / Preview from Manage Quotes writes the document with the owner, the title and the purchase sum, no rule missing a row
+                if (packageClass == "N") return;
+                // the Variable Annuity's and the Preservation Plan's Print / Preview from Manage Quotes writes the document with the owner, the title and the purchase sum, no rule missing a row
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
                 System.DateTime start = System.DateTime.Now.AddSeconds(-1);
                 d.List().Items[0].Selected = true;
@@ -357,6 +357,13 @@ namespace DalroRel.Tests.Capture
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
+                if (packageClass == "P")
+                {
+                    // the Preservation Plan's investment portfolio: the fund's name before its risk profile
+                    Assert.Contains("(PreservationPlan)Tj", pdf);
+                    Assert.Contains("(MoneyMarketFund)Tj", pdf);
+                    return;
+                }
                 Assert.Contains("(VariableAnnuity\\(URO\\)Quote)Tj", pdf);
                 Assert.Contains("(" + premium + ".00)Tj", pdf);
                 Assert.Contains("(" + income.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
