@@ -153,7 +153,17 @@ namespace DalroRel.Tests.Capture
                     Assert.Equal(screen, d.ScreenId);
                     // the single-life annuity's payment (its basic benefit's instalment) on its policy details
                     if (screen.EndsWith("PolicyDetails")) Assert.True(d.Form.Screen.Controls.Find("Installment", true).Single().Enabled);
+                    if (!screen.EndsWith("PolicyDetails")) continue;
+                    // the guaranteed period typed in years: 30 refused with its range in years, 10 taken; quoted by an instalment of 5,000
+                    d.Set("GuaranteedAnnuityPeriod", "30").Next();
+                    Assert.Contains("Benefit guaranteed period invalid: 30 must be from 0 to 20 years in steps of 5.", d.Errors());
+                    d.Set("GuaranteedAnnuityPeriod", "10").Set("Installment", "5000");
+                    d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Instalment").PerformClick();
                 }
+                // Next worked out the purchase price that pays the instalment typed: both shown on the policy details
+                d.Task("PolicyDetails");
+                Assert.True(d.Get("GuaranteedAnnuityPeriod") == "10.00" && d.Get("Installment") == "5000" && decimal.Parse(d.Get("AnnuityPurchasePrice")) > 0m, d.Get("AnnuityPurchasePrice"));
+                d.Next();
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
 
@@ -162,12 +172,13 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
-                // the annuity its purchase sum buys, worked out by the policy details' annuity components
-                decimal annuity = saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val;
-                Assert.NotEqual(0m, annuity);
-                // over the annuitant's life: its first 5 years pay less than its purchase sum (an annuity certain pays it over its term)
-                Assert.True(annuity * 60 < saved.Premium.Val, annuity + " a month");
-                // Print / Preview from Manage Quotes: the document holds the owner, the purchase sum (the premium) and the annuity
+                // the annuity typed and the purchase price that pays it, worked out by the policy details' annuity components; the guaranteed period in months
+                decimal annuity = saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val, price = saved.Benefits.BasicBenefit.RecurringClaim.AnnuityPurchasePrice.Val;
+                Assert.Equal(5000m, annuity);
+                Assert.Equal(120, saved.Benefits.BasicBenefit.RecurringClaim.GuaranteedAnnuityPeriod.Val);
+                // over the annuitant's life: its first 5 years pay less than its purchase price (an annuity certain pays it over its term)
+                Assert.True(annuity * 60 < price, annuity + " a month for " + price);
+                // Print / Preview from Manage Quotes: the document holds the owner, the purchase price, the annuity and its guaranteed term in years
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
                 System.DateTime start = System.DateTime.Now.AddSeconds(-1);
                 d.List().Items[0].Selected = true;
@@ -178,8 +189,9 @@ namespace DalroRel.Tests.Capture
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
-                Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
+                Assert.Contains("(" + price.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
                 Assert.Contains("(" + annuity.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
+                Assert.Contains("(GuaranteedTerm)TjT*\n(:)TjT*\n(10)Tj", pdf);
                 // titled with the product's marketing name; the first life's age next birthday the owner's (born 17/05/1960) as of today
                 Assert.Contains("(ConventionalAnnuity\\(L1\\)Quote)Tj", pdf);
                 int age = saved.InsuredLives.FirstLife.AgeNextBirthday.Val, last = System.DateTime.Today.Year - 1960 - (System.DateTime.Today < new System.DateTime(System.DateTime.Today.Year, 5, 17) ? 1 : 0);

@@ -493,12 +493,12 @@ namespace DalroRel.GUI.Forms.Screens
 
         /// <summary>
         /// A term the code keeps in months (a whole-number DataItem named for a term: Term,
-        /// PremiumTerm, GuaranteedTerm, MaximumCommissionTermMonth ...), which the user reads and
-        /// types as years.months.
+        /// PremiumTerm, GuaranteedTerm, MaximumCommissionTermMonth ..., and the annuity's
+        /// GuaranteedAnnuityPeriod), which the user reads and types as years.months.
         /// </summary>
         private static bool IsTerm(PropertyInfo prop)
         {
-            return prop.PropertyType == typeof(DataItem<int>) && prop.Name.Contains("Term");
+            return prop.PropertyType == typeof(DataItem<int>) && (prop.Name.Contains("Term") || prop.Name == "GuaranteedAnnuityPeriod");
         }
 
         /// <summary>
