@@ -3,8 +3,9 @@
 -- (stubs/ProductEngine/ProductEngine.dat): company 1, package classes and packages, frequencies, ...
 
 INSERT INTO LookupCode (ListName, Code, LanguageCode, Description, CompanyCode, SortOrder) VALUES
-    ('SourceOfFunds', '1', 'E', 'Own funds', NULL, 1),
-    ('SourceOfFunds', '3', 'E', 'Retirement annuity fund', NULL, 2),
+    ('SourceOfFunds', '1', 'E', 'Involuntary (income)', NULL, 1),
+    ('SourceOfFunds', '3', 'E', 'Voluntary (lump sum)', NULL, 2),
+    ('SourceOfFunds', 'G', 'E', 'Voluntary (lump sum)', NULL, 2),
     ('SourceOfFunds', 'A', 'E', 'Pension fund', NULL, 3),
     ('SourceOfFunds', 'B', 'E', 'Provident fund', NULL, 4),
     ('SourceOfFunds', 'C', 'E', 'Preservation fund', NULL, 5),

@@ -83,6 +83,7 @@ namespace ProductEngine
         /// Writes a row's answers: plain names into the next result entry, "query.x" into the query,
         /// "results1.x" into the next result date, "lives.x" etc. into every occurrence in use and
         /// "+benefits.x" etc. into a new occurrence; "fail=text" fails the check (return code 1).
+        /// A query answer "query.x=query.y" answers the value the query gives in its field y.
         /// </summary>
         internal static void Apply(object cma, Row row, object error)
         {
@@ -96,7 +97,7 @@ namespace ProductEngine
             {
                 int dot = answer.Key.IndexOf('.');
                 string group = dot < 0 ? "results" : answer.Key.Substring(0, dot), name = answer.Key.Substring(dot + 1);
-                if (group == "query") { Fields.Set(cma, answer.Key, answer.Value); continue; }
+                if (group == "query") { Fields.Set(cma, answer.Key, answer.Value.StartsWith("query.") ? Fields.Text(cma, answer.Value) : answer.Value); continue; }
                 bool append = group.StartsWith("+") || group == "results" || group == "results1";
                 group = group.TrimStart('+');
                 string counter = Counters[group];

@@ -49,7 +49,11 @@ namespace DalroRel.Tests.Capture
         {
             using (CaptureDriver d = NewQuote())
             {
-                // the package classes offered are the capital source's, each once: a pension fund's with the Variable Annuity (F) and the Preservation Plan (P), own funds' without
+                // a new quote: Dynamic Life chosen under the default capital source, the voluntary one (lump sum, 3), which offers it
+                Assert.Equal("Voluntary (lump sum)", d.Get("CapitalSourceCode"));
+                Assert.Equal("Dynamic Life", d.Get("PackageClass"));
+                Assert.Equal(",A,C,F,K,L,N,O", string.Join(",", d.Items("PackageClass").OrderBy(c => c)));
+                // the package classes offered are the capital source's, each once: a pension fund's with the Variable Annuity (F) and the Preservation Plan (P), the involuntary one's (income, 1) without
                 d.Set("CapitalSourceCode", "A");
                 Assert.Equal(",A,F,O,P", string.Join(",", d.Items("PackageClass").OrderBy(c => c)));
                 d.Set("CapitalSourceCode", "1");
@@ -119,6 +123,8 @@ namespace DalroRel.Tests.Capture
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 Assert.Equal(500m, saved.Benefits.HC.SumInsured.Val);
                 Assert.Equal(180, saved.Benefits.BasicBenefit.Term.Val);
+                // the premium term follows the term
+                Assert.Equal(180, saved.Benefits.BasicBenefit.PremiumTerm.Val);
                 // Print: the saved quote is mapped (002) and handed to the quotation document (007, 014), which
                 // writes it as DalroRelDoc_*.pdf; no rule misses the quote's region or paragraph text
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
@@ -135,6 +141,7 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
                 Assert.Contains("(500000.00)Tj", pdf);
                 Assert.Contains("(15Years)Tj", pdf);
+                Assert.Contains("(PremiumTerm)TjT*\n(:)TjT*\n(15Years)Tj", pdf);
                 Assert.Contains("(Dailyhospitalcash)Tj", pdf);
                 Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
             }
@@ -498,6 +505,11 @@ namespace DalroRel.Tests.Capture
             // company 0: its automated portfolio keeps the portfolio view open after the capture
             using (CaptureDriver d = NewQuote(company: "0"))
             {
+                // company 0's default capital source, its voluntary one (G), offers Dynamic Life, chosen
+                Assert.Equal(",1,G", string.Join(",", d.Items("CapitalSourceCode")));
+                Assert.Equal("Voluntary (lump sum)", d.Get("CapitalSourceCode"));
+                Assert.Equal("Dynamic Life", d.Get("PackageClass"));
+                Assert.Equal(",C,L", string.Join(",", d.Items("PackageClass").OrderBy(c => c)));
                 d.Set("CapitalSourceCode", "1").Set("PackageClass", "L").Task("DoAccept");
                 Assert.IsType<CaptureFutureChoiceProcess>(d.App.ProcController.ActiveProcess);
                 string premium = CaptureFutureChoice(d);
