@@ -1551,6 +1551,7 @@ namespace DalroRel.Reports
                 case "G7H":
                 case "G7D":
                 case "G7R":
+                case "G4F":
                 case "GURA":
                 case "GH1":
                     CurrentQuote.QuoteFormType = QuoteFormType.Endowment;

@@ -67,7 +67,9 @@ namespace DataDynamics.ActiveReports
         public bool WordWrap { get; set; } = true;
         public TextAlignment Alignment { get; set; }
         public VerticalTextAlignment VerticalAlignment { get; set; }
-        public Font Font { get; set; }
+        private Font font;
+        /// <summary>The report engine's default font until one is set.</summary>
+        public Font Font { get { return font ?? (font = new Font("Arial", 10f)); } set { font = value; } }
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
         public bool MultiLine { get; set; }

@@ -140,17 +140,20 @@ namespace DalroRel.Tests.Capture
             }
         }
 
-        [Fact]
-        public void ConventionalAnnuityQuoteIsCapturedThroughItsWorkItemsAndSaved()
+        [Theory]
+        [InlineData("A", "", "Conventional Annuity", "(ConventionalAnnuity\\(L1\\)Quote)Tj")]
+        [InlineData("O", "500000", "Capital Preservation Annuity", "(CapitalPreservationAnnuity)Tj")]
+        public void ConventionalAnnuityQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string purchaseSum, string listed, string title)
         {
             using (CaptureDriver d = NewQuote("17/05/1960"))
             {
-                d.Set("CapitalSourceCode", "1").Set("PackageClass", "A").Task("DoAccept");
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", packageClass).Task("DoAccept");
                 Assert.IsType<CaptureConventionalAnnuityProcess>(d.App.ProcController.ActiveProcess);
                 foreach (string screen in new[] { "QuoteDetails", "AnnuityPaymentDetails", "ConventionalAnnuitySinglePolicyDetails", "CommissionDetails" })
                 {
                     d.Next();
                     Assert.Equal(screen, d.ScreenId);
+                    if (screen == "AnnuityPaymentDetails" && purchaseSum != "") d.Set("CapturedTotalPremium", purchaseSum);
                     // the single-life annuity's payment (its basic benefit's instalment) on its policy details
                     if (screen.EndsWith("PolicyDetails")) Assert.True(d.Form.Screen.Controls.Find("Installment", true).Single().Enabled);
                 }
@@ -159,7 +162,7 @@ namespace DalroRel.Tests.Capture
 
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.Tasks());
-                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == "Conventional Annuity"));
+                Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 // the annuity its purchase sum buys, worked out by the policy details' annuity components
@@ -180,8 +183,8 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
                 Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
                 Assert.Contains("(" + annuity.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
-                // titled with the product's marketing name; the first life's age next birthday the owner's (born 17/05/1960) as of today
-                Assert.Contains("(ConventionalAnnuity\\(L1\\)Quote)Tj", pdf);
+                // titled with the product's marketing name (the Capital Preservation Annuity's policy description); the first life's age next birthday the owner's (born 17/05/1960) as of today
+                Assert.Contains(title, pdf);
                 int age = saved.InsuredLives.FirstLife.AgeNextBirthday.Val, last = System.DateTime.Today.Year - 1960 - (System.DateTime.Today < new System.DateTime(System.DateTime.Today.Year, 5, 17) ? 1 : 0);
                 Assert.InRange(age, last, last + 1);
                 Assert.Contains("(AgeNB)TjT*\n(:)TjT*\n(" + age + ")Tj", pdf);
@@ -345,7 +348,6 @@ namespace DalroRel.Tests.Capture
                     Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                     Assert.Equal(income, saved.Benefits.BasicBenefit.RecurringClaim.Installment.Val);
                 }
-                if (packageClass == "N") return;
                 // the Variable Annuity's and the Preservation Plan's Print / Preview from Manage Quotes writes the document with the owner, the title and the purchase sum, no rule missing a row
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
                 System.DateTime start = System.DateTime.Now.AddSeconds(-1);
@@ -357,6 +359,14 @@ namespace DalroRel.Tests.Capture
                 string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
                 System.IO.File.Delete(file);
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
+                // FCIP's on the endowment form: its sum insured and premium, no annuity details
+                if (packageClass == "N")
+                {
+                    Assert.Contains("(300000.00)Tj", pdf);
+                    Assert.Contains("(90.00)Tj", pdf);
+                    Assert.DoesNotContain("Annuity", pdf);
+                    return;
+                }
                 if (packageClass == "P")
                 {
                     // the Preservation Plan's investment portfolio: the fund's name before its risk profile
@@ -419,8 +429,10 @@ namespace DalroRel.Tests.Capture
             }
         }
 
-        [Fact]
-        public void TermAssuranceQuoteIsCapturedThroughItsWorkItemsAndSaved()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void TermAssuranceQuoteIsCapturedThroughItsWorkItemsAndSaved(bool h1)
         {
             using (CaptureDriver d = NewQuote())
             {
@@ -431,6 +443,8 @@ namespace DalroRel.Tests.Capture
                 d.Set("SumInsured", "500000").Set("Term", "10").Next();
                 Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 // Add: the EHP benefit maintenance, a daily hospital cash (H1) taken on the basic benefit L1
+                if (h1)
+                {
                 d.Task("Add");
                 Assert.IsType<EHPBenefitMaintenanceProcess>(d.App.ProcController.ActiveProcess);
                 Assert.Equal("EHPBenefitDetails", d.ScreenId);
@@ -440,12 +454,13 @@ namespace DalroRel.Tests.Capture
                 d.Set("SumInsured", "500").Task("BenefitSave");
                 Assert.True("EHPBenefitList" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
                 Assert.Equal("L1", Row(d.List(), 1, "Take On Code"));
+                }
                 d.Next().Set("CommissionPaymentBasisCode", "01").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.True("PreviewDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-                decimal premium = Amount(d.List(), 0, "Premium"), h1Premium = Amount(d.List(), 1, "Premium");
-                Assert.Equal("H1", Row(d.List(), 1, "Benefit Code"));
+                decimal premium = Amount(d.List(), 0, "Premium"), h1Premium = h1 ? Amount(d.List(), 1, "Premium") : 0m;
+                Assert.Equal(h1 ? "H1" : null, h1 ? Row(d.List(), 1, "Benefit Code") : null);
                 Assert.NotEqual(0m, premium);
-                Assert.NotEqual(0m, h1Premium);
+                Assert.NotEqual(h1, h1Premium == 0m);
                 // saved (the illustrative values run for term assurance too), listed with its premium, the H1 benefit with it
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
@@ -453,8 +468,13 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal(premium + h1Premium, decimal.Parse(Row(d.List(), 0, "Premium")));
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
-                Assert.Equal(500m, saved.Benefits.H1.SumInsured.Val);
+                if (h1) Assert.Equal(500m, saved.Benefits.H1.SumInsured.Val);
                 Assert.Equal(120, saved.Benefits.BasicBenefit.Term.Val);
+                // printed from the list: the cover and its premium in the first life's benefits
+                string pdf = Printed(d);
+                Assert.Contains("(500000.00)Tj", pdf);
+                Assert.Contains("(" + premium.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
+                d.Task("Back");
                 // opened again from the list: its policy details keep the sum insured saved
                 d.List().Items[0].Selected = true;
                 d.Task("NewFromSelected").Next().Next().Next();
@@ -799,6 +819,20 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("Namib Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
                 Assert.Equal("Z", saved.InsuredLives.FirstLife.RelationToOwner.Val);
             }
+        }
+
+        /// <summary>Print / Preview of the first quote listed: the text of the document written, its spaces and commas left out.</summary>
+        internal static string Printed(CaptureDriver d)
+        {
+            string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+            System.DateTime start = System.DateTime.Now.AddSeconds(-1);
+            d.List().Items[0].Selected = true;
+            d.Task("PREVIEW");
+            Assert.True("The document has been produced and opened." == d.Form.Screen.Controls.OfType<Label>().Single().Text, string.Join(";", d.Errors()));
+            string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
+            string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
+            System.IO.File.Delete(file);
+            return pdf;
         }
 
         /// <summary>An amount in a list row's column, also as the preview shows it ("500 000.00").</summary>

@@ -1916,6 +1916,9 @@ namespace DalroRel.Reports.SubReports.Section_A
                         case "4T":
                         // LV: the basic benefit of the stand-in's Dynamic Life, Future Choice and annuity packages
                         case "LV":
+                        // L1 and FU: the basic benefits of the stand-in's Term Assurance and FCIP
+                        case "L1":
+                        case "FU":
                             // The basic codes in this group become Level2 rows only when the quote
                             // has no "DT" benefit. DTExists always returns false for frequency
                             // "9", so for that frequency they always become Level2.
@@ -3634,6 +3637,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                 newBenefit.Description = ReportsRes.A5_HospitalCash;
                 newBenefit.Term = term.ToString();
                 newBenefit.SumAssured = basic.SumInsured.ToString("n");
+                newBenefit.SumAssuredLumpsum = "";
                 CurrentQuote.ReportBenefits.Add(newBenefit);
             }
 
@@ -3651,6 +3655,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                 newBenefit.Description = ReportsRes.A5_HospitalCash;
                 newBenefit.Term = term.ToString();
                 newBenefit.SumAssured = basic.SumInsured.ToString("n");
+                newBenefit.SumAssuredLumpsum = "";
                 CurrentQuote.ReportBenefits.Add(newBenefit);
             }
 
@@ -3665,6 +3670,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                 newBenefit.Description = ReportsRes.A5_HospitalCash;
                 newBenefit.Term = term.ToString();
                 newBenefit.SumAssured = basic.SumInsured.ToString("n");
+                newBenefit.SumAssuredLumpsum = "";
                 CurrentQuote.ReportBenefits.Add(newBenefit);
             }
         }
