@@ -315,7 +315,9 @@ namespace ProductEngine
         /// <summary>
         /// EMV_LND717Q(ref LND717INP, ref LND717OUT, ref LND717OUT, ref LND717_EACVALUES, ...): for
         /// each of the two images, the premiums and single premium of the package invested year by
-        /// year at the PROJECTION row's lower and higher rates less its fund fee; surrender values
+        /// year at the PROJECTION row's lower and higher rates less its fund fee, over the term (the
+        /// package's original term, else its first benefit's); a single premium (frequency 9) is
+        /// invested once, its premium not again as a recurring one; surrender values
         /// less a charge running down from the row's surrender % to 0 at the end of the term,
         /// paid-up values less the same charge, and the maturity values at the end of the term.
         /// Image 1 (the quote) answers in the first output and the cost disclosure, image 0 (a
@@ -329,10 +331,13 @@ namespace ProductEngine
                 object output = a[2 - image];
                 string p = "Images[" + image + "].";
                 double monthly = Fields.Number(input, p + "Premium.dTotalPremium"), single = Fields.Number(input, p + "Premium.dSinglePremium");
+                if (Fields.Text(input, p + "Premium.cFrequency") == "9") monthly = 0;
                 if (monthly == 0 && single == 0) continue;
                 Row rates = LND999Library.Rows(input, error, "LNDVAL", "PROJECTION", p + "PkgInfo.ePcgGrpCde", p + "PkgInfo.ePcgCde", "", p + "PkgInfo.cCompanyCode", "=", null).FirstOrDefault();
                 if (rates == null) return;
-                int years = Math.Max(1, Math.Min(100, (int)(Fields.Number(input, p + "PkgInfo.liOrgTermMth") / 12)));
+                double term = Fields.Number(input, p + "PkgInfo.liOrgTermMth");
+                if (term == 0) term = Fields.Number(input, p + "BnfInfo[0].liBenefitTermMth");
+                int years = Math.Max(1, Math.Min(100, (int)(term / 12)));
                 if (Fields.Number(input, p + "PkgInfo.liLastPolicyYear") > Fields.Number(input, p + "PkgInfo.liFirstPolicyYear"))
                     years = Math.Min(100, (int)(Fields.Number(input, p + "PkgInfo.liLastPolicyYear") - Fields.Number(input, p + "PkgInfo.liFirstPolicyYear")));
                 double[] surrender = new double[200], paidUp = new double[200], fund = new double[1200], premiums = new double[100], charges = new double[100], maturity = new double[12];

@@ -31,6 +31,7 @@ namespace DalroRel.Tests.Business
             Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
             service.GetTemporaryQuote(key, out quote);
             quote.PackageClass.Val = packageClass;
+            if (packageClass == "P") quote.CapitalSourceCode.Val = 'A'; // a Preservation Plan's package is its capital source's
             quote.ProposalTypeCode.Val = 'N';
             DalroRelResultList errors = service.ProcessPackageClass(quote);
             errors.AddAll(service.InitialiseLivesList(quote));
@@ -42,7 +43,7 @@ namespace DalroRel.Tests.Business
             else errors.AddAll(service.InitialiseDynamicLifePaymentDetails(quote));
             Assert.False(errors.HasError, errors.ToString());
             quote.TypeCode.Val = 'N';
-            quote.FrequencyCode.Val = '1';
+            quote.FrequencyCode.Val = packageClass == "P" ? '9' : '1'; // a Preservation Plan is a single premium
             quote.ModeOfPaymentCode.Val = 'D';
             return quote;
         }

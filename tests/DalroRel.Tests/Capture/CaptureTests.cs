@@ -283,7 +283,7 @@ namespace DalroRel.Tests.Capture
         [Theory]
         [InlineData("N", "1", "17/05/1980", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "FCIP", "SumInsured=300000,Term=10", 90)]
         [InlineData("F", "A", "17/05/1960", "VariableAnnuityPolicyDetails", "Variable Annuity", "AnnuityIncomeLevelCode", 250000)]
-        [InlineData("P", "C", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000", 300000)]
+        [InlineData("P", "A", "17/05/1960", "FCIPPolicyDetails,ConversionDetails,DynamicLifeBenefitList", "Preservation Plan", "InvestmentAmount=300000,CapturedTotalPremium=300000,Term=10", 300000)]
         public void FamilyQuoteIsCapturedThroughItsWorkItemsAndSaved(string packageClass, string capitalSource, string dob, string screens, string listed, string typed, int premium)
         {
             using (CaptureDriver d = NewQuote(dob))
@@ -292,6 +292,8 @@ namespace DalroRel.Tests.Capture
                 // the quote and the payment details (the variable annuity's purchase sum typed), then the family's own work items
                 d.Next().Next();
                 if (packageClass == "F") d.Set("CapturedTotalPremium", "250000");
+                // the Preservation Plan is a single premium, without typing it
+                if (packageClass == "P") Assert.Equal("9", d.Get("FrequencyCode"));
                 foreach (string screen in screens.Split(','))
                 {
                     d.Next();
@@ -299,6 +301,12 @@ namespace DalroRel.Tests.Capture
                     // the policy details show the basic benefit's fields: FCIP's sum insured, the variable annuity's income; the Preservation Plan's premium is typed
                     foreach (string[] field in typed.Split(',').Select(f => f.Split('=')).Where(f => screen.EndsWith("PolicyDetails")))
                         if (field.Length > 1) d.Set(field[0], field[1]); else Assert.NotEmpty(d.Get(field[0]));
+                    // the Preservation Plan's capital stands when its term is set
+                    if (packageClass == "P" && screen.EndsWith("PolicyDetails"))
+                    {
+                        d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Term").PerformClick();
+                        Assert.Equal(300000m, decimal.Parse(d.Get("InvestmentAmount")));
+                    }
                 }
                 // the variable annuity's income follows its purchase sum and the income level (6: a percentage of the fund) or percentage chosen
                 decimal income = 0;
@@ -328,6 +336,14 @@ namespace DalroRel.Tests.Capture
                 }
                 d.Next();
                 Assert.True("CommissionDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                // the Preservation Plan's transferring source, chosen from the codes a section 14 transfer offers
+                if (packageClass == "P")
+                {
+                    d.Set("IsSection14Transfer", "true");
+                    d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Section 14").PerformClick();
+                    Assert.Equal(new[] { "", "D", "E", "F", "G" }, d.Items("LumpSumTransferCode"));
+                    d.Set("LumpSumTransferCode", "E");
+                }
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.StartsWith("Preview", d.ScreenId);
                 d.Task("Save");
@@ -359,9 +375,17 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
                 if (packageClass == "P")
                 {
-                    // the Preservation Plan's investment portfolio: the fund's name before its risk profile
-                    Assert.Contains("(PreservationPlan)Tj", pdf);
+                    // the Preservation Plan's type, capital, transferring source and investment portfolio (the fund's name before its risk profile)
+                    Assert.Contains("(PreservationPensionPlan)Tj", pdf);
+                    Assert.Contains("(300000.00)Tj", pdf);
+                    Assert.Contains("(PensionFund)Tj", pdf);
                     Assert.Contains("(MoneyMarketFund)Tj", pdf);
+                    // its projected maturity values (the low and the high, each after its age at maturity) over its 10 years: of the order of its capital
+                    foreach (string scenario in new[] { "Low", "High" })
+                    {
+                        string value = System.Text.RegularExpressions.Regex.Match(pdf, "\\(" + scenario + "ReducedMonthlyPension\\)TjT\\*\n\\(\\d+\\)TjT\\*\n\\(([\\d.]+)\\)").Groups[1].Value;
+                        Assert.InRange(decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture), 400000m, 900000m);
+                    }
                     return;
                 }
                 Assert.Contains("(VariableAnnuity\\(URO\\)Quote)Tj", pdf);

@@ -96,8 +96,9 @@ namespace DalroRel.Tests.IO
             TestDatabase.Ensure();
             Quote plan = DynamicLifeQuote();
             plan.PackageClass.Val = "P";
-            plan.PackageCode.Val = "URA";
+            plan.PackageCode.Val = "PPE";
             plan.PackageGroupCode.Val = "GURA";
+            plan.FrequencyCode.Val = '9';
             plan.Benefits[0].BenefitCode.Val = "PV";
             plan.Premium.Val = 1000m;
             Assert.Equal(1000m, TotalPremium(plan));

@@ -13,6 +13,7 @@ using DalroRel.GUI.Process.ManageQuotes;
 using DalroRel.GUI.Process.NewQuotes;
 using DalroRel.Interfaces.Screen;
 using DalroRel.Model;
+using DalroRel.Model.Container;
 using DalroRel.Model.LookupData;
 using DalroRel.Model.View;
 using DalroRel.Util.Containers;
@@ -254,23 +255,53 @@ namespace DalroRel.GUI.Forms.Screens
     }
 
     /// <summary>
-    /// The quote's commission: its policy commission detail.
+    /// The quote's commission: its policy commission detail, the payment basis a drop-down of the
+    /// codes the quote allows; then the section 14 and retirement benefit questions and the lump
+    /// sum transfer code, a drop-down of the codes the work item gives for their answers.
     /// </summary>
     public class CommissionScreen : BaseScreen, ICommissionScreen
     {
         public CommissionScreen()
         {
             Button("Payment basis", delegate { ((CommissionWorkItem)WorkItem).CommissionPaymentBasisCodeChange(); });
+            Button("Section 14", delegate { Relookup("LumpSumTransferCode", ((CommissionWorkItem)WorkItem).Section14Changed()); });
+            Button("Retirement benefit", delegate { Relookup("LumpSumTransferCode", ((CommissionWorkItem)WorkItem).RetirementBenefitChanged()); });
+        }
+
+        public override void LoadScreenStatic()
+        {
+            CommissionWorkItem workItem = (CommissionWorkItem)WorkItem;
+            Lookup("CommissionPaymentBasisCode", workItem.GetBenefitCommissionLookupData());
+            // which questions the quote asks, and its transfer code's default
+            workItem.ValidateSection14Change();
         }
 
         public void UpdateScreen(Quote quote)
         {
-            Show(quote.PolicyCommissionDetail);
+            Lookup("LumpSumTransferCode", ((CommissionWorkItem)WorkItem).LumpSumTransCodes());
+            Show(quote.PolicyCommissionDetail, new Transfer(quote));
         }
 
         public void UpdateData(Quote quote)
         {
-            Save(quote.PolicyCommissionDetail);
+            Save(quote.PolicyCommissionDetail, new Transfer(quote));
+        }
+
+        /// <summary>
+        /// The quote's transfer questions and lump sum transfer code.
+        /// </summary>
+        private class Transfer
+        {
+            private readonly Quote m_quote;
+
+            public Transfer(Quote quote)
+            {
+                m_quote = quote;
+            }
+
+            public DataItem<bool> IsSection14Transfer { get { return m_quote.IsSection14Transfer; } }
+            public DataItem<bool> IsRetirementBenefit { get { return m_quote.IsRetirementBenefit; } }
+            public DataItem<char> LumpSumTransferCode { get { return m_quote.LumpSumTransferCode; } }
         }
     }
 
