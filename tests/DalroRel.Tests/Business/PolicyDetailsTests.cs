@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DalroRel.Business.Service;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
@@ -161,6 +162,19 @@ namespace DalroRel.Tests.Business
             Assert.True(Process(service, quote).HasErrorCode("/PolicyDetail/InvalidBenefitTerm"));
         }
     
+        [Theory]
+        [InlineData("C", 4810, "Invalid benefit term: 60 must be from 5 to 50 in steps of 1.")] // a term of 60 years
+        [InlineData("A", 4811, "Invalid benefit term: 4 must be from 5 to 40 in steps of 1.")] // an annuity's term of 50 months
+        [InlineData("P", 4812, "Invalid investment amount: 0 must be from 20000 to 50000000.")]
+        public void AValueOutOfRangeIsRefusedWithItsValuesInTheMessage(string packageClass, int intermediaryNb, string message)
+        {
+            QuoteService service;
+            Quote quote = PolicyDetails(packageClass, intermediaryNb, out service);
+            if (packageClass == "P") quote.InvestmentAmount.Val = 0;
+            else quote.Benefits.BasicBenefit.Term.Val = packageClass == "C" ? 720 : 50;
+            Assert.Contains(message, Process(service, quote).Cast<DalroRelResult>().Select(r => r.Message));
+        }
+
         [Fact]
         public void VariableAnnuityPolicyDetailsTakeTheRulesIncomeLevelAndReplaceOneItDoesNotOffer()
         {

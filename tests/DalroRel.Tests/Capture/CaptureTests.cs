@@ -75,7 +75,7 @@ namespace DalroRel.Tests.Capture
                 Assert.Equal("5.00", d.Get("Term"));
                 d.Set("SumInsured", "500000").Set("Term", "60").Next();
                 Assert.Equal("DynamicLifePolicyDetails", d.ScreenId);
-                Assert.Contains("Invalid benefit term: 60 must be from 5 to 50 in steps of 1 ().", d.Errors());
+                Assert.Contains("Invalid benefit term: 60 must be from 5 to 50 in steps of 1.", d.Errors());
                 d.Set("Term", "15").Next();
                 Assert.Equal("ConversionDetails", d.ScreenId);
                 d.Next();
@@ -166,7 +166,7 @@ namespace DalroRel.Tests.Capture
                     if (!screen.EndsWith("PolicyDetails") || purchaseSum != "") continue;
                     // the guaranteed period typed in years: 30 refused with its range in years, 10 taken; quoted by an instalment of 5,000
                     d.Set("GuaranteedAnnuityPeriod", "30").Next();
-                    Assert.Contains("Benefit guaranteed period invalid: 30 must be from 0 to 20 years in steps of 5.", d.Errors());
+                    Assert.Contains("Benefit guaranteed period invalid: 30 must be from 0 to 20 in steps of 5.", d.Errors());
                     d.Set("GuaranteedAnnuityPeriod", "10").Set("Installment", "5000");
                     d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Instalment").PerformClick();
                 }
