@@ -121,8 +121,8 @@ namespace ProductEngine
         }
 
         /// <summary>
-        /// Age of a client born on dob at date: type 1 next birthday, 2 last birthday, otherwise
-        /// nearest birthday; an interpolation frequency of n adds the elapsed n-ths of the year.
+        /// Age of a client born on dob at date: type 2 last birthday, otherwise (0, 1) next birthday;
+        /// an interpolation frequency of n adds the elapsed n-ths of the year.
         /// </summary>
         internal static double AgeAt(DateTime dob, DateTime at, uint type, uint frequency)
         {
@@ -134,9 +134,7 @@ namespace ProductEngine
                 int months = (at.Year - birthday.Year) * 12 + at.Month - birthday.Month - (at.Day < birthday.Day ? 1 : 0);
                 return last + Math.Floor(months * frequency / 12.0) / frequency;
             }
-            if (type == 1) return last + 1;
-            if (type == 2) return last;
-            return at >= birthday.AddMonths(6) ? last + 1 : last;
+            return type == 2 ? last : last + 1;
         }
 
         static void Age(object cma, object error)

@@ -16,7 +16,7 @@ namespace DalroRel.Tests.IO
     public class ProductRuleDAOTests
     {
         /// <summary>
-        /// A Dynamic Life quote: one male life of 34 next birthday, R1 000 000 of life cover,
+        /// A Dynamic Life quote: one male life of 35 next birthday, R1 000 000 of life cover,
         /// monthly; its benefit is taken on from none, which the rules send as "?".
         /// </summary>
         static Quote DynamicLifeQuote()
@@ -71,7 +71,7 @@ namespace DalroRel.Tests.IO
             DalroRelResultList results = DalroRel.IO.IO.CalculatePremiums(quote, out benefits, out lives, out fundBooster,
                 out levelOfCover, out lumpSum, out isMini, out discountAmount, out discountPercentage, out total, out changed, out unloaded);
 
-            // 1 000 000 x 2.60 per 1000 a year (34 next birthday), paid monthly
+            // 1 000 000 x 2.60 per 1000 a year (35 next birthday), paid monthly
             Assert.Empty(results);
             Assert.Equal(216.67m, total);
             Assert.True(changed);
@@ -183,6 +183,20 @@ namespace DalroRel.Tests.IO
             Assert.Equal("DS", new string(modesOfPayment));
             Assert.Empty(DalroRel.IO.IO.GetAIMTypeOptions(quote, out aimTypes));
             Assert.Equal("14", new string(aimTypes));
+        }
+
+        [Fact]
+        public void AClientOneMonthPastABirthdayIsAtTheNextAge()
+        {
+            Quote quote = DynamicLifeQuote();
+            quote.QuoteDate.Val = new DateTime(2027, 1, 1);
+            quote.PremiumEntryDate.Val = new DateTime(2027, 1, 1);
+            Person person = (Person)quote.InsuredLives[0].InsuredClient;
+            person.DOB.Val = new DateTime(1976, 12, 1);
+            int age;
+
+            Assert.Empty(DalroRel.IO.IO.GetAgeNextBirthday(quote, person, out age));
+            Assert.Equal(51, age);
         }
     }
 }

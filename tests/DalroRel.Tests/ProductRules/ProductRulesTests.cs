@@ -54,10 +54,10 @@ namespace DalroRel.Tests.ProductRules
             var rule = new CalculateClientAge { ClientDateOfBirthDate = 19800615, PolicyPremiumEntryDate = 20240301, QuoteDate = QuoteDate };
             var err = new ErrorStructure();
             rule.Execute(ref err);
-            Assert.Equal(44, rule.Output_ClientAge);   // 43 last birthday, nearest is 44
+            Assert.Equal(44, rule.Output_ClientAge);   // next birthday (43 last)
             rule.ClientDateOfBirthDate = 19900101;
             rule.Execute(ref err);
-            Assert.Equal(34, rule.Output_ClientAge);
+            Assert.Equal(35, rule.Output_ClientAge);
             Assert.Equal(0, err.Code);
         }
 
