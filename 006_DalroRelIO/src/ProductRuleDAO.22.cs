@@ -2917,7 +2917,7 @@ namespace DalroRel.IO
             prodRule.input.Package = currQuote.PackageCode;
             prodRule.input.PackageGroup = currQuote.PackageGroupCode;
             prodRule.input.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
-            prodRule.input.EntryDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.input.EntryDate = MakeProdRuleDate(currQuote.PremiumEntryDate);
             prodRule.input.CompanyCode = currQuote.CompanyCode;
             prodRule.input.CapitalSource = currQuote.CapitalSourceCode;
             prodRule.input.CountryCode = GetOwnerCountryCode(currQuote);

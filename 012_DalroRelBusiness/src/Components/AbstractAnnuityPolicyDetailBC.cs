@@ -886,12 +886,15 @@ namespace DalroRel.Business.Components
             {
                 basicBenefit.RecurringClaim = new RecurringClaim();
             }
-            // Entering an instalment clears the investment amount, except for class "F", so only
-            // one of the two drives the quote. The basic benefit must exist, or this throws.
+            // Entering an instalment clears the investment amount and the purchase sum captured, and
+            // makes it the instalment captured, except for class "F", so only one of the two drives
+            // the quote. The basic benefit must exist, or this throws.
             if(basicBenefit.RecurringClaim.Installment.HasValue && currQuote.PackageClass != "F")
             {
                 currQuote.InvestmentAmount.Val = Decimal.Zero;
                 currQuote.InvestmentAmount.HasValue = false;
+                currQuote.CapturedTotalPremium.Val = Decimal.Zero;
+                basicBenefit.CapturedValues.BenefitInstallment = basicBenefit.RecurringClaim.Installment.Copy();
             }
             return resultList;
         }

@@ -909,12 +909,14 @@ namespace DalroRel.Business.Components
         }
 
         /// <summary>
-        /// Sets the commission screen's defaults: the benefit options the commission rests on, the
-        /// commission types open to the package, then term, fee, reinvested and upfront percentages.
+        /// Sets the commission screen's defaults: a conventional annuity's (A, O) purchase price as its
+        /// investment amount (ImmediateAnnuityCalculation), the benefit options the commission rests on,
+        /// the commission types open to the package, then term, fee, reinvested and upfront percentages.
         /// </summary>
         public DalroRelResultList InitialiseCommission(Quote currentQuote)
         {
             DalroRelResultList resultList = new DalroRelResultList();
+            if (currentQuote.PackageClass == "A" || currentQuote.PackageClass == "O") resultList.AddAll(ImmediateAnnuityCalculation(currentQuote));
             resultList.AddAll(GetLivesCoveredOption(currentQuote));
             resultList.AddAll(PopulateOccupationalLoading(currentQuote));
             resultList.AddAll(GetMedicalCardAvailableIndicator(currentQuote));

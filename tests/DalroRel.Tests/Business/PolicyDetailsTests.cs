@@ -145,7 +145,7 @@ namespace DalroRel.Tests.Business
         }
     
         [Theory]
-        [InlineData("A", 4807, 50000)]  // Conventional Annuity, single life
+        [InlineData("A", 4807, 0)]  // Conventional Annuity, single life: no purchase sum, quoted by its instalment
         [InlineData("O", 4808, 50000)]  // Conventional Annuity, capital preservation (annuity certain)
         public void ConventionalAnnuityPolicyDetailsTakeTheRulesTermAndTimingAndRejectATermOutsideTheRange(string packageClass, int intermediaryNb, int investment)
         {

@@ -170,18 +170,17 @@ namespace DalroRel.Tests.Capture
                     d.Set("GuaranteedAnnuityPeriod", "10").Set("Installment", "5000");
                     d.Form.Screen.Controls.OfType<FlowLayoutPanel>().First().Controls.OfType<Button>().First(b => b.Text == "Instalment").PerformClick();
                 }
-                // Next worked out the purchase price that pays the instalment typed: both shown on the policy details
-                if (purchaseSum == "")
-                {
-                    d.Task("PolicyDetails");
-                    Assert.True(d.Get("GuaranteedAnnuityPeriod") == "10.00" && d.Get("Installment") == "5000" && decimal.Parse(d.Get("AnnuityPurchasePrice")) > 0m, d.Get("AnnuityPurchasePrice"));
-                    d.Next();
-                }
+                // a second pass over the policy details: Next worked out the purchase price that pays the instalment typed, both shown there
+                d.Task("PolicyDetails");
+                if (purchaseSum == "") Assert.True(d.Get("GuaranteedAnnuityPeriod") == "10.00" && d.Get("Installment") == "5000" && decimal.Parse(d.Get("AnnuityPurchasePrice")) > 0m, d.Get("AnnuityPurchasePrice"));
+                d.Next();
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "100").Next();
                 Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
-
+                // the annuity's premium: its purchase price, previewed and saved
+                decimal premium = Amount(d.List(), 0, "Premium");
                 d.Task("Save");
                 Assert.True("ListClientQuotes" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()) + " " + d.Tasks());
+                Assert.Equal(premium, Amount(d.List(), 0, "Premium"));
                 Assert.Contains(d.List().Items.Cast<ListViewItem>(), row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Any(c => c.Text == listed));
                 DalroRel.Model.Quote saved;
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
@@ -193,20 +192,17 @@ namespace DalroRel.Tests.Capture
                     Assert.Equal(120, saved.Benefits.BasicBenefit.RecurringClaim.GuaranteedAnnuityPeriod.Val);
                 }
                 else Assert.Equal(decimal.Parse(purchaseSum), price);
+                Assert.Equal(price, premium);
                 // over the annuitant's life: its first 5 years pay less than its purchase price (an annuity certain pays it over its term)
                 Assert.True(annuity * 60 < price, annuity + " a month for " + price);
-                // Print / Preview from Manage Quotes: the document holds the owner, the purchase price, the annuity and its guaranteed term in years
-                string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
-                System.DateTime start = System.DateTime.Now.AddSeconds(-1);
-                d.List().Items[0].Selected = true;
-                d.Task("PREVIEW");
-                Assert.Equal("The document has been produced and opened.", d.Form.Screen.Controls.OfType<Label>().Single().Text);
+                // Print / Preview from Manage Quotes: the document holds the owner, the purchase price (the L1's also in its policy details), the annuity and its guaranteed term in years;
+                // the Capital Preservation Annuity's net income (none when its policy details' second pass sent no purchase price)
+                string pdf = Printed(d), sum = "(:)TjT*\n(" + price.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj";
                 Assert.DoesNotContain(d.Errors(), e => e.Contains("ReportsRes") || e.Contains("No records found"));
-                string file = System.IO.Directory.GetFiles(folder, "DalroRelDoc_*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) >= start).OrderByDescending(System.IO.File.GetLastWriteTime).First();
-                string pdf = System.Text.Encoding.GetEncoding(28591).GetString(System.IO.File.ReadAllBytes(file)).Replace(" ", "").Replace(",", "");
-                System.IO.File.Delete(file);
                 Assert.Contains("(MrThandiMokoena)Tj", pdf);
-                Assert.Contains("(" + price.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
+                Assert.Contains("(PurchaseSum)TjT*\n" + sum, pdf);
+                if (packageClass == "A") Assert.Contains("(Purchasesum)TjT*\n" + sum, pdf);
+                else Assert.DoesNotContain("(NetIncEscalate)TjT*\n(:)TjT*\n(0.00)Tj", pdf);
                 Assert.Contains("(" + annuity.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
                 if (purchaseSum == "") Assert.Contains("(GuaranteedTerm)TjT*\n(:)TjT*\n(10)Tj", pdf);
                 // titled with the product's marketing name (the Capital Preservation Annuity's policy description); the first life's age next birthday the owner's (born 17/05/1960) as of today
@@ -214,6 +210,14 @@ namespace DalroRel.Tests.Capture
                 int age = saved.InsuredLives.FirstLife.AgeNextBirthday.Val, last = System.DateTime.Today.Year - 1960 - (System.DateTime.Today < new System.DateTime(System.DateTime.Today.Year, 5, 17) ? 1 : 0);
                 Assert.InRange(age, last, last + 1);
                 Assert.Contains("(AgeNB)TjT*\n(:)TjT*\n(" + age + ")Tj", pdf);
+                if (purchaseSum != "") return;
+                // the instalment quote opened again with Edit and passed through to the preview: the same instalment and price
+                d.Task("Back").List().Items[0].Selected = true;
+                d.Task("NewFromSelected");
+                for (int i = 0; i < 5; i++, d.Next())
+                    if (d.ScreenId.EndsWith("PolicyDetails")) Assert.True(d.Get("Installment") == "5000" && decimal.Parse(d.Get("AnnuityPurchasePrice")) == price, d.Get("Installment"));
+                Assert.True("PreviewAnnuityDetails" == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                Assert.Equal(price, Amount(d.List(), 0, "Premium"));
             }
         }
 

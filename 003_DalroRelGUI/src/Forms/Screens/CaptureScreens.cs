@@ -129,8 +129,6 @@ namespace DalroRel.GUI.Forms.Screens
         public void UpdateData(Quote quote)
         {
             Save(quote, quote.Benefits.BasicBenefit.RecurringClaim);
-            // the instalment typed is the captured one, which the rules quote by (and copy back into the claim)
-            quote.Benefits.BasicBenefit.CapturedValues.BenefitInstallment = quote.Benefits.BasicBenefit.RecurringClaim.Installment.Copy();
         }
     }
 
