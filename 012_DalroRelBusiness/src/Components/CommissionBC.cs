@@ -916,7 +916,10 @@ namespace DalroRel.Business.Components
         public DalroRelResultList InitialiseCommission(Quote currentQuote)
         {
             DalroRelResultList resultList = new DalroRelResultList();
-            if (currentQuote.PackageClass == "A" || currentQuote.PackageClass == "O") resultList.AddAll(ImmediateAnnuityCalculation(currentQuote));
+            if (currentQuote.PackageClass == "A" || currentQuote.PackageClass == "O")
+            {
+                resultList.AddAll(ImmediateAnnuityCalculation(currentQuote));
+            }
             resultList.AddAll(GetLivesCoveredOption(currentQuote));
             resultList.AddAll(PopulateOccupationalLoading(currentQuote));
             resultList.AddAll(GetMedicalCardAvailableIndicator(currentQuote));
