@@ -3123,7 +3123,7 @@ namespace DalroRel.IO
                 prodRule.Commission.PercentageReinvested = (double)commission.CommissionReinvestedPercentage.Val;
                 prodRule.Commission.MaxCommissionTermMonth = (uint)commission.MaximumCommissionTermMonth.Val;
                 prodRule.Commission.CalculationTermCode = commission.CalculationTermCode;
-                prodRule.Commission.PaymentBasisCode = commission.CommissionPaymentBasisCode;
+                prodRule.Commission.PaymentBasisCode = commission.CommissionPaymentBasisCode.Val ?? "";
             }
             Benefit basicBenefit = currQuote.Benefits.BasicBenefit;
             if (basicBenefit != null)

@@ -2130,6 +2130,8 @@ namespace DalroRel.Business.Components
                 ownerLife.InsuredClient = owner;
                 ownerLife.ProductRelationCode.Val = quote.InsuredLives.FirstLife == null ? "V01" : "Z";
                 quote.InsuredLives.Add(ownerLife);
+                // and takes its client's rating (income, classes, smoker), as a life captured does
+                results.AddAll(lifeBC.ProcessLife(quote, ownerLife));
             }
             ownerLife.IsOwner.Val = true;
             if (owner.HomeAddress != null && owner.HomeAddress.CountryCode.HasValue)

@@ -50,6 +50,7 @@ namespace DalroRel.Tests.Business
             intermediary.CompanyCode.Val = '1';
             Assert.False(entities.SaveIntermediary(intermediary).HasError);
             Person owner = NewOwner(entities, intermediary, "Nkosi");
+            owner.IsSmoker.Val = true;
 
             QuoteService service = new QuoteService();
             QuoteKey key;
@@ -66,6 +67,8 @@ namespace DalroRel.Tests.Business
             Assert.NotNull(quote.InsuredLives.OwnerLife);
             Assert.True(quote.InsuredLives.OwnerLife.IsOwner);
             Assert.Equal("Nkosi", ((Person)quote.InsuredLives.OwnerLife.InsuredClient).Surname.Val);
+            // the owner's life rated as its client: a smoker, sent to the premium rules as 'Y'
+            Assert.Equal('Y', DalroRel.Util.Formatter.AsChar(quote.InsuredLives.OwnerLife.SocioEconomicInfo.IsSmoker));
 
             quote.PackageClass.Val = "C";
             errors = service.ProcessPackageClass(quote);

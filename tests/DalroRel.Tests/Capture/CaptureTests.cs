@@ -143,6 +143,9 @@ namespace DalroRel.Tests.Capture
                 Assert.Contains("(15Years)Tj", pdf);
                 Assert.Contains("(PremiumTerm)TjT*\n(:)TjT*\n(15Years)Tj", pdf);
                 Assert.Contains("(Dailyhospitalcash)Tj", pdf);
+                // the first life rated as its client, with no "Roles changed" pressed: occupation, both classes, income
+                Assert.Equal(30000m, saved.InsuredLives.FirstLife.SocioEconomicInfo.MonthlyIncome.Val);
+                Assert.Contains("(Occ)TjT*\n(:)TjT*\n(Accountant)TjT*\n(Disable)TjT*\n(:)TjT*\n(1)TjT*\n(Accident)TjT*\n(:)TjT*\n(1)TjT*\n(:)TjT*\n(30000.00)Tj", pdf);
                 Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
             }
         }
@@ -160,7 +163,14 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.Equal(screen, d.ScreenId);
-                    if (screen == "AnnuityPaymentDetails" && purchaseSum != "") d.Set("CapturedTotalPremium", purchaseSum);
+                    if (screen == "AnnuityPaymentDetails" && purchaseSum != "")
+                    {
+                        // straight to the preview from the payment details: the preview, with the commission's own messages
+                        d.Set("CapturedTotalPremium", purchaseSum).Task("PreviewDetails");
+                        Assert.Equal("PreviewAnnuityDetails", d.ScreenId);
+                        Assert.Contains("Commission payment basis mandatory.", d.Errors());
+                        d.Task("PaymentDetails");
+                    }
                     // the single-life annuity's payment (its basic benefit's instalment) on its policy details
                     if (screen.EndsWith("PolicyDetails")) Assert.True(d.Form.Screen.Controls.Find("Installment", true).Single().Enabled);
                     if (!screen.EndsWith("PolicyDetails") || purchaseSum != "") continue;
