@@ -373,7 +373,9 @@ INSERT INTO Occupation (OccupationCode, LanguageCode, Description, LoadingTypeCo
     ('0003', 'E', 'Miner', 'L', '4', '4'),
     ('0001', 'A', 'Rekenmeester', 'N', '1', '1'),
     ('0002', 'A', 'Elektrisien', 'L', '3', '2'),
-    ('0003', 'A', 'Mynwerker', 'L', '4', '4');
+    ('0003', 'A', 'Mynwerker', 'L', '4', '4'),
+    ('Z', 'E', 'Not applicable', 'N', 'Z', 'Z'),
+    ('Z', 'A', 'Nie van toepassing', 'N', 'Z', 'Z');
 
 INSERT INTO OccupationClass (OccupationCode, ClassType, ClassCode, LanguageCode, Description) VALUES
     ('0001', 'D', '1', 'E', 'Class 1: professional'), ('0001', 'D', '2', 'E', 'Class 2: office'),

@@ -146,6 +146,8 @@ namespace DalroRel.Tests.Capture
                 // the first life rated as its client, with no "Roles changed" pressed: occupation, both classes, income
                 Assert.Equal(30000m, saved.InsuredLives.FirstLife.SocioEconomicInfo.MonthlyIncome.Val);
                 Assert.Contains("(Occ)TjT*\n(:)TjT*\n(Accountant)TjT*\n(Disable)TjT*\n(:)TjT*\n(1)TjT*\n(Accident)TjT*\n(:)TjT*\n(1)TjT*\n(:)TjT*\n(30000.00)Tj", pdf);
+                // and the AIDS class the engine gives the life, by its lookup text
+                Assert.Contains("(Class1)Tj", pdf);
                 Assert.Contains("(" + saved.Premium.Val.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ")Tj", pdf);
             }
         }
@@ -877,6 +879,7 @@ namespace DalroRel.Tests.Capture
                 {
                     d.Next();
                     Assert.True(screen == d.ScreenId, d.ScreenId + ": " + string.Join(";", d.Errors()));
+                    if (screen == "FCIPPolicyDetails") d.Set("SumInsured", "300000").Set("Term", "10");
                 }
                 d.Set("CommissionPaymentBasisCode", "02").Set("CommissionReinvestedPercentage", "0").Next();
                 Assert.StartsWith("Preview", d.ScreenId);
@@ -887,6 +890,11 @@ namespace DalroRel.Tests.Capture
                 Assert.False(new DalroRel.Business.Service.QuoteService().GetQuote(Row(d.List(), 0, "Portfolio Nb"), Row(d.List(), 0, "Policy Nb"), Row(d.List(), 0, "Quote Nb"), out saved).HasError);
                 Assert.Equal("Namib Pension Fund", Assert.IsType<DalroRel.Model.Institution>(saved.InsuredLives.FirstLife.InsuredClient).Name.Val);
                 Assert.Equal("Z", saved.InsuredLives.FirstLife.RelationToOwner.Val);
+                string printed = Printed(d);
+                // printed from Manage Quotes, headed by the institution's name, with its sum insured and premium
+                Assert.Contains("(NamibPensionFund)Tj", printed);
+                Assert.Contains("(300000.00)Tj", printed);
+                Assert.Contains("(90.00)Tj", printed);
             }
         }
 

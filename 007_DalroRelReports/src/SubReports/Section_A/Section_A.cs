@@ -3360,16 +3360,24 @@ namespace DalroRel.Reports.SubReports.Section_A
             StringBuilder name = new StringBuilder();
             StringBuilder strDOB = new StringBuilder();
 
-            Person person = (Person) CurrentQuote.InsuredLives.FirstLife.Client;
-
-            if (person.TitleCode.Text != "")
+            // Type code "P" is a person; any other first life is an institution, headed by its name.
+            if (CurrentQuote.InsuredLives.FirstLife.Client.TypeCode.Code == "P")
             {
-                name.Append(person.TitleCode.Text + " ");
-            }
+                Person person = (Person) CurrentQuote.InsuredLives.FirstLife.Client;
 
-            name.Append(person.FirstName + " ");
-            name.Append(person.Surname);
-            strDOB.Append(person.DOB.ToString());
+                if (person.TitleCode.Text != "")
+                {
+                    name.Append(person.TitleCode.Text + " ");
+                }
+
+                name.Append(person.FirstName + " ");
+                name.Append(person.Surname);
+                strDOB.Append(person.DOB.ToString());
+            }
+            else
+            {
+                name.Append(((Institution) CurrentQuote.InsuredLives.FirstLife.Client).Name);
+            }
 
             for (int i = 0; i < CurrentQuote.Life1.Count; i++)
             {
@@ -3388,7 +3396,7 @@ namespace DalroRel.Reports.SubReports.Section_A
 
                 ReportBenefitStructure params_Renamed = CurrentQuote.Life1[i];
                 benefit.HeaderID = 1;
-                benefit.DOB = person.DOB.ToString();
+                benefit.DOB = strDOB.ToString();
 
                 if (CurrentQuote.PackageClass.Code == "L")
                 {
