@@ -21,17 +21,17 @@ namespace DalroRel.Reports.Model
         /// </summary>
         public int Count
         {
-            // Counts the scenarios that are still null, not the ones present: with neither set it
-            // returns 2, with both set 0. Reading LowBenefit or HighBenefit creates them, which
-            // lowers this count.
+            // Counts the scenarios that are present: with neither set it
+            // returns 0, with both set 2. Reading LowBenefit or HighBenefit creates them, which
+            // raises this count.
             get 
             {
                 m_count=0;
-                if (m_lowBenefit==null)
+                if (m_lowBenefit!=null)
                 {
                    m_count++;
                 }
-                if (m_highBenefit==null)
+                if (m_highBenefit!=null)
                 {
                     m_count++;
                 }
@@ -43,7 +43,7 @@ namespace DalroRel.Reports.Model
         /// </summary>
         public RetirementBenefit LowBenefit
 		{
-			// First read creates the low scenario and stamps it Low, so Count drops by one after
+			// First read creates the low scenario and stamps it Low, so Count rises by one after
 			// this getter runs.
 			get
             {
