@@ -65,7 +65,7 @@ repInsuredLife = new Model.InsuredLife();
 // stays unset.
 if(metInsuredLife.AgeNextBirthday.HasValue)
     repInsuredLife.AgeNextBirthday = (int)metInsuredLife.AgeNextBirthday;
-else if(isOffer && metInsuredLife.InsuredClient.TypeCode.ToString()=="P")
+else if(isOffer && metInsuredLife.InsuredClient != null && metInsuredLife.InsuredClient.TypeCode.ToString()=="P")
 {
     IO.IO.GetAgeNextBirthday(dalroRel,(Person) metInsuredLife.InsuredClient, out age);
     repInsuredLife.AgeNextBirthday = age;
