@@ -129,6 +129,7 @@ namespace DalroRel.Reports.Mapper
             productRuleValues.IllustrativeMaturityValue = IllustrativeMaturityValues;
             m_lowRIR = IllustrativeMaturityValues.PolicyImage.RirBas.LowValue;
             m_highRIR = IllustrativeMaturityValues.PolicyImage.RirBas.HighValue;
+            m_lowMaturity = m_highMaturity = 0.00M;
 
             if (IllustrativeMaturityValues.PolicyImage.MaturityValues.Count > 0)
             {
@@ -747,7 +748,7 @@ namespace DalroRel.Reports.Mapper
 
         private static DalroRelResultList PopulateNonMedicalRiskAmounts(Quote dalroRel, out List<NonMedicalRisk> nonMedicalRiskAmounts)
         {
-            DalroRelResultList list = null;
+            DalroRelResultList list = new DalroRelResultList();
             nonMedicalRiskAmounts = new List<NonMedicalRisk>();
 
             DecimalDataRange higherProjectionNonMedicalLimit;
@@ -755,7 +756,7 @@ namespace DalroRel.Reports.Mapper
             {
                 if (life.ProductRelationCode.Val.StartsWith("V"))
                 {
-                    list = IO.IO.GetNonMedicalLimits(dalroRel, life.ProductRelationCode.Val, out higherProjectionNonMedicalLimit);
+                    list.AddAll(IO.IO.GetNonMedicalLimits(dalroRel, life.ProductRelationCode.Val, out higherProjectionNonMedicalLimit));
                     NonMedicalRisk nonMedicalRisk = new NonMedicalRisk();
                     nonMedicalRisk.Life = life.ProductRelationCode.Val;
                     nonMedicalRisk.MedicalAmount = higherProjectionNonMedicalLimit.MinVal;
