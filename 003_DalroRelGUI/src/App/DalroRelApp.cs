@@ -72,9 +72,9 @@ namespace DalroRel.GUI.App
 
         public string GetCurrentScreenId()
         {
-            // Assumes an active process exists; "Default" is returned only when that process has
-            // no active item.
-            if (this.ProcController.ActiveProcess.ActiveItem != null)
+            // "Default" is returned when there is no active process or that process has no
+            // active item.
+            if (this.ActiveItem != null)
             {
                 return ProcController.ActiveProcess.ActiveItem.ScreenId;
             }
