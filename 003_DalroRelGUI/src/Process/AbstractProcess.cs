@@ -568,9 +568,9 @@ namespace DalroRel.GUI.Process
 
 		protected void AddWorkItemDef( IDictionary<string, ItemStateInfo<IItemDef>> definedWorkItems, WorkItemDef workItemDef, ItemClickHandler clickHandler )
 		{
-			// Throws on a second rebuild, because handlers already registered are never removed
-			// and Add rejects the same id.
-			m_detailHandlers.Add( workItemDef.Id, clickHandler );
+			// Handlers already registered are never removed; a rebuild replaces the handler for
+			// the same id.
+			m_detailHandlers[ workItemDef.Id ] = clickHandler;
 			ItemStateInfo<IItemDef> itemStateInfo = new ItemStateInfo<IItemDef>();
 			itemStateInfo.ItemDef = workItemDef;
 
