@@ -85,9 +85,12 @@ namespace DalroRel.GUI.Process
 
 			// set the special quote values in the quote
 			QuoteService qh = new QuoteService();
-			// If the load fails, quote may be unset and the ReadOnly checks below would fail; the
-			// errors are only recorded, not checked.
+			// If no quote can be loaded, the errors are recorded and the item is left as it is.
 			ErrorList.AddAll( qh.GetTemporaryQuote( CurrentQuoteKey, out quote ) );
+			if ( quote == null )
+			{
+				return;
+			}
 			ErrorList.AddAll( qh.SetSpecialQuoteValues( quote ) );
 
 			// The item is shown only when at least one of the two questions is editable; otherwise
