@@ -501,7 +501,7 @@ namespace DalroRel.GUI.Process.BenefitMaintenance
             DalroRelResultList results = new DalroRelResultList();
             results.AddAll(GetTempQuote(out currentQuote));
 
-            ClientBenefitDetail currentBenefitDetail = GetCurrentBenefitDetail(currentQuote);
+            ClientBenefitDetail currentBenefitDetail = currentQuote == null ? null : GetCurrentBenefitDetail(currentQuote);
 
             if (currentQuote == null || currentBenefitDetail == null || results.HasError)
             {
@@ -530,7 +530,7 @@ namespace DalroRel.GUI.Process.BenefitMaintenance
             DalroRelResultList results = new DalroRelResultList();
             results.AddAll(GetTempQuote(out currentQuote));
 
-            ClientBenefitDetail currentBenefitDetail = GetCurrentBenefitDetail(currentQuote);
+            ClientBenefitDetail currentBenefitDetail = currentQuote == null ? null : GetCurrentBenefitDetail(currentQuote);
 
             if (currentQuote == null || currentBenefitDetail == null || results.HasError)
             {
