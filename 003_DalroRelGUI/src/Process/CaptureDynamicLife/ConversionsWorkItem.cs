@@ -222,6 +222,7 @@ namespace DalroRel.GUI.Process.CaptureDynamicLife
 
 			Quote quote;
 			ErrorList.AddAll(GetTempQuote(out quote));
+			if (quote == null) return;
 
 			ProcessWorkItem(new CaptureQuoteCtx(quote));
 			ErrorList.AddAll(StoreTempQuote(quote));
