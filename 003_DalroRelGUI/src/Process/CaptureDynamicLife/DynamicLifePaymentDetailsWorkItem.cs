@@ -101,7 +101,7 @@ namespace DalroRel.GUI.Process.CaptureDynamicLife
                                         if (result.Code == "/Annuity/AnnuityInterestRateNotValid")
                                         {
                                             resultListDetails[0].ResultList.RemoveAt(itemIndex);
-                                            Process.WorkItemStateList[i].Errored = false;
+                                            Process.WorkItemStateList[i].Errored = resultListDetails[0].ResultList.HasError;
                                             break;
                                         }
                                         else if (result.ErrorLevel == Severity.Warning)
@@ -109,8 +109,8 @@ namespace DalroRel.GUI.Process.CaptureDynamicLife
                                         itemIndex++;
                                     }
                                     // When a warning came before the rate error, the remaining
-                                    // entries are cleared as well.
-                                    if (anyErrors)
+                                    // entries are cleared as well if none of them is an error.
+                                    if (anyErrors && !resultListDetails[0].ResultList.HasError)
                                     {
                                         resultListDetails[0].ResultList.Clear();
                                         Process.WorkItemStateList[i].Errored = false;
