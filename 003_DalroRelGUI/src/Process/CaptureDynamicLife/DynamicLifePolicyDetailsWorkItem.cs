@@ -80,9 +80,8 @@ namespace DalroRel.GUI.Process.CaptureDynamicLife
             Quote quote;
             QuoteService quoteService = new QuoteService();
             tempResultList.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, out quote));
-            // Only exactly Error stops here, unlike the payment step which also stops on anything
-            // more severe.
-            if (tempResultList.ErrorLevel == Severity.Error)
+            // Error or anything more severe stops here, as in the payment step.
+            if (tempResultList.ErrorLevel >= Severity.Error)
             {
                 this.ErrorList.AddAll(tempResultList);
                 return null;
