@@ -161,8 +161,8 @@ namespace DalroRel.GUI.Process.CaptureFLIP
             quoteService.GetTemporaryQuote(this.CurrentQuoteKey, out quote);
 
             // Child, parent and extended family actions are only offered for package class "K";
-            // quote is assumed to be loaded here.
-            if (quote.PackageClass != "K")
+            // they are also hidden when no quote could be loaded.
+            if (quote == null || quote.PackageClass != "K")
             {
                 m_insuredLivesListItem.ActionStateList["NewChild"].Visible = false;
                 m_insuredLivesListItem.ActionStateList["NewParent"].Visible = false;
