@@ -136,9 +136,11 @@ namespace DalroRel.GUI.Process.CaptureFLIP
         public void EmployerCodeChanged()
         {
             Quote tempQuote;
-            // Unlike the other handlers, this one has no guard for a null or fatally failed quote
-            // and carries on regardless.
-            ErrorList.AddAll(GetTempQuote(out tempQuote));
+            // Unlike the other handlers, this one reports load errors even when it stops early
+            // for a null or fatally failed quote.
+            DalroRelResultList errors = GetTempQuote(out tempQuote);
+            ErrorList.AddAll(errors);
+            if (tempQuote == null || errors.ErrorLevel == Severity.FATAL) return;
 
             CurrentScreen.UpdateData(tempQuote);
 
