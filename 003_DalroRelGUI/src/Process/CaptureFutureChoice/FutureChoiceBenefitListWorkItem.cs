@@ -102,8 +102,12 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
                 bool bAvailable;
 
                 p = new QuoteService();
-                // Can be null when nothing is selected; the service call receives it as is.
+                // Null when nothing is selected; the action then does nothing.
                 clientBenefitDetail = GetSelectedBenefitDetail(tempQ);
+                if (clientBenefitDetail == null)
+                {
+                    return;
+                }
 
                 // Round 1 - can we add pattern
                 mr.AddAll(p.CanAddPayoutPattern(tempQ, clientBenefitDetail, out bFound));
@@ -151,9 +155,9 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
                 // Round 1 - can we add edit
                 bool canEdit;
 
-                // Results go into mr but the check that follows reads ErrorList, so a refusal
-                // shows up only through canEdit.
-                mr.AddAll(p.CanEditPayoutPattern(tempQ, pattern, out canEdit));
+                // Results go into ErrorList, so a refusal is reported to the user as well as
+                // through canEdit.
+                ErrorList.AddAll(p.CanEditPayoutPattern(tempQ, pattern, out canEdit));
 
                 if (ErrorList.ErrorLevel == Severity.Error || !canEdit)
                 {
@@ -189,7 +193,7 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
                 )
             {
                 // Round 1 - can we add edit
-                mr.AddAll(p.CanDeletePayoutPattern(tempQ, pattern, out canDelete));
+                ErrorList.AddAll(p.CanDeletePayoutPattern(tempQ, pattern, out canDelete));
 
                 if (ErrorList.ErrorLevel == Severity.Error || !canDelete)
                 {
@@ -284,14 +288,14 @@ namespace DalroRel.GUI.Process.CaptureFutureChoice
             if (currQuote.Benefits != null)
             {
                 CurrentScreen.GetSelectedPaymentPattern(out typeCode);
-                // Looked up before the type code check; with no benefit selected this dereferences
-                // null and throws.
-                Benefit benefit = GetSelectedBenefitDetail(currQuote).OwningBenefit;
+                // Looked up before the type code check; with no benefit selected nothing is returned.
+                var selectedDetail = GetSelectedBenefitDetail(currQuote);
 
-                if (typeCode == "")
+                if (typeCode == "" || selectedDetail == null)
                 {
                     return null;
                 }
+                Benefit benefit = selectedDetail.OwningBenefit;
                 // If several patterns share a type code, the last one wins.
                 foreach (ClaimPayoutPattern p in benefit.ClaimPayoutPatternList)
                 {
