@@ -234,9 +234,12 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
 
                 }
                 ErrorList.AddAll(InstitutionDetailWorkItem.ID, quoteService.StoreTemporaryQuote(currQuote, m_currentQuoteKey));
+                if (ErrorList.ErrorLevel == Severity.FATAL)
+                {
+                    return;
+                }
             }
-            // PopProcess also runs when storing the quote returns errors, so those errors never
-            // stop the screen from closing.
+            // A fatal result from storing the quote keeps the screen open with its errors shown.
             PopProcess();
 
         }
