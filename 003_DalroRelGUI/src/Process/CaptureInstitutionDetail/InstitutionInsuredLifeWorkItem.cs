@@ -137,10 +137,9 @@ namespace DalroRel.GUI.Process.CaptureInstitutionDetail
                 QuoteService quoteService = new QuoteService();
                 ErrorList.AddAll(quoteService.GetTemporaryQuote(CurrentQuoteKey, out temporaryQuote));
                 
-                // This casts IsOwner to bool and takes the first character of ProductRelationCode,
-                // so a null IsOwner or an empty code throws here. Only non-owner lives whose code
-                // does not start with "V" are initialised.
-                if (!(bool)CurrentInsuredLife.IsOwner && CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V")
+                // An empty ProductRelationCode does not start with "V". Only non-owner lives whose
+                // code does not start with "V" are initialised.
+                if (!(bool)CurrentInsuredLife.IsOwner && (string.IsNullOrEmpty(CurrentInsuredLife.ProductRelationCode.Val) || CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V"))
                 {
                     ErrorList.AddAll(quoteService.InitialiseFLIPInsuredLife(CurrentInsuredLife, false));
 
