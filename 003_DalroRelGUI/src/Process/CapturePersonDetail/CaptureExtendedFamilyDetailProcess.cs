@@ -144,9 +144,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
             }
             else
             {
-                // With errors present nothing is saved; the list is cleared, and work item errors
-                // set during validation stay visible on the screen.
-                this.ErrorList.Clear();
+                // With errors present nothing is saved; the list is kept so they are shown and the
+                // process stays open.
             }
 
         }
@@ -225,13 +224,22 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                         m_personDetails.CurrentInsuredLife.InsuredClient = m_currentPerson;
 
                         //Store the quote
-                        this.ErrorList.AddAll("ExtendedFamilyDetails", qs.StoreTemporaryQuote(currQuote, m_currentQuoteKey));
+                        DalroRelResultList storeRes = qs.StoreTemporaryQuote(currQuote, m_currentQuoteKey);
+                        this.ErrorList.AddAll("ExtendedFamilyDetails", storeRes);
+                        res.AddAll(storeRes);
+                    }
+                    else
+                    {
+                        this.ErrorList.AddAll("ExtendedFamilyDetails", res);
                     }
                 }
 
 
-                // Reached even when FormatInsuredLivesList or StoreTemporaryQuote reported errors.
-                this.PopProcess();
+                // Only closed when FormatInsuredLivesList and StoreTemporaryQuote reported no errors.
+                if (!res.HasError)
+                {
+                    this.PopProcess();
+                }
             }
         }
 
