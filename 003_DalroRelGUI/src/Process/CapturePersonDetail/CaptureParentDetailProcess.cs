@@ -157,8 +157,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
             }
             else
             {
-                // Errors block the save; the list is cleared and the process stays open.
-                this.ErrorList.Clear();
+                // Errors block the save; the list is kept so they are shown and the process stays open.
             }
 
         }
@@ -236,11 +235,18 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                         //Store the quote
                         this.ErrorList.AddAll("ParentDetails", qs.StoreTemporaryQuote(currQuote, m_currentQuoteKey));
                     }
+                    else
+                    {
+                        this.ErrorList.AddAll("ParentDetails", res);
+                    }
                 }
 
 
-                // The process closes even if formatting or storing the quote reported errors.
-                this.PopProcess();
+                // The process closes only if formatting and storing the quote reported no errors.
+                if (!ProcessHasError)
+                {
+                    this.PopProcess();
+                }
             }
         }
         [ActionItem(ACTION_CANCEL, "Cancel", "Cancel the capture process and close the screen.", ImageSet.Back)]
