@@ -97,7 +97,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                     Quote currQuote;
                     ErrorList.AddAll(qs.GetTemporaryQuote(this.m_currentQuoteKey, out currQuote));
                     // With a quote key, the screen is passed the quote owner as well.
-                    CurrentScreen.UpdateScreen(m_currentPerson, currQuote.Owner);
+                    CurrentScreen.UpdateScreen(m_currentPerson, currQuote != null ? currQuote.Owner : null);
                 }
                 else
                 {
@@ -129,6 +129,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
             if (this.m_currentQuoteKey != null)
             {
                 ErrorList.AddAll(qs.GetTemporaryQuote(this.m_currentQuoteKey, out currQuote));
+                if (currQuote == null)
+                    return;
                 isPostAdvise = currQuote.IsNonAdviceNBProcessIndicator.Val;
                 resultList = service.ProcessPersonContactDetail(m_currentPerson, m_currentIntermediary, currQuote, isPostAdvise);
             }
