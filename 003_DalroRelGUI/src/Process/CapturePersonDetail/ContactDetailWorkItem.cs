@@ -152,9 +152,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                 if (m_currentPerson == null)
                     return "";
 
-                // The placeholder shows only when a first name is present and the surname is
-                // missing.
-                if (m_currentPerson.FirstName.HasValue && !m_currentPerson.Surname.HasValue)
+                // The placeholder shows only when both first name and surname are missing.
+                if (!m_currentPerson.FirstName.HasValue && !m_currentPerson.Surname.HasValue)
                     name = @"[Person Names Not Entered]";
                 else
                 {

@@ -71,7 +71,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                 if (CurrentPerson == null)
                     return "";
 
-                if (CurrentPerson.FirstName.HasValue && !CurrentPerson.Surname.HasValue)
+                if (!CurrentPerson.FirstName.HasValue && !CurrentPerson.Surname.HasValue)
                     name = @"[Person names not entered]";
                 else
                 {
