@@ -37,7 +37,7 @@ namespace DalroRel.GUI.Process.CaptureProcess
             // Results are gathered in a separate list so that a failed check can be reported and
             // the action stopped.
             DalroRelResultList tmpList = GetTempQuote(out currQuote);
-            if (tmpList.ErrorLevel == Severity.FAIL)
+            if (currQuote == null || tmpList.ErrorLevel == Severity.FAIL)
             {
                 ErrorList.AddAll(tmpList);
                 return;
@@ -64,7 +64,7 @@ namespace DalroRel.GUI.Process.CaptureProcess
             Quote currQuote;
             bool resultBool;
             DalroRelResultList tmpList = GetTempQuote(out currQuote);
-            if (tmpList.ErrorLevel == Severity.FAIL)
+            if (currQuote == null || tmpList.ErrorLevel == Severity.FAIL)
             {
                 ErrorList.AddAll(tmpList);
                 return;
@@ -93,7 +93,7 @@ namespace DalroRel.GUI.Process.CaptureProcess
             Quote currQuote;
             bool resultBool;
             DalroRelResultList tmpList = GetTempQuote(out currQuote);
-            if (tmpList.ErrorLevel == Severity.FAIL)
+            if (currQuote == null || tmpList.ErrorLevel == Severity.FAIL)
             {
                 ErrorList.AddAll(tmpList);
                 return;
@@ -136,7 +136,10 @@ namespace DalroRel.GUI.Process.CaptureProcess
         private void DoRealDelete(Guid objectID)
         {
             Quote currQuote;
-            ErrorList.AddAll(GetTempQuote(out currQuote));
+            DalroRelResultList tmpList = GetTempQuote(out currQuote);
+            ErrorList.AddAll(tmpList);
+            if (currQuote == null || tmpList.ErrorLevel == Severity.FAIL)
+                return;
 
             Benefit benefitToDelete = currQuote.Benefits.GetBenefit(objectID);
             DalroRelResultList resultList = new QuoteService().DeleteBenefit(currQuote, benefitToDelete);
@@ -252,7 +255,10 @@ namespace DalroRel.GUI.Process.CaptureProcess
         {
             ErrorList.Clear();
             Quote currQuote;
-            ErrorList.AddAll(GetTempQuote(out currQuote));
+            DalroRelResultList tmpList = GetTempQuote(out currQuote);
+            ErrorList.AddAll(tmpList);
+            if (currQuote == null || tmpList.ErrorLevel == Severity.FAIL)
+                return;
 
             ProcessWorkItem(new CaptureQuoteCtx(currQuote));
             ErrorList.AddAll(StoreTempQuote(currQuote));
