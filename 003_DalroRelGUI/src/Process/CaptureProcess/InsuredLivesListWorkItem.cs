@@ -350,6 +350,7 @@ namespace DalroRel.GUI.Process.CaptureProcess
             {
                 if ((state != null) && (state.Length == 2))
                 {
+                    ErrorList.Clear();
                     ProcessLifeRolesChanged((Quote)state[0], (InsuredLife)state[1]);
                 }
             }
