@@ -104,6 +104,7 @@ namespace DalroRel.GUI.Process.CaptureProcess
             DalroRelResultList errors = GetTempQuote(out quote);
             if (quote == null || errors.ErrorLevel == Severity.Error)
             {
+                ErrorList.AddAll(errors);
                 return;
             }
 
