@@ -77,14 +77,14 @@ namespace DalroRel.GUI.Process.CaptureUserDetail {
             }
             #region Business Logic
             /// <summary>
-            /// Validates the active user first and updates only when validation returns no entries
-            /// at all, so even a warning blocks the update and is returned instead.
+            /// Validates the active user first and updates unless validation returns an S8 entry,
+            /// in which case the validation result is returned instead.
             /// </summary>
             private DalroRelResultList SaveUser() {
                 EntityService entityService = new EntityService();
 
                 DalroRelResultList errorList = entityService.ValidateUserDetail(this.Controller.App.AppContext.ActiveUser);
-                if(errorList.Count == 0) {
+                if(errorList.Count == 0 || errorList.ErrorLevel != Severity.S8) {
                   return entityService.UserUpdate(this.Controller.App.AppContext.ActiveUser);
                 }
                
