@@ -129,13 +129,15 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 										var serviceErrors = appSrv.GetConversionDetails( convRequest, out convResponse, out isminTransferAmt  );
 										// On a desktop app with retry allowed, an unauthorized
 										// reply starts a password change carrying the full list.
-										// The loop still goes on with the remaining policies.
+										// The remaining policies are handled by the retry.
 										if( serviceErrors.HasErrorCode("/WebServices/WSUnauthorizedException") && allowChgPassword  
 												&& ( Controller.App.AppType == DalroRelApp.ApplicationType.Win )){
 												errors.Add("/WebServices/WSPasswordAutoChangePossible");
+												ErrorList.AddAll( errors );
 												var process = new ChangeUserPasswordProcess( Controller );
 												process.SetExternalErrorList( ErrorList );
 												EnterProcess(  process, ChangePasswordReturned , conversions );
+												return;
 										} else {
 												if(serviceErrors.HasErrorCode("/WebServices/WSUnauthorizedException"))
 												{
@@ -159,6 +161,7 @@ namespace DalroRel.GUI.Process.ConversionPolicyMaintenance
 														errors.AddAll( appSrv.ProcessConversionFromWS( currQuote, convResponse ) );
 														if( errors.ErrorLevel != Severity.ERROR ) {
 																// A fresh service instance is used for each store.
+																ErrorList.AddAll( errors );
 																appSrv = new QuoteService();
 																ErrorList.AddAll( appSrv.StoreTemporaryQuote( currQuote, m_currentQuoteKey )  );
 														} else { 
