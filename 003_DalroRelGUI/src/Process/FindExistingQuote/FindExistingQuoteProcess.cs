@@ -170,6 +170,7 @@ namespace DalroRel.GUI.Process.FindExistingQuote
                 // The error is filed under the SearchExistingQuote work item so it appears on that
                 // screen.
                 ErrorList.AddAll("SearchExistingQuote", resultList);
+                this.m_selectedQuoteList = null;
                 return;
             }
             this.PopProcess();
