@@ -71,10 +71,9 @@ namespace DalroRel.GUI.Process.ManageQuotes
             DalroRelResultList msgs = new LookupService().GetPersonLookupData(out lookupData);
 
             // Lookup messages are recorded against this item's id before filtering; if the lookup
-            // fails, lookupData may be null and the dereference below will throw when isAddChild
-            // is true.
+            // fails, lookupData may be null and the filtering below is then skipped.
             ErrorList.AddAll(Id, msgs);
-            if (isAddChild)
+            if (isAddChild && lookupData != null)
             {
                 if (lookupData.ChildStatusList != null)
                 {
