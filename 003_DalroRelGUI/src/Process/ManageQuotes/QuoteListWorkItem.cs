@@ -529,10 +529,9 @@ namespace DalroRel.GUI.Process.ManageQuotes
                 quoteSearchCriteria.PackageClass = packageClass;
             }
 
-            if (currIntermediary != null)
+            if ((currIntermediary != null) && currIntermediary.IntermediaryNb.HasValue)
             {
-                // Casting a nullable to int throws when IntermediaryNb has no value, and no check
-                // for that is made here.
+                // The cast runs only when IntermediaryNb has a value.
                 quoteSearchCriteria.IntermediaryNb = (int)currIntermediary.IntermediaryNb;
             }
 
