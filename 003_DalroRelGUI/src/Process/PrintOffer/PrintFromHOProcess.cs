@@ -218,7 +218,10 @@ namespace DalroRel.GUI.Process.PrintOffer
                             // database.
                             if (region != null && region.Code != 0)
                             {
-                                portfolio.QuoteList[0].ModeOfMarketingCode.Val = region.MOMCode;
+                                if (portfolio != null && portfolio.QuoteList != null && portfolio.QuoteList.Count > 0)
+                                {
+                                    portfolio.QuoteList[0].ModeOfMarketingCode.Val = region.MOMCode;
+                                }
                             }
                             else
                             {
@@ -282,8 +285,18 @@ namespace DalroRel.GUI.Process.PrintOffer
                 {
                     string policyNb = (string)state[0];
                     DownloadType type = (DownloadType) state[1];
-                    // The retry's results are discarded, and printing is not started from here.
-                    this.DoDownload(policyNb, type);
+                    // The retry's results are reported, and printing starts after a complete save.
+                    DalroRelResultList retryResults = this.DoDownload(policyNb, type);
+                    if (!retryResults.HasError && OfferCriteria != null)
+                    {
+                        IProcess process = new PrintingProcess(Controller);
+                        ((PrintingProcess)process).PreviewOnly = false;
+                        ((PrintingProcess)process).OfferCriteria = OfferCriteria;
+                        ((PrintingProcess)process).ExHeadOffice = (type == DownloadType.Quote);
+
+                        EnterProcess(process);
+                    }
+                    ErrorList.AddAll(retryResults);
                 }
             }
         }
