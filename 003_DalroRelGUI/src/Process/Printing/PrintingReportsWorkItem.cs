@@ -31,7 +31,7 @@ namespace DalroRel.GUI.Process.Printing
         const String REPORT_KEY = "P_REPORT_KEY";
         /// <summary>
         /// Context key holding the string "true" or "false"; ActivateInternal reads it with
-        /// ToString, so it must always be set before activation reads it.
+        /// ToString when it is set and treats an unset key as nothing to print.
         /// </summary>
         const String PRINT_KEY = "P_PRINT_REPORT";
 
@@ -108,8 +108,8 @@ namespace DalroRel.GUI.Process.Printing
             // verify portfolio has been selected
             if ((SelectedQuoteView == null) && (CurrentQuoteKey == null) && (OfferCriteria == null))
             {
-                // Returning here leaves PRINT_KEY unset, so ActivateInternal relies on one of the
-                // three sources being present.
+                // Returning here leaves PRINT_KEY unset, which ActivateInternal treats as nothing
+                // to print.
                 return;
             }
 
@@ -275,7 +275,7 @@ namespace DalroRel.GUI.Process.Printing
             InitWorkItem(ctx);
 
             // check if errors, return
-            if (ctx[PRINT_KEY].ToString() == "false")
+            if (ctx[PRINT_KEY] == null || ctx[PRINT_KEY].ToString() == "false")
             {
                 return;
             }
