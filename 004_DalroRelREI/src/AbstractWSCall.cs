@@ -958,8 +958,7 @@ namespace DalroRel.REI
 
         /// <summary>
         /// Has its own error mapping instead of GetExceptionXPath. A SoapException without the
-        /// authentication text adds no entry, so the list then shows no error and the codes stay an
-        /// empty array.
+        /// authentication text is reported as a response error, and the codes stay an empty array.
         /// </summary>
         public DalroRelResultList GetNewInterestRateCodes(string userSignon, string password, out string[] newInterestRateCodes)
         {
@@ -997,6 +996,10 @@ namespace DalroRel.REI
                     {
                         finalResults.Add("/WebServices/WSUnauthorizedException");
                     }                    
+                    else
+                    {
+                        finalResults.Add("/WebServices/WSResponseError", "Interest Codes", e.Message);
+                    }
                 }
                 else
                 {
