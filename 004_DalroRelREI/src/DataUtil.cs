@@ -577,7 +577,7 @@ namespace DalroRel.REI
             byte[] buffer = ms.GetBuffer();
             int bufferLength = (int)ms.Length;
 
-            string requestedValue = System.Text.Encoding.ASCII.GetString(buffer, 0, bufferLength);
+            string requestedValue = System.Text.Encoding.UTF8.GetString(buffer, 0, bufferLength);
 
             return requestedValue;
         }
