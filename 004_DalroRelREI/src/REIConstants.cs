@@ -12,7 +12,7 @@ namespace DalroRel.REI
         /// Example: 5 March 2021 gives "05.03.2021".
         /// </summary>
         public const string DATE_MF_FORMAT = "dd.MM.yyyy";
-        public const string DATE_MF_TIMESTAMP = "dd/MM/yyyy hh:mm:ss";
+        public const string DATE_MF_TIMESTAMP = "dd/MM/yyyy HH:mm:ss";
         /// <summary>
         /// This is DateTime.MinValue written in DATE_MF_FORMAT.
         /// </summary>
