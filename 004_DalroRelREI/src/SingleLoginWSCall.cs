@@ -93,7 +93,7 @@ namespace DalroRel.REI
                   webRef.Credentials = new System.Net.NetworkCredential(userLogOn, password);
               }
 
-              // SetProxyURL configures webRef only. WebClient uses its own default proxy.
+              // SetProxyURL configures webRef, and WebClient takes its proxy when one is set.
               SetProxyURL(webRef);
 
               conversionNewlifeType reiRequest
@@ -101,6 +101,10 @@ namespace DalroRel.REI
 
               using (WebClient client = new WebClient())
               {
+                  if (webRef.Proxy != null)
+                  {
+                      client.Proxy = webRef.Proxy;
+                  }
                   if (password.HasValue)
                   {
                       client.Credentials = new System.Net.NetworkCredential(userLogOn, password);
@@ -183,6 +187,10 @@ namespace DalroRel.REI
 
               using (WebClient client = new WebClient())
               {
+                  if (webRef.Proxy != null)
+                  {
+                      client.Proxy = webRef.Proxy;
+                  }
                   if (password.HasValue)
                   {
                       client.Credentials = new System.Net.NetworkCredential(userLogOn, password);
@@ -248,6 +256,10 @@ namespace DalroRel.REI
 
               using (WebClient client = new WebClient())
               {
+                  if (webRef.Proxy != null)
+                  {
+                      client.Proxy = webRef.Proxy;
+                  }
 			      if (password.HasValue)
                   {
                       client.Credentials = new System.Net.NetworkCredential(userLogOn, password);
@@ -317,6 +329,10 @@ namespace DalroRel.REI
 
                 using (WebClient client = new WebClient())
                 {
+                    if (webRef.Proxy != null)
+                    {
+                        client.Proxy = webRef.Proxy;
+                    }
                     if (password.HasValue)
                     {
                         client.Credentials = new System.Net.NetworkCredential(userLogOn, password);
@@ -386,6 +402,10 @@ namespace DalroRel.REI
 
                using (WebClient client = new WebClient())
                {
+                   if (webRef.Proxy != null)
+                   {
+                       client.Proxy = webRef.Proxy;
+                   }
                    if (password.HasValue)
                    {
                        client.Credentials = new System.Net.NetworkCredential(userLogOn, password);
