@@ -114,7 +114,7 @@ namespace DalroRel.Util
         public static decimal AsDecimal(double source)
         {
             decimal retVal;
-            if (Decimal.TryParse(source.ToString(), out retVal))
+            if (Decimal.TryParse(source.ToString(), NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.CurrentCulture, out retVal))
             {
                 return retVal;
             }
