@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 namespace DalroRel.Util.INet
 {
@@ -77,7 +78,7 @@ namespace DalroRel.Util.INet
 		[DllImport("wininet.dll", CharSet = CharSet.Auto)]
 		static extern bool InternetGetConnectedStateEx(
 			ref InternetConnectionFlag lpdwFlags,
-			[In,Out] string lpszConnectionName,
+			[In,Out] StringBuilder lpszConnectionName,
 			[In] int dwBufLen,
 			int dwReserved);
 
@@ -105,12 +106,12 @@ namespace DalroRel.Util.INet
 			IntPtr hWnd,
 			[In] string lpszConnectoid,
 			InternetDialFlag dwFlags,
-			ref int lpdwConnection,
+			ref IntPtr lpdwConnection,
 			int dwReserved);
 
 		[DllImport("wininet.dll", CharSet = CharSet.Auto)]
 		static extern int InternetHangUp(
-			[In] int dwConnection,
+			[In] IntPtr dwConnection,
 			int dwReserved);
 
 		[DllImport("kernel32.dll", CharSet = CharSet.Auto)]
@@ -228,7 +229,7 @@ namespace DalroRel.Util.INet
 			get {return m_connectionName;}
 		}
 		
-		private int m_lConnectionID = 0;
+		private IntPtr m_lConnectionID = IntPtr.Zero;
 		
 		#endregion	
 
@@ -246,9 +247,9 @@ namespace DalroRel.Util.INet
 		{
 			// Buffers and internal ptrs
 			InternetConnectionFlag lpdwFlags = 0;
-			// A fixed 255-character space buffer is passed to receive the connection name; the
-			// trailing padding is trimmed away afterwards.
-			string connectionName = new string(' ', 255);
+			// A fixed 255-character buffer is passed to receive the connection name; any
+			// surrounding whitespace is trimmed away afterwards.
+			StringBuilder connectionName = new StringBuilder(255);
 
 			try 
 			{
@@ -263,7 +264,7 @@ namespace DalroRel.Util.INet
 			finally 
 			{
 				// Put the values into this object 
-				m_connectionName = connectionName.Trim();
+				m_connectionName = connectionName.ToString().Trim();
 				// With no flags reported, every flag is cleared, so stale values from an earlier
 				// call never survive.
 				if (lpdwFlags > 0) 
@@ -435,7 +436,7 @@ namespace DalroRel.Util.INet
 			SetLastError(0);
 			// Without a connection ID from Dial there is nothing to hang up, and that case counts
 			// as success.
-			if (m_lConnectionID <= 0) return true;
+			if (m_lConnectionID == IntPtr.Zero) return true;
 
 			int lRet = InternetHangUp(m_lConnectionID, 0);
             
@@ -444,7 +445,7 @@ namespace DalroRel.Util.INet
 
 			// The ID is cleared even if the hang-up failed, so that a later call never reuses a
 			// stale ID.
-			m_lConnectionID = 0; // ensure that the next HangUp is not with an old ConnectionID (if InternetHangUp failed in prev. pass)
+			m_lConnectionID = IntPtr.Zero; // ensure that the next HangUp is not with an old ConnectionID (if InternetHangUp failed in prev. pass)
 			return (lRet == 0);
 		}
 
@@ -514,7 +515,7 @@ namespace DalroRel.Util.INet
 			{
 				// A connection opened with Dial is closed through its ID; otherwise the automatic
 				// connection is hung up.
-				if (m_lConnectionID > 0) HangUp();
+				if (m_lConnectionID != IntPtr.Zero) HangUp();
 				else AutoHangUp();
 				
 			}
