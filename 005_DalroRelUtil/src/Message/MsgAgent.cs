@@ -35,7 +35,7 @@ namespace DalroRel.Util.Message
 			try
 			{
 				string lookupKey = baseXPath + xpath;
-				if (m_resolvedMsg.ContainsKey(lookupKey))
+				if (err == null && m_resolvedMsg.ContainsKey(lookupKey))
 				{
 					// Hand out a clone so that Format on the returned message never alters the
 					// cached template; Clone resets it to the raw text.
@@ -73,7 +73,8 @@ namespace DalroRel.Util.Message
 						msg = new MsgInfo(code, text, errorLevel, err);
 					// The cached instance is also the one returned and formatted below, but that
 					// is harmless because later hits go through Clone.
-					m_resolvedMsg[lookupKey] = msg;
+					if (err == null)
+						m_resolvedMsg[lookupKey] = msg;
 				}
 				// With no parameters the text stays unformatted, so literal braces in it are kept
 				// as they are.
