@@ -108,7 +108,7 @@ namespace DalroRel.Util
 			memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
 			byte[] buf = memoryStream.GetBuffer();
 			int bufLen = (int)memoryStream.Length;
-			return System.Text.Encoding.ASCII.GetString(buf, 0, bufLen);
+			return System.Text.Encoding.UTF8.GetString(buf, 0, bufLen);
 		}
 
 		/// <summary>
