@@ -3,6 +3,7 @@ using System.Xml;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
+using System.Globalization;
 
 namespace DalroRel.Util
 {
@@ -108,7 +109,7 @@ namespace DalroRel.Util
                 return defValue;
             }
             decimal retVal;
-            if (Decimal.TryParse(att.Value, out retVal))
+            if (Decimal.TryParse(att.Value, NumberStyles.Number, CultureInfo.InvariantCulture, out retVal))
             {
                 return retVal;
             }
@@ -218,7 +219,7 @@ namespace DalroRel.Util
             memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
             byte[] buf = memoryStream.GetBuffer();
             int bufLen = (int)memoryStream.Length;
-            return System.Text.Encoding.ASCII.GetString(buf, 0, bufLen);
+            return System.Text.Encoding.UTF8.GetString(buf, 0, bufLen);
         }
 
         public static string Serialize<T>(T srcObj, string defaultNameSpace)
@@ -244,7 +245,7 @@ namespace DalroRel.Util
             memoryStream.Seek(0, System.IO.SeekOrigin.Begin);
             byte[] buf = memoryStream.GetBuffer();
             int bufLen = (int)memoryStream.Length;
-            return System.Text.Encoding.ASCII.GetString(buf, 0, bufLen);
+            return System.Text.Encoding.UTF8.GetString(buf, 0, bufLen);
         }
     }
 }
