@@ -391,8 +391,8 @@ namespace DalroRel.IO
                 AddressParameter hParam = new AddressParameter(clientAbsoluteKey, 'H', null);
                 AddressParameter pParam = new AddressParameter(clientAbsoluteKey, 'P', null);
 
-                // Only the postal address is loaded here; HomeAddress stays at whatever the mapped
-                // select left.
+                // Both address types are loaded here; either address can be null.
+                institution.HomeAddress = AddressDAO.GetAddressForClient(hParam);
                 institution.PostalAddress = AddressDAO.GetAddressForClient(pParam);
                 institution.ContactInfoList = ContactInfoDAO.SelectForClient<ContactInfo>(clientAbsoluteKey);
             }
