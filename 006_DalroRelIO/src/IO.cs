@@ -3094,9 +3094,7 @@ namespace DalroRel.IO
 		public static DalroRelResultList GetPercentageCapitalPreserved(Quote currQuote,
 			out DecimalDataRange amountRange)
 		{
-			ProductRuleDAO.GetPercentageCapitalPreserved(currQuote, out amountRange);
-
-			return new DalroRelResultList();
+			return ProductRuleDAO.GetPercentageCapitalPreserved(currQuote, out amountRange);
 		}
 
 		///<summary>
@@ -5002,8 +5000,9 @@ namespace DalroRel.IO
 								resultList.Add("/System/NoDatabaseUpdates");
 							}
 						}
-						catch
+						catch (Exception ex)
 						{
+							resultList.Add("/General/IOExceptionWithMessage", ex.Message);
 						}
 					}
 					else
@@ -5197,12 +5196,11 @@ namespace DalroRel.IO
 			string folderName = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\DalroRel";
 			string file = folderName + "\\mq_DBUpdatelog.txt";
 
-			// AppendText creates the file when it does not exist yet, so the existence check below
-			// holds whenever the folder exists.
-			System.IO.StreamWriter sw = System.IO.File.AppendText(file);
-
-			if (System.IO.Directory.Exists(folderName) && System.IO.File.Exists(file))
+			// AppendText creates the file when it does not exist yet, so only the folder is
+			// checked before it runs.
+			if (System.IO.Directory.Exists(folderName))
 			{
+				System.IO.StreamWriter sw = System.IO.File.AppendText(file);
 				try
 				{
 					sw.WriteLine("DalroRel.DatabaseUpdate: " + System.DateTime.Now.ToString());
