@@ -65,9 +65,9 @@ namespace DalroRel.IO
 				using (IDalSession session = sqlMap.BeginTransaction())
 				{
 					Update(sqlMap, intermediary);
-					// Called even when the contact list is null, and the loop over it then throws
-					// NullReferenceException.
-					InsertContactInfoList(sqlMap, intermediary);
+					// Skipped when the contact list is null, so stored contacts are left as they are.
+					if (intermediary.ContactInfoList != null)
+					    InsertContactInfoList(sqlMap, intermediary);
 					session.Complete();
 				}
 			}
@@ -115,8 +115,7 @@ namespace DalroRel.IO
 
             try
             {
-                // Any SqlException other than error 2627 is swallowed and an empty result list is
-                // returned.
+                // Any SqlException other than error 2627 is rethrown to the caller.
                 mapper.Insert("Intermediary.Insert", t);
             }
             catch (SqlException ex)
@@ -126,6 +125,10 @@ namespace DalroRel.IO
                 if (ex.Number == 2627)
                 {
                     results.Add("/Intermediary/IntermediaryAlreadyExists", new object[] { t.IntermediaryNb });
+                }
+                else
+                {
+                    throw;
                 }
             }
 
