@@ -67,9 +67,9 @@ namespace DalroRel.IO
 		{
 			Type valType;
 			// The simple types are tested before null, since a null never matches these checks;
-			// other value types such as bool or DateTime fall through to reflection.
+			// other value types such as bool fall through to reflection.
 			if (val is int || val is decimal || val is string
-				|| val is char || val is double || val is uint)
+				|| val is char || val is double || val is uint || val is DateTime)
 			{
 				xml.TagValue(name, val);
 				return;
@@ -110,7 +110,7 @@ namespace DalroRel.IO
 			// do properties
 			foreach (PropertyInfo prop in valType.GetProperties(flags))
 			{
-				if (!prop.CanRead)
+				if (!prop.CanRead || prop.GetIndexParameters().Length > 0)
 					continue;
 				object pval = prop.GetValue(val, null);
 				DumpType(xml, prop.Name, pval);
