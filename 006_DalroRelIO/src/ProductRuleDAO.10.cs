@@ -154,7 +154,7 @@ namespace DalroRel.IO
             _checkCapitalSourceCode.CapitalSourceCode = currQuote.CapitalSourceCode;
             _checkCapitalSourceCode.PackageCode = currQuote.PackageCode;
             _checkCapitalSourceCode.PackageGroupCode = currQuote.PackageGroupCode;
-            _checkCapitalSourceCode.CapitalSourceCode = currQuote.CompanyCode.Val;
+            _checkCapitalSourceCode.CompanyCode = currQuote.CompanyCode;
 
             //Fill in life data
             if (currQuote.InsuredLives != null && currQuote.InsuredLives.Count > 0)
