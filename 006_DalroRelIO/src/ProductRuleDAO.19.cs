@@ -660,6 +660,7 @@ namespace DalroRel.IO
                             lifeCount++;
                         }
                     }
+                    benefitCount++;
                     ruleInput.BenefitCount++;
                 }
             }
