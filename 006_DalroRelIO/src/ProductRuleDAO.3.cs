@@ -394,8 +394,8 @@ namespace DalroRel.IO
 
                     //are there currently any loadings for this Life ?
                      prodRule.Lives_LifeLoadingIndicator[index] = 'N';
-                    // The loading flag is set to 'Y' if any benefit detail on the quote has
-                    // loadings, not only details that belong to this life.
+                    // The loading flag is set to 'Y' if any benefit detail that belongs to this
+                    // life has loadings.
                     if (currQuote.Benefits != null && currQuote.Benefits.Count > 0)
                     {
                         foreach (Benefit currBen in currQuote.Benefits)
@@ -404,7 +404,8 @@ namespace DalroRel.IO
                             {
                                 foreach (ClientBenefitDetail currBenDetail in currBen.BenefitDetailList)
                                 {
-                                    if (currBenDetail.LoadingList != null && currBenDetail.LoadingList.Count > 0)
+                                    if ((string)currBenDetail.ProductRelationCode == currIns.ProductRelationCode.Val
+                                        && currBenDetail.LoadingList != null && currBenDetail.LoadingList.Count > 0)
                                     {
                                         prodRule.Lives_LifeLoadingIndicator[index] = 'Y';
                                     }//eof if
