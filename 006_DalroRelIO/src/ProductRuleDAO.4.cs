@@ -160,12 +160,12 @@ namespace DalroRel.IO
                                 //Loop through the loadings.
                                 if (currDetail.LoadingList != null && currDetail.LoadingList.Count > 0)
                                 {
-                                    int count1 = 0;
+                                    int count1 = (int)caller.Benefit_Load_Count[count];
                                     // All details of one benefit share the loading row at index
-                                    // count, and count1 restarts at 0 for each detail. When a
-                                    // benefit has two linked lives, the second life's loadings
-                                    // overwrite the first life's in slots 0 and up, while
-                                    // Benefit_Load_Count keeps growing across both.
+                                    // count, and count1 starts after the loadings already added
+                                    // for earlier details. When a benefit has two linked lives,
+                                    // the second life's loadings follow the first life's, and
+                                    // Benefit_Load_Count grows across both.
                                     foreach (BenefitLoading currLoading in currDetail.LoadingList)
                                     {
                                         caller.Benefit_Load_ExtraLoadingThoRateAmount[count, count1] = (double)currLoading.ExtraLoadPerThousandRateAmount.Val;
@@ -190,7 +190,7 @@ namespace DalroRel.IO
                                 caller.Benefit_LifeLinkCode1[count] = "M00"; //Hardcode as per class.
                                 caller.Benefit_AgeNextBirthdayNumber[count] = (uint)currQuote.InsuredLives.FirstLife.AgeNextBirthday.Val;
                             }
-                            else if (currBenefit.BenefitCode != "FP")
+                            else if (currBenefit.BenefitCode == "FP")
                             {
                                 caller.Benefit_LifeLinkCode1[count] = "I00"; //Hardcode as per class.
                                 caller.Benefit_AgeNextBirthdayNumber[count] = (uint)currQuote.InsuredLives.FirstLife.AgeNextBirthday.Val;
