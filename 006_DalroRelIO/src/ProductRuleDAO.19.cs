@@ -591,12 +591,13 @@ namespace DalroRel.IO
                                 if (!policy.IsPolicyConversion)
                                 {
                                     // Statuses starting with "P", and "FF", count as pending. All
-                                    // other statuses count as existing.
-                                    if (policy.StatusCode.Val.StartsWith("P") || policy.StatusCode == "FF")
+                                    // other statuses count as existing; a policy without one counts
+                                    // as neither.
+                                    if (policy.StatusCode != null && (policy.StatusCode.Val.StartsWith("P") || policy.StatusCode == "FF"))
                                     {   //Pending
                                         ruleInput.Lives_PendingMedicalAmount[lifenumber] += (double)(policy.MedicalRiskAmount).Val;
                                     }
-                                    else ruleInput.Lives_ExistingMedicalAmount[lifenumber] += (double)(policy.MedicalRiskAmount).Val;
+                                    else if (policy.StatusCode != null) ruleInput.Lives_ExistingMedicalAmount[lifenumber] += (double)(policy.MedicalRiskAmount).Val;
                                 }
                                 else //When saving big calculation, these should not be in existing because they will be added seperately.
                                 {

@@ -361,11 +361,11 @@ namespace DalroRel.IO
                                 {
                                     // A status starting with "P", or equal to "FF", counts as
                                     // pending. Every other status counts as existing.
-                                    if (policy.StatusCode.Val.StartsWith("P") || policy.StatusCode == "FF")
+                                    if (policy.StatusCode != null && (policy.StatusCode.Val.StartsWith("P") || policy.StatusCode == "FF"))
                                     {
                                         ruleObject.Lives_PendingMedicalAmount[zeroBasedIdx] += (double)policy.MedicalRiskAmount.Val;
                                     }
-                                    else
+                                    else if (policy.StatusCode != null)
                                     {
                                         ruleObject.Lives_ExistingMedicalAmount[zeroBasedIdx] += (double)policy.MedicalRiskAmount.Val;
                                     }
