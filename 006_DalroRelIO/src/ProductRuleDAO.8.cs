@@ -50,9 +50,8 @@ namespace DalroRel.IO {
 
 					prodRule.Lives_LifeLoadingIndicator[index] = 'N';
 
-					// The loading indicator is quote-wide. It becomes 'Y' if any loading exists on
-					// any benefit detail of any benefit, not only on details belonging to this
-					// life.
+					// The loading indicator is per life. It becomes 'Y' if any loading exists on
+					// a benefit detail belonging to this life.
 					if (currQuote.Benefits != null && currQuote.Benefits.Count > 0)
 					{
 						foreach (Benefit benefit in currQuote.Benefits)
@@ -61,7 +60,7 @@ namespace DalroRel.IO {
 							{
 								foreach (ClientBenefitDetail cbd in benefit.BenefitDetailList)
 								{
-									if (cbd.LoadingList != null && cbd.LoadingList.Count > 0)
+									if (cbd.LoadingList != null && cbd.LoadingList.Count > 0 && cbd.ProductRelationCode.Val == life.ProductRelationCode.Val)
 									{
 										prodRule.Lives_LifeLoadingIndicator[index] = 'Y';
 									}
