@@ -330,9 +330,12 @@ namespace DalroRel.IO
             oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
             oBj.PackageCode = currQuote.PackageCode;
             oBj.PackageGroupCode = currQuote.PackageGroupCode;
-            // This dereferences Benefits, BasicBenefit and RecurringClaim before the null checks
-            // below, so all three must already be set on the quote.
-            oBj.PackageAnnuityReductionTypeCode = (char)currQuote.Benefits.BasicBenefit.RecurringClaim.AnnuityReductionTypeCode;
+            // The reduction type is sent only when the quote has a basic benefit with a
+            // recurring claim.
+            if (currQuote.Benefits != null && currQuote.Benefits.Count > 0 && currQuote.Benefits.BasicBenefit != null && currQuote.Benefits.BasicBenefit.RecurringClaim != null)
+            {
+                oBj.PackageAnnuityReductionTypeCode = (char)currQuote.Benefits.BasicBenefit.RecurringClaim.AnnuityReductionTypeCode;
+            }
             if (currQuote.InsuredLives != null && currQuote.InsuredLives.Count > 0)
             {
                 int i = 0;
