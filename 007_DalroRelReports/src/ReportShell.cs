@@ -207,6 +207,8 @@ namespace DalroRel.Reports
                             {
                                 currAnnexureInfo.AnnexureDescription = ReportsRes.A24_CashBackBonus;
                                 currAnnexureInfo.AnnexureNb = String.Format(ReportsRes.A24_Annexure, ++currAnnexureNb);
+                                this.CurrentQuote.Annexures.Add(currAnnexureInfo);
+                                currAnnexureInfo = new AnnexureInfo();
                             }
 
                             // Critical Illness Benefit
