@@ -22,6 +22,9 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
         private string strLumpsumInclusion;
 
         bool m_isFCPP;
+        private float m_loadingsTop;
+        private float m_optionsTop;
+        private bool m_columnsShifted;
 
         /// <summary>
         /// The FCPP flag must be set before PopulateData, which the constructor calls after
@@ -32,6 +35,8 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             m_isFCPP = isFCPP;
             this.CurrentQuote = quote;
             InitializeComponent();
+            m_loadingsTop = this.sarLoadings.Top;
+            m_optionsTop = this.sarBenOptions.Top;
             PopulateData();
         }
 
@@ -417,6 +422,8 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
 
             // When the row has no lump-sum lines, the visible sub-reports move up into the free
             // lump-sum line positions so no gap is left.
+            this.sarLoadings.Top = m_loadingsTop;
+            this.sarBenOptions.Top = m_optionsTop;
             if (tempLoadList.Count > 0 && tempOptionList.Count > 0)
             {
                 this.sarLoadings.Visible = true;
@@ -457,11 +464,13 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             
             // Life packages other than FBL and MLC shift the columns left by the width of the
             // projected column. Detail_Format runs for each row and reads the current positions,
-            // so the shift adds up on every row.
+            // so the shift is applied only once.
             if (CurrentQuote.PackageClass.Code == "L" 
                 && CurrentQuote.PackageCode.Code != "FBL" 
-                && CurrentQuote.PackageCode.Code != "MLC")
+                && CurrentQuote.PackageCode.Code != "MLC"
+                && !m_columnsShifted)
             {
+                m_columnsShifted = true;
                 // The 0.1 reduction moves the sum column slightly less than the others, which
                 // keeps its right edge aligned with the header.
                 this.fldDescribeBenefit.Width = this.fldDescribeBenefit.Width - this.fldProjectedBenefit.Width;
