@@ -596,6 +596,11 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
 
                     Line36.Visible = false;
                     Line37.Visible = false;
+                    lblNormMatGuarantee.Visible = false;
+                    lblMaturityBonus.Visible = false;
+                    fldNormMaturity.Visible = false;
+                    fldSpecialBonus.Visible = false;
+                    fldMaturityTotal.Visible = false;
 
                     fldGuaranteedMaturityValue.Visible = false;
                     lblMinimumAmount.Visible = false;
