@@ -130,7 +130,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
 
             }
 
-            if (CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList != null && CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList.Count > 0)
+            if (CurrentQuote.Benefits.BasicBenefit != null && CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList != null && CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList.Count > 0)
             {
                 // Only the first entry of the commission list counts; any further entries are
                 // ignored.
