@@ -22,6 +22,8 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             m_isFCPP = isFCPP;
             this.CurrentQuote = quote;
             InitializeComponent();
+            m_loadingsTop = sarLoadings.Top;
+            m_optionsTop = sarBenOptions.Top;
             this.PopulateData();
         }
 
@@ -35,6 +37,8 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             // Rebuilt on every data initialisation, so running the report again does not duplicate
             // rows.
             secondLifeBenefits = new System.Collections.Generic.List<DalroRel.Reports.Model.ReportBenefit>();
+            strLumpsumExclusion = ReportsRes.A1_LumpSumExclusion;
+            strLumpsumInclusion = ReportsRes.A1_LumpSumInclude;
 
             this.Fields.Add("Header");
             this.Fields.Add("BenID");
@@ -409,6 +413,8 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             //load the data
             sarLoadings.Report = new A1_Benefit_Loadings(this.CurrentQuote, tempLoadList);
             sarBenOptions.Report = new A1_Benefit_Options(this.CurrentQuote, tempOptionList);
+            sarLoadings.Top = m_loadingsTop;
+            sarBenOptions.Top = m_optionsTop;
             if (tempLoadList.Count > 0 && tempOptionList.Count > 0)
             {
                 sarLoadings.Visible = true;
@@ -460,8 +466,9 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             // For package class "L", the data columns move left by one projected-column width to
             // make room for the projected premium column. The header does the same in
             // ghHeader_Format.
-            if (CurrentQuote.PackageClass.Code == "L")
+            if (CurrentQuote.PackageClass.Code == "L" && !m_isDetailShifted)
             {
+                m_isDetailShifted = true;
                 fldTermBenefit.Left = fldTermBenefit.Left - fldProjectedBenefit.Width;
                 fldSumAssured.Left = fldSumAssured.Left - fldProjectedBenefit.Width;
                 fldPremiumBenefit.Left = fldPremiumBenefit.Left - fldProjectedBenefit.Width;
@@ -1158,6 +1165,9 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
         string strLumpsumExclusion;
         string strLumpsumInclusion;
         private bool m_isFCPP;
+        private bool m_isDetailShifted;
+        private float m_loadingsTop;
+        private float m_optionsTop;
         private GroupHeader ghHeader1;
         private GroupFooter gfFooter1;
         private TextBox fldHeading2;
