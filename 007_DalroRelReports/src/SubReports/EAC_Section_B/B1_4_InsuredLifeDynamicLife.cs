@@ -1388,6 +1388,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_B
                     fldLife1AIDSclass.Text = Data.ConvertString(se1.AIDSClassCode.Text);
                     fldLife1PostalCode.Text = Life1.Address.PostalCode;
                 }
+                ghLifeDetails4.Visible = true;
                 fldLife1Country.Text = Life1.Address.CountryCode.Text;
             }
             else
@@ -1462,6 +1463,10 @@ namespace DalroRel.Reports.SubReports.EAC_Section_B
             else
                 ghHeader.Visible = false;
 
+            ghLifeDetails1.Visible = true;
+            ghLifeDetails2.Visible = true;
+            ghLifeDetails3.Visible = true;
+            ghLifeDetails4.Visible = true;
             lblLifeDetails.Visible = true;
             lblLifeDetails.Text = ReportsRes.B1_4_Header;
             lblFirstLife.Visible = false;
