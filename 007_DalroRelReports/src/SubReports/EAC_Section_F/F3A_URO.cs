@@ -325,8 +325,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_F
             lblHeading.Text = ReportsRes.F3_URO_Header;
             fldHeaderNote.Text = ReportsRes.F3_URO_HeaderNote;
             
-            // Without a projection, the charge-per-payment and fund-management rows keep their
-            // designer placeholder texts.
+            // Without a projection, the charge-per-payment and fund-management rows are hidden.
             if (CurrentQuote.ProductRuleValues.IncomeFundProjection != null)
             {
                 lblChargePerPayment.Text = ReportsRes.F3_URO_ChargePerPayment;
@@ -340,6 +339,11 @@ namespace DalroRel.Reports.SubReports.EAC_Section_F
                 // "0.50".
                 fldFundManagementCharge.Text = String.Format(ReportsRes.F3_URO_FundManFeeText,
                     CurrentQuote.ProductRuleValues.IncomeFundProjection.FundManagementFee.ToString("#0.00")).ToString();
+            }
+            else
+            {
+                ghChargePerPayment.Visible = false;
+                ghURO.Visible = false;
             }
 
             // Notes are joined with blank lines between them; the upfront commission amount is
