@@ -199,7 +199,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_G
 
 				if (CurrentQuote.ProductRuleValues.RestrictedTypeInd == "N")
 				{
-					if (RestrictionPeriodDate.ToString("dd/mm/yyyy") == "01/01/2001" || RestrictionPeriodDate == DateTime.MinValue)
+					if (RestrictionPeriodDate.ToString("dd/MM/yyyy") == "01/01/2001" || RestrictionPeriodDate == DateTime.MinValue)
 					{
 						sb.Append(ReportsRes.L1_Note5 + Environment.NewLine);
 					}
@@ -208,13 +208,13 @@ namespace DalroRel.Reports.SubReports.EAC_Section_G
 						sb.Append(string.Format(ReportsRes.L1_Note6, DalroRel.Reports.Util.Data.GetFullDate(RestrictionPeriodDate)) + Environment.NewLine);
 					}
 				}
-				else if ((CurrentQuote.ProductRuleValues.RestrictedTypeInd == "Y") || ((RestrictionPeriodDate != DateTime.MinValue) && (RestrictionPeriodDate.ToString("dd/mm/yyyy") != "01/01/2001")))
+				else if ((CurrentQuote.ProductRuleValues.RestrictedTypeInd == "Y") || ((RestrictionPeriodDate != DateTime.MinValue) && (RestrictionPeriodDate.ToString("dd/MM/yyyy") != "01/01/2001")))
 				{
 					sb.Append(string.Format(ReportsRes.L1_Note6, DalroRel.Reports.Util.Data.GetFullDate(RestrictionPeriodDate)) + Environment.NewLine);
 				}
 				else if (CurrentQuote.ProductRuleValues.RestrictedTypeInd == "P")
 				{
-					if ((RestrictionPeriodDate != DateTime.MinValue) || (RestrictionPeriodDate.ToString("dd/mm/yyyy") != "01/01/2001"))
+					if ((RestrictionPeriodDate != DateTime.MinValue) || (RestrictionPeriodDate.ToString("dd/MM/yyyy") != "01/01/2001"))
 					{
 						DateTime BenefitEnquiryEffectiveDate = CurrentQuote.ProductRuleValues.RestrictedEffectiveDate;
 						BenefitEnquiryEffectiveDate = BenefitEnquiryEffectiveDate.AddYears(5);
@@ -328,7 +328,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_G
 						// The warning shows only for type F quotes in the listed packages whose
 						// restricted type is "P". Otherwise it stays hidden as built.
 						this.txtWarning.Visible = true;
-						this.txtWarning.Text = string.Format(ReportsRes.L1_Note10, RestrictionPeriodDate.ToLongDateString());
+						this.txtWarning.Text = string.Format(ReportsRes.L1_Note10, (RestrictionPeriodDate == DateTime.MinValue ? CurrentQuote.ProductRuleValues.RestrictedEffectiveDate.AddYears(5).AddDays(-1) : RestrictionPeriodDate).ToLongDateString());
 					}
 				}
 			}
