@@ -473,6 +473,10 @@ namespace DalroRel.Reports.SubReports.Section_A
                     fldCPPTerm.Text = string.Format(ReportsRes.A10_GrtTerm, CurrentQuote.PolicyTerm.ToString("0"));
                 }
             }
+            else
+            {
+                ghDetailsCPP.Visible = false;
+            }
 
             fldPolType.Text = CurrentQuote.ProductRuleValues.PolicyDescription.Text; 
             // Non-profit is the default class; group codes the switch does not list keep it.
@@ -514,6 +518,10 @@ namespace DalroRel.Reports.SubReports.Section_A
                 )
             {
                 return CurrentQuote.Benefits.BasicBenefit.BenefitTerm;
+            }
+            if (CurrentQuote.Benefits == null || CurrentQuote.Benefits.BasicBenefit == null)
+            {
+                return 0;
             }
             // Any other term is taken as months and cut down to whole years by integer division,
             // e.g. 130 becomes 10.
