@@ -279,8 +279,11 @@ namespace DalroRel.Reports.SubReports.Section_A
                 {
                     if (!DisplayCover())
                     {
-                        lowValue = image.MaturityValues[0].LowValue;
-                        highValue = image.MaturityValues[0].HighValue;
+                        if (image.MaturityValues.Count > 0)
+                        {
+                            lowValue = image.MaturityValues[0].LowValue;
+                            highValue = image.MaturityValues[0].HighValue;
+                        }
                     }
                     else
                     {
