@@ -500,7 +500,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                 lblben1.Text = ReportsRes.A13_Benefit;
                 lblBen2.Text = ReportsRes.A13_Benefit;
 
-                if (CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.MaturityValues.Count > 4)
+                if ((CurrentQuote.ProductRuleValues.IllustrativeMaturityValue != null) && (CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.MaturityValues.Count > 4))
                 {
                     fldHiRC.Text = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.MaturityValues[4].HighValue.ToString("# ### ### ##0");
                     fldLowRC.Text = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.MaturityValues[4].LowValue.ToString("# ### ### ##0");
