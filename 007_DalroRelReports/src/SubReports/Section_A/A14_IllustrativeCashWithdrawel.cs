@@ -341,7 +341,7 @@ namespace DalroRel.Reports.SubReports.Section_A
 			{
 				if ( CurrentQuote.ProductRuleValues.CashValueDurations.RCBenefitDurations.Count <= 1 )
 				{
-					if ( image.MaturityValues.Count > 3 )
+					if ( image.MaturityValues.Count > 4 )
 					{
 						lowVal = image.MaturityValues[4].LowValue;
 						highVal = image.MaturityValues[4].HighValue;
