@@ -70,10 +70,10 @@ namespace DalroRel.Reports.SubReports.Section_A
             {
                 for (int i = 0; i < CurrentQuote.AllowedWithdrawals.Count; i++)
                 {
-                    // Stops at the first duration smaller than its own position, and at once when
-                    // no durations are configured; each kept duration d reads maturity row d-1, so
-                    // duration 1 maps to row 0.
-                    if (CurrentQuote.ProductRuleValues.MultipleCashWithdrawalDurations.Count == 0
+                    // Stops at the first duration smaller than its own position, and once the
+                    // configured durations run out (at once when none are configured); each kept
+                    // duration d reads maturity row d-1, so duration 1 maps to row 0.
+                    if (i >= CurrentQuote.ProductRuleValues.MultipleCashWithdrawalDurations.Count
                         || i > CurrentQuote.ProductRuleValues.MultipleCashWithdrawalDurations[i])
                         break;
                     withDrawalAllowed = new AllowedWithdrawals();
