@@ -132,9 +132,9 @@ namespace DalroRel.Reports.SubReports.Section_A
 		    }
             
             decimal commission;
-            // Unlike the portfolio block above, BasicBenefit is dereferenced here without a null
-            // check, so this step requires a basic benefit on the quote.
-            if (this.CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList != null && this.CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList.Count > 0)
+            // Like the portfolio block above, a missing basic benefit is checked here and falls
+            // through to the zero commission below.
+            if (this.CurrentQuote.Benefits.BasicBenefit != null && this.CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList != null && this.CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList.Count > 0)
 		    {
 		        // The first commission entry's percentage is scaled by the share not reinvested,
 		        // e.g. 3.00 with 50 reinvested gives 3.00 * (1 - 0.5) = 1.50. The division stays
