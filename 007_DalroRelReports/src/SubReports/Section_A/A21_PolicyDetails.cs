@@ -858,15 +858,19 @@ namespace DalroRel.Reports.SubReports.Section_A
 
             PolicyDetails();
 
-            // For class K quotes the policy term row moves up to the
-            // level of cover row:
+            // For class K quotes the policy term row and the
+            // level of cover row swap places:
             if (CurrentQuote.PackageClass.Code == "K")
             {
                 // This runs after PolicyDetails, so it overrides the slot the close-up step gave
-                // the policy term row. The level of cover row keeps its own computed position.
+                // the policy term row. The level of cover row takes the slot the policy term row had.
+                float policyTermTop = lblPolicyTerm.Top;
                 lblPolicyTerm.Top = lblLevelOfCover.Top;
                 Label103.Top = colLevelOfCover.Top;
                 fldPolicyTerm.Top = fldLevelOfCover.Top;
+                lblLevelOfCover.Top = policyTermTop;
+                colLevelOfCover.Top = policyTermTop;
+                fldLevelOfCover.Top = policyTermTop;
             }
         }
 
