@@ -133,7 +133,11 @@ namespace DalroRel.Reports.SubReports.Section_A
                     fldRiskProfile.Left = (float)(4.006);
                 }
                 else
+                {
                     fldAssetManagementFee.Value = fundList[counter].AnnualFundManagementFee;
+                    if (CurrentQuote.ProposalTypeCode.Code != "F")
+                        this.Fields["AssetManagementFee"].Value = fundList[counter].AnnualFundManagementFee;
+                }
                 this.Fields["RiskProfile"].Value = fundList[counter].RiskProfile;
                 eArgs.EOF = false;
             }
