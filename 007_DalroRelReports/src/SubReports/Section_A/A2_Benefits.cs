@@ -62,6 +62,8 @@ namespace DalroRel.Reports.SubReports.Section_A
         IList<ReportBenefitLoadingStructure> tempLoadList = new List<ReportBenefitLoadingStructure>();
         IList<BenefitOption> tempOptionList = new List<BenefitOption>();
         private bool m_detailColumnsShifted;
+        private float m_loadingsTop;
+        private float m_optionsTop;
 
         /// <summary>
         /// m_isFCPP must be set before PopulateData, which reads it. InitializeComponent must also
@@ -72,6 +74,8 @@ namespace DalroRel.Reports.SubReports.Section_A
             m_isFCPP = isFCPP;
             this.CurrentQuote = quote;
 			InitializeComponent();
+            m_loadingsTop = sarLoadings.Top;
+            m_optionsTop = sarBenOptions.Top;
             PopulateData();
 		}
 
@@ -120,6 +124,8 @@ namespace DalroRel.Reports.SubReports.Section_A
                     { secondLifeBenefits.Add((CurrentQuote.ReportBenefits[i])); }
                 }
             }
+            strLumpsumExclusion = ReportsRes.A1_LumpSumExclusion;
+            strLumpsumInclusion = ReportsRes.A1_LumpSumInclude;
             counter = 0;
         }
         private void A2_Benefits_FetchData(object sender, ActiveReport.FetchEventArgs eArgs)
@@ -436,9 +442,10 @@ namespace DalroRel.Reports.SubReports.Section_A
 
             sarBenOptions.Report = new A1_Benefit_Options(CurrentQuote, tempOptionList);
 
-            // The sub-reports move up into the slots left by the unused lump-sum lines. Top values
-            // only ever change and are never reset, so a later row starts from the position an
-            // earlier row left behind.
+            // The sub-reports move up into the slots left by the unused lump-sum lines. Each row
+            // starts from the designer Top values, so no row inherits an earlier row's position.
+            sarLoadings.Top = m_loadingsTop;
+            sarBenOptions.Top = m_optionsTop;
             if (tempLoadList.Count > 0 && tempOptionList.Count > 0)
             {
                 sarLoadings.Visible = true;
@@ -517,9 +524,9 @@ namespace DalroRel.Reports.SubReports.Section_A
             fldPremiumHeader.Text = ReportsRes.A1_PremiumHeader;
             fldDescriptionHeader.Text = ReportsRes.A1_DescriptionHeader;
 
-            // The lump-sum line labels are set here in the header's Format. FetchData copies them
-            // into row fields, so they are null for any row fetched before this header is
-            // formatted.
+            // The lump-sum line labels are also set here in the header's Format. FetchData copies
+            // them into row fields, and DataInitialize sets them first, so rows fetched before
+            // this header is formatted still have them.
             strLumpsumExclusion = ReportsRes.A1_LumpSumExclusion;
             strLumpsumInclusion = ReportsRes.A1_LumpSumInclude;
             // The projected-premium heading depends on the AIM increase type and the deferred AIM
