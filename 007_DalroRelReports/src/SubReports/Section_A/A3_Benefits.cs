@@ -20,6 +20,9 @@ namespace DalroRel.Reports.SubReports.Section_A
     private string strLumpsumExclusion;
     private string strLumpsumInclusion;
     private int counter = -1;
+    private bool detailColumnsShifted;
+    private float loadingsTop;
+    private float optionsTop;
     private IList<ReportBenefitLoadingStructure> tempLoadList = (IList<ReportBenefitLoadingStructure>) new List<ReportBenefitLoadingStructure>();
     private IList<BenefitOption> tempOptionList = (IList<BenefitOption>) new List<BenefitOption>();
     private GroupHeader ghBenefits;
@@ -59,6 +62,8 @@ namespace DalroRel.Reports.SubReports.Section_A
     {
       this.CurrentQuote = quote;
       this.InitializeComponent();
+      this.loadingsTop = this.sarLoadings.Top;
+      this.optionsTop = this.sarBenOptions.Top;
       this.PopulateData();
     }
 
@@ -68,7 +73,7 @@ namespace DalroRel.Reports.SubReports.Section_A
       this.fldSumAssuredHeader.Text = ReportsRes.A1_SumInsuredHeader;
       this.fldPremiumHeader.Text = ReportsRes.A1_PremiumHeader;
       this.fldDescriptionHeader.Text = ReportsRes.A1_DescriptionHeader;
-      // The lump-sum labels are read here, in the group header, so they are set before FetchData
+      // The lump-sum labels are also read in DataInitialize, so they are set before FetchData
       // copies them into each row.
       this.strLumpsumExclusion = ReportsRes.A1_LumpSumExclusion;
       this.strLumpsumInclusion = ReportsRes.A1_LumpSumInclude;
@@ -122,6 +127,8 @@ namespace DalroRel.Reports.SubReports.Section_A
       this.sarBenOptions.Report = (ActiveReport) new A1_Benefit_Options(this.CurrentQuote, this.tempOptionList);
       // When SumAssuredLumpsum is empty, the lump-sum lines have no amount. The sub-reports then
       // move up into the slots those lines would use, leaving no gap.
+      this.sarLoadings.Top = this.loadingsTop;
+      this.sarBenOptions.Top = this.optionsTop;
       if (this.tempLoadList.Count > 0 && this.tempOptionList.Count > 0)
       {
         this.sarLoadings.Visible = true;
@@ -156,8 +163,9 @@ namespace DalroRel.Reports.SubReports.Section_A
       }
       // Package class L shows the projected column at the right edge. The other columns shift left
       // by its width to keep the row within the print width.
-      if (!(this.CurrentQuote.PackageClass.Code == "L"))
+      if (!(this.CurrentQuote.PackageClass.Code == "L") || this.detailColumnsShifted)
         return;
+      this.detailColumnsShifted = true;
       TextBox fldTermBenefit = this.fldTermBenefit;
       fldTermBenefit.Left = fldTermBenefit.Left - this.fldProjectedBenefit.Width;
       TextBox fldSumAssured = this.fldSumAssured;
@@ -173,6 +181,8 @@ namespace DalroRel.Reports.SubReports.Section_A
       // The field names added below must match the DataField names of the controls in
       // InitializeComponent.
       this.parentsLifeBenefits = (IList<ReportBenefit>) new List<ReportBenefit>();
+      this.strLumpsumExclusion = ReportsRes.A1_LumpSumExclusion;
+      this.strLumpsumInclusion = ReportsRes.A1_LumpSumInclude;
       this.Fields.Add("Header");
       this.Fields.Add("BenID");
       this.Fields.Add("Description");
