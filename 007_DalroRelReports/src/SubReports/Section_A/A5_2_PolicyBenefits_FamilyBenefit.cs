@@ -110,10 +110,12 @@ namespace DalroRel.Reports.SubReports.Section_A
                 this.Fields["BenSum"].Value = this.policyBenefits[this.counter].SumInsured;
                 DateTime dob = ((Person)this.policyBenefits[this.counter].ClientBenefitDetails[0].InsuredLife.Client).DOB;
                 this.Fields["BenDOB"].Value = dob.ToString("dd MMMM yyy");
-                // A zero term leaves BenTerm unset for this row; the Detail_Format check then
+                // A zero term clears BenTerm for this row; the Detail_Format check then
                 // prints "-".
                 if (this.policyBenefits[this.counter].BenefitTerm != 0)
                     this.Fields["BenTerm"].Value = this.policyBenefits[this.counter].BenefitTerm / 12;
+                else
+                    this.Fields["BenTerm"].Value = null;
 
                 this.Fields["BenPremium"].Value = this.policyBenefits[this.counter].ClientBenefitDetails[0].Premium.ToString();
                 eArgs.EOF = false;
