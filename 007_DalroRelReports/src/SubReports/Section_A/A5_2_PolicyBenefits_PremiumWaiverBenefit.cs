@@ -103,11 +103,15 @@ namespace DalroRel.Reports.SubReports.Section_A
                 this.Fields["BenLife"].Value = this.policyBenefits[counter].ClientBenefitDetails[0].InsuredLife.Client.DisplayName;
                 this.Fields["BenSum"].Value = this.policyBenefits[counter].SumInsured;
                 
-                // A term of 0 is not written to the field.
+                // A term of 0 leaves the field empty.
                 if (this.policyBenefits[counter].BenefitTerm != 0)
                 {
                     // Integer division turns months into whole years, so 30 months becomes 2.
                     this.Fields["BenTerm"].Value = this.policyBenefits[counter].BenefitTerm / 12;
+                }
+                else
+                {
+                    this.Fields["BenTerm"].Value = null;
                 }
 
                 // Stored as text, so the premium field gets a string rather than a number.
