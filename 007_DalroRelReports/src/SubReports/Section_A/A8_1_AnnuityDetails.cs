@@ -975,7 +975,7 @@ namespace DalroRel.Reports.SubReports.Section_A
 			if (CurrentQuote.Benefits.BasicBenefit.RecurringClaim != null)
 			{
 				// SecondRecurringClaim is taken from the basic benefit; the code further down
-				// dereferences it with no null check.
+				// runs only when it is set.
 				SecondRecurringClaim = CurrentQuote.Benefits.BasicBenefit.RecurringClaim;
 			}
 			// When several non-basic benefits qualify, the last one in enumeration order wins.
@@ -989,6 +989,9 @@ namespace DalroRel.Reports.SubReports.Section_A
 					FirstRecurringClaim = b.RecurringClaim;
 				}
 			}
+
+			if (SecondRecurringClaim == null || FirstRecurringClaim == null)
+				return;
 
 			bool blnNextMonthBeforePremed = false;
 			// Timing code "0" starts payments on the benefit date and "1" moves them to the next
@@ -1042,10 +1045,9 @@ namespace DalroRel.Reports.SubReports.Section_A
             decimal deciILATax = 0;
 			if (CurrentQuote.PackageCode.Code == "ILA" || CurrentQuote.PackageCode.Code == "CPP" || CurrentQuote.PackageCode.Code == "CPC" || CurrentQuote.PackageCode.Code == "CPV")
 			{
-                // Here the second claim's tax is taken from Benefits[1] by position, not from
-                // FirstRecurringClaim, so this total depends on the order of the benefits
-                // collection.
-                deciILATax = SecondRecurringClaim.TaxDeduction + CurrentQuote.Benefits[1].RecurringClaim.TaxDeduction;
+                // Here the second claim's tax is taken from FirstRecurringClaim, so this total
+                // does not depend on the order of the benefits collection.
+                deciILATax = SecondRecurringClaim.TaxDeduction + FirstRecurringClaim.TaxDeduction;
                 fldILATax.Text = deciILATax.ToString("n");
 			}
 			else
