@@ -83,7 +83,7 @@ namespace DalroRel.Reports.SubReports.Section_A
             
             for (int i = 0; i < policies.Count; i++)
             {
-                AddPolicyLabel(CurrentPortfolio[i]);
+                AddPolicyLabel(QuoteForPolicy(policies[i]));
                 AddBenefitCheckBoxes(i);
                 // Each policy column takes an equal share of the space right of the Benefits
                 // column. Example: 7.418 - 0.5 - 1.375 = 5.543 inches; with 3 policies each column
@@ -93,6 +93,14 @@ namespace DalroRel.Reports.SubReports.Section_A
             // The Policy caption spans all of the policy columns together.
             lblPolicy.Width = Line36.Width - 0.5f - lblBenefits.Width;
             counter = 0;
+        }
+
+        private Quote QuoteForPolicy(string policyNb)
+        {
+            foreach (Quote quote in CurrentPortfolio)
+                if (quote.PolicyNb == policyNb)
+                    return quote;
+            return null;
         }
 
         private void AddPolicyLabel(Quote quote)
@@ -165,13 +173,13 @@ namespace DalroRel.Reports.SubReports.Section_A
             {
                 this.Fields["Benefit"].Value = benefits[counter].Text;
 
-                for (int i = 0; i < CurrentPortfolio.Count; i++)
+                for (int i = 0; i < policies.Count; i++)
                 {
                     string fldCheck = "Check" + i.ToString();
                     // Reset to false for every row, so a tick from the previous benefit never
                     // carries over to a policy that lacks this one.
                     this.Fields[fldCheck].Value = false;
-                    foreach(Benefit b in CurrentPortfolio[i].Benefits)
+                    foreach(Benefit b in QuoteForPolicy(policies[i]).Benefits)
                     {
                         if (b.BenefitCode.Code == benefits[counter].Code)
                         {
