@@ -130,6 +130,10 @@ namespace DalroRel.Reports.SubReports.Section_A
                     // as "Whole life".
                     Fields["BenTermNHP"].Value = policyBenefits[counter].BenefitTerm / 12;
                 }
+                else
+                {
+                    Fields["BenTermNHP"].Value = null;
+                }
                 Fields["BenPremiumNHP"].Value = policyBenefits[counter].ClientBenefitDetails[0].Premium.ToString();
                 DateTime DOB = (policyBenefits[counter].ClientBenefitDetails[0].InsuredLife.Client as Person).DOB;
                 Fields["BenDOBNHP"].Value = DOB.ToString("dd MMMM yyy");

@@ -127,6 +127,10 @@ namespace DalroRel.Reports.SubReports.Section_A
                     Fields["BenTermNHP"].Value =
                         policyBenefits[counter].BenefitTerm / 12;
                 }
+                else
+                {
+                    Fields["BenTermNHP"].Value = null;
+                }
                 if (policyBenefits[counter].PremiumTerm > 0)
                 {
                     Fields["PremBenTermNHP"].Value =

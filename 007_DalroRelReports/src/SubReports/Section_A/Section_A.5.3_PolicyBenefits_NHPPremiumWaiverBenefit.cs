@@ -107,11 +107,15 @@ namespace DalroRel.Reports.SubReports.Section_A
 				// Assumes each benefit has at least one ClientBenefitDetails entry.
 				base.Fields["BenLifeNHP"].Value = this.policyBenefits[counter].ClientBenefitDetails[0].InsuredLife.Client.DisplayName;
 				base.Fields["BenSumNHP"].Value = this.policyBenefits[counter].SumInsured;
-				// A zero term leaves the field unassigned, so the row shows a dash.
+				// A zero term clears the field, so the row shows a dash.
 				if (this.policyBenefits[counter].BenefitTerm != 0)
 				{
 					// Months to years, for example 240 / 12 = 20.
 					base.Fields["BenTermNHP"].Value = this.policyBenefits[counter].BenefitTerm / 12;
+				}
+				else
+				{
+					base.Fields["BenTermNHP"].Value = null;
 				}
 				if (this.policyBenefits[counter].PremiumTerm > 0)
 				{
