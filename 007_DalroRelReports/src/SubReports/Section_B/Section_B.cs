@@ -44,11 +44,12 @@ namespace DalroRel.Reports.SubReports.Section_B
         public Section_B(Quote quote)
         {
             this.CurrentQuote = quote;
+            this.lives = new InsuredLifeCollection();
             this.InitializeComponent();
         }
         /// <summary>
-        /// Only this constructor builds and fills the lives list. After the quote constructor,
-        /// lives stays null, and the "L" branch in ReportStart needs it.
+        /// Only this constructor fills the lives list. After the quote constructor,
+        /// lives stays empty, and the "L" branch in ReportStart reads it.
         /// </summary>
         public Section_B(Portfolio portfolio)
         {
