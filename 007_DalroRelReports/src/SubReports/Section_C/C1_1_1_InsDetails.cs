@@ -96,8 +96,21 @@ namespace DalroRel.Reports.SubReports.Section_C
                 fldOtherInsuranceAids.Text = "-";
             }
 
-            // Detail formats once per record, so reset the lower total lines that an earlier
-            // record may have hidden.
+            // Detail formats once per record, so reset the rows, tops and total lines that an
+            // earlier record may have hidden or moved.
+            Label3.Visible = true;
+            Label4.Visible = true;
+            fldExistingInsuranceMed.Visible = true;
+            fldExistingInsuranceAids.Visible = true;
+            fldOtherInsuranceMed.Visible = true;
+            fldOtherInsuranceAids.Visible = true;
+            Label4.Top = 0.9840278f;
+            fldOtherInsuranceMed.Top = 0.9791667f;
+            fldOtherInsuranceAids.Top = 0.9791667f;
+            fldTotMedCover.Top = 1.194444f;
+            fldTotAidsCover.Top = 1.194444f;
+            Line1.Visible = false;
+            Line2.Visible = false;
             Line3.Visible = true;
             Line4.Visible = true;
             // Must run after the dash pass, because it tests for the "-" that the pass writes.
