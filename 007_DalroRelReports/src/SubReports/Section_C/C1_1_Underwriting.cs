@@ -340,6 +340,15 @@ namespace DalroRel.Reports.SubReports.Section_C
 				}
 			}
 		}
+		private bool IsLastDocumentRow(int index)
+		{
+			for (int n = index + 1; n < this.underwritingItemList.Count; n++)
+			{
+				if (this.underwritingItemList[n].Document.ToUpper() != "PROOF OF BOND")
+					return false;
+			}
+			return true;
+		}
 		#endregion
 
 		#region Data Point Event Handlers
@@ -370,9 +379,13 @@ namespace DalroRel.Reports.SubReports.Section_C
 				// A "PROOF OF BOND" entry (any case) is never printed as a document row. The
 				// cursor moves past it, and that document is shown through
 				// sarFinancialUnderwriting instead.
-				if (this.underwritingItemList[counter].Document.ToUpper() == "PROOF OF BOND")
+				while (counter < this.underwritingItemList.Count && this.underwritingItemList[counter].Document.ToUpper() == "PROOF OF BOND")
 				{
 					counter = counter + 1;
+				}
+				if (counter >= this.underwritingItemList.Count)
+				{
+					eArgs.EOF = true;
 					return;
 				}
 				this.Fields["Document"].Value = this.underwritingItemList[counter].Document;
@@ -380,7 +393,7 @@ namespace DalroRel.Reports.SubReports.Section_C
 				// The cover-details subreport is shown only on the last row, and only if this
 				// life's flag was set. This makes the existing cover print once, after all the
 				// documents, rather than under every row.
-				if (counter == this.underwritingItemList.Count - 1)
+				if (this.IsLastDocumentRow(counter))
 				{
 					switch (this.CurrLifeNb)
 					{
