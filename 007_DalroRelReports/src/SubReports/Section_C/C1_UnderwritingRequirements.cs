@@ -366,9 +366,9 @@ namespace DalroRel.Reports.SubReports.Section_C
                     }
 
                 }
-                // A non-empty children list always shows the children header, even when no child
+                // The children header shows only when a group insurability flag is set or a child
                 // has documents.
-                ghChildren.Visible = true;
+                ghChildren.Visible = bChildren || sarUnderwritingChildren.Report != null;
             }
 
             if (bLife == false)
