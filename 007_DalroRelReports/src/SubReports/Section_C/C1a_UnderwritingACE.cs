@@ -550,10 +550,9 @@ namespace DalroRel.Reports.SubReports.Section_C
                 fldMedHead1.Visible = false;
                 fldMedHead2.Visible = false;
 
-                // Top and Height are in inches, so 200 and 500 place fldAce2a and size the Detail
-                // far beyond the 11.69-inch page height.
-                fldAce2a.Top = 200;
-                Detail.Height = 500;
+                // With the note hidden, fldAce2a takes its place and the Detail is sized to fit it.
+                fldAce2a.Top = lblUnderWrNote.Top;
+                Detail.Height = fldAce2a.Top + fldAce2a.Height;
                 lblUnderWrNote.Visible = false;
             }
             // ***************** //
@@ -602,10 +601,9 @@ namespace DalroRel.Reports.SubReports.Section_C
             this.fldACE1c.Text = ReportsRes.C1_Ace3;
             this.fldAce2a.Text = ReportsRes.C1_Ace4;
             this.fldAce2b.Text = ReportsRes.C1_Ace5;
-            // Left is in inches, so subtracting 200 and 400 moves these boxes far off the left
-            // edge (0.8 - 200 = -199.2).
-            this.fldACE1b.Left -= 200;
-            this.fldACE1c.Left -= 400;
+            // The shifts are 200 and 400 twips, taken in inches (0.8 - 200 / 1440 = 0.66).
+            this.fldACE1b.Left -= 200F / 1440;
+            this.fldACE1c.Left -= 400F / 1440;
             // This doubles the width set in InitializeComponent, 6.0625 to 12.125 inches, which is
             // wider than the 8.5-inch print width.
             this.fldAce2a.Width = this.fldAce2a.Width * 2;
