@@ -1216,10 +1216,10 @@ namespace DalroRel.Reports.SubReports.Section_C
                 }
             }
 
-            // With type "1" on both and a higher percentage now, underwriting is needed only if
+            // With type "2" on both and a higher percentage now, underwriting is needed only if
             // the quote has qualifying cover. That means a "PV" taken on "RC" or on the second
             // life, or any "OB", "HC", "MM" or "LP" benefit.
-            if (CurrentQuote.AIMIncreaseTypeCode.Code == "1" && CurrentQuote.FLIPValues.AimIncreaseTypeCode.Code == "1" && CurrentQuote.AIMIncreasePercentage > CurrentQuote.FLIPValues.AimIncreasePercentage)
+            if (CurrentQuote.AIMIncreaseTypeCode.Code == "2" && CurrentQuote.FLIPValues.AimIncreaseTypeCode.Code == "2" && CurrentQuote.AIMIncreasePercentage > CurrentQuote.FLIPValues.AimIncreasePercentage)
             {
                 foreach (Benefit ben in CurrentQuote.Benefits)
                 {
