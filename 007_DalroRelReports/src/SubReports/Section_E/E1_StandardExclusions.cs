@@ -404,9 +404,8 @@ namespace DalroRel.Reports.SubReports.Section_E
 				}
 				else
 				{
-					// Unlike its neighbours, this text has its newline before it rather than
-					// after.
-					sb.Append(System.Environment.NewLine + ReportsRes.E1_Notes_6);
+					// Like its neighbours, this text has its newline after it.
+					sb.Append(ReportsRes.E1_Notes_6 + System.Environment.NewLine);
 				}
 				
 				if (CurrentQuote.PackageCode.Code == "EPB" || CurrentQuote.PackageCode.Code == "EPS") 
