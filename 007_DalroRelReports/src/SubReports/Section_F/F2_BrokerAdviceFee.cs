@@ -1027,7 +1027,7 @@ namespace DalroRel.Reports.SubReports.Section_F
             {
                 if (this.CurrentQuote.PackageCode.Code == "NHP")
                 {
-                    this.fldBrokerAdvice.Text += Environment.NewLine + Environment.NewLine + ReportsRes.F3_C_13_5;
+                    this.fldBrokerAdvice2.Text += Environment.NewLine + Environment.NewLine + ReportsRes.F3_C_13_5;
                 }
                 else
                 {
