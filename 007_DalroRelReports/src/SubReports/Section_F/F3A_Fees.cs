@@ -861,7 +861,10 @@ namespace DalroRel.Reports.SubReports.Section_F
                 fldURA1.Text = ruleValues.URAMaturityValues.PPRInitialFee.ToString("n");
                 fldURA7.Text = ruleValues.URAMaturityValues.PPRCompulsoryFee.ToString("n");
             }
-            fldURO1.Text = ruleValues.IncomeFundProjection.InitialFee.ToString("n");
+            if (ruleValues.IncomeFundProjection != null)
+            {
+                fldURO1.Text = ruleValues.IncomeFundProjection.InitialFee.ToString("n");
+            }
 
             var policyImage = ruleValues.IllustrativeMaturityValue.PolicyImage;
 
