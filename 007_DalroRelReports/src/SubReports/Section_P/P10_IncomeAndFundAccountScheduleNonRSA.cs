@@ -61,7 +61,8 @@ namespace DalroRel.Reports.SubReports.Section_P
             UROValues value;
             // Schedule runs until age 101 counted from the age next birthday, so age next birthday
             // 65 gives 36 policy years. An age of 101 or more gives zero rows and an empty report.
-            int annuityTerm = 101 - CurrentQuote.InsuredLives.FirstLife.AgeNextBirthday;
+            // Without maturity values there are no rows either.
+            int annuityTerm = urOMaturityValues.Count > 0 ? 101 - CurrentQuote.InsuredLives.FirstLife.AgeNextBirthday : 0;
 
             DateTime annuityDate = CurrentQuote.Benefits.BasicBenefit.EntryDate;
 

@@ -77,8 +77,8 @@ namespace DalroRel.Reports.SubReports.Section_P
 
             // One row per year until age 100 next birthday. For example, age 60 gives 41
             // iterations (i = 0..40). If the age next birthday is 101 or more, the count is zero
-            // or negative and no rows are built.
-            int yearsInScheduleLoop = (101 - CurrentQuote.InsuredLives.FirstLife.AgeNextBirthday);
+            // or negative and no rows are built, as without maturity values.
+            int yearsInScheduleLoop = CurrentQuote.ProductRuleValues.IncomeFundProjection.UROMaturityValues.Count > 0 ? (101 - CurrentQuote.InsuredLives.FirstLife.AgeNextBirthday) : 0;
 
             System.DateTime tempEntryDate;
 
