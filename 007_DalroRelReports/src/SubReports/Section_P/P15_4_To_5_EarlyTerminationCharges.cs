@@ -151,16 +151,16 @@ namespace DalroRel.Reports.SubReports.Section_P
 						erlyTermValue.Year = month + startDate.Month + "/" + (startDate.Year + lstDurations[indx]);
 						if (CurrentQuote.PackageGroupCode != "G7R" && CurrentQuote.FrequencyCode.Code != "9")
 						{
-							erlyTermValue.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[lstDurations[indx]];
+							erlyTermValue.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[lstDurations[indx] - 1];
 						}
 						else
 						{
-							erlyTermValue.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[lstDurations[indx]];
+							erlyTermValue.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[lstDurations[indx] - 1];
 						}
-						erlyTermValue.Value2 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.PUPChargePercentage[lstDurations[indx]];
-						if (m_section == 4 && lstDurations[indx] < CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages.Count)
+						erlyTermValue.Value2 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.PUPChargePercentage[lstDurations[indx] - 1];
+						if (m_section == 4 && lstDurations[indx] - 1 < CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages.Count)
 						{
-							erlyTermValue.Value3 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[lstDurations[indx]];
+							erlyTermValue.Value3 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[lstDurations[indx] - 1];
 						}
 						m_earlyTerminationValues.Add(erlyTermValue);
 					}

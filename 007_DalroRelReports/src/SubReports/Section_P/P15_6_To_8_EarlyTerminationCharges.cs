@@ -154,20 +154,20 @@ namespace DalroRel.Reports.SubReports.Section_P
                         {
                             //Full Surrender schedule only applicable to all products (except for SABC) with a 
                             //single premium payment frequency
-                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[cashDurations[i]];
+                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[cashDurations[i] - 1];
                         }
                         else if (CurrentQuote.PackageGroupCode == "G7R" && CurrentQuote.FrequencyCode.Code != "9" && firstLifeAgeLastBirthday >= 55)
                         {
                             //SA BlueCure show premium reduced exits from age 55 for non-single premium payment
                             //frequencies
-                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.PUPChargePercentage[cashDurations[i]];
+                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.PUPChargePercentage[cashDurations[i] - 1];
                         }
                         else
                         {
                             //for all other products, we show early maturity charges
-                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[cashDurations[i]];
+                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[cashDurations[i] - 1];
                         }
-                        if (m_section == 6 && cashDurations[i] < CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages.Count) { values.Value2 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[cashDurations[i]]; }
+                        if (m_section == 6 && cashDurations[i] - 1 < CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages.Count) { values.Value2 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[cashDurations[i] - 1]; }
                         m_earlyTerminationValues.Add(values);
                     }
                 }
