@@ -328,7 +328,7 @@ namespace DalroRel.Reports.SubReports.Section_P
             this.textBox4.Left = 1.375F;
             this.textBox4.Name = "textBox4";
             this.textBox4.Style = "text-align: center; vertical-align: middle";
-            this.textBox4.Text = "1 Jan 2010";
+            this.textBox4.Text = "1 Jan 2020";
             this.textBox4.Top = 0.5F;
             this.textBox4.Width = 0.75F;
             // 
