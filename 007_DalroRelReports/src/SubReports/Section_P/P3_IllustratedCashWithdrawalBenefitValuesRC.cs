@@ -56,7 +56,7 @@ namespace DalroRel.Reports.SubReports.Section_P
             for (int i = 0; i < cashValueDurations.RCBenefitDurations.Count; i++)
             {
                 // Rows stop at the policy term, even if more durations are listed.
-                if (i == term)
+                if (cashValueDurations.RCBenefitDurations[i] > term)
                     break;
                 // PremiumsPayable is reused as a row: BenefitAmount holds the low value and
                 // Premium the high value.
