@@ -1228,8 +1228,8 @@ public void InitializeComponent() {
                 lblMainHeader.Text = ReportsRes.P4_1_MainHeaderFund;
                 lblFund1.Visible = false;
                 // The position constants are parsed from strings into report units.
-                lblAfter1.Top = float.Parse(LABEL_AFTER_POSITION);
-                lblLow.Top = float.Parse(LABEL_LOW_POSITION);
+                lblAfter1.Top = float.Parse(LABEL_AFTER_POSITION, System.Globalization.CultureInfo.InvariantCulture);
+                lblLow.Top = float.Parse(LABEL_LOW_POSITION, System.Globalization.CultureInfo.InvariantCulture);
                 ghHeader.Height = 1f;
             }
             lblFund1.Text = ReportsRes.P4_1_MainHeaderFund;
