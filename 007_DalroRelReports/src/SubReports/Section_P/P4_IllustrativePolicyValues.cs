@@ -530,8 +530,8 @@ namespace DalroRel.Reports.SubReports.Section_P
             {
                 lblMainHeader.Text = ReportsRes.P4_MainHeaderFund;
                 lblFund1.Visible = false;
-                lblAfter1.Top = float.Parse(LABEL_AFTER_POSITION);
-                lblLow.Top = float.Parse(LABEL_LOW_POSITION);
+                lblAfter1.Top = float.Parse(LABEL_AFTER_POSITION, System.Globalization.CultureInfo.InvariantCulture);
+                lblLow.Top = float.Parse(LABEL_LOW_POSITION, System.Globalization.CultureInfo.InvariantCulture);
                 ghHeader.Height = 1.000F;
             }
 
