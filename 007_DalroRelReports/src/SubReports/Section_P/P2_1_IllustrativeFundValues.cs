@@ -111,11 +111,10 @@ namespace DalroRel.Reports.SubReports.Section_P
 
 			if (CurrentQuote.ProposalTypeCode.Code != "F")
 			{
-				// This loop stops at the term in years. With a term of 20, only the first 20
-				// durations are shown, whatever the durations hold.
+				// This loop stops at the first duration beyond the term in years.
 				for (int ii = 0; ii < ptYears.Value.Count; ii++)
 				{
-					if (ii == term)
+					if (ptYears.Value[ii] > term)
 					{
 						break;
 					}

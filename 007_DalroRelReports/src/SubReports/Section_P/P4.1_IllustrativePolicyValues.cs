@@ -47,10 +47,8 @@ namespace DalroRel.Reports.SubReports.Section_P
             int term = GetTerm();
             for (int i = 0; i < cashValueDurations.Value.Count; i++)
             {
-                // Caps the row count at the term in years. The cap counts durations, not year
-                // values: with a term of 20 and 25 durations, only the first 20 durations are
-                // listed.
-                if (i == term)
+                // Rows stop at the first duration beyond the term in years.
+                if (cashValueDurations.Value[i] > term)
                 {
                     break;
                 }

@@ -117,12 +117,10 @@ namespace DalroRel.Reports.SubReports.Section_P
 
             int term = GetTerm();
 
-            // Takes at most the first "term" durations in list order, not only durations whose
-            // year is within the term. For example, with a term of 10 and 15 durations, rows 0 to
-            // 9 are shown.
+            // Rows stop at the first duration beyond the term.
             for (int i = 0; i < cashValueDurations.Value.Count; i++)
             {
-                if (i == term)
+                if (cashValueDurations.Value[i] > term)
                     break;
 
                 tapValues = new TapValues();

@@ -74,9 +74,8 @@ namespace DalroRel.Reports.SubReports.Section_P
 				
 			    for (int i = 0; i < cashValueDurations.Value.Count;i++)
 				{
-					// This compares the loop index with the term, not the duration value. With a
-					// term of 10, at most the first 10 durations are shown.
-					if (i == term)
+					// Rows stop at the first duration beyond the term.
+					if (cashValueDurations.Value[i] > term)
 						{
 							break;
 						}

@@ -41,9 +41,8 @@ namespace DalroRel.Reports.SubReports.Section_P
 
             for (int i = 0; i < cashValueDurations.Value.Count; i++)
             {
-                // Rows are capped by position, not by year value: with a term of 10 and 12
-                // durations, only the first 10 durations are shown.
-                if (i == term)
+                // Rows stop at the first duration beyond the term.
+                if (cashValueDurations.Value[i] > term)
                 {
                     break;
                 }

@@ -55,9 +55,9 @@ namespace DalroRel.Reports.SubReports.Section_P
 			// Each duration entry is a policy year counted from 1.
 			for (int ctr = 0; ctr < durations.Value.Count; ctr++)
 			{
-				// Stops after `term` entries, not at a year value of `term`. With term 10 and
-				// durations {1,2,3,5,10,15}, only 6 entries are read, so year 15 is included.
-				if (ctr == term)
+				// Stops at the first entry whose year value exceeds `term`. With term 10 and
+				// durations {1,2,3,5,10,15}, year 15 is not included.
+				if (durations.Value[ctr] > term)
 				{
 					break;
 				}

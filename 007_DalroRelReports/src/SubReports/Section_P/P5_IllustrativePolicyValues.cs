@@ -123,9 +123,8 @@ namespace DalroRel.Reports.SubReports.Section_P
                 for (int i = 0; i < cashValueAttainedAges.Value.Count; i++)
                 {
 
-                    // Limits the table to at most the policy term. With a term of 10, durations
-                    // beyond the tenth entry are never shown.
-                    if (i == termAssurance)
+                    // Rows stop at the first duration beyond the policy term.
+                    if (cashValueAttainedAges.Value[i] > termAssurance)
                         break;
 
                     illustrativeValues = new IllustrativeValues();
