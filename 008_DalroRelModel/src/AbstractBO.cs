@@ -77,9 +77,8 @@ namespace DalroRel.Model
         /// <seealso cref="System.Object.GetHashCode"/>
         public override int GetHashCode()
         {
-            // Uses the default reference hash, not ObjectId, so overriding ObjectId does not
-            // change the hash code.
-            return base.GetHashCode();
+            // Uses the ObjectId backing field, so objects that are Equal share a hash code.
+            return m_objectId.GetHashCode();
         }
 
         /// <summary>
@@ -215,9 +214,10 @@ namespace DalroRel.Model
                 int equalCount = 0;
                 for (int j = 0; j < lhsValue.Count; j++)
                 {
-                    // Assumes every left-hand item is an IDalroRelBO; a null element or any other
-                    // type fails here.
-                    if ((lhsValue[j] as IDalroRelBO).DeepEquals(rhsValue[i], depth))
+                    // Left-hand IDalroRelBO items are deep-compared; nulls and any other type
+                    // compare with object.Equals.
+                    IDalroRelBO lhsItem = lhsValue[j] as IDalroRelBO;
+                    if (lhsItem != null ? lhsItem.DeepEquals(rhsValue[i], depth) : object.Equals(lhsValue[j], rhsValue[i]))
                     {
                         equalCount++;
                         break;
