@@ -36,6 +36,7 @@ namespace DalroRel.Model.Container
             : this(op)
         {
             m_defaultOverridden = true;
+            m_default = notApplicableVal;
             m_notApplicableVal = notApplicableVal;
         }
 
@@ -246,7 +247,7 @@ namespace DalroRel.Model.Container
 
             if (!InArray(testVal) && m_op.IsEqual(m_increment, default(T)))
             {
-                return false;
+                return true;
             }
 
             if (m_op.IsEqual(m_increment,default(T)))
