@@ -54,6 +54,25 @@ namespace DalroRel.Model.Errors
             m_numWarnings = 0;
             m_errorCodes.Clear();
         }
+
+        /// <summary>
+        /// Keeps the counters and seen codes in step when a single result is removed.
+        /// </summary>
+        protected override void OnRemoveComplete(int index, object value)
+        {
+            base.OnRemoveComplete(index, value);
+
+            DalroRelResult result = value as DalroRelResult;
+            if (result == null)
+                return;
+
+            m_errorCodes.Remove(result.Code);
+
+            if (result.ErrorLevel == Severity.Error)
+                m_numErrors--;
+            else if (result.ErrorLevel == Severity.Warning)
+                m_numWarnings--;
+        }
         #endregion //public methods
 
         #region public properties
