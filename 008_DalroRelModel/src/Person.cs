@@ -504,10 +504,21 @@ namespace DalroRel.Model
 
             Person o = (Person)client;
 
-            // This line shares the keyed cover collection by reference instead of copying it, so
-            // later changes through either person show up in both. ExistingInsuranceData is not
-            // copied.
-            this.ExistingInsurance = o.ExistingInsurance;
+            // Both cover forms are copied item by item, so the two people hold separate cover
+            // collections. The keyed form, which the database loads and saves, is set last
+            // because the list setter rebuilds it from the list.
+            AbstractBOList<ExistingInsurance> existingInsuranceData = new AbstractBOList<ExistingInsurance>();
+            foreach (ExistingInsurance obj in o.ExistingInsuranceData)
+            {
+                existingInsuranceData.Add(new ExistingInsurance(obj.CoverType.Val, (decimal)obj.CoverAmount));
+            }
+            ExistingInsuranceList existingInsurance = new ExistingInsuranceList();
+            foreach (ExistingInsurance obj in o.ExistingInsurance.Values)
+            {
+                existingInsurance.Add(new ExistingInsurance(obj.CoverType.Val, (decimal)obj.CoverAmount));
+            }
+            this.ExistingInsuranceData = existingInsuranceData;
+            this.ExistingInsurance = existingInsurance;
             // Each item is copied with its own Copy, so the two people hold separate items.
             // Because the getters never return null, every call here is made on a real item.
             this.VoluntaryAIDSTest = o.VoluntaryAIDSTest.Copy();
