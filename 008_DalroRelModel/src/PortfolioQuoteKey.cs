@@ -113,7 +113,7 @@ namespace DalroRel.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return m_polSeqNb.GetHashCode() + m_quoteNb.GetHashCode() + m_portfolioNb.GetHashCode();
+			return (m_polSeqNb == null ? 0 : m_polSeqNb.GetHashCode()) + (m_quoteNb == null ? 0 : m_quoteNb.GetHashCode()) + (m_portfolioNb == null ? 0 : m_portfolioNb.GetHashCode());
 		}
 		#endregion
 	}
