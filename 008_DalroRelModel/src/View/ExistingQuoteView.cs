@@ -26,8 +26,7 @@ namespace DalroRel.Model.View
 
         /// <summary>
         /// Field-by-field copy into new DataItem instances, so the copy does not share any item
-        /// with the source. Premium, SpecialQuote and anything added later must be added here by
-        /// hand or they are dropped.
+        /// with the source. Anything added later must be added here by hand or it is dropped.
         /// </summary>
         public ExistingQuoteView Copy()
         {
@@ -49,6 +48,7 @@ namespace DalroRel.Model.View
             view.QuoteDate.Val = (DateTime)this.QuoteDate;
             view.QuoteNb.Val = this.QuoteNb;
             view.TransferToAce.Val = this.TransferToAce;
+            view.SpecialQuote.Val = this.SpecialQuote.Val;
             view.DalroRelVersionNb.Val = this.DalroRelVersionNb;
             return view;
         }
