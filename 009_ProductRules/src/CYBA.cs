@@ -83,7 +83,7 @@ namespace Product.Rules
         /// </summary>
         public uint SectionNumber
         {
-            get { return Convert.ToUInt32( Q_TempChar[1] ); }
+            get { return char.IsDigit( Q_TempChar[1] ) ? (uint)( Q_TempChar[1] - '0' ) : 0; }
             // Only the first character of the number's decimal text is stored; for example, 42 is
             // stored as '4'.
             set { String Temp = Convert.ToString( value ); Q_TempChar[1] = Temp[0]; }
