@@ -244,11 +244,11 @@ namespace Product.Rules
 
         public Q56_OUTPUT_QUERY Output_Query = new Q56_OUTPUT_QUERY();
         /// <summary>
-        /// The output capacities are separate from the input ones. Output_Benefit holds 20 entries
-        /// while Benefit holds 25.
+        /// The output capacities are separate from the input ones. Output_Benefit holds 25 entries,
+        /// the same as Benefit.
         /// </summary>
         public Q56_OUTPUT_LIVES[] Output_Life = new Q56_OUTPUT_LIVES[9];
-        public Q56_OUTPUT_BENEFITS[] Output_Benefit = new Q56_OUTPUT_BENEFITS[20];
+        public Q56_OUTPUT_BENEFITS[] Output_Benefit = new Q56_OUTPUT_BENEFITS[25];
         public Q56_OUTPUT_CHILDREN[] Output_Child = new Q56_OUTPUT_CHILDREN[20];
         public Q56_OUTPUT_HCMM[] Output_HCMM = new Q56_OUTPUT_HCMM[10];
         #endregion
@@ -570,9 +570,9 @@ namespace Product.Rules
 
             }
 
-            // Children are bounded by iChildCount, and parents below by iParentCount. Both are the
-            // values from the last PopInput, not the counts just read from CMA.
-            for (int i = 0; i < iChildCount; i++)
+            // Children are bounded by Children_Count, and parents below by Parent_Count. Both are
+            // the counts just read from CMA.
+            for (int i = 0; i < Children_Count; i++)
             {
                 Child[i].AgeNextBirthdayNumber = CMA.children[i].liCldAgeNxtBtyNbr;
                 Child[i].HospitalCashTakenIndicator = CMA.children[i].cHpcTknInd;
@@ -581,7 +581,7 @@ namespace Product.Rules
                 Child[i].TakenIndicator = CMA.children[i].cCldTknInd;
             }
 
-            for (int i = 0; i < iParentCount; i++)
+            for (int i = 0; i < Parent_Count; i++)
             {
                 Parent[i].FuneralTakenIndicator = CMA.parents[i].cFnrTknInd;
             }
