@@ -73,9 +73,9 @@ namespace Product.Rules
 
             for (int i = 0; i < Output_ResultCount; i++)
             {
-                // Each code is built from the row's character buffer and is not trimmed, unlike
-                // the mode of marketing codes.
-                Output_AvailableImpairmentCodes[i] = new string(cma.results[i].szOtpRlt);
+                // Each code is built from the row's character buffer and trimmed of trailing
+                // padding and null characters.
+                Output_AvailableImpairmentCodes[i] = new string(cma.results[i].szOtpRlt).TrimEnd('\0', ' ');
             }
             		
 		}
