@@ -16,8 +16,8 @@ namespace Product.Rules
 //
 		public int Output_ResultCount;
 		/// <summary>
-		/// Each entry is built from the whole result character buffer, so it may include trailing
-		/// padding or null characters from the engine.
+		/// Each entry is built from the result character buffer, up to the first null character,
+		/// with trailing padding removed.
 		/// </summary>
 		public string[] Output_BenefitsAvailable;
 		/// <summary>
@@ -459,9 +459,12 @@ namespace Product.Rules
             {
 				// only add those benefits which are in the assigned  Output_ResultCount
 				char[] messageArray  = cma.results[ii].szOtpRlt;
-				// The whole buffer is copied rather than just the first character, because benefit
-				// codes take more than one character.
-				Output_BenefitsAvailable[ii] = new String(messageArray);
+				// The buffer up to the first null is copied rather than just the first character,
+				// because benefit codes take more than one character.
+				int messageLength = Array.IndexOf(messageArray, '\0');
+				if (messageLength < 0)
+					messageLength = messageArray.Length;
+				Output_BenefitsAvailable[ii] = new String(messageArray, 0, messageLength).TrimEnd();
             }			
             
 			
