@@ -131,9 +131,13 @@ namespace Product.Rules
             }
 
 
-            // The return code is ignored here; the later calls depend on the fields that Populate
-            // fills in.
+            // The later calls depend on the fields that Populate fills in.
             Populate(ref localError); // Need this for the remaining calls
+            if (localError.Code > 0)
+            {
+                _Error = localError;
+                return;
+            }
 
 
 
