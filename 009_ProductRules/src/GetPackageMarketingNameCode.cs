@@ -35,9 +35,9 @@ namespace Product.Rules
 	if ( Populate( ref _Error ) != 0 ) return;
 	cma.query.liQryFncCde = 180;
 	if ( Execute999( ref _Error ) != 0 ) return;
-	// The string is built from the whole char buffer, so any trailing padding or '\0' characters
-	// stay in the result.
-	Output_PackageMarketingNameCode = new String( cma.results[0].szOtpRlt );
+	// The string is built from the whole char buffer, and trailing padding and '\0' characters
+	// are removed from the result.
+	Output_PackageMarketingNameCode = new String( cma.results[0].szOtpRlt ).TrimEnd( '\0', ' ' );
       }
 
       /// <summary>
