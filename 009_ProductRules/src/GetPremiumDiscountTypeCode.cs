@@ -64,9 +64,9 @@ namespace Product.Rules
             {
                 return;
             }
-            // The Populate result is ignored here, so the query still runs after a Populate
-            // failure and can overwrite or add to the error it recorded.
-            this.Populate(ref _Error);
+            // A Populate failure stops here, so the query never runs on an incomplete block
+            // and the error it recorded is kept.
+            if (this.Populate(ref _Error) != 0) return;
 
             cma.query.liQryFncCde = 90;
 
