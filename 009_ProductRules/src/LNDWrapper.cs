@@ -1635,12 +1635,11 @@ namespace Product.Rules
 
                 cma.lives[iA].cClnMdcReqInd = LIVES_ClientMedicalRequiredIndicator[iA];
 
-                // Endorsement codes are packed into one 60-char buffer at offset 6*iA, so the
-                // offset depends on the life index and not on iB. Every iB therefore writes the
-                // same slot, and only the last endorsement of each life survives.
+                // Endorsement codes are packed into one 60-char buffer, 6 chars each at offset
+                // 6*iB, so every endorsement of the life keeps its own slot.
                 for (iB = 0; iB < cma.lives[iA].liEdrCnr; iB++)
                 {
-                    character.Convert(ref cma.lives[iA].szEdrCde, LIVES_EndorsmentCode[iA, iB], 60, LND999_MAX_ANNUITY * 2 * iA);
+                    character.Convert(ref cma.lives[iA].szEdrCde, LIVES_EndorsmentCode[iA, iB], LND999_MAX_ANNUITY * 2, LND999_MAX_ANNUITY * 2 * iB);
                 }
 
                 cma.lives[iA].cScoEcnRgnCde = LIVES_SosioEconomicRegionCode[iA];
@@ -1654,6 +1653,9 @@ namespace Product.Rules
             cma.liMjmCldCnr = iMajorMedicalChildCount;
             cma.liClbCnr = iChildBenefitcount;
             cma.liNonLglAdpCldCnr = iNonLegalAdoptedChildCount;
+            cma.liLodOccCnr = 0;
+            cma.liBnfInvOccCnr = 0;
+            cma.liBnfUntLnkOccCnr = 0;
 
             // Benefits beyond LND999_MAX_BENEFITS (25) would overrun the arrays. Loading slots cap
             // at LND999_MAX_LOADINGS (20), and investment and unit-link slots cap at 10.
@@ -1746,8 +1748,7 @@ namespace Product.Rules
                 // the same slot index, and both its count and its details overwrite it.
                 if (cma.loadings[liTmp].liLodDetOccCnr > 0)
                 {
-                    // liLodOccCnr is incremented and never reset in this method. A second Populate
-                    // on the same cma adds onto the previous total.
+                    // liLodOccCnr is reset before the benefit loop and counts the claimed slots.
                     cma.liLodOccCnr = cma.liLodOccCnr + 1; liTmp++;
                 }
 
@@ -1766,7 +1767,7 @@ namespace Product.Rules
 
                 if (cma.benefit_investments[iInvestment].liInvFrcOccCnr > 0)
                 {
-                    // liBnfInvOccCnr accumulates across calls in the same way as the loading
+                    // liBnfInvOccCnr counts claimed slots in the same way as the loading
                     // counter.
                     cma.liBnfInvOccCnr = cma.liBnfInvOccCnr + 1; iInvestment++;
                 }
@@ -1784,7 +1785,7 @@ namespace Product.Rules
 
                 if (cma.unit_link[iUnitLink].liInvFrcOccCnr > 0)
                 {
-                    // liBnfUntLnkOccCnr accumulates across calls in the same way as the loading
+                    // liBnfUntLnkOccCnr counts claimed slots in the same way as the loading
                     // counter.
                     cma.liBnfUntLnkOccCnr = cma.liBnfUntLnkOccCnr + 1; iUnitLink++;
                 }
