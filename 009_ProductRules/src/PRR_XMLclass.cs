@@ -2108,6 +2108,7 @@ namespace Product.Rules
                                                 case "Annuity_ImpairmentCode":
                                                     reader.Read();
                                                     CMA.Annuity_ImpairmentCode[iImpairment] = reader.ReadContentAsString();
+                                                    iImpairment++;
                                                     break;
 
                                             }
