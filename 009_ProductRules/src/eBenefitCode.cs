@@ -68,7 +68,7 @@ namespace Product.Rules
         bc51 = 253,
         bc61 = 254,
         bc70 = 256,
-        bc71 = 457,
+        bc71 = 257,
         bc80 = 258,
         bc81 = 259,
         bc90 = 260,
