@@ -465,9 +465,8 @@ namespace DalroRel.Business.Components
                             // whatever this detail's relation code is.
                             if (bnTemp.BenefitDetailList[0].ProductRelationCode.Equals("V02"))
                             {
-                                // This assigns the data item itself rather than its value, so both
-                                // benefits share one item.
-                                currDetail.OwningBenefit.TakeOnSequenceNb = bnTemp.BenefitNb;
+                                // This copies the value only, so each benefit keeps its own item.
+                                currDetail.OwningBenefit.TakeOnSequenceNb.Val = bnTemp.BenefitNb.Val;
                                 break;
                             }
                         }
