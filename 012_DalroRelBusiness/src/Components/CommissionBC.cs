@@ -888,8 +888,8 @@ namespace DalroRel.Business.Components
             if (currentQuote != null)
             {
                 // Relation between quote and benefit, commission and benefit
-                basicBenefit = currentQuote.Benefits.BasicBenefit; // Don't need make individual calls to search benefit list.
-                if (basicBenefit != null)
+                Benefit existingBasicBenefit = currentQuote.Benefits.BasicBenefit; // Don't need make individual calls to search benefit list.
+                if (basicBenefit != null && !ReferenceEquals(basicBenefit, existingBasicBenefit))
                 {
                     currentQuote.Benefits.Add(basicBenefit);
                 }
