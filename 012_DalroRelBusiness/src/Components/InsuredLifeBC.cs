@@ -1159,12 +1159,14 @@ namespace DalroRel.Business.Components
             {
                 if (life.ProductRelationCode.Val.StartsWith("W"))
                 {
-                    // Insert(i - 1, i) throws ArgumentOutOfRangeException if i - 1 is greater than
-                    // the current count. For example, "W03" read first into an empty list would
-                    // throw. This means the codes must be met in ascending order without gaps.
+                    // Each number is placed at the slot for its position when that slot exists,
+                    // and appended otherwise, in the same way as for children.
                     int i = Convert.ToInt32(life.ProductRelationCode.Val.Substring(1, 2));
 
-                    IntCount.Insert(i - 1, i);
+                    if (IntCount.Count >= i)
+                        IntCount.Insert(i - 1, i);
+                    else
+                        IntCount.Add(i);
                 }
             }
 
@@ -1173,10 +1175,7 @@ namespace DalroRel.Business.Components
             {
                 if (IntCount[x] != (x + 1))
                 {
-                    // The gap slot here uses x rather than x + 1. With W01 and W03 listed as
-                    // [1,3], x=1 gives "W01", which differs from how children are numbered at
-                    // 1049.
-                    m_insuredLife.ProductRelationCode.Val = "W" + (x).ToString().PadLeft(2, '0');
+                    m_insuredLife.ProductRelationCode.Val = "W" + (x + 1).ToString().PadLeft(2, '0');
                     found = true;
                     break;
                 }
