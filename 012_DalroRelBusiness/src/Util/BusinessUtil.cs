@@ -679,8 +679,8 @@ namespace DalroRel.Business.Util
                         break;
 
                     default:
-                        // field.Val.ToString() throws if the field holds null.
-                        if (!DataCheck.IsInList(field.Val.ToString(), list))
+                        // A field that holds null is treated as not in the list.
+                        if (!DataCheck.IsInList(field.Val, list))
                         {
                             bool found = false;
                             if (defaultValues.Length > 0)
@@ -1028,10 +1028,11 @@ namespace DalroRel.Business.Util
             oldValue = field.Val;
             // The hint is always shown unscaled here.
             decimal hintFactor = 1m;
-            // The fallback is 5, raised to MinVal when the range starts above 5. It is used
-            // instead of validData.Default, and it is not checked against MaxVal.
+            // The fallback is 5, raised to MinVal when the range starts above 5 and lowered to
+            // MaxVal when the range ends below 5. It is used instead of validData.Default.
             decimal defaultVal = 5m;
             if (defaultVal < validData.MinVal) { defaultVal = validData.MinVal; }
+            if (defaultVal > validData.MaxVal) { defaultVal = validData.MaxVal; }
             if (!validData.IsApplicable)
             {
                 field.Val = validData.MinVal;
