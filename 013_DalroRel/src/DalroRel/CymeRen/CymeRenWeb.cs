@@ -83,7 +83,10 @@ namespace DalroRel.CymeRen
 					control = FindPlaceHolder(this.Page.Master);
 				}
 
-				DoToolTips(control);
+				if (control != null)
+				{
+					DoToolTips(control);
+				}
 			}
 
 		}
