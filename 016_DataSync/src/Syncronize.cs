@@ -15,8 +15,9 @@ namespace DataSync
 {
     /// <summary>
     /// Syncronize keeps one database connection string in m_connectionString, overwritten by every
-    /// Sync or SyncAsync call. Every UpdateXxx method and DeleteAllRecords read that field at the
-    /// moment they run, so all of them write to whichever database the most recent call named.
+    /// Sync or SyncAsync call and by each SyncAsync reply. Every UpdateXxx method and DeleteAllRecords
+    /// read that field at the moment they run, so they write to the database named by the call whose
+    /// reply is being applied.
     /// </summary>
     public class Syncronize
     {
@@ -52,8 +53,8 @@ namespace DataSync
                 return;
 
             // Stored before the connection test, so the field holds the new string even when the
-            // test below fails and the method returns. A reply to an earlier SyncAsync call that
-            // completes later uses this newer string.
+            // test below fails and the method returns. The reply to this call restores this
+            // string before it is applied.
             m_connectionString = connectionString;
 
             // test sql connection
@@ -88,7 +89,11 @@ namespace DataSync
                 svc.Credentials = nc;
                 // Each SyncAsync call builds its own SystemService, so this handler receives only
                 // the completion of the one request started on the next line.
-                svc.GetDataSyncTableDataCompleted += new GetDataSyncTableDataCompletedEventHandler(svc_GetDataSyncTableDataCompleted);
+                svc.GetDataSyncTableDataCompleted += delegate(object sender, GetDataSyncTableDataCompletedEventArgs e)
+                {
+                    m_connectionString = connectionString;
+                    svc_GetDataSyncTableDataCompleted(sender, e);
+                };
                 // The second argument is the user state, and it must be the table name. The
                 // completion handler reads it back to learn which table the reply belongs to,
                 // because the reply itself does not say.
