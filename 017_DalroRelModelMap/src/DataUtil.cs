@@ -358,9 +358,8 @@ namespace DalroRel.Model.Map
             // decoded.
             System.Byte[] utf8Bytes = memoryStream.GetBuffer();
             int byteCnt = (int)memoryStream.Length;
-            // Decoding as ASCII turns every byte above 127 into '?', so non-ASCII characters in
-            // the UTF-8 output are lost.
-            return System.Text.Encoding.ASCII.GetString(utf8Bytes, 0, byteCnt);
+            // The bytes are decoded as UTF-8, the same encoding the writer used.
+            return System.Text.Encoding.UTF8.GetString(utf8Bytes, 0, byteCnt);
         }
         #endregion
 
