@@ -496,8 +496,8 @@ namespace DalroRel.Model.Map.REI.Conversion
                 signature.serviceHeader.userSignon = DataUtil.DataItemToString(conversionInput.UserSignOn, 20, true);
                 signature.serviceContext.productLine = DataUtil.DataItemToString(conversionInput.ProductLine, 1);
                 // The context sequence number is set only when it is non-blank. A non-null item
-                // whose Val is null throws here on Trim.
-                if (conversionInput.PolicySeqNb != null && conversionInput.PolicySeqNb.Val.Trim().Length > 0)
+                // whose Val is null counts as blank.
+                if (conversionInput.PolicySeqNb != null && conversionInput.PolicySeqNb.Val != null && conversionInput.PolicySeqNb.Val.Trim().Length > 0)
                 {
                     signature.serviceContext.policySequenceNumber = DataUtil.DataItemToString(conversionInput.PolicySeqNb, 17);
                 }
