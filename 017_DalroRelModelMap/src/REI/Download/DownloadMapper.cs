@@ -2603,12 +2603,12 @@ namespace DalroRel.Model.Map.REI.Download
                     continue;
                 }
 
-                // A payment row whose benefit is missing stops the whole method, and so does a row
-                // whose paying policy is already present. Payments after that row are not read.
+                // A payment row whose benefit is missing is skipped, and so is a row whose paying
+                // policy is already present. Later payment rows are still read.
                 Benefit benefit = FindBenefit(rcp.benefitSequenceNumber, rcp.benefitCode, benefitList);
                 if (benefit == null)
                 {
-                    return;
+                    continue;
                 }
 
                 // This depends on MakeBenefitRecurringClaim having created RecurringClaim first;
@@ -2623,7 +2623,7 @@ namespace DalroRel.Model.Map.REI.Download
 
                 if (claimPayment != null)
                 {
-                    return;
+                    continue;
                 }
 
                 claimPayment = new ClaimPayment();
@@ -3217,7 +3217,7 @@ namespace DalroRel.Model.Map.REI.Download
                 // country.
                 if ((cAddrVt.countryCode.Length == 0) || (cAddrVt.countryCode == "?"))
                 {
-                    if (newLifeObj.download.policyContractView != null)
+                    if (newLifeObj.download.policyContractView != null && newLifeObj.download.policyContractView.Length > 0)
                     {
                         a.CountryCode.Val = newLifeObj.download.policyContractView[0].countryCode;
                     }
