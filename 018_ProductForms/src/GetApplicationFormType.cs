@@ -150,7 +150,7 @@ namespace Product.Forms
 			this.Output_ApplicationFormType = new String[this.Output_ResultCount];
 
 			for (i = 0; i < this.Output_ResultCount; i++)
-				this.Output_ApplicationFormType[i] = new String(this.cma.results[i].szOtp001Rlt);
+				this.Output_ApplicationFormType[i] = new String(this.cma.results[i].szOtp001Rlt).Split('\0')[0];
 		}
 	}
 
