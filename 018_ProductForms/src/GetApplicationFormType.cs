@@ -135,7 +135,10 @@ namespace Product.Forms
 			int i;
 
 			if (this.Populate() != 0)
+			{
+				_Error = this.Error;
 				return;
+			}
 
 			// Query code 115 chooses the form-type query. It must be set after Populate and before
 			// Execute998.

@@ -129,7 +129,10 @@ namespace Product.Forms
 			int i;
 
 			if (this.Populate() != 0)
+			{
+				_Error = this.Error;
 				return;
+			}
 
 			// Query code 139 chooses the form-version query. It is set after Populate so the
 			// shared query block carries this code, not whatever Populate left there.

@@ -273,6 +273,10 @@ namespace Product.Forms
 		/// </summary>
 		protected LND998_CMA cma = new LND998_CMA () ;
 		protected LND998_CMA temp = new LND998_CMA () ;
+		/// <summary>
+		/// Error block filled by the last Populate call when a code cannot be mapped.
+		/// </summary>
+		protected ErrorStructure Error = new ErrorStructure() ;
 
 		public FormsWrapper()
 		{
@@ -351,13 +355,12 @@ namespace Product.Forms
 		/// Copies every request field into `cma`. It returns 1 as soon as a package, group or
 		/// benefit code cannot be mapped to its engine enum, and 0 when everything is copied. An
 		/// early return leaves `cma` partly overwritten with this request and partly holding the
-		/// previous one. The mapping error goes into a local block and is not passed back to the
-		/// caller.
+		/// previous one. The mapping error goes into the `Error` field for the caller to pass on.
 		/// </summary>
 		protected int Populate()
 		{
 			Rules.Extern.LNDEnum LNDEnum = new Rules.Extern.LNDEnum() ;
-			ErrorStructure Error = new ErrorStructure() ;
+			Error = new ErrorStructure() ;
 			C_Chars C_Chars = new C_Chars();
 
 			// The counts tell the engine how many lives and benefits are in use. All slots are
@@ -1004,12 +1007,15 @@ namespace Product.Forms
 		/// <summary>
 		/// Order matters here. Populate must fill `cma` first, then the function code is set, then
 		/// the engine runs. The answer is read only when both steps report 0. On a Populate failure
-		/// `_Error` is left as the caller passed it.
+		/// `_Error` receives the mapping error.
 		/// </summary>
 		public void Execute(ref ErrorStructure _Error)
 		{
 			if( Populate() != 0 )
+			{
+				_Error = Error ;
 				return ;
+			}
 			// Function code 177 selects this query in the engine. It is set after Populate, so no
 			// field copied there can overwrite it.
 			cma.query.liQryFncCde = 177 ;
