@@ -17,9 +17,9 @@ namespace DalroRel.Model.Map
         public const string DATE_MF_TRANSFER_FORMAT = "ddMMyyyy";
         public const string DATE_MF_FORMAT = "dd.MM.yyyy";
         /// <summary>
-        /// "hh" is a 12-hour clock with no AM/PM marker, so 1 PM and 1 AM give the same text.
+        /// "HH" is a 24-hour clock, so 1 PM and 1 AM give different text.
         /// </summary>
-        public const string DATE_MF_TIMESTAMP = "dd/MM/yyyy hh:mm:ss";
+        public const string DATE_MF_TIMESTAMP = "dd/MM/yyyy HH:mm:ss";
         /// <summary>
         /// DateTime.MinValue formatted with DATE_MF_FORMAT.
         /// </summary>
