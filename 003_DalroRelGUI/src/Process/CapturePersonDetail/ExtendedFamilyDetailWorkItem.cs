@@ -203,7 +203,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
             if (CurrentProcess.FromFLIPQuote == true)
             {
                 //Only do stuff for the non owner and non vested children
-                if (CurrentInsuredLife.IsOwner == false && CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V")
+                if (CurrentInsuredLife.IsOwner == false && (string.IsNullOrEmpty(CurrentInsuredLife.ProductRelationCode.Val) || CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V"))
                 {
                     ErrorList.AddAll(qs.InitialiseFLIPInsuredLife(CurrentInsuredLife, false));
                     // The initialisation may replace the insured client, so the process is pointed
