@@ -133,12 +133,12 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 
             if (CurrentProcess.FromFLIPQuote)
             {
-                // For a life that is not the owner, only codes not starting with "V" are
-                // initialised; Substring(0, 1) throws on an empty code.
+                // For a life that is not the owner, only codes that are empty or do not start with
+                // "V" are initialised.
                 if (!CurrentInsuredLife.IsOwner.Val)
                 {
                     //Ensure insured life indicators are initialised for second and third option parents
-                    if (CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V")
+                    if (string.IsNullOrEmpty(CurrentInsuredLife.ProductRelationCode.Val) || CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V")
                     {
                         ErrorList.AddAll(qs.InitialiseFLIPInsuredLife(CurrentInsuredLife, false));
                         //To make sure the shared address is saved
