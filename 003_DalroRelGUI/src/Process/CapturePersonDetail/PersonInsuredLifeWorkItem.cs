@@ -101,12 +101,12 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 
             if (CurrentProcess.FromFLIPQuote)
             {
-                // Same rule as the parent screen: non-owner lives whose code does not start with
-                // "V" are initialised, and an empty code throws.
+                // Same rule as the parent screen: non-owner lives whose code is empty or does not
+                // start with "V" are initialised.
                 if (!CurrentInsuredLife.IsOwner.Val)
                 {
                     //Ensure insured life indicators are initialised for second and third option parents
-                    if (CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V")
+                    if (string.IsNullOrEmpty(CurrentInsuredLife.ProductRelationCode.Val) || CurrentInsuredLife.ProductRelationCode.Val.Substring(0, 1) != "V")
                     {
                         ErrorList.AddAll(qs.InitialiseFLIPInsuredLife(CurrentInsuredLife, false));
                         //To make sure the shared address is saved
