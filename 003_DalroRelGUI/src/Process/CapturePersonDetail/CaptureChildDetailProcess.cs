@@ -63,8 +63,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
           }
           else
           {
-            // On errors nothing is saved and the list is cleared so the next save starts over.
-            ErrorList.Clear();
+            // On errors nothing is saved; the list is kept so they are shown.
           }
         }
 
@@ -111,7 +110,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                 bool lifeAdded;
                 resultList.AddAll(entityService.FormatInsuredLivesList(currQuote, m_personDetails.CurrentInsuredLife, out lifeAdded));
                 // The temporary quote is updated only when processing the life and formatting the
-                // list gave no errors; the process closes either way.
+                // list gave no errors; otherwise those errors are shown.
                 if (resultList.HasError == false)
                 {
                     if (lifeAdded == true && currQuote.Owner != null)
@@ -129,10 +128,18 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 
                     ErrorList.AddAll("PersonDetail", quoteService.StoreTemporaryQuote(currQuote, m_currentQuoteKey));
                 }
+                else
+                {
+                    ErrorList.AddAll("PersonDetail", resultList);
+                }
 
             }
 
-            PopProcess();
+            // The process closes only if processing, formatting and storing reported no errors.
+            if (!ProcessHasError)
+            {
+                PopProcess();
+            }
         }
 
         [ActionItem(ACTION_CANCEL, "Cancel", "Cancel the capture process and close the screen.", 1)]
