@@ -220,10 +220,17 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                         m_insuredLifeWorkItem.CurrentInsuredLife.InsuredClient = CurrentPerson;
                         ErrorList.AddAll(PersonalDetailWorkItem.ID, qs.StoreTemporaryQuote(currQuote, m_currentQuoteKey));
                     }
+                    else
+                    {
+                        ErrorList.AddAll(PersonalDetailWorkItem.ID, resultList);
+                    }
                 }
-                // Closes the process even if processing the life or storing the quote reported
-                // errors.
-                PopProcess();
+                // Closes the process only if processing the life, formatting and storing the quote
+                // reported no errors.
+                if (!ProcessHasError)
+                {
+                    PopProcess();
+                }
             }
         }
 
