@@ -437,7 +437,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             QuoteService service = new QuoteService();
             DalroRelResultList results = new DalroRelResultList();
             results.AddAll(GetTempQuote(out currQuote));
-            ClientBenefitDetail currentBenefitDetail = GetCurrentBenefitDetail(currQuote);
+            ClientBenefitDetail currentBenefitDetail = currQuote == null ? null : GetCurrentBenefitDetail(currQuote);
 
             // Returns without recording errors when the quote or detail is missing or loading
             // failed, so those errors are not shown.
@@ -466,7 +466,7 @@ namespace DalroRel.GUI.Process.EHPBenefitMaintenance
             QuoteService service = new QuoteService();
             DalroRelResultList results = new DalroRelResultList();
             results.AddAll(GetTempQuote(out currQuote));
-            ClientBenefitDetail currentBenefitDetail = GetCurrentBenefitDetail(currQuote);
+            ClientBenefitDetail currentBenefitDetail = currQuote == null ? null : GetCurrentBenefitDetail(currQuote);
 
             // The same early return as OnNumberOfChildrenChange. Load errors are dropped here too.
             if (currQuote == null || currentBenefitDetail == null || results.HasError)
