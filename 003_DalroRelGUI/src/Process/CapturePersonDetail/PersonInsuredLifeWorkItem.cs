@@ -130,7 +130,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                     return "";
 
                 DalroRel.Model.Person p = (DalroRel.Model.Person)m_insuredLife.InsuredClient;
-                if (p.FirstName.HasValue && !p.Surname.HasValue)
+                if (!p.FirstName.HasValue && !p.Surname.HasValue)
                     name = @"[Person Names Not Entered]";
                 else
                 {
