@@ -204,9 +204,8 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
                     return "";
 
                 DalroRel.Model.Person p = (DalroRel.Model.Person)m_insuredLife.InsuredClient;
-                // The placeholder shows only when a first name is present and the surname is
-                // missing; with neither set the result is "[ ]".
-                if (p.FirstName.HasValue && !p.Surname.HasValue)
+                // The placeholder shows only when both first name and surname are missing.
+                if (!p.FirstName.HasValue && !p.Surname.HasValue)
                     name = @"[Person Names Not Entered]";
                 else
                 {
