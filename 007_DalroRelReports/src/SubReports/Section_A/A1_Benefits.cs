@@ -70,6 +70,9 @@ namespace DalroRel.Reports.SubReports.Section_A
         private GroupFooter gfHeader;
         private GroupFooter gfBenefits;
         private int counter = -1;
+        private float m_loadingsTop;
+        private float m_optionsTop;
+        private bool m_columnsShifted;
         private IList<ReportBenefitLoadingStructure> tempLoadList = new List<ReportBenefitLoadingStructure>();
         private IList<BenefitOption> tempOptionList = new List<BenefitOption>();
 
@@ -78,6 +81,8 @@ namespace DalroRel.Reports.SubReports.Section_A
             m_isFCPP = isFCPP;
             CurrentQuote = quote;
             InitializeComponent();
+            m_loadingsTop = sarLoadings.Top;
+            m_optionsTop = sarBenOptions.Top;
             PopulateData();
         }
 
@@ -1174,6 +1179,8 @@ namespace DalroRel.Reports.SubReports.Section_A
             }
             sarLoadings.Report = new A1_Benefit_Loadings(CurrentQuote, tempLoadList);
             sarBenOptions.Report = new A1_Benefit_Options(CurrentQuote, tempOptionList);
+            sarLoadings.Top = m_loadingsTop;
+            sarBenOptions.Top = m_optionsTop;
             if (tempLoadList.Count > 0 && tempOptionList.Count > 0)
             {
                 sarLoadings.Visible = true;
@@ -1218,8 +1225,9 @@ namespace DalroRel.Reports.SubReports.Section_A
             // premium at the right edge.
             if (CurrentQuote.PackageClass.Code == "L")
             {
-                    if (CurrentQuote.PackageCode.Code != "FBL" && CurrentQuote.PackageCode.Code != "MLC")
+                    if (CurrentQuote.PackageCode.Code != "FBL" && CurrentQuote.PackageCode.Code != "MLC" && !m_columnsShifted)
                     {
+                        m_columnsShifted = true;
                         fldDescribeBenefit.Width = fldDescribeBenefit.Width - fldProjectedBenefit.Width;
                         fldBenefitTerm.Left = fldBenefitTerm.Left - fldProjectedBenefit.Width;
                         fldTermBenefit.Left = fldTermBenefit.Left - fldProjectedBenefit.Width;
