@@ -20,6 +20,8 @@ namespace DalroRel.Reports.SubReports.Section_A
     {
       CurrentQuote = quote;
       InitializeComponent();
+      loadingsTop = sarLoadings.Top;
+      optionsTop = sarBenOptions.Top;
       PopulateData();
     }
     
@@ -34,8 +36,8 @@ namespace DalroRel.Reports.SubReports.Section_A
       fldSumAssuredHeader.Text = ReportsRes.A1_SumInsuredHeader;
       fldPremiumHeader.Text = ReportsRes.A1_PremiumHeader;
       fldDescriptionHeader.Text = ReportsRes.A1_DescriptionHeader;
-      // The lump-sum labels are read here, before any detail row is fetched, so FetchData can use
-      // them.
+      // The lump-sum labels are also read in DataInitialize, so they are set before FetchData
+      // copies them into each row.
       strLumpsumExclusion = ReportsRes.A1_LumpSumExclusion;
       strLumpsumInclusion = ReportsRes.A1_LumpSumInclude;
       // Shows the header without AIM text when the increase type code is "0" or AIM is deferred,
@@ -61,6 +63,9 @@ namespace DalroRel.Reports.SubReports.Section_A
     
     private IList<ReportBenefitLoadingStructure> tempLoadList = new List<ReportBenefitLoadingStructure>();
     private IList<BenefitOption> tempOptionList = new List<BenefitOption>();
+    private float loadingsTop;
+    private float optionsTop;
+    private bool detailColumnsShifted;
 
     /// <summary>
     /// Runs per detail row after FetchData. It builds the loadings and options sub-reports for this
@@ -101,6 +106,8 @@ namespace DalroRel.Reports.SubReports.Section_A
       }
       sarLoadings.Report = new A1_Benefit_Loadings(CurrentQuote, tempLoadList);
       sarBenOptions.Report = new A1_Benefit_Options(CurrentQuote, tempOptionList);
+      sarLoadings.Top = loadingsTop;
+      sarBenOptions.Top = optionsTop;
       if (tempLoadList.Count > 0 && tempOptionList.Count > 0)
       {
         sarLoadings.Visible = true;
@@ -141,8 +148,9 @@ namespace DalroRel.Reports.SubReports.Section_A
       }
       // Package class "L" moves every column left by one projected-column width to make room for
       // the projected premium.
-      if (CurrentQuote.PackageClass.Code == "L")
+      if (CurrentQuote.PackageClass.Code == "L" && !detailColumnsShifted)
       {
+        detailColumnsShifted = true;
         fldTermBenefit.Left = fldTermBenefit.Left - fldProjectedBenefit.Width;
         fldSumAssured.Left = fldSumAssured.Left - fldProjectedBenefit.Width;
         fldPremiumBenefit.Left = fldPremiumBenefit.Left - fldProjectedBenefit.Width;
@@ -155,6 +163,8 @@ namespace DalroRel.Reports.SubReports.Section_A
     private void A4_Benefits_DataInitialize(object sender, System.EventArgs eArgs)
     {
       kidsLifeBenefits = new List<ReportBenefit>();
+      strLumpsumExclusion = ReportsRes.A1_LumpSumExclusion;
+      strLumpsumInclusion = ReportsRes.A1_LumpSumInclude;
 
       Fields.Add("Header");
       Fields.Add("BenID");
