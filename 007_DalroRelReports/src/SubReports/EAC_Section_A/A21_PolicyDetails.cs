@@ -997,11 +997,15 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
 
             if (this.CurrentQuote.PackageClass.Code == "K")
             {
-                // For class "K" the policy-term row is moved onto the level-of-cover row's Top
-                // after packing. This is the final position used for that row.
+                // For class "K" the policy-term and level-of-cover rows swap places after
+                // packing. These are the final positions used for both rows.
+                float policyTermTop = lblPolicyTerm.Top;
                 lblPolicyTerm.Top = lblLevelOfCover.Top;
                 Label103.Top = colLevelOfCover.Top;
                 fldPolicyTerm.Top = fldLevelOfCover.Top;
+                lblLevelOfCover.Top = policyTermTop;
+                colLevelOfCover.Top = policyTermTop;
+                fldLevelOfCover.Top = policyTermTop;
             }
         }
         #endregion
