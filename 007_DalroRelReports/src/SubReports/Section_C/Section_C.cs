@@ -460,14 +460,12 @@ namespace DalroRel.Reports.SubReports.Section_C
                     tempRestrictionPeriod = CurrentQuote.FlipEffectiveDate.AddYears(5);
                     restrictionPeriodDate = tempRestrictionPeriod.AddDays(-1);
 
-                    // In the "dd/mm/yyyy" format, "mm" means minutes, not month. The text
-                    // therefore shows the day, then the minutes, then the year.
-                    if (!restrictionPeriodDate.ToString("dd/mm/yyyy").Equals("01/01/2001"))
+                    if (!restrictionPeriodDate.ToString("dd/MM/yyyy").Equals("01/01/2001"))
                     {
                         // The warning needs the product's restrictive-period indicator and a set
                         // date. DateTime.MinValue plus five years minus a day can never equal
                         // MinValue, so this check never hides the warning.
-                        if (CurrentQuote.ProductRuleValues.RestrictivePeriodInd && restrictionPeriodDate != DateTime.MinValue && restrictionPeriodDate.ToString("dd/mm/yyyy") != "01/01/2001")
+                        if (CurrentQuote.ProductRuleValues.RestrictivePeriodInd && restrictionPeriodDate != DateTime.MinValue && restrictionPeriodDate.ToString("dd/MM/yyyy") != "01/01/2001")
                         {
                             line34.Visible = true;
                             lblWarningHdr.Visible = true;
