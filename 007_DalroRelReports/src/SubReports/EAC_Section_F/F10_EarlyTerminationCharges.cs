@@ -251,9 +251,9 @@ namespace DalroRel.Reports.SubReports.EAC_Section_F
                         // quote with frequency "9", falls through to the maturity tables below.
                         if (CurrentQuote.PackageGroupCode != "G7R" && CurrentQuote.FrequencyCode.Code != "9")
                         {
-                            // The duration is used directly as the list index, so each table needs
-                            // an entry at every listed duration up to 30.
-                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[durations[i]];
+                            // The tables hold policy year 1 at index 0, so a duration reads the
+                            // entry before it.
+                            values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.SurrenderChargePercentages[durations[i] - 1];
                         }
                         else
                         {
@@ -263,14 +263,14 @@ namespace DalroRel.Reports.SubReports.EAC_Section_F
                                 // table: below 55 uses the early maturity charges, otherwise the
                                 // PUP charges.
                                 if (customerAge < 55)
-                                { values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[durations[i]]; }                                 
+                                { values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[durations[i] - 1]; }                                 
                                 else
-                                { values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.PUPChargePercentage[durations[i]]; }
+                                { values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.PUPChargePercentage[durations[i] - 1]; }
 
                             }
                             else
                             {
-                                values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[durations[i]];
+                                values.Value1 = CurrentQuote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.EarlyMaturityChargePercentage[durations[i] - 1];
                             }
                         }
 
