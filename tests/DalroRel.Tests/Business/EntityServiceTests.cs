@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DalroRel.Business.Service;
 using DalroRel.Business.Util;
+using DalroRel.IO;
 using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.LookupData;
@@ -172,6 +173,32 @@ namespace DalroRel.Tests.Business
             Assert.False(service.DeleteClient(loaded.AbsoluteKey.Val).HasError);
             service.GetInstitutionList(criteria, out found);
             Assert.Empty(found);
+        }
+
+        /// <summary>An institution with a home and a postal address, loaded and saved again as the maintenance screen does: both addresses stay.</summary>
+        [Fact]
+        public void InstitutionSavedAgainAfterLoadingKeepsItsHomeAddress()
+        {
+            EntityService service = new EntityService();
+            Intermediary intermediary = NewIntermediary(service, 4714);
+            Institution institution;
+            Assert.False(service.CreateNewInstitution(intermediary, out institution).HasError);
+            institution.Name.Val = "Lowveld Trust";
+            institution.HomeAddress.StreetName.Val = "Church Street";
+            institution.HomeAddress.NewTown.Val = "Nelspruit";
+            institution.PostalAddress.BoxNumber.Val = "77";
+            institution.PostalAddress.PostalCode.Val = "1200";
+            DalroRelResultList errors = service.SaveInstitution(institution, intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+
+            Institution loaded;
+            Assert.False(service.LoadFullInstitution(institution.AbsoluteKey.Val, out loaded).HasError);
+            errors = service.SaveInstitution(loaded, intermediary);
+            Assert.False(errors.HasError, errors.ToString());
+
+            Address home = AddressDAO.GetAddressForClient(new AddressParameter(institution.AbsoluteKey, 'H', null));
+            Assert.Equal("Church Street", home?.StreetName.Val);
+            Assert.Equal("77", AddressDAO.GetAddressForClient(new AddressParameter(institution.AbsoluteKey, 'P', null)).BoxNumber.Val);
         }
     }
 }
