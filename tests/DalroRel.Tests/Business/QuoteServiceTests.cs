@@ -135,5 +135,43 @@ namespace DalroRel.Tests.Business
             service.GetQuote(null, quote.PolicyNb.Val, quote.QuoteNb.Val, out reloaded);
             Assert.Null(reloaded);
         }
+
+        /// <summary>An extended family member added to a quote whose extended family has a gap takes the free code: W02 beside W01 and W03, W01 beside W02 alone.</summary>
+        [Fact]
+        public void AnExtendedFamilyMemberTakesTheFreeCode()
+        {
+            EntityService entities = new EntityService();
+            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4723);
+            intermediary.CompanyCode.Val = '1';
+            Assert.False(entities.SaveIntermediary(intermediary).HasError);
+            Person owner = NewOwner(entities, intermediary, "Dlamini");
+            QuoteService service = new QuoteService();
+            QuoteKey key;
+            Quote quote;
+            Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
+            service.GetTemporaryQuote(key, out quote);
+            quote.PackageClass.Val = "C";
+            DalroRelResultList errors = service.ProcessPackageClass(quote);
+            errors.AddAll(service.InitialiseLivesList(quote));
+            errors.AddAll(service.ProcessLivesList(quote));
+            Assert.False(errors.HasError, errors.ToString());
+            InsuredLife w01 = new InsuredLife(), w03 = new InsuredLife();
+            quote.InsuredLives.Add(w01);
+            w01.ProductRelationCode.Val = "W01";
+            quote.InsuredLives.Add(w03);
+            w03.ProductRelationCode.Val = "W03";
+
+            InsuredLife added = new InsuredLife();
+            Assert.False(service.InitialiseExtendedFamilyLife(quote, added).HasError);
+            Assert.Equal("W02", added.ProductRelationCode.Val);
+
+            // the member added kept, the other two removed
+            quote.InsuredLives.Add(added);
+            quote.InsuredLives.Remove(w01);
+            quote.InsuredLives.Remove(w03);
+            InsuredLife another = new InsuredLife();
+            Assert.False(service.InitialiseExtendedFamilyLife(quote, another).HasError);
+            Assert.Equal("W01", another.ProductRelationCode.Val);
+        }
     }
 }
