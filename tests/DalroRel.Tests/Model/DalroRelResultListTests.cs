@@ -39,5 +39,22 @@ namespace DalroRel.Tests.Model
             Assert.False(list.HasError);
             Assert.False(list.HasErrorCode("E1"));
         }
+
+        /// <summary>As the Dynamic Life payment details screen drops the interest rate error: the list no longer has an error, and the code can be reported again.</summary>
+        [Fact]
+        public void RemovingAnErrorClearsHasErrorAndItsCode()
+        {
+            DalroRelResultList list = new DalroRelResultList("WI1");
+            list.Add(new DalroRelResult("/Annuity/AnnuityInterestRateNotValid", "rate", Severity.Error));
+            list.Add(new DalroRelResult("W1", "warn", Severity.Warning));
+
+            list.RemoveAt(0);
+            Assert.False(list.HasError);
+            Assert.True(list.HasWarning);
+
+            list.Add(new DalroRelResult("/Annuity/AnnuityInterestRateNotValid", "rate", Severity.Error));
+            Assert.Equal(2, list.Count);
+            Assert.True(list.HasError);
+        }
     }
 }
