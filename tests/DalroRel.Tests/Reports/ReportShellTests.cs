@@ -3,6 +3,7 @@ using System.Linq;
 using DalroRel.Reports;
 using DalroRel.Reports.Model;
 using DalroRel.Reports.SubReports.Section_C;
+using DalroRel.Reports.SubReports.Section_P;
 using DataDynamics.ActiveReports;
 using Xunit;
 
@@ -105,6 +106,25 @@ namespace DalroRel.Tests.Reports
             report.Run();
 
             Assert.Equal(new[] { "Form DL1", "Form DL2" }, report.Document.Pages.SelectMany(p => p.Strings).Where(s => s.StartsWith("Form")).ToArray());
+        }
+
+        /// <summary>The early termination charges of a FLIP quote (proposal type F) by its cash value durations: the row of policy year 1 prints year 1's charges.</summary>
+        [Fact]
+        public void EarlyTerminationChargesPrintTheChargesOfEachDurationsYear()
+        {
+            Quote quote = BuildQuote("D", "DLP", "G7E", false);
+            quote.ProposalTypeCode.Set("F", "FLIP");
+            quote.Benefits.BasicBenefit.EntryDate = new DateTime(2026, 4, 1);
+            quote.ProductRuleValues.CashValueDurations = new CashValueDurations();
+            quote.ProductRuleValues.CashValueDurations.Value.Add(1);
+            MaturityValueImage image = quote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage;
+            foreach (decimal charge in new[] { 5m, 4m, 3m }) { image.SurrenderChargePercentages.Add(charge); image.PUPChargePercentage.Add(charge - 1m); }
+
+            P15_4_To_5_EarlyTerminationCharges report = new P15_4_To_5_EarlyTerminationCharges(quote, 1, 5);
+            report.Run();
+
+            string text = Text(report);
+            Assert.Contains("03/2027\n5.00\n4.00", text);
         }
     }
 }
