@@ -39,5 +39,20 @@ namespace DalroRel.Tests.Model
             Assert.Equal(250000m, copy.Benefits[0].LumpsumSumInsured.Val);
             Assert.Equal(2, copy.Benefits[1].BenefitNb.Val);
         }
+
+        /// <summary>A client's details copied onto the quote's lives, as QuoteBC.UpdateClient does: the copy holds its own existing cover.</summary>
+        [Fact]
+        public void APersonCopiedOntoALifeHoldsItsOwnExistingCover()
+        {
+            Person person = new Person();
+            // as the data layer loads it: the keyed form only
+            person.ExistingInsurance.Add(new ExistingInsurance("01", 100000m));
+            Person copy = new Person();
+            copy.Copy(person);
+
+            Assert.Equal(100000m, copy.ExistingInsurance.AidsCover.CoverAmount.Val);
+            copy.ExistingInsurance.Add(new ExistingInsurance("01", 50000m));
+            Assert.Equal(100000m, person.ExistingInsurance.AidsCover.CoverAmount.Val);
+        }
     }
 }
