@@ -358,14 +358,14 @@ namespace DalroRel.Reports.SubReports.Section_A
                     {
                         Fields["Term"].Value = firstLifeBenefits[counter].Term;
                     }
-                    decimal fuckme = Convert.ToDecimal(firstLifeBenefits[counter].Premium);
+                    decimal premium = Convert.ToDecimal(firstLifeBenefits[counter].Premium);
                     // FCPP quotes show the FCCO premium instead of the standard premium. Both must
                     // be decimal-convertible strings.
                     if (m_isFCPP)
                     {
-                        fuckme = Convert.ToDecimal(firstLifeBenefits[counter].FCCO_Premium);
+                        premium = Convert.ToDecimal(firstLifeBenefits[counter].FCCO_Premium);
                     }
-                    Fields["Premium"].Value = fuckme.ToString("# ### ### ##0.00");
+                    Fields["Premium"].Value = premium.ToString("# ### ### ##0.00");
 
                
                     fldProjectedCombo.Visible = false;
