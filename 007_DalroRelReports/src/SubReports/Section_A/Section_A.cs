@@ -2718,7 +2718,7 @@ namespace DalroRel.Reports.SubReports.Section_A
 
             for (int i = 0; i < CurrentQuote.Kids.Count; i++)
             {
-                ReportBenefitStructure params_Renamed = CurrentQuote.Kids[i];
+                ReportBenefitStructure benefitStructure = CurrentQuote.Kids[i];
 
                 ReportBenefit benefit = null;
 
@@ -2740,21 +2740,21 @@ namespace DalroRel.Reports.SubReports.Section_A
                 benefit.HeaderID = 4;
                 benefit.Header = string.Format(ReportsRes.A4_Header);
                 benefit.Id = benefitCounter;
-                benefit.Description = params_Renamed.BenefitDescription;
+                benefit.Description = benefitStructure.BenefitDescription;
 
-                if (params_Renamed.ShowTerm)
+                if (benefitStructure.ShowTerm)
                 {
-                    benefit.Term = params_Renamed.Term;
+                    benefit.Term = benefitStructure.Term;
                 }
                 else
                 {
                     benefit.Term = "";
                 }
 
-                if (params_Renamed.ShowSumAssured)
+                if (benefitStructure.ShowSumAssured)
                 {
-                    benefit.SumAssured = params_Renamed.SumAssured;
-                    benefit.SumAssuredLumpsum = params_Renamed.SumAssuredLumpsum;
+                    benefit.SumAssured = benefitStructure.SumAssured;
+                    benefit.SumAssuredLumpsum = benefitStructure.SumAssuredLumpsum;
                 }
                 else
                 {
@@ -2762,16 +2762,16 @@ namespace DalroRel.Reports.SubReports.Section_A
                     benefit.SumAssuredLumpsum = "";
                 }
 
-                if (params_Renamed.ShowPremium)
+                if (benefitStructure.ShowPremium)
                 {
-                    benefit.Premium = params_Renamed.Premium;
+                    benefit.Premium = benefitStructure.Premium;
                 }
                 else
                 {
                     benefit.Premium = "";
                 }
 
-                if (params_Renamed.BenefitCode == BenefitReportCodes.KV)
+                if (benefitStructure.BenefitCode == BenefitReportCodes.KV)
                 {
                     kvOptions = benefit.Option2;
 
@@ -2855,12 +2855,12 @@ namespace DalroRel.Reports.SubReports.Section_A
                         CurrentQuote.BenefitOptionList.Add(benefitOption4);
                     }
                 }
-                else if (params_Renamed.BenefitCode == BenefitReportCodes.HC || params_Renamed.BenefitCode == BenefitReportCodes.MM ||
-                         params_Renamed.BenefitCode == BenefitReportCodes.ET)
+                else if (benefitStructure.BenefitCode == BenefitReportCodes.HC || benefitStructure.BenefitCode == BenefitReportCodes.MM ||
+                         benefitStructure.BenefitCode == BenefitReportCodes.ET)
                 {
                     // HC, MM and ET read the child count from the row at BenefitIndex. The names
                     // of every client holding that code are listed under the count.
-                    kvOptions = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Option2;
+                    kvOptions = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Option2;
 
                     if (kvOptions > 0)
                     {
@@ -2877,7 +2877,7 @@ namespace DalroRel.Reports.SubReports.Section_A
 
                         for (int j = 0; j < clientBenefitList.Count; j++)
                         {
-                            if (params_Renamed.BenefitCode == BenefitReportCodes.HC && clientBenefitList[j].BenefitCode == "HC")
+                            if (benefitStructure.BenefitCode == BenefitReportCodes.HC && clientBenefitList[j].BenefitCode == "HC")
                             {
                                 if (clientBenefitList[j].Client != null)
                                 {
@@ -2885,7 +2885,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                                 }
                             }
 
-                            if (params_Renamed.BenefitCode == BenefitReportCodes.MM && clientBenefitList[j].BenefitCode == "MM")
+                            if (benefitStructure.BenefitCode == BenefitReportCodes.MM && clientBenefitList[j].BenefitCode == "MM")
                             {
                                 if (clientBenefitList[j].Client != null)
                                 {
@@ -2893,7 +2893,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                                 }
                             }
 
-                            if (params_Renamed.BenefitCode == BenefitReportCodes.ET && clientBenefitList[j].BenefitCode == "ET")
+                            if (benefitStructure.BenefitCode == BenefitReportCodes.ET && clientBenefitList[j].BenefitCode == "ET")
                             {
                                 if (clientBenefitList[j].Client != null)
                                 {
@@ -2909,11 +2909,11 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                if (CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count > 0)
+                if (CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count > 0)
                 {
-                    for (int j = 0; j < CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count; j++)
+                    for (int j = 0; j < CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count; j++)
                     {
-                        BenefitLoading loading = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings[j];
+                        BenefitLoading loading = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings[j];
                         ReportBenefitLoadingStructure loadingbenefit = new ReportBenefitLoadingStructure();
                         loadingbenefit.LoadBenID = benefitCounter;
                         loadingbenefit.LoadDescr = loading.TypeCode.Text;
@@ -2949,7 +2949,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                Response aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].AimAfterClaim;
+                Response aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].AimAfterClaim;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -2970,7 +2970,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].CoversAids;
+                aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].CoversAids;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -2990,7 +2990,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                string waitingPeriod = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].WaitingPeriod;
+                string waitingPeriod = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].WaitingPeriod;
 
                 if (waitingPeriod != null && waitingPeriod.Length > 0)
                 {
@@ -3032,7 +3032,7 @@ namespace DalroRel.Reports.SubReports.Section_A
         {
             for (int i = 0; i < CurrentQuote.Parents.Count; i++)
             {
-                ReportBenefitStructure params_Renamed = CurrentQuote.Parents[i];
+                ReportBenefitStructure benefitStructure = CurrentQuote.Parents[i];
                 int kvOptions = 0;
 
                 ReportBenefit benefit = null;
@@ -3112,11 +3112,11 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                if (CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count > 0)
+                if (CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count > 0)
                 {
-                    for (int j = 0; j < CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count; j++)
+                    for (int j = 0; j < CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count; j++)
                     {
-                        BenefitLoading loading = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings[j];
+                        BenefitLoading loading = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings[j];
                         ReportBenefitLoadingStructure loadingbenefit = new ReportBenefitLoadingStructure();
                         loadingbenefit.LoadBenID = benefitCounter;
                         loadingbenefit.LoadDescr = loading.TypeCode.Text;
@@ -3150,7 +3150,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                Response aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].AimAfterClaim;
+                Response aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].AimAfterClaim;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -3170,7 +3170,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].CoversAids;
+                aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].CoversAids;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -3190,7 +3190,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                string waitingPeriod = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].WaitingPeriod;
+                string waitingPeriod = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].WaitingPeriod;
 
                 if (waitingPeriod != null && waitingPeriod.Length > 0)
                 {
@@ -3234,35 +3234,35 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                ReportBenefitStructure params_Renamed = CurrentQuote.Life2[i];
+                ReportBenefitStructure benefitStructure = CurrentQuote.Life2[i];
                 benefit.DOB = person.DOB.ToString();
                 benefit.HeaderID = 2;
                 benefit.Header = string.Format(ReportsRes.A1_Header, name.ToString());
                 benefit.Id = benefitCounter;
-                benefit.Description = params_Renamed.BenefitDescription;
-                benefit.BenefitCode = params_Renamed.BenefitCode;
+                benefit.Description = benefitStructure.BenefitDescription;
+                benefit.BenefitCode = benefitStructure.BenefitCode;
 
-                if (params_Renamed.ShowTerm)
+                if (benefitStructure.ShowTerm)
                 {
-                    benefit.Term = params_Renamed.Term;
+                    benefit.Term = benefitStructure.Term;
                 }
 
-                if (params_Renamed.ShowSumAssured)
+                if (benefitStructure.ShowSumAssured)
                 {
-                    benefit.SumAssured = params_Renamed.SumAssured;
-                    benefit.SumAssuredLumpsum = params_Renamed.SumAssuredLumpsum;
+                    benefit.SumAssured = benefitStructure.SumAssured;
+                    benefit.SumAssuredLumpsum = benefitStructure.SumAssuredLumpsum;
                 }
 
-                if (params_Renamed.ShowPremium)
+                if (benefitStructure.ShowPremium)
                 {
-                    benefit.Premium = params_Renamed.Premium;
+                    benefit.Premium = benefitStructure.Premium;
                 }
 
-                if (CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count > 0)
+                if (CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count > 0)
                 {
-                    for (int param = 0; param < CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count; param++)
+                    for (int param = 0; param < CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count; param++)
                     {
-                        BenefitLoading loading = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings[param];
+                        BenefitLoading loading = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings[param];
                         ReportBenefitLoadingStructure loadingbenefit = new ReportBenefitLoadingStructure();
                         loadingbenefit.LoadBenID = benefitCounter;
                         loadingbenefit.LoadDescr = loading.TypeCode.Text;
@@ -3296,7 +3296,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                Response aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].AimAfterClaim;
+                Response aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].AimAfterClaim;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -3316,7 +3316,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].CoversAids;
+                aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].CoversAids;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -3336,7 +3336,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                string waitingPeriod = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].WaitingPeriod;
+                string waitingPeriod = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].WaitingPeriod;
 
                 if (waitingPeriod != null && waitingPeriod.Length > 0)
                 {
@@ -3394,7 +3394,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                ReportBenefitStructure params_Renamed = CurrentQuote.Life1[i];
+                ReportBenefitStructure benefitStructure = CurrentQuote.Life1[i];
                 benefit.HeaderID = 1;
                 benefit.DOB = strDOB.ToString();
 
@@ -3407,39 +3407,39 @@ namespace DalroRel.Reports.SubReports.Section_A
                     benefit.Header = string.Format(ReportsRes.A1_Header, name.ToString());
                 }
 
-                benefit.BenefitCode = params_Renamed.BenefitCode;
+                benefit.BenefitCode = benefitStructure.BenefitCode;
                 benefit.Id = benefitCounter;
 
-                if (params_Renamed.BenefitDescription.Contains(" E"))
+                if (benefitStructure.BenefitDescription.Contains(" E"))
                 {
-                    params_Renamed.BenefitDescription.Replace(" E", "  ");
+                    benefitStructure.BenefitDescription.Replace(" E", "  ");
                 }
 
-                benefit.Description = params_Renamed.BenefitDescription;
+                benefit.Description = benefitStructure.BenefitDescription;
 
-                if (params_Renamed.ShowTerm)
+                if (benefitStructure.ShowTerm)
                 {
-                    benefit.Term = params_Renamed.Term;
-                    benefit.SumAssuredLumpsum = params_Renamed.SumAssuredLumpsum;
+                    benefit.Term = benefitStructure.Term;
+                    benefit.SumAssuredLumpsum = benefitStructure.SumAssuredLumpsum;
                 }
 
-                if (params_Renamed.ShowSumAssured)
+                if (benefitStructure.ShowSumAssured)
                 {
-                    benefit.SumAssured = params_Renamed.SumAssured;
-                    benefit.FCCO_SumAssured = params_Renamed.FCCO_SumAssured;
+                    benefit.SumAssured = benefitStructure.SumAssured;
+                    benefit.FCCO_SumAssured = benefitStructure.FCCO_SumAssured;
                 }
 
-                if (params_Renamed.ShowPremium)
+                if (benefitStructure.ShowPremium)
                 {
-                    benefit.Premium = params_Renamed.Premium;
-                    benefit.FCCO_Premium = params_Renamed.FCCO_Premium;
+                    benefit.Premium = benefitStructure.Premium;
+                    benefit.FCCO_Premium = benefitStructure.FCCO_Premium;
                 }
 
-                if (CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count > 0)
+                if (CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count > 0)
                 {
-                    for (int param = 0; param < CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings.Count; param++)
+                    for (int param = 0; param < CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings.Count; param++)
                     {
-                        BenefitLoading loading = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].Loadings[param];
+                        BenefitLoading loading = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].Loadings[param];
                         ReportBenefitLoadingStructure loadingBenefit = new ReportBenefitLoadingStructure();
                         loadingBenefit.LoadBenID = benefitCounter;
                         loadingBenefit.LoadDescr = loading.TypeCode.Text;
@@ -3472,7 +3472,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                if (params_Renamed.BenefitCode == BenefitReportCodes.WT && CurrentQuote.IsSecondLife)
+                if (benefitStructure.BenefitCode == BenefitReportCodes.WT && CurrentQuote.IsSecondLife)
                 {
                     Person person1 = (Person) CurrentQuote.InsuredLives.SecondLife.Client;
 
@@ -3483,7 +3483,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     CurrentQuote.BenefitOptionList.Add(benefitOption);
                 }
 
-                Response aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].AimAfterClaim;
+                Response aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].AimAfterClaim;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -3503,7 +3503,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                aim_option = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].CoversAids;
+                aim_option = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].CoversAids;
 
                 if (aim_option != Response.Unanswered)
                 {
@@ -3523,7 +3523,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                     }
                 }
 
-                string waitingPeriod = CurrentQuote.ReportBenefits[params_Renamed.BenefitIndex].WaitingPeriod;
+                string waitingPeriod = CurrentQuote.ReportBenefits[benefitStructure.BenefitIndex].WaitingPeriod;
 
                 if (waitingPeriod != null && waitingPeriod.Length > 0)
                 {
