@@ -31,20 +31,20 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetAvailableMOMCodes(char companyCode, out string[] momCodes)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            GetModeOfMarketingCodes oBj = new GetModeOfMarketingCodes();
+            GetModeOfMarketingCodes prodRule = new GetModeOfMarketingCodes();
             // An empty array, not null, is returned when the rule fails.
             momCodes = new string[0];
 
-            oBj.CompanyCode = companyCode;
-            oBj.QuoteDate = MakeProdRuleDate(DataItemUtil.GetCurrentDate());
+            prodRule.CompanyCode = companyCode;
+            prodRule.QuoteDate = MakeProdRuleDate(DataItemUtil.GetCurrentDate());
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             // Only a non-zero code is treated as a failure. The result is added as an Error, so
             // the check below always returns early on any rule failure.
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -54,8 +54,8 @@ namespace DalroRel.IO
 
             // The rule's output is copied into a new array, so later changes to the rule object do
             // not reach the caller.
-            momCodes = new string[oBj.Output_ModeOfMarketingCodes.Length];
-            oBj.Output_ModeOfMarketingCodes.CopyTo(momCodes, 0);
+            momCodes = new string[prodRule.Output_ModeOfMarketingCodes.Length];
+            prodRule.Output_ModeOfMarketingCodes.CopyTo(momCodes, 0);
 
             return messages;
         }
@@ -86,24 +86,24 @@ namespace DalroRel.IO
 
             DalroRelResultList messages = new DalroRelResultList();
 
-            Product.Rules.GetPackageClassCodes oBj = new GetPackageClassCodes();
+            Product.Rules.GetPackageClassCodes prodRule = new GetPackageClassCodes();
 
             // Unlike GetAvailableMOMCodes, output stays null when the rule fails, so callers must
             // check for null.
             output = null;
 
             //Input Section:
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
-            oBj.CapitalSourceCode = sourceOfFunds;
-            oBj.CompanyCode = (char)currQuote.CompanyCode;
-            oBj.ModeOfMarketingCode = (uint)currQuote.ModeOfMarketingCode.Val;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.CapitalSourceCode = sourceOfFunds;
+            prodRule.CompanyCode = (char)currQuote.CompanyCode;
+            prodRule.ModeOfMarketingCode = (uint)currQuote.ModeOfMarketingCode.Val;
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -111,7 +111,7 @@ namespace DalroRel.IO
                 return messages;
             }
              // The rule's array is handed over directly, not copied.
-             output = oBj.Output_PackageClassCodes;
+             output = prodRule.Output_PackageClassCodes;
 
             return messages;
         }
@@ -128,14 +128,14 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetUninsurableOptionCodes(Quote currQuote, out CharDataRange optionCodeList)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetUninsurableOptionCodes oBj = new GetUninsurableOptionCodes();
+            Product.Rules.GetUninsurableOptionCodes prodRule = new GetUninsurableOptionCodes();
 
             optionCodeList = new CharDataRange();
 
             //Input Section:
-            oBj.PackageCode = currQuote.PackageCode;
-            oBj.PackageGroupCode = currQuote.PackageGroupCode;
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate); 
+            prodRule.PackageCode = currQuote.PackageCode;
+            prodRule.PackageGroupCode = currQuote.PackageGroupCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate); 
 
             // Populating Life Count from persisted LN Form.
             if (currQuote.InsuredLives != null && currQuote.InsuredLives.Count > 0)
@@ -157,22 +157,22 @@ namespace DalroRel.IO
                         // Ages are stored by the slot taken from the relation code, not in list
                         // order. Lives whose code does not start with "V" leave no entry and are
                         // not counted.
-                        oBj.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
+                        prodRule.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
                         i++;
                     }                    
                 }
                 // Lives_Count is the number of "V" lives written, so the rule reads that many
                 // slots. If a "V" relation code is repeated, the same slot is written twice but
                 // counted twice.
-                oBj.Lives_Count = (uint)i;
+                prodRule.Lives_Count = (uint)i;
             }
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -182,8 +182,8 @@ namespace DalroRel.IO
 
             // The rule reports "not applicable" through an indicator, so the range is flagged
             // instead of left empty.
-            optionCodeList.IsApplicable = !Formatter.AsBool(oBj.NonApplicableIndicator);
-            optionCodeList.ValidValues = oBj.Output_UninsurableOptionCodes;
+            optionCodeList.IsApplicable = !Formatter.AsBool(prodRule.NonApplicableIndicator);
+            optionCodeList.ValidValues = prodRule.Output_UninsurableOptionCodes;
 
             return messages;
         }
@@ -193,22 +193,22 @@ namespace DalroRel.IO
         public static DalroRelResultList GetCoverReductionPercentage(Quote currQuote, out DecimalDataRange reductionRange)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetCoverReductionPercentage oBj = new GetCoverReductionPercentage();
+            Product.Rules.GetCoverReductionPercentage prodRule = new GetCoverReductionPercentage();
 
             reductionRange = new DecimalDataRange();
 
             //Input Section:
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
-            oBj.CompanyCode = (char)currQuote.CompanyCode;
-            oBj.PackageCode = currQuote.PackageCode;
-            oBj.PackageGroupCode = currQuote.PackageGroupCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.CompanyCode = (char)currQuote.CompanyCode;
+            prodRule.PackageCode = currQuote.PackageCode;
+            prodRule.PackageGroupCode = currQuote.PackageGroupCode;
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -217,8 +217,8 @@ namespace DalroRel.IO
             }
 
             // The rule's percentages are converted to decimals for the range's valid values.
-            reductionRange.IsApplicable = !Formatter.AsBool(oBj.NonApplicableIndicator);
-            reductionRange.ValidValues = Formatter.AsDecimalArray(oBj.Output_CoverReductionPercentage);
+            reductionRange.IsApplicable = !Formatter.AsBool(prodRule.NonApplicableIndicator);
+            reductionRange.ValidValues = Formatter.AsDecimalArray(prodRule.Output_CoverReductionPercentage);
 
             return messages;
         }
@@ -235,22 +235,22 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetPackageUnits(Quote currQuote, out DecimalDataRange unitRange)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetPackageUnits oBj = new GetPackageUnits();
+            Product.Rules.GetPackageUnits prodRule = new GetPackageUnits();
 
             unitRange = new DecimalDataRange();
 
             //Input Section:
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
-            oBj.CompanyCode = (char)currQuote.CompanyCode;
-            oBj.PackageCode = (string)currQuote.PackageCode;
-            oBj.PackageGroupCode = (string)currQuote.PackageGroupCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.CompanyCode = (char)currQuote.CompanyCode;
+            prodRule.PackageCode = (string)currQuote.PackageCode;
+            prodRule.PackageGroupCode = (string)currQuote.PackageGroupCode;
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -259,14 +259,14 @@ namespace DalroRel.IO
             }
 
             // The rule's unit limits are copied into the decimal range unchanged.
-            unitRange.MinVal = (decimal)oBj.Output_MinimumPackageUnits;
-            unitRange.MaxVal = (decimal)oBj.Output_MaximumPackageUnits;
-            unitRange.Increment = (decimal)oBj.Output_PackageUnitsIncrements;
-            unitRange.IsApplicable = !Formatter.AsBool(oBj.NonApplicableIndicator);
+            unitRange.MinVal = (decimal)prodRule.Output_MinimumPackageUnits;
+            unitRange.MaxVal = (decimal)prodRule.Output_MaximumPackageUnits;
+            unitRange.Increment = (decimal)prodRule.Output_PackageUnitsIncrements;
+            unitRange.IsApplicable = !Formatter.AsBool(prodRule.NonApplicableIndicator);
 
             // A minimum of zero or less lets the caller accept zero units. For example, min 0,
             // increment 5, max 100 permits 0, 5, ... 100.
-            if (oBj.Output_MinimumPackageUnits <= 0)
+            if (prodRule.Output_MinimumPackageUnits <= 0)
             {
                 unitRange.ZeroAllowed = true;
             }
@@ -283,23 +283,23 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetPackage_PremiumTermDisplay(Quote currQuote, out String premiumTermDisplay)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetPackage_PremiumTermDisplay oBj = new GetPackage_PremiumTermDisplay();
+            Product.Rules.GetPackage_PremiumTermDisplay prodRule = new GetPackage_PremiumTermDisplay();
 
             premiumTermDisplay = "";
 
             //Input Section:
-            oBj.FrequencyCode = (char)currQuote.FrequencyCode;
-            oBj.PackageCode = (string)currQuote.PackageCode;
-            oBj.PackageGroupCode = (string)currQuote.PackageGroupCode;
-            oBj.PolicyTypeCode = (char)currQuote.TypeCode;
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.FrequencyCode = (char)currQuote.FrequencyCode;
+            prodRule.PackageCode = (string)currQuote.PackageCode;
+            prodRule.PackageGroupCode = (string)currQuote.PackageGroupCode;
+            prodRule.PolicyTypeCode = (char)currQuote.TypeCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -308,7 +308,7 @@ namespace DalroRel.IO
             }
 
             // The display text is trimmed. On failure the caller gets an empty string.
-            premiumTermDisplay = Formatter.Trim(oBj.Output_Package_PremiumTermDisplay);
+            premiumTermDisplay = Formatter.Trim(prodRule.Output_Package_PremiumTermDisplay);
 
             return messages;
         }
@@ -321,20 +321,20 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetAnnuityTypeCode(Quote currQuote, out char annuityTypeCode)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetAnnuityTypeCode oBj = new GetAnnuityTypeCode();
+            Product.Rules.GetAnnuityTypeCode prodRule = new GetAnnuityTypeCode();
 
             // '\0' is returned only when the rule fails.
             annuityTypeCode = '\0';
 
             //Input Section:
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
-            oBj.PackageCode = currQuote.PackageCode;
-            oBj.PackageGroupCode = currQuote.PackageGroupCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.PackageCode = currQuote.PackageCode;
+            prodRule.PackageGroupCode = currQuote.PackageGroupCode;
             // The reduction type is sent only when the quote has a basic benefit with a
             // recurring claim.
             if (currQuote.Benefits != null && currQuote.Benefits.Count > 0 && currQuote.Benefits.BasicBenefit != null && currQuote.Benefits.BasicBenefit.RecurringClaim != null)
             {
-                oBj.PackageAnnuityReductionTypeCode = (char)currQuote.Benefits.BasicBenefit.RecurringClaim.AnnuityReductionTypeCode;
+                prodRule.PackageAnnuityReductionTypeCode = (char)currQuote.Benefits.BasicBenefit.RecurringClaim.AnnuityReductionTypeCode;
             }
             if (currQuote.InsuredLives != null && currQuote.InsuredLives.Count > 0)
             {
@@ -351,7 +351,7 @@ namespace DalroRel.IO
                     }
                 }
                 // Only the count of "V" lives is passed to this rule; no ages or slots are filled.
-                oBj.Lives_Count = (uint)i;
+                prodRule.Lives_Count = (uint)i;
             }
 
             if (currQuote.Benefits != null && currQuote.Benefits.Count > 0)
@@ -359,16 +359,16 @@ namespace DalroRel.IO
                 Benefit benefit = currQuote.Benefits.BasicBenefit;
                 if (benefit != null)
                 {
-                     oBj.PackageTermMonth = (uint)benefit.Term.Val;
+                     prodRule.PackageTermMonth = (uint)benefit.Term.Val;
                 }
             }
 
                     ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -378,9 +378,9 @@ namespace DalroRel.IO
 
             // The rule returns '\0' when it has no annuity type. Callers then get 'Z' instead, so
             // '\0' never reaches them from a successful call.
-            if (oBj.Output_AnnuityTypeCode != '\0')
+            if (prodRule.Output_AnnuityTypeCode != '\0')
             {
-                annuityTypeCode = oBj.Output_AnnuityTypeCode;
+                annuityTypeCode = prodRule.Output_AnnuityTypeCode;
             }
             else
             {
@@ -400,25 +400,25 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetClientPackageTerm(Quote currQuote, out IntDataRange termRange)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetClientPackageTerm oBj = new GetClientPackageTerm();
+            Product.Rules.GetClientPackageTerm prodRule = new GetClientPackageTerm();
 
             termRange = new IntDataRange();
 
             //Input Section:
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
-            oBj.CompanyCode = (char)currQuote.CompanyCode;
-            oBj.FrequencyCode = (char)currQuote.FrequencyCode;
-            oBj.PackageClassCode = (string)currQuote.PackageClass;
-            oBj.PackageCode = (string)currQuote.PackageCode;
-            oBj.PackageGroupCode = (string)currQuote.PackageGroupCode;
-            oBj.PolicyTypeCode = (char)currQuote.TypeCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.CompanyCode = (char)currQuote.CompanyCode;
+            prodRule.FrequencyCode = (char)currQuote.FrequencyCode;
+            prodRule.PackageClassCode = (string)currQuote.PackageClass;
+            prodRule.PackageCode = (string)currQuote.PackageCode;
+            prodRule.PackageGroupCode = (string)currQuote.PackageGroupCode;
+            prodRule.PolicyTypeCode = (char)currQuote.TypeCode;
             // The rule is always called with the system type "QX" from here.
-            oBj.SystemTypeCode = "QX";
+            prodRule.SystemTypeCode = "QX";
             // The rule takes 'Y'/'N' characters, so the quote's booleans are mapped to them. The
             // same mapping is used in GetPackagePremiumTerm.
-            oBj.Life2HCRequiredIndicator = currQuote.TakeHC ? 'Y' : 'N';
-            oBj.Life2MMRequiredIndicator = currQuote.TakeMM ? 'Y' : 'N';
-            oBj.MiniDynamicLifeIndicator = currQuote.IsMiniDynamicLife ? 'Y' : 'N';
+            prodRule.Life2HCRequiredIndicator = currQuote.TakeHC ? 'Y' : 'N';
+            prodRule.Life2MMRequiredIndicator = currQuote.TakeMM ? 'Y' : 'N';
+            prodRule.MiniDynamicLifeIndicator = currQuote.IsMiniDynamicLife ? 'Y' : 'N';
 
             if (currQuote.InsuredLives != null && currQuote.InsuredLives.Count > 0)
             {
@@ -432,56 +432,56 @@ namespace DalroRel.IO
 
                         int ageNextBirthday;
                         messages.AddAll(CalculateClientAge(currQuote, life.InsuredClient, out ageNextBirthday));
-                        oBj.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
-                        oBj.Lives_LifeCode[lifeIndex] = (string)life.ProductRelationCode;
+                        prodRule.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
+                        prodRule.Lives_LifeCode[lifeIndex] = (string)life.ProductRelationCode;
 
                         if (life.SocioEconomicInfo != null)
                         {
                             // The rater code is sent only when socio-economic info exists;
                             // otherwise the slot keeps whatever the rule object holds by default.
-                            oBj.Lives_SocialEconomicRaterCode[lifeIndex] = (char)life.SocioEconomicInfo.RaterCode;
+                            prodRule.Lives_SocialEconomicRaterCode[lifeIndex] = (char)life.SocioEconomicInfo.RaterCode;
                         }
                         if (life.InsuredClient is Person)
                         {
                             Person person = (Person)life.InsuredClient;
-                            oBj.Lives_SexCode[lifeIndex] = (char)person.SexTypeCode;
+                            prodRule.Lives_SexCode[lifeIndex] = (char)person.SexTypeCode;
                         }
                         else
                         {
                             // Clients that are not a Person have no sex code, so 'M' is sent for
                             // them.
-                            oBj.Lives_SexCode[lifeIndex] = 'M';
+                            prodRule.Lives_SexCode[lifeIndex] = 'M';
                         }
                         i++;
                     }
                 }
-                oBj.Lives_Count = (uint)i;
+                prodRule.Lives_Count = (uint)i;
             }
 
             // '0' is the annuity type sent when the quote has no basic benefit or no recurring
             // claim. It is overwritten below when one exists.
-            oBj.AnnuityTypeCode = '0';
+            prodRule.AnnuityTypeCode = '0';
 
             if (currQuote.Benefits != null && currQuote.Benefits.Count > 0)
             {
                 Benefit benefit = currQuote.Benefits.BasicBenefit;
                 if (benefit != null)
                 {
-                    oBj.LevelOfLifeCoverCode = (char)benefit.LevelOfLifeCoverCode;
+                    prodRule.LevelOfLifeCoverCode = (char)benefit.LevelOfLifeCoverCode;
 
                     if (benefit.RecurringClaim != null)
                     {
-                        oBj.AnnuityTypeCode = (char)benefit.RecurringClaim.AnnuityTypeCode;
+                        prodRule.AnnuityTypeCode = (char)benefit.RecurringClaim.AnnuityTypeCode;
                     }
                 }
             }
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -489,17 +489,17 @@ namespace DalroRel.IO
                 return messages;
             }
 
-            termRange.MinVal = (int)oBj.Output_MinimumClientPackageTerm;
-            termRange.MaxVal = (int)oBj.Output_MaximumClientPackageTerm;
-            termRange.Increment = (int)oBj.Output_ClientPackageTermIncrement;
-            termRange.IsApplicable = !Formatter.AsBool(oBj.NonApplicableIndicator);
+            termRange.MinVal = (int)prodRule.Output_MinimumClientPackageTerm;
+            termRange.MaxVal = (int)prodRule.Output_MaximumClientPackageTerm;
+            termRange.Increment = (int)prodRule.Output_ClientPackageTermIncrement;
+            termRange.IsApplicable = !Formatter.AsBool(prodRule.NonApplicableIndicator);
 
             // A positive extra term is a single allowed value outside the min/increment/max range,
             // and it is exposed as the only ValidValues entry. With zero, ValidValues is left
             // untouched.
-            if (oBj.Output_ExtraClientPackageTerm > 0)
+            if (prodRule.Output_ExtraClientPackageTerm > 0)
             {
-                termRange.ValidValues = new int[] { (int)oBj.Output_ExtraClientPackageTerm};
+                termRange.ValidValues = new int[] { (int)prodRule.Output_ExtraClientPackageTerm};
             }
             return messages;
         }
@@ -514,21 +514,21 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetPackagePremiumTerm(Quote currQuote, out IntDataRange premTermRange)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetPackagePremiumTerm oBj = new GetPackagePremiumTerm();
+            Product.Rules.GetPackagePremiumTerm prodRule = new GetPackagePremiumTerm();
 
             premTermRange = new IntDataRange();
 
             // Input...
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
-            oBj.CompanyCode = (char)currQuote.CompanyCode;
-            oBj.FrequencyCode = (char)currQuote.FrequencyCode;
-            oBj.Life2HCRequiredIndicator = currQuote.TakeHC ? 'Y' : 'N';
-            oBj.Life2MMRequiredIndicator = currQuote.TakeMM ? 'Y' : 'N';
-            oBj.MiniDynamicLifeIndicator = currQuote.IsMiniDynamicLife ? 'Y' : 'N';
-            oBj.PackageCode = (string)currQuote.PackageCode;
-            oBj.PackageGroupCode = (string)currQuote.PackageGroupCode;
-            oBj.PolicyTypeCode = (char)currQuote.TypeCode;
-            oBj.SystemTypeCode = "QX";
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.CompanyCode = (char)currQuote.CompanyCode;
+            prodRule.FrequencyCode = (char)currQuote.FrequencyCode;
+            prodRule.Life2HCRequiredIndicator = currQuote.TakeHC ? 'Y' : 'N';
+            prodRule.Life2MMRequiredIndicator = currQuote.TakeMM ? 'Y' : 'N';
+            prodRule.MiniDynamicLifeIndicator = currQuote.IsMiniDynamicLife ? 'Y' : 'N';
+            prodRule.PackageCode = (string)currQuote.PackageCode;
+            prodRule.PackageGroupCode = (string)currQuote.PackageGroupCode;
+            prodRule.PolicyTypeCode = (char)currQuote.TypeCode;
+            prodRule.SystemTypeCode = "QX";
 
             if (currQuote.InsuredLives != null && currQuote.InsuredLives.Count > 0)
             {
@@ -542,26 +542,26 @@ namespace DalroRel.IO
 
                         int ageNextBirthday;
                         messages.AddAll(CalculateClientAge(currQuote, life.InsuredClient, out ageNextBirthday));
-                        oBj.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
-                        oBj.Lives_LifeCode[lifeIndex] = (string)life.ProductRelationCode;
+                        prodRule.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
+                        prodRule.Lives_LifeCode[lifeIndex] = (string)life.ProductRelationCode;
                         
                         if (life.SocioEconomicInfo != null)
                         {
-                            oBj.Lives_SocialEconomicRaterCode[lifeIndex] = (char)life.SocioEconomicInfo.RaterCode;
+                            prodRule.Lives_SocialEconomicRaterCode[lifeIndex] = (char)life.SocioEconomicInfo.RaterCode;
                         }
                         if (life.InsuredClient is Person)
                         {
                             Person person = (Person)life.InsuredClient;
-                            oBj.Lives_SexCode[lifeIndex] = (char)person.SexTypeCode;
+                            prodRule.Lives_SexCode[lifeIndex] = (char)person.SexTypeCode;
                         }
                         else 
                         {
-                            oBj.Lives_SexCode[lifeIndex] = 'M';
+                            prodRule.Lives_SexCode[lifeIndex] = 'M';
                         }
                         i++;
                     }
                 }
-                oBj.Lives_Count = (uint)i;
+                prodRule.Lives_Count = (uint)i;
             }
 
             if (currQuote.Benefits != null && currQuote.Benefits.Count > 0)
@@ -569,17 +569,17 @@ namespace DalroRel.IO
                 Benefit benefit =  currQuote.Benefits.BasicBenefit;
                 if (benefit != null)
                 {
-                    oBj.LevelOfLifeCoverCode = (char)benefit.LevelOfLifeCoverCode;
-                    oBj.PackageTermMonth = (uint)benefit.Term.Val;
+                    prodRule.LevelOfLifeCoverCode = (char)benefit.LevelOfLifeCoverCode;
+                    prodRule.PackageTermMonth = (uint)benefit.Term.Val;
                 }
             }
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -587,15 +587,15 @@ namespace DalroRel.IO
                 return messages;
             }
 
-            premTermRange.MinVal = (int)oBj.Output_MinimumPackagePremiumTerm;
-            premTermRange.MaxVal = (int)oBj.Output_MaximumPackagePremiumTerm;
-            premTermRange.Increment = (int)oBj.Output_PackagePremiumTermIncrement;
+            premTermRange.MinVal = (int)prodRule.Output_MinimumPackagePremiumTerm;
+            premTermRange.MaxVal = (int)prodRule.Output_MaximumPackagePremiumTerm;
+            premTermRange.Increment = (int)prodRule.Output_PackagePremiumTermIncrement;
 
             // As in GetClientPackageTerm, a positive extra premium term becomes the single
             // ValidValues entry. IsApplicable is not set from the rule by this method.
-            if (oBj.Output_ExtraPackagePremiumTerm > 0)
+            if (prodRule.Output_ExtraPackagePremiumTerm > 0)
             {
-                premTermRange.ValidValues = new int[] { (int)oBj.Output_ExtraPackagePremiumTerm };
+                premTermRange.ValidValues = new int[] { (int)prodRule.Output_ExtraPackagePremiumTerm };
             }
 
             return messages;
@@ -746,16 +746,16 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetLivesAllowedForPackageClass(Quote currQuote, out PackageClassLivesAvailable packageClassLives)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetPackageClassLivesAvailable oBj = new GetPackageClassLivesAvailable();
+            Product.Rules.GetPackageClassLivesAvailable prodRule = new GetPackageClassLivesAvailable();
             // packageClassLives stays null when the rule fails. It is only created after a
             // successful call.
             packageClassLives = null;
             //input Section
-            oBj.CapitalSourceCode = (char)currQuote.CapitalSourceCode;
-            oBj.CompanyCode = (char)currQuote.CompanyCode;
-            oBj.ModeOfMarketingCode = (uint)currQuote.ModeOfMarketingCode.Val;
-            oBj.PackageClassCode = (string)currQuote.PackageClass;
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.CapitalSourceCode = (char)currQuote.CapitalSourceCode;
+            prodRule.CompanyCode = (char)currQuote.CompanyCode;
+            prodRule.ModeOfMarketingCode = (uint)currQuote.ModeOfMarketingCode.Val;
+            prodRule.PackageClassCode = (string)currQuote.PackageClass;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
 
             // The owner's client type is sent only when an owner life with a client exists. A
             // Person gives 'P' and any other client gives 'I'.
@@ -766,21 +766,21 @@ namespace DalroRel.IO
                 {
                     if (client is Person)
                     {
-                        oBj.OwnerClientTypeCode = 'P';
+                        prodRule.OwnerClientTypeCode = 'P';
                     }
                     else
                     {
-                        oBj.OwnerClientTypeCode = 'I';
+                        prodRule.OwnerClientTypeCode = 'I';
                     }
                 }
             }
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
 
             if (messages.ErrorLevel == Message.Severity.Error)
@@ -790,18 +790,18 @@ namespace DalroRel.IO
             // The twelve status indicators for life 1 and life 2 are copied one by one from the
             // rule output.
             packageClassLives = new PackageClassLivesAvailable();
-            packageClassLives.Life1_AnnuitantStatusIndicator = oBj.Output_Life1_AnnuitantStatusIndicator;
-            packageClassLives.Life1_BeneficiaryStatusIndicator = oBj.Output_Life1_BeneficiaryStatusIndicator;
-            packageClassLives.Life1_CessionaryStatusIndicator = oBj.Output_Life1_CessionaryStatusIndicator;
-            packageClassLives.Life1_InsuredStatusIndicator = oBj.Output_Life1_InsuredStatusIndicator;
-            packageClassLives.Life1_OwnerStatusIndicator = oBj.Output_Life1_OwnerStatusIndicator;
-            packageClassLives.Life1_payerStatusIndicator = oBj.Output_Life1_PayerStatusIndicator;
-            packageClassLives.Life2_AnnuitantStatusIndicator = oBj.Output_Life2_AnnuitantStatusIndicator;
-            packageClassLives.Life2_BeneficiaryStatusIndicator = oBj.Output_Life2_BeneficiaryStatusIndicator;
-            packageClassLives.Life2_CessionaryStatusIndicator = oBj.Output_Life2_CessionaryStatusIndicator;
-            packageClassLives.Life2_InsuredStatusIndicator = oBj.Output_Life2_InsuredStatusIndicator;
-            packageClassLives.Life2_OwnerStatusIndicator = oBj.Output_Life2_OwnerStatusIndicator;
-            packageClassLives.Life2_payerStatusIndicator = oBj.Output_Life2_PayerStatusIndicator;
+            packageClassLives.Life1_AnnuitantStatusIndicator = prodRule.Output_Life1_AnnuitantStatusIndicator;
+            packageClassLives.Life1_BeneficiaryStatusIndicator = prodRule.Output_Life1_BeneficiaryStatusIndicator;
+            packageClassLives.Life1_CessionaryStatusIndicator = prodRule.Output_Life1_CessionaryStatusIndicator;
+            packageClassLives.Life1_InsuredStatusIndicator = prodRule.Output_Life1_InsuredStatusIndicator;
+            packageClassLives.Life1_OwnerStatusIndicator = prodRule.Output_Life1_OwnerStatusIndicator;
+            packageClassLives.Life1_payerStatusIndicator = prodRule.Output_Life1_PayerStatusIndicator;
+            packageClassLives.Life2_AnnuitantStatusIndicator = prodRule.Output_Life2_AnnuitantStatusIndicator;
+            packageClassLives.Life2_BeneficiaryStatusIndicator = prodRule.Output_Life2_BeneficiaryStatusIndicator;
+            packageClassLives.Life2_CessionaryStatusIndicator = prodRule.Output_Life2_CessionaryStatusIndicator;
+            packageClassLives.Life2_InsuredStatusIndicator = prodRule.Output_Life2_InsuredStatusIndicator;
+            packageClassLives.Life2_OwnerStatusIndicator = prodRule.Output_Life2_OwnerStatusIndicator;
+            packageClassLives.Life2_payerStatusIndicator = prodRule.Output_Life2_PayerStatusIndicator;
 
             return messages;
         }
@@ -816,32 +816,32 @@ namespace DalroRel.IO
         internal static DalroRelResultList GetGuaranteedCoverIndicator(Quote currQuote, out bool guaranteedCover)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetGuaranteedCoverIndicator oBj = new GetGuaranteedCoverIndicator();
+            Product.Rules.GetGuaranteedCoverIndicator prodRule = new GetGuaranteedCoverIndicator();
 
             guaranteedCover = false;
 
             //input    
-            oBj.PackageCode = currQuote.PackageCode;
-            oBj.PackageGroupCode = currQuote.PackageGroupCode;
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.PackageCode = currQuote.PackageCode;
+            prodRule.PackageGroupCode = currQuote.PackageGroupCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
 
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
             if (messages.ErrorLevel == Message.Severity.Error)
             {
                 return messages;
             }
-            if (oBj.Output_ResultCount > 0)
+            if (prodRule.Output_ResultCount > 0)
             {
                 // Only the first result's indicator is used. With zero results, guaranteedCover
                 // stays false.
-                guaranteedCover = Formatter.AsBool(oBj.Output_GuaranteedCoverIndicator[0]);
+                guaranteedCover = Formatter.AsBool(prodRule.Output_GuaranteedCoverIndicator[0]);
             }
 
             return messages;
@@ -853,24 +853,24 @@ namespace DalroRel.IO
         public static DalroRelResultList GetCommissionTerm(Quote currQuote, out IntDataRange termRange)
         {
             DalroRelResultList messages = new DalroRelResultList();
-            Product.Rules.GetCommissionTerm oBj = new GetCommissionTerm();
+            Product.Rules.GetCommissionTerm prodRule = new GetCommissionTerm();
 
             termRange = new IntDataRange();
 
             //input    
-            oBj.PackageCode = currQuote.PackageCode;
-            oBj.PackageGroupCode = currQuote.PackageGroupCode;
-            oBj.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
+            prodRule.PackageCode = currQuote.PackageCode;
+            prodRule.PackageGroupCode = currQuote.PackageGroupCode;
+            prodRule.QuoteDate = MakeProdRuleDate(currQuote.QuoteDate);
             // PolicyCommissionDetail must be set on the quote. It is read without a null check.
-            oBj.CommissionPaymentBasisCode = currQuote.PolicyCommissionDetail.CommissionPaymentBasisCode;
+            prodRule.CommissionPaymentBasisCode = currQuote.PolicyCommissionDetail.CommissionPaymentBasisCode;
 
             if (currQuote.Benefits != null && currQuote.Benefits.Count > 0)
             {
                 Benefit benefit = currQuote.Benefits.BasicBenefit;
                 if (benefit != null)
                 {
-                    oBj.PackagePremiumTermMonth = (uint)benefit.PremiumTerm.Val;
-                    oBj.BasicBenefitCode = benefit.BenefitCode.Val;
+                    prodRule.PackagePremiumTermMonth = (uint)benefit.PremiumTerm.Val;
+                    prodRule.BasicBenefitCode = benefit.BenefitCode.Val;
                 }
 
                 // i is the next free slot in the benefit arrays. It advances only for benefits
@@ -895,13 +895,13 @@ namespace DalroRel.IO
                         bHC++;
                     }
 
-                    oBj.Benefit_PremiumTermMonth[i] = (uint)optBenefit.PremiumTerm.Val;
-                    oBj.Benefit_BenefitCode[i] = optBenefit.BenefitCode.Val;
-                    oBj.Benefit_PremiumBasisVersionNumber[i] = (uint)optBenefit.PremiumBasisVersion.Val;
+                    prodRule.Benefit_PremiumTermMonth[i] = (uint)optBenefit.PremiumTerm.Val;
+                    prodRule.Benefit_BenefitCode[i] = optBenefit.BenefitCode.Val;
+                    prodRule.Benefit_PremiumBasisVersionNumber[i] = (uint)optBenefit.PremiumBasisVersion.Val;
 
                     i++;
                 }
-                oBj.BenefitCount = (uint)i;
+                prodRule.BenefitCount = (uint)i;
             }
             
             //livies
@@ -917,29 +917,29 @@ namespace DalroRel.IO
 
                     int ageNextBirthday;
                     messages.AddAll(CalculateClientAge(currQuote, life.InsuredClient, out ageNextBirthday));
-                    oBj.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
+                    prodRule.Lives_AgeNextBirthdayNumber[lifeIndex] = (uint)ageNextBirthday;
                     
                     x++;
                 }
             }
-            oBj.Lives_Count = (uint)x;
+            prodRule.Lives_Count = (uint)x;
 
             ErrorStructure err = new ErrorStructure();
-            oBj.Execute(ref err);
+            prodRule.Execute(ref err);
 
             if (err != null && err.Code != 0)
             {
-                messages.Add(ConvertErrorStructure(oBj, err));
+                messages.Add(ConvertErrorStructure(prodRule, err));
             }
             if (messages.ErrorLevel == Message.Severity.Error)
             {
                 return messages;
             }
 
-            termRange.Increment = (int)oBj.Output_CommissionTermIncrement;
-            termRange.MaxVal = (int)oBj.Output_MaximumCommissionTerm;
-            termRange.MinVal = (int)oBj.Output_MinimumCommissionTerm;
-            termRange.IsApplicable = !Formatter.AsBool(oBj.NonApplicableIndicator);
+            termRange.Increment = (int)prodRule.Output_CommissionTermIncrement;
+            termRange.MaxVal = (int)prodRule.Output_MaximumCommissionTerm;
+            termRange.MinVal = (int)prodRule.Output_MinimumCommissionTerm;
+            termRange.IsApplicable = !Formatter.AsBool(prodRule.NonApplicableIndicator);
             return messages;
         }
         #endregion
