@@ -770,13 +770,13 @@ namespace DalroRel.Model.Map.Export
 				if (quote.PackageClass.Equals("A") || quote.PackageClass.Equals("F") || 
 					quote.PackageClass.Equals("O"))
 				{
-					Benefit bb = quote.Benefits.BasicBenefit;
-					if (bb != null && bb.RecurringClaim != null
-						&& bb.RecurringClaim.GuaranteedAnnuityPeriod.HasValue)
+					Benefit basicBenefit = quote.Benefits.BasicBenefit;
+					if (basicBenefit != null && basicBenefit.RecurringClaim != null
+						&& basicBenefit.RecurringClaim.GuaranteedAnnuityPeriod.HasValue)
 					{
 						// Basic benefit recurring term exists
 						serviceView.guarenteedTermPeriodInMonth = 
-							bb.RecurringClaim.GuaranteedAnnuityPeriod;
+							basicBenefit.RecurringClaim.GuaranteedAnnuityPeriod;
 						serviceView.guarenteedTermPeriodInMonthSpecified = true;
 						foundBasicBenefitRecurring = true;
 					}
