@@ -134,13 +134,14 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
             {
                 // Only the first entry of the commission list counts; any further entries are
                 // ignored.
-                decimal p = CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList[0].CommissionTypePercentage;
-                decimal rp = CurrentQuote.ProductRuleValues.Commission.CommissionReinvestedPercentage;
+                decimal commissionPercentage = CurrentQuote.Benefits.BasicBenefit.BenefitCommissionList[0].CommissionTypePercentage;
+                decimal reinvestedPercentage = CurrentQuote.ProductRuleValues.Commission.CommissionReinvestedPercentage;
                 // Once-off commission is the first commission percentage less the reinvested
-                // share. Example: p = 3 and rp = 25 give 3 * (1 - 0.25) = 2.25.
-                decimal cc = (p) * (1 - (rp / 100m));
+                // share. Example: commissionPercentage = 3 and reinvestedPercentage = 25 give
+                // 3 * (1 - 0.25) = 2.25.
+                decimal onceOffCommission = (commissionPercentage) * (1 - (reinvestedPercentage / 100m));
 
-                this.fldOnceOffCommission.Text = string.Format(ReportsRes.A23_5_InitialCapital, cc);
+                this.fldOnceOffCommission.Text = string.Format(ReportsRes.A23_5_InitialCapital, onceOffCommission);
             }
             else
             {
