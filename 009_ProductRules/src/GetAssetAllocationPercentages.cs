@@ -45,7 +45,7 @@ namespace Product.Rules
                 return;
 
             // fill output values
-			Output_ResultCount = (uint)cma.liRltOccCnr;
+			Output_ResultCount = cma.liRltOccCnr;
         	// The length follows the library's result count. For example, four result occurrences
         	// give four percentages, results[0] to results[3].
         	Output_AssetAllocationPercentages = new double[Output_ResultCount];

@@ -294,7 +294,7 @@ namespace Product.Rules
 			Output_MinimumBenefitSumInsured		= cma.query.dMinAmt;
 			Output_MaximumBenefitSumInsured		= cma.query.dMaxAmt;
 			Output_BenefitSumInsuredIncrement	= cma.query.dIcmAmt;
-			Output_ZeroAllowed					= (char) cma.query.cZroAlwInd;
+			Output_ZeroAllowed					= cma.query.cZroAlwInd;
 		}
 
         /// <summary>

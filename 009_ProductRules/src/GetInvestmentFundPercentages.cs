@@ -75,7 +75,7 @@ namespace Product.Rules
                 return;
 
             // fill output values
-			Output_ResultCount = (uint)cma.liRltOccCnr;
+			Output_ResultCount = cma.liRltOccCnr;
         	// The array is sized from the library's result count. A count of zero yields an empty
         	// array, not null.
         	Output_BenefitInvestmentFundPercentage = new double[Output_ResultCount];

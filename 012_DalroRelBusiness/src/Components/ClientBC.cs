@@ -581,8 +581,8 @@ namespace DalroRel.Business.Components
             {
                 if (life.InsuredClient.AbsoluteKey.Val == absoluteKey)
                 {
-                    if ((bool)life.IsOwner.Val
-                        || (bool)life.IsPayer.Val)
+                    if (life.IsOwner.Val
+                        || life.IsPayer.Val)
                     {
                         return true;
                     }

@@ -168,7 +168,7 @@ namespace DalroRel.GUI.Process.CaptureProcess
             // Gives an empty string when no option matches the code.
             foreach (DataPair pair in optionList)
             {
-                if ((char)(pair.Item1) == (char)waitingPeriodCode)
+                if ((char)(pair.Item1) == waitingPeriodCode)
                 {
                     currCode = pair.Item2.ToString();
                     break;

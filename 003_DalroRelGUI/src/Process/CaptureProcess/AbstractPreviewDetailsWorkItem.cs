@@ -656,13 +656,13 @@ namespace DalroRel.GUI.Process.CaptureProcess
             // left unchanged.
             if (commission.InvestmentCommission.Val > 0)
             {
-                commission.InvestmentCommission.Val = (decimal)commission.InvestmentCommission.Val * commFactor;
+                commission.InvestmentCommission.Val = commission.InvestmentCommission.Val * commFactor;
                 commission.InvestmentCommission.Val = decimal.Round(commission.InvestmentCommission.Val, 2);
             }
 
             if (commission.RiskCommission.Val > 0)
             {
-                commission.RiskCommission.Val = (decimal)commission.RiskCommission.Val * commFactor;
+                commission.RiskCommission.Val = commission.RiskCommission.Val * commFactor;
                 commission.RiskCommission.Val = decimal.Round(commission.RiskCommission.Val, 2);
             }
 
