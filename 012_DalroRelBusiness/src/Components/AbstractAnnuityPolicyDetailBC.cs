@@ -130,10 +130,10 @@ namespace DalroRel.Business.Components
                 // Terms are held in months, while the error message and the range from
                 // MakeTermRange are in years. The factor 0.08333… is 1/12, so a stored term of 120
                 // months is reported as 10 and a range of 60..480 months as 5..40.
-                if(!BusinessUtil.SetDefaultValue(benefit.Term, termRange, 0.0833333333333333333333333333M, out dataOut))
+                if(!BusinessUtil.SetDefaultValue(benefit.Term, termRange, Model.Constants.MONTH_YEAR_FACTOR, out dataOut))
                 {
                     IntDataRange tempTermRange = MakeTermRange(termRange);
-                    resultList.Add("/PolicyDetail/InvalidBenefitTerm", new object[] { (int)System.Math.Round(dataOut * 0.0833333333333333333333333333M, 0),
+                    resultList.Add("/PolicyDetail/InvalidBenefitTerm", new object[] { (int)System.Math.Round(dataOut * Model.Constants.MONTH_YEAR_FACTOR, 0),
                                                                                       tempTermRange.MinVal,
                                                                                       tempTermRange.MaxVal,
                                                                                       tempTermRange.Increment});
@@ -158,10 +158,10 @@ namespace DalroRel.Business.Components
                     benefit.RecurringClaim = new RecurringClaim();
                 }
                 int dataOut;
-                if(!BusinessUtil.SetDefaultValue(benefit.RecurringClaim.GuaranteedAnnuityPeriod, guaranteeTermRange, 0.0833333333333333333333333333M, out dataOut))
+                if(!BusinessUtil.SetDefaultValue(benefit.RecurringClaim.GuaranteedAnnuityPeriod, guaranteeTermRange, Model.Constants.MONTH_YEAR_FACTOR, out dataOut))
                 {
                     IntDataRange tempTermRange = MakeTermRange(guaranteeTermRange);
-                    resultList.Add("/QuoteBenefit/BenefitGuaranteedPeriodInvalid", new object[] { (int)System.Math.Round(dataOut * 0.0833333333333333333333333333M, 0),
+                    resultList.Add("/QuoteBenefit/BenefitGuaranteedPeriodInvalid", new object[] { (int)System.Math.Round(dataOut * Model.Constants.MONTH_YEAR_FACTOR, 0),
                                                                                                   tempTermRange.MinVal,
                                                                                                   tempTermRange.MaxVal,
                                                                                                   tempTermRange.Increment});
@@ -371,7 +371,7 @@ namespace DalroRel.Business.Components
                 foreach(Benefit benefit in currQuote.Benefits)
                 {
                     int dataOut;
-                    if(!BusinessUtil.SetDefaultValue(benefit.PremiumTerm, premiumTermRange, 0.0833333333333333333333333333M, out dataOut))
+                    if(!BusinessUtil.SetDefaultValue(benefit.PremiumTerm, premiumTermRange, Model.Constants.MONTH_YEAR_FACTOR, out dataOut))
                     {
                         IntDataRange tempTermRange = MakeTermRange(premiumTermRange);
                         resultList.Add("/PolicyDetail/InvalidBenefitTerm", new object[]{DataItemUtil.SetTerm(dataOut),
@@ -821,17 +821,17 @@ namespace DalroRel.Business.Components
                 // that is not a multiple of 12 is lost: 66 months becomes 5.5, which rounds to 6
                 // with the banker's rounding of Math.Round. Anything that reads MinVal, MaxVal or
                 // Increment from this copy gets years, not months.
-                dataOut.Increment = (int)System.Math.Round((dataRange.Increment * 0.0833333333333333333333333333M), 0);
+                dataOut.Increment = (int)System.Math.Round((dataRange.Increment * Model.Constants.MONTH_YEAR_FACTOR), 0);
                 dataOut.IsApplicable = dataRange.IsApplicable;
-                dataOut.MaxVal = (int)System.Math.Round((dataRange.MaxVal * 0.0833333333333333333333333333M), 0);
-                dataOut.MinVal = (int)System.Math.Round((dataRange.MinVal * 0.0833333333333333333333333333M), 0);
+                dataOut.MaxVal = (int)System.Math.Round((dataRange.MaxVal * Model.Constants.MONTH_YEAR_FACTOR), 0);
+                dataOut.MinVal = (int)System.Math.Round((dataRange.MinVal * Model.Constants.MONTH_YEAR_FACTOR), 0);
                 dataOut.OverriddenDefault = dataRange.OverriddenDefault;
                 if(dataRange.ValidValues != null)
                 {
                     dataOut.ValidValues = new int[dataRange.ValidValues.Length];
                     for(int i = 0; i < dataRange.ValidValues.Length; i++)
                     {
-                        dataOut.ValidValues[i] = (int)System.Math.Round((dataRange.ValidValues[i] * 0.0833333333333333333333333333M), 0);
+                        dataOut.ValidValues[i] = (int)System.Math.Round((dataRange.ValidValues[i] * Model.Constants.MONTH_YEAR_FACTOR), 0);
                     }
                 }
                 dataOut.ZeroAllowed = dataRange.ZeroAllowed;
@@ -846,17 +846,17 @@ namespace DalroRel.Business.Components
             {
                 // This overload keeps the fraction, so 66 months stays 5.5 years. The integer
                 // overload rounds instead.
-                dataOut.Increment = dataRange.Increment * 0.0833333333333333333333333333M;
+                dataOut.Increment = dataRange.Increment * Model.Constants.MONTH_YEAR_FACTOR;
                 dataOut.IsApplicable = dataRange.IsApplicable;
-                dataOut.MaxVal = dataRange.MaxVal * 0.0833333333333333333333333333M;
-                dataOut.MinVal = dataRange.MinVal * 0.0833333333333333333333333333M;
+                dataOut.MaxVal = dataRange.MaxVal * Model.Constants.MONTH_YEAR_FACTOR;
+                dataOut.MinVal = dataRange.MinVal * Model.Constants.MONTH_YEAR_FACTOR;
                 dataOut.OverriddenDefault = dataRange.OverriddenDefault;
                 if(dataRange.ValidValues != null)
                 {
                     dataOut.ValidValues = new decimal[dataRange.ValidValues.Length];
                     for(int i = 0; i < dataRange.ValidValues.Length; i++)
                     {
-                        dataOut.ValidValues[i] = dataRange.ValidValues[i] * 0.0833333333333333333333333333M;
+                        dataOut.ValidValues[i] = dataRange.ValidValues[i] * Model.Constants.MONTH_YEAR_FACTOR;
                     }
                 }
                 dataOut.ZeroAllowed = dataRange.ZeroAllowed;

@@ -705,7 +705,7 @@ namespace DalroRel.Business.Components
             // A step of 0.083333 is one month as a fraction of a year. A message is added only
             // when flagError is true, meaning the term is the one on display.
             if (!errors.HasError
-                && !BusinessUtil.SetDefaultValue(benefit.Term, sumInsuredRange, 0.0833333333333333333333333333m, out defaultValue) // This goes and Validated the existing value against the Validation Table
+                && !BusinessUtil.SetDefaultValue(benefit.Term, sumInsuredRange, Model.Constants.MONTH_YEAR_FACTOR, out defaultValue) // This goes and Validated the existing value against the Validation Table
                 && flagError)
             {
                 errors.Add("/QuoteBenefit/BenefitTermInvalidChanged", DataItemUtil.SetTerm(defaultValue), DataItemUtil.SetTerm(benefit.Term));
@@ -730,7 +730,7 @@ namespace DalroRel.Business.Components
                         out rng));
 
             if (!allResults.HasError
-                && !BusinessUtil.SetDefaultValue(benefit.PremiumTerm, rng, 0.0833333333333333333333333333m, out defaultValue)
+                && !BusinessUtil.SetDefaultValue(benefit.PremiumTerm, rng, Model.Constants.MONTH_YEAR_FACTOR, out defaultValue)
                 && flagError)
             {
                 allResults.Add("/QuoteBenefit/BenefitPremiumTermInvalidChanged", DataItemUtil.SetTerm(defaultValue), DataItemUtil.SetTerm(benefit.PremiumTerm));

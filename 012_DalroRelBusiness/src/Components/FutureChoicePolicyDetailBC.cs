@@ -121,7 +121,7 @@ namespace DalroRel.Business.Components
                 // The third argument is a value passed to the shared default helper; the
                 // guaranteed term already held is copied first so it can be checked against the
                 // range after the default is applied.
-                BusinessUtil.SetDefaultValue(currQuote.GuaranteedTerm, range, 0.0833333333333333333333333333m);
+                BusinessUtil.SetDefaultValue(currQuote.GuaranteedTerm, range, Model.Constants.MONTH_YEAR_FACTOR);
 
                 // A value the user already entered that falls outside the new range is flagged
                 // rather than rejected, so the quote keeps the value and the screen can show it as
