@@ -270,7 +270,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                                     // The decimal factor is one twelfth, so this is whole years of
                                     // a term held in months. Example: 27 months gives Floor(2.25)
                                     // = 2 years and 3 remaining months, shown as "2.03".
-                                    int numberOfYears = (int)(Math.Floor(res * 0.0833333333333333333333333333M));
+                                    int numberOfYears = (int)(Math.Floor(res * Model.Constants.MONTH_YEAR_FACTOR));
                                     int numberOfRemainingMonths = res - numberOfYears * 12;
                                     // This catches the case where rounding in the one-twelfth
                                     // product leaves a full year in the remainder. It moves those
@@ -300,7 +300,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                             if (Int32.TryParse(premiumTerm.ToString(), out res))
                             {
                                 {
-                                    int numberOfYears = (int)(Math.Floor(res * 0.0833333333333333333333333333M));
+                                    int numberOfYears = (int)(Math.Floor(res * Model.Constants.MONTH_YEAR_FACTOR));
                                     int numberOfRemainingMonths = res - numberOfYears * 12;
                                     if (numberOfRemainingMonths >= 12)
                                     {

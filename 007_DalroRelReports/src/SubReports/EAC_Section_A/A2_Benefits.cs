@@ -264,7 +264,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                             // constant is one twelfth, rounded. Examples: 30 months gives year 2
                             // and rem 6, so "2.06"; 125 months gives year 10 and rem 5, so
                             // "10.05".
-                            int year = (int)System.Math.Floor(myTerm03 * 0.0833333333333333333333333333m);
+                            int year = (int)System.Math.Floor(myTerm03 * Model.Constants.MONTH_YEAR_FACTOR);
                             int rem = myTerm03 - year * 12;
                             // The decimal product can fall just below a whole number. For example,
                             // 12 * 0.0833…3 = 0.99…96, which floors to 0 and leaves rem 12. This
@@ -296,7 +296,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                         {
                             // Same month-to-"yy.mm" conversion as above, applied here to the
                             // premium term. For example, 240 months gives "20.00".
-                            int year = (int)System.Math.Floor(myTerm01 * 0.0833333333333333333333333333m);
+                            int year = (int)System.Math.Floor(myTerm01 * Model.Constants.MONTH_YEAR_FACTOR);
                             int rem = myTerm01 - year * 12;
                             // Catches the same one-twelfth rounding shortfall as in the benefit
                             // term; 24 months would otherwise show as "1.12".

@@ -306,7 +306,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                         {
                             // Multiplying by one twelfth and flooring splits the months into years
                             // and months. For example, 150 months gives 12 years and 6 months.
-                            int year = (int)Math.Floor(result * 0.0833333333333333333333333333m);
+                            int year = (int)Math.Floor(result * Model.Constants.MONTH_YEAR_FACTOR);
                             int month = result - year * 12;
                             // Carries a full twelve months into the year, so the month part stays
                             // in the range 0 to 11.
@@ -333,7 +333,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                         // Premiumt Term   
                         if (Int32.TryParse(premiumtermforLife.ToString(), out result))
                         {
-                            int year = (int)Math.Floor(result * 0.0833333333333333333333333333m);
+                            int year = (int)Math.Floor(result * Model.Constants.MONTH_YEAR_FACTOR);
                             int month = result - year * 12;
                             if (month >= 12)
                             {

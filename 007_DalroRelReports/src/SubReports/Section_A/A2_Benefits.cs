@@ -306,7 +306,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                                 // Months to "yy.mm": floor of months/12, then the remainder,
                                 // zero-padded to two digits. Example: 125 months gives 10 years
                                 // and 5 months, printed "10.05"; 132 gives "11.00".
-                                long valueyears = (long)Math.Floor((decimal)value * 0.0833333333333333333333333333m);
+                                long valueyears = (long)Math.Floor((decimal)value * Model.Constants.MONTH_YEAR_FACTOR);
                                 long valueremainder = value - (valueyears *12);
                                 // The multiplier is only an approximation of 1/12, so the floor
                                 // can land one year short on an exact multiple of 12. This step
@@ -335,7 +335,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                             // term string.
                             if (Int64.TryParse(servicepremiumterm.ToString(), out value))
                             {
-                                long valueyears = (long)Math.Floor((decimal)value * 0.0833333333333333333333333333m);
+                                long valueyears = (long)Math.Floor((decimal)value * Model.Constants.MONTH_YEAR_FACTOR);
                                 long valueremainder = value - (valueyears * 12);
                                 if (valueremainder >= 12)
                                 {

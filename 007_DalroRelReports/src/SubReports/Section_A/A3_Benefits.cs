@@ -339,7 +339,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                   // The term in months becomes years and leftover months, e.g. 125 gives 10 years
                   // and 5 months, printed as "10.05", and 30 prints as "2.06". Months are
                   // zero-padded so the part after the point is always two digits.
-                  int num4 = (int) Math.Floor((decimal) num2 * 0.0833333333333333333333333333M);
+                  int num4 = (int) Math.Floor((decimal) num2 * Model.Constants.MONTH_YEAR_FACTOR);
                   int num5 = num2 - num4 * 12;
                   // The multiply by 0.08333... stands in for dividing by 12. If rounding ever
                   // leaves a whole year in the remainder, this step carries it into the years.

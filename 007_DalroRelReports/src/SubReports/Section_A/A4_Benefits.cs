@@ -321,7 +321,7 @@ namespace DalroRel.Reports.SubReports.Section_A
               {
                 // Converts a month count to whole years plus remaining months. The factor is 1/12,
                 // so 30 months gives Floor(2.5) = 2 years and 30 - 24 = 6 months.
-                int years = (int)(Math.Floor((decimal)tempTerm * 0.0833333333333333333333333333m));
+                int years = (int)(Math.Floor((decimal)tempTerm * Model.Constants.MONTH_YEAR_FACTOR));
                 int months = tempTerm - years * 12;
                 // The factor is slightly below 1/12, so the floor can come out one year short on
                 // exact multiples. Then months reaches 12, and this step carries it into years: 24

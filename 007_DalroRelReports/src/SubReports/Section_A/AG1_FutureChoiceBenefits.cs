@@ -263,7 +263,7 @@ namespace DalroRel.Reports.SubReports.Section_A
             // example, 125 months gives floor(10.4166…) = 10 years and 125 − 120 = 5 months. The
             // multiplier is a decimal approximation of 1/12, so an exact multiple can land just
             // under a whole number. For example, 120 × 0.0833… can floor to 9 and leave 12 months.
-            int payingInYears = (int)Math.Floor(CurrentQuote.Benefits.BasicBenefit.PremiumTerm * 0.0833333333333333333333333333M);
+            int payingInYears = (int)Math.Floor(CurrentQuote.Benefits.BasicBenefit.PremiumTerm * Model.Constants.MONTH_YEAR_FACTOR);
             int remainingMonths = CurrentQuote.Benefits.BasicBenefit.PremiumTerm - (payingInYears * 12);
             // Corrects the approximation case above. 9 years and 12 months becomes 10 years and 0
             // months, so remainingMonths always ends in 0–11.
