@@ -98,7 +98,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
         /// Validates every screen, and the insured life when opened from a quote; warnings ask the
         /// user to confirm, errors block the save.
         /// </summary>
-        [ActionItem(actionId: ACTION_SAVE, text: "Save", hintOrCode: "Save the entered details.", defaultImage: 13)]
+        [ActionItem(actionId: ACTION_SAVE, text: "Save", hintOrCode: "Save the entered details.", defaultImage: ImageSet.Save)]
         private void SavePerson(String actionId)
         {
             // The active screen's input is pulled into the model first; without this, edits made
@@ -261,11 +261,11 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
 
         #region WorkItem Selection
 
-        [WorkItemSelection(workItemId: PersonalDetailWorkItem.ID, text: PersonalDetailWorkItem.TEXT, hintOrCode: "", defaultImage: 7)]
-        [WorkItemSelection(workItemId: ContactDetailWorkItem.ID, text: ContactDetailWorkItem.TEXT, hintOrCode: "", defaultImage: 8)]
-        [WorkItemSelection(workItemId: "PremiumRating", text: "Premium rating", hintOrCode: "", defaultImage: 9)]
-        [WorkItemSelection(workItemId: ExistingInsuranceWorkItem.ID, text: ExistingInsuranceWorkItem.TEXT, hintOrCode: "", defaultImage: 9)]
-        [WorkItemSelection(workItemId: PersonInsuredLifeWorkItem.ID, text: PersonInsuredLifeWorkItem.TEXT, hintOrCode: "", defaultImage: 9)]
+        [WorkItemSelection(workItemId: PersonalDetailWorkItem.ID, text: PersonalDetailWorkItem.TEXT, hintOrCode: "", defaultImage: PersonalDetailWorkItem.IMAGEINDEX)]
+        [WorkItemSelection(workItemId: ContactDetailWorkItem.ID, text: ContactDetailWorkItem.TEXT, hintOrCode: "", defaultImage: ContactDetailWorkItem.IMAGEINDEX)]
+        [WorkItemSelection(workItemId: PremiumRatingWorkItem.ID, text: PremiumRatingWorkItem.TEXT, hintOrCode: "", defaultImage: PremiumRatingWorkItem.IMAGEINDEX)]
+        [WorkItemSelection(workItemId: ExistingInsuranceWorkItem.ID, text: ExistingInsuranceWorkItem.TEXT, hintOrCode: "", defaultImage: ExistingInsuranceWorkItem.IMAGEINDEX)]
+        [WorkItemSelection(workItemId: PersonInsuredLifeWorkItem.ID, text: PersonInsuredLifeWorkItem.TEXT, hintOrCode: "", defaultImage: PersonInsuredLifeWorkItem.IMAGEINDEX)]
         private void WorkItemSelection(String detailId)
         {
         }
