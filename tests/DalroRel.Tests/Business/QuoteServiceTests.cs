@@ -88,22 +88,9 @@ namespace DalroRel.Tests.Business
         [Fact]
         public void QuoteIsValidatedSavedFoundReloadedAndDeleted()
         {
-            EntityService entities = new EntityService();
-            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4722);
-            intermediary.CompanyCode.Val = '1';
-            Assert.False(entities.SaveIntermediary(intermediary).HasError);
-            Person owner = NewOwner(entities, intermediary, "Shikongo");
-
             QuoteService service = new QuoteService();
-            QuoteKey key;
-            Quote quote;
-            Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
-            service.GetTemporaryQuote(key, out quote);
-            quote.PackageClass.Val = "C";
-            DalroRelResultList errors = service.ProcessPackageClass(quote);
-            errors.AddAll(service.InitialiseLivesList(quote));
-            errors.AddAll(service.ProcessLivesList(quote));
-            Assert.False(errors.HasError, errors.ToString());
+            Quote quote = NewLivesQuote(service, 4722, "Shikongo");
+            DalroRelResultList errors;
 
             // the quote details screen: the package and its basic benefit come from the product rules
             errors = service.ValidateQuotationDetails(quote);
@@ -136,16 +123,14 @@ namespace DalroRel.Tests.Business
             Assert.Null(reloaded);
         }
 
-        /// <summary>An extended family member added to a quote whose extended family has a gap takes the free code: W02 beside W01 and W03, W01 beside W02 alone.</summary>
-        [Fact]
-        public void AnExtendedFamilyMemberTakesTheFreeCode()
+        /// <summary>A new class C quote of a new owner, its lives initialised as the capture does.</summary>
+        private static Quote NewLivesQuote(QuoteService service, int intermediaryNb, string surname)
         {
             EntityService entities = new EntityService();
-            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, 4723);
+            Intermediary intermediary = EntityServiceTests.NewIntermediary(entities, intermediaryNb);
             intermediary.CompanyCode.Val = '1';
             Assert.False(entities.SaveIntermediary(intermediary).HasError);
-            Person owner = NewOwner(entities, intermediary, "Dlamini");
-            QuoteService service = new QuoteService();
+            Person owner = NewOwner(entities, intermediary, surname);
             QuoteKey key;
             Quote quote;
             Assert.False(service.GetNewQuote(intermediary, owner, out key).HasError);
@@ -155,6 +140,15 @@ namespace DalroRel.Tests.Business
             errors.AddAll(service.InitialiseLivesList(quote));
             errors.AddAll(service.ProcessLivesList(quote));
             Assert.False(errors.HasError, errors.ToString());
+            return quote;
+        }
+
+        /// <summary>An extended family member added to a quote whose extended family has a gap takes the free code: W02 beside W01 and W03, W01 beside W02 alone.</summary>
+        [Fact]
+        public void AnExtendedFamilyMemberTakesTheFreeCode()
+        {
+            QuoteService service = new QuoteService();
+            Quote quote = NewLivesQuote(service, 4723, "Dlamini");
             InsuredLife w01 = new InsuredLife(), w03 = new InsuredLife();
             quote.InsuredLives.Add(w01);
             w01.ProductRelationCode.Val = "W01";
