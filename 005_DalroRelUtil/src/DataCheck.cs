@@ -146,7 +146,7 @@ namespace DalroRel.Util
 			{
 				return false;
 			}
-			if ((valToCheck - minVal) % increment != 0)
+			if (Math.Abs(Math.IEEERemainder(valToCheck - minVal, increment)) > Math.Abs(increment) * 1E-9)
 			{
 				return false;
 			}

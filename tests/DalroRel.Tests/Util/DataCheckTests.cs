@@ -13,6 +13,8 @@ namespace DalroRel.Tests.Util
             Assert.False(DataCheck.IsInRange(6000m, 1000m, 5000m, 500m));
             Assert.True(DataCheck.IsInRange(0m, 1000m, 5000m, 500m, true));
             Assert.False(DataCheck.IsInRange(0m, 1000m, 5000m, 500m, false));
+            Assert.True(DataCheck.IsInRange(0.3, 0.0, 1.0, 0.1));
+            Assert.False(DataCheck.IsInRange(0.35, 0.0, 1.0, 0.1));
         }
 
         [Fact]
