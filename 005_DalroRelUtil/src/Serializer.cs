@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using System.Xml;
@@ -61,6 +62,7 @@ namespace DalroRel.Util
 		{
 			MemoryStream stream = new MemoryStream(serialisedData);
 			BinaryFormatter bf = new BinaryFormatter();
+			bf.Binder = ProgramTypesBinder;
 			object result = bf.Deserialize(stream);
 			stream.Close();
 			return result;
@@ -109,6 +111,51 @@ namespace DalroRel.Util
 			byte[] buf = memoryStream.GetBuffer();
 			int bufLen = (int)memoryStream.Length;
 			return System.Text.Encoding.UTF8.GetString(buf, 0, bufLen);
+		}
+
+		/// <summary>
+		/// Binds only the program's own types and the plain system types that they hold, so that
+		/// data that was changed outside the program cannot make the formatter create any other type.
+		/// </summary>
+		public static readonly SerializationBinder ProgramTypesBinder = new ProgramTypes();
+
+		private static readonly string[] s_systemTypes = { "System.String", "System.Decimal", "System.DateTime", "System.TimeSpan",
+			"System.Guid", "System.Nullable`1", "System.Collections.Generic.List`1", "System.Collections.Generic.Dictionary`2",
+			"System.Collections.Generic.KeyValuePair`2", "System.Collections.Generic.GenericEqualityComparer`1",
+			"System.Collections.Generic.ObjectEqualityComparer`1", "System.Collections.Generic.EnumEqualityComparer`1" };
+
+		private class ProgramTypes : SerializationBinder
+		{
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type type = Type.GetType(typeName + ", " + assemblyName);
+				if (type == null || !IsProgramType(type))
+				{
+					throw new SerializationException("The type " + typeName + " may not be deserialised.");
+				}
+				return type;
+			}
+
+			private static bool IsProgramType(Type type)
+			{
+				if (type.IsArray)
+				{
+					return IsProgramType(type.GetElementType());
+				}
+				if (type.IsGenericType)
+				{
+					foreach (Type argument in type.GetGenericArguments())
+					{
+						if (!IsProgramType(argument))
+						{
+							return false;
+						}
+					}
+					type = type.GetGenericTypeDefinition();
+				}
+				return type.IsPrimitive || type.IsEnum || type.Assembly.GetName().Name.StartsWith("DalroRel.")
+					|| Array.IndexOf(s_systemTypes, type.FullName) >= 0;
+			}
 		}
 
 		/// <summary>

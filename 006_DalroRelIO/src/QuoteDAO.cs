@@ -281,6 +281,7 @@ namespace DalroRel.IO
 
             MemoryStream stream = new MemoryStream(serialisedData);
             BinaryFormatter formatter = new BinaryFormatter();
+            formatter.Binder = Serializer.ProgramTypesBinder;
 
             result = (Quote) formatter.Deserialize(stream);
             stream.Close();

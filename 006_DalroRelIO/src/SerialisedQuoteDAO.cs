@@ -4,6 +4,7 @@ using DalroRel.Model;
 using DalroRel.Model.Errors;
 using DalroRel.Model.SearchCriteria;
 using DalroRel.Model.View;
+using DalroRel.Util;
 
 
 namespace DalroRel.IO
@@ -108,6 +109,7 @@ namespace DalroRel.IO
 
 			MemoryStream stream = new MemoryStream(serialisedData);
 			BinaryFormatter formatter = new BinaryFormatter();
+			formatter.Binder = Serializer.ProgramTypesBinder;
             
 			Quote result = (Quote)formatter.Deserialize(stream);
 

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using DalroRel.Model;
+using DalroRel.Util;
 using Xunit;
 
 namespace DalroRel.Tests.Model
@@ -30,7 +31,7 @@ namespace DalroRel.Tests.Model
             MemoryStream stream = new MemoryStream();
             new BinaryFormatter().Serialize(stream, quote);
             stream.Close();
-            Quote copy = (Quote)new BinaryFormatter().Deserialize(new MemoryStream(stream.GetBuffer()));
+            Quote copy = (Quote)new BinaryFormatter { Binder = Serializer.ProgramTypesBinder }.Deserialize(new MemoryStream(stream.GetBuffer()));
 
             Assert.Equal("Q0001", (string)copy.QuoteNb);
             Assert.Equal("Anna", (string)((Person)copy.InsuredLives.FirstLife.InsuredClient).FirstName);

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 using System.Xml;
 using DalroRel.Util;
 using Xunit;
@@ -24,6 +25,8 @@ namespace DalroRel.Tests.Util
             Assert.Equal(2, XmlUtil.DeSerialize<Request>(Serializer.XmlSerialize(back), null).Count);
 
             Assert.Equal(new DateTime(2020, 1, 31), Serializer.BinDeSerialise<DateTime>(Serializer.BinSerialise(new DateTime(2020, 1, 31))));
+            // data holding a type that is not the program's own is refused
+            Assert.Throws<SerializationException>(() => Serializer.BinDeSerialise(Serializer.BinSerialise(new Version(1, 2))));
         }
 
         [Fact]
