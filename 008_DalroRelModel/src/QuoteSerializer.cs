@@ -187,7 +187,7 @@ namespace DalroRel.Model
 
             // The path is recorded before recursing into the object, so a cycle back to it is
             // written as a path rather than looping.
-            objCompleted[propVal] = QuoteSerializer.AsString(pathStack);
+            objCompleted[propVal] = QuoteSerializer.AsString(pathStack) + "/" + propName;
 
             strRep.Append(String.Format("{0}<{1}>{2}", indent, propName, Environment.NewLine));
 

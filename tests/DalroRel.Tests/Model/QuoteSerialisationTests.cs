@@ -55,5 +55,17 @@ namespace DalroRel.Tests.Model
             copy.ExistingInsurance.Add(new ExistingInsurance("01", 50000m));
             Assert.Equal(100000m, person.ExistingInsurance.AidsCover.CoverAmount.Val);
         }
+
+        public class Named { public string Name { get; set; } }
+        public class Pair { public Named First { get; set; } public Named Second { get; set; } }
+
+        [Fact]
+        public void AnObjectReachedTwiceIsWrittenAsThePathWhereItWasWritten()
+        {
+            Named shared = new Named { Name = "x" };
+            string text = QuoteSerializer.Serialize(new Pair { First = shared, Second = shared });
+
+            Assert.Contains("<Second>" + typeof(Pair) + "/First</Second>", text);
+        }
     }
 }
