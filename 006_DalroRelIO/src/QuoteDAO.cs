@@ -299,9 +299,8 @@ namespace DalroRel.IO
 #endregion deserialisation
 
 		/// <summary>
-		/// Maps the quote to the export service and serialises it to XML. Any exception is
-		/// swallowed, leaving xmlString empty or partial and the result holding only what was added
-		/// before it.
+		/// Maps the quote to the export service and serialises it to XML. An exception leaves
+		/// xmlString empty and is reported through the result list.
 		/// </summary>
 		internal static DalroRelResultList Get3rdPartyExportQuote(Quote currQuote, string userSignon, out string xmlString)
 		{
@@ -315,8 +314,9 @@ namespace DalroRel.IO
 				result.AddAll(ExportMapper.Map(currQuote, userSignon, out service));
 				result.AddAll(ExportMapper.Serialize(service, out xmlString));
 			}
-			catch
+			catch (Exception e)
 			{
+				result.Add("/General/ToBeDefined", e.ToString());
 			}
 			return result;
 		}

@@ -59,5 +59,17 @@ namespace DalroRel.Tests.IO
             Assert.Equal(1, dao.DeleteQuote(key));
             Assert.Null(dao.GetQuote(key));
         }
+
+        [Fact]
+        public void AQuoteThatCannotBeExportedIsReportedAsAnError()
+        {
+            Quote quote = new Quote();
+            quote.PolicyNb.Val = "P1";
+            quote.InsuredLives.Add(new InsuredLife());   // a life with no product relation code
+            string xml;
+
+            Assert.True(DalroRel.IO.IO.Get3rdPartyExportQuote(quote, "jsmith", out xml).HasError);
+            Assert.Equal("", xml);
+        }
     }
 }
