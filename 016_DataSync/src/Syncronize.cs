@@ -594,16 +594,16 @@ namespace DataSync
                 // method and goes on to MapTableResults' caller.
                 da.Connection.ConnectionString = m_connectionString;
 
-                // Anything thrown from parsing through Update is absorbed here. The method returns
-                // normally whether or not the table was replaced, and the caller gets no signal
-                // either way.
+                // Anything thrown from parsing through Update is passed on by the catch, so
+                // MapTableResults' caller learns the table was not replaced. A failure after the
+                // delete leaves the table empty until a later sync replaces it.
                 try
                 {
                 dsLookupTables.QUOTE_APPLICATN_VERSN_SQLDataTable dt = new dsLookupTables.QUOTE_APPLICATN_VERSN_SQLDataTable();
                 // The typed DataTable carries its own schema, so ReadXml fills columns by the
                 // element names it defines. If the XML is not well formed, or a value cannot
-                // convert to its column type, ReadXml throws. The catch below then leaves the
-                // local table as it was.
+                // convert to its column type, ReadXml throws before anything is deleted, so the
+                // local table stays as it was.
                 dt.ReadXml(s);
                 // An empty answer from the service is never treated as "the table is now empty".
                 // Zero parsed rows means no change at all.
@@ -631,6 +631,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -661,6 +662,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -693,6 +695,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -724,6 +727,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -755,6 +759,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -786,6 +791,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -817,6 +823,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -848,6 +855,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -879,6 +887,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -910,6 +919,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -941,6 +951,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -972,6 +983,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1003,6 +1015,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1034,6 +1047,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -1063,6 +1077,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1094,6 +1109,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1125,6 +1141,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1156,6 +1173,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1187,6 +1205,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1218,6 +1237,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1248,6 +1268,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1279,6 +1300,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1310,6 +1332,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1341,6 +1364,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1372,6 +1396,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1403,6 +1428,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1434,6 +1460,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1465,6 +1492,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1496,6 +1524,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1527,6 +1556,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1558,6 +1588,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1589,6 +1620,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1620,6 +1652,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1651,6 +1684,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -1680,6 +1714,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1710,6 +1745,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1745,6 +1781,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1776,6 +1813,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1807,6 +1845,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1838,6 +1877,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1869,6 +1909,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1900,6 +1941,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1931,6 +1973,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1962,6 +2005,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -1993,6 +2037,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2024,6 +2069,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2055,6 +2101,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2086,6 +2133,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2117,6 +2165,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2148,6 +2197,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2179,6 +2229,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2210,6 +2261,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2241,6 +2293,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -2270,6 +2323,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2301,6 +2355,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2332,6 +2387,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2363,6 +2419,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2394,6 +2451,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2425,6 +2483,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2456,6 +2515,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2487,6 +2547,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2517,6 +2578,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2548,6 +2610,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2579,6 +2642,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -2608,6 +2672,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2639,6 +2704,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2670,6 +2736,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2700,6 +2767,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2731,6 +2799,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2762,6 +2831,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2793,6 +2863,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2824,6 +2895,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2855,6 +2927,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2886,6 +2959,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2917,6 +2991,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2948,6 +3023,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -2979,6 +3055,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3010,6 +3087,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3041,6 +3119,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3071,6 +3150,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3101,6 +3181,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3132,6 +3213,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3162,6 +3244,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3193,6 +3276,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3224,6 +3308,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3255,6 +3340,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3286,6 +3372,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3317,6 +3404,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3348,6 +3436,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3378,6 +3467,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3409,6 +3499,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -3438,6 +3529,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3469,6 +3561,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3500,6 +3593,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3531,6 +3625,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
@@ -3560,6 +3655,7 @@ namespace DataSync
                 }
                 catch
                 {
+                    throw;
                 }
 
             }
@@ -3576,7 +3672,7 @@ namespace DataSync
             using (SqlCeConnection connection = new SqlCeConnection(m_connectionString))
             {
                 // If Open or the DELETE throws, the exception leaves this method. The calling
-                // UpdateXxx catch absorbs it and skips GetData, Merge and Update for that table.
+                // UpdateXxx catch passes it on and skips GetData, Merge and Update for that table.
                 connection.Open();
                 // The name goes into the statement text exactly as passed. Callers in this class
                 // pass only literal table names, so the text is always a plain DELETE FROM of a

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlServerCe;
 using System.IO;
 using System.Linq;
 using DalroRel.Model.Comms;
@@ -77,6 +78,31 @@ namespace DalroRel.Tests.DataSync
                 if (commonMade)
                     Directory.Delete(common, true);
                 Directory.Delete(config, true);
+            }
+        }
+
+        [Fact]
+        public void AServedTableTheLocalDatabaseRefusesToTakeReachesTheCaller()
+        {
+            TestDatabase.Ensure();
+            string folder = Path.Combine(Path.GetTempPath(), "DalroRelSync" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ldDalroRel.sdf"), Path.Combine(folder, "ldDalroRel.sdf"));
+            string connection = "Data Source=" + Path.Combine(folder, "ldDalroRel.sdf");
+            try
+            {
+                // the local tool-tip table refuses every new row, as a broken constraint would
+                using (SqlCeConnection cn = new SqlCeConnection(connection))
+                {
+                    cn.Open();
+                    new SqlCeCommand("CREATE TRIGGER Refuse BEFORE INSERT ON TOOLTIP_SQL BEGIN SELECT RAISE(ABORT, 'refused'); END", cn).ExecuteNonQuery();
+                }
+                Syncronize sync = new Syncronize("agent1", "secret", HeadOffice.SystemService);
+                Assert.Contains("refused", Assert.ThrowsAny<Exception>(() => sync.Sync("TOOLTIP_SQL", connection)).Message);
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
             }
         }
     }
