@@ -847,6 +847,22 @@ namespace DalroRel.Tests.Capture
         }
 
         /// <summary>
+        /// The owner of an FCIP quote (a package without a second life) made its second life in the
+        /// person capture: the save is refused with the package's error, and the capture stays open.
+        /// </summary>
+        [Fact]
+        public void PersonSavedInALifeRoleThePackageLacksStaysOpenWithItsError()
+        {
+            using (CaptureDriver d = NewQuote())
+            {
+                d.Set("CapitalSourceCode", "1").Set("PackageClass", "N").Task("DoAccept");
+                d.Task("Edit").Task("InsuredLife").Set("ProductRelationCode", "V02").Task("CapturePersonSave");
+                Assert.Equal("PersonInsuredLife", d.ScreenId);
+                Assert.Contains("The Second life is not available for this package.", d.Errors());
+            }
+        }
+
+        /// <summary>
         /// A new institution made in Manage Quotes owns an FCIP quote (a keyman quote it may not
         /// own); edited from the insured lives list, its life on the quote is set up, its relations
         /// chosen and saved with the quote.

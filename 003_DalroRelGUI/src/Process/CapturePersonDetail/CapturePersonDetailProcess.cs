@@ -151,8 +151,7 @@ namespace DalroRel.GUI.Process.CapturePersonDetail
             }
             else
             {
-                // On hard errors the process list is cleared; the errors remain on the work items.
-                ErrorList.Clear();
+                // On hard errors nothing is saved; the list is kept so they are shown.
             }
         }
 
