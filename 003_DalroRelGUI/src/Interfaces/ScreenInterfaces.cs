@@ -334,7 +334,7 @@ namespace DalroRel.Interfaces.Screen
     {
         IDictionary<string, bool> GetPortfiolioTransferFlag();
         ExistingQuoteView GetSelectedQuote();
-        void Save3rdPartySelectedQuote(string pdfLocation);
+        void Save3rdPartySelectedQuote(string exportedQuoteXml);
         void UpdateScreen(IList<ExistingQuoteView> quotes);
     }
 

@@ -72,12 +72,15 @@ namespace DalroRel.GUI.Forms.Screens
             return Selected<ExistingQuoteView>();
         }
 
-        public void Save3rdPartySelectedQuote(string pdfLocation)
+        /// <summary>
+        /// The export is the quote's XML text, written to the file the user chooses.
+        /// </summary>
+        public void Save3rdPartySelectedQuote(string exportedQuoteXml)
         {
             using (SaveFileDialog dialog = new SaveFileDialog())
             {
-                dialog.FileName = Path.GetFileName(pdfLocation);
-                if (dialog.ShowDialog(this) == DialogResult.OK) File.Copy(pdfLocation, dialog.FileName, true);
+                dialog.DefaultExt = "xml";
+                if (dialog.ShowDialog(this) == DialogResult.OK) File.WriteAllText(dialog.FileName, exportedQuoteXml);
             }
         }
 

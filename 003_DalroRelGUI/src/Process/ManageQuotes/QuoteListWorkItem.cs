@@ -404,7 +404,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
 
         /// <summary>
         /// Reloads the full quote before exporting. The screen is asked to save the exported file
-        /// only if both service calls succeed.
+        /// only if both service calls succeed; their errors are shown.
         /// </summary>
         [ActionItem("Export", "3Rd Party Export", "50005", 4)]
         private void ExportQuote(string actionId)
@@ -426,6 +426,7 @@ namespace DalroRel.GUI.Process.ManageQuotes
                     if (errors.HasError == false)
                         CurrentScreen.Save3rdPartySelectedQuote(ExportedQuotePDFLocation);
                 }
+                ErrorList.AddAll(errors);
             }
         }
 
