@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using DalroRel.Reports;
 using DalroRel.Reports.Model;
+using DalroRel.Reports.SubReports.Section_A;
 using DalroRel.Reports.SubReports.Section_C;
 using DalroRel.Reports.SubReports.Section_P;
 using DataDynamics.ActiveReports;
@@ -125,6 +127,22 @@ namespace DalroRel.Tests.Reports
 
             string text = Text(report);
             Assert.Contains("03/2027\n5.00\n4.00", text);
+        }
+
+        /// <summary>The Future Choice benefits of an FDC quote: the cover reduction row prints the cover reduction percentage, not the basic benefit's interest rate.</summary>
+        [Fact]
+        public void FutureChoiceCoverReductionRowPrintsTheCoverReductionPercentage()
+        {
+            Quote quote = BuildQuote("L", "FDC", "GFC", false);
+            quote.CoverReducedPercentage = 25m;
+            quote.Benefits.BasicBenefit.InterestRatePercentage = 7m;
+
+            AG1_FutureChoiceBenefits report = new AG1_FutureChoiceBenefits(quote, new List<SubReport>());
+            report.Run();
+
+            string text = Text(report);
+            Assert.Contains("AIM Field 25", text);
+            Assert.DoesNotContain("AIM Field 7", text);
         }
     }
 }

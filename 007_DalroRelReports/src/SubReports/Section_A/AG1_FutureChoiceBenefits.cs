@@ -328,7 +328,6 @@ namespace DalroRel.Reports.SubReports.Section_A
             Fields["CommencementDate"].Value = Data.GetFullDate(CurrentQuote.PremiumEntryDate);
             Fields["GuaranteedMaxIncrease"].Value = string.Format(ReportsRes.AG1_AIM_Field, CurrentQuote.MaxPremiumIncreasePercentage);
             Fields["CoverReductionPercentage"].Value = string.Format(ReportsRes.AG1_AIM_Field, CurrentQuote.CoverReducedPercentage);
-            Fields["CoverReductionPercentage"].Value = string.Format(ReportsRes.AG1_AIM_Field, CurrentQuote.Benefits.BasicBenefit.InterestRatePercentage);
 
             if (CurrentQuote.PackageCode.Code == "LTB" || CurrentQuote.PackageCode.Code == "DTB"
                 || CurrentQuote.PackageCode.Code == "LTN" || CurrentQuote.PackageCode.Code == "DTN"
