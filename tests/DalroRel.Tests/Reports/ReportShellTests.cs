@@ -144,5 +144,44 @@ namespace DalroRel.Tests.Reports
             Assert.Contains("AIM Field 25", text);
             Assert.DoesNotContain("AIM Field 7", text);
         }
+
+        /// <summary>The premium waiver (PV) rows of an NHP quote print the life's date of birth.</summary>
+        [Fact]
+        public void PremiumWaiverRowPrintsTheLifesDateOfBirth()
+        {
+            Quote quote = BuildQuote("D", "NHP", "G7E", false);
+            Benefit pv = new Benefit { SumInsured = 1234.56m, BenefitTerm = 120, PremiumTerm = 120 };
+            pv.BenefitCode.Set("PV", "Premium Waiver");
+            pv.ClientBenefitDetails.Add(quote.Benefits.BasicBenefit.ClientBenefitDetails[0]);
+            quote.Benefits.Add(pv);
+
+            A5_3_PolicyBenefits_NHPPremiumWaiverBenefit report = new A5_3_PolicyBenefits_NHPPremiumWaiverBenefit(quote);
+            report.Run();
+
+            Assert.Contains(new DateTime(1980, 5, 17).ToString("dd MMMM yyy"), Text(report));
+        }
+
+        /// <summary>A hospital-cash package (EHP) quote with its hospital benefit (OM; on the EAC layout HB) listed before the first life's benefits: the hospital row is filled in place and the first life's benefits print.</summary>
+        [Theory]
+        [InlineData(false, "OM")]
+        public void HospitalCashPackagePrintsTheFirstLifesBenefits(bool eac, string hospitalCode)
+        {
+            Quote quote = BuildQuote("K", "EHP", "G7E", eac);
+            quote.QuoteFormType = QuoteFormType.FutureChoice;
+            Benefit hospital = new Benefit { SumInsured = 500m, BenefitTerm = 120, PremiumTerm = 120, OfficePremium = 45m };
+            hospital.BenefitCode.Set(hospitalCode, "Hospital");
+            Benefit basic = quote.Benefits.BasicBenefit;
+            hospital.ClientBenefitDetails.Add(basic.ClientBenefitDetails[0]);
+            quote.Benefits.Clear();
+            quote.Benefits.Add(hospital);
+            quote.Benefits.Add(basic);
+
+            ActiveReport report = eac ? (ActiveReport)new DalroRel.Reports.SubReports.EAC_Section_A.Section_A(quote) : new Section_A(quote);
+            report.Run();
+
+            string text = Text(report);
+            Assert.Contains("Life Cover", text);
+            Assert.Contains("Hospital Cash", text);
+        }
     }
 }

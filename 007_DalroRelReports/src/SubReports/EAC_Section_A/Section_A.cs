@@ -3429,9 +3429,8 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                         benefitHeader = ReportsRes.A5_Children;
                     }
 
-                    // The row updated here is the one at the running counter, not the HB row at
-                    // index i.
-                    ReportBenefit hospiBenefit = this.CurrentQuote.ReportBenefits[this.benefitCounter];
+                    // The HB row at index i is updated in place.
+                    ReportBenefit hospiBenefit = this.CurrentQuote.ReportBenefits[i];
                     hospiBenefit.DOB = dateOfBirth;
                     hospiBenefit.HeaderID = 2;
                     hospiBenefit.Header = String.Format(ReportsRes.A1_EAC_Header, benefitHeader.ToString());

@@ -3538,8 +3538,8 @@ namespace DalroRel.Reports.SubReports.Section_A
         }
 
         /// <summary>
-        /// Hospital-cash rows. Each OM row fills the row at position benefitCounter, not the
-        /// matched row. Afterwards one new row is added for each of the first life, the second
+        /// Hospital-cash rows. Each OM row is filled in place and takes the Id benefitCounter.
+        /// Afterwards one new row is added for each of the first life, the second
         /// life, and children when IsKvNoChildren, with HeaderIDs 1 to 3 in that order. Nothing is
         /// added when there is no basic benefit.
         /// </summary>
@@ -3602,7 +3602,7 @@ namespace DalroRel.Reports.SubReports.Section_A
                         Header = ReportsRes.A5_Children;
                     }
 
-                    ReportBenefit rBenefit = CurrentQuote.ReportBenefits[benefitCounter];
+                    ReportBenefit rBenefit = CurrentQuote.ReportBenefits[i];
                     rBenefit.DOB = DOB;
 
                     rBenefit.HeaderID = 2;
