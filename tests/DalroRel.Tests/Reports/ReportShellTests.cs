@@ -164,6 +164,7 @@ namespace DalroRel.Tests.Reports
         /// <summary>A hospital-cash package (EHP) quote with its hospital benefit (OM; on the EAC layout HB) listed before the first life's benefits: the hospital row is filled in place and the first life's benefits print.</summary>
         [Theory]
         [InlineData(false, "OM")]
+        [InlineData(true, "HB")]
         public void HospitalCashPackagePrintsTheFirstLifesBenefits(bool eac, string hospitalCode)
         {
             Quote quote = BuildQuote("K", "EHP", "G7E", eac);

@@ -3470,6 +3470,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                 benefit.Description = ReportsRes.A5_HospitalCash;
                 benefit.Term = term.ToString();
                 benefit.SumAssured = basicBenefit.SumInsured.ToString("n");
+                benefit.SumAssuredLumpsum = "";
                 this.CurrentQuote.ReportBenefits.Add(benefit);
 
             }
@@ -3485,6 +3486,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                 benefit.Description = ReportsRes.A5_HospitalCash;
                 benefit.Term = term.ToString();
                 benefit.SumAssured = basicBenefit.SumInsured.ToString("n");
+                benefit.SumAssuredLumpsum = "";
                 this.CurrentQuote.ReportBenefits.Add(benefit);
 
             }
@@ -3498,6 +3500,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
                 benefit.Description = ReportsRes.A5_HospitalCash;
                 benefit.Term = term.ToString();
                 benefit.SumAssured = basicBenefit.SumInsured.ToString("n");
+                benefit.SumAssuredLumpsum = "";
                 this.CurrentQuote.ReportBenefits.Add(benefit);
             }
         }
