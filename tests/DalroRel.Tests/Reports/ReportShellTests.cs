@@ -161,6 +161,23 @@ namespace DalroRel.Tests.Reports
             Assert.Contains(new DateTime(1980, 5, 17).ToString("dd MMMM yyy"), Text(report));
         }
 
+        /// <summary>The cash values of a GH1 quote: the no-claim bonus column prints the surrender value's high value, the loyalty bonus column its low value.</summary>
+        [Fact]
+        public void CashValuesPrintTheNoClaimAndTheLoyaltyBonus()
+        {
+            Quote quote = BuildQuote("D", "DLP", "GH1", false);
+            quote.ProductRuleValues.CashValueDurations = new CashValueDurations();
+            quote.ProductRuleValues.CashValueDurations.Value.Add(1);
+            quote.ProductRuleValues.IllustrativeMaturityValue.PolicyImage.PolicySurenderValues.Add(new HighLowRange(7000m, 3000m));
+
+            P14_IllustrativeCashValues report = new P14_IllustrativeCashValues(quote, 1);
+            report.Run();
+
+            string text = Text(report).Replace(",", "").Replace(" ", "").Replace("\u00A0", "");
+            Assert.Contains("7000", text);
+            Assert.Contains("3000", text);
+        }
+
         /// <summary>A hospital-cash package (EHP) quote with its hospital benefit (OM; on the EAC layout HB) listed before the first life's benefits: the hospital row is filled in place and the first life's benefits print.</summary>
         [Theory]
         [InlineData(false, "OM")]

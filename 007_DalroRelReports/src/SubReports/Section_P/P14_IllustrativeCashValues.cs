@@ -74,7 +74,7 @@ namespace DalroRel.Reports.SubReports.Section_P
 				// Durations are 1-based policy years, so year 5 reads element 4; a duration larger
 				// than the surrender list throws.
 				cashValue.NoClaimBonus = policyImage.PolicySurenderValues[cashValueDurations.Value[iCounter] - 1].HighValue;
-				cashValue.LoyaltyBonus = policyImage.PolicySurenderValues[cashValueDurations.Value[iCounter] - 1].HighValue;
+				cashValue.LoyaltyBonus = policyImage.PolicySurenderValues[cashValueDurations.Value[iCounter] - 1].LowValue;
 
 				m_cashValues.Add(cashValue);
 			}
