@@ -178,6 +178,27 @@ namespace DalroRel.Tests.Reports
             Assert.Contains("3000", text);
         }
 
+        /// <summary>A converted (FLIP) quote with a restrictive period and no flip effective date prints no restriction warning.</summary>
+        [Fact]
+        public void FlipWithoutAnEffectiveDatePrintsNoRestrictionWarning()
+        {
+            Quote quote = BuildQuote("D", "MWP", "G7E", false);
+            quote.ProposalTypeCode.Set("F", "FLIP");
+            quote.FLIPValues = new FLIP();
+            quote.ProductRuleValues.RestrictivePeriodInd = true;
+            quote.ProductRuleValues.ApplicationTypeList.Add(new ApplicationFormInfo("Form DL1", "v3", "2026"));
+
+            Section_C report = new Section_C(quote);
+            report.Run();
+
+            Assert.DoesNotContain("Warning", Text(report));
+
+            quote.FlipEffectiveDate = new DateTime(2026, 4, 1);
+            report = new Section_C(quote);
+            report.Run();
+            Assert.Contains("Warning", Text(report));
+        }
+
         /// <summary>A hospital-cash package (EHP) quote with its hospital benefit (OM; on the EAC layout HB) listed before the first life's benefits: the hospital row is filled in place and the first life's benefits print.</summary>
         [Theory]
         [InlineData(false, "OM")]

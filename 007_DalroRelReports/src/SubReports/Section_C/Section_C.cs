@@ -463,9 +463,8 @@ namespace DalroRel.Reports.SubReports.Section_C
                     if (!restrictionPeriodDate.ToString("dd/MM/yyyy").Equals("01/01/2001"))
                     {
                         // The warning needs the product's restrictive-period indicator and a set
-                        // date. DateTime.MinValue plus five years minus a day can never equal
-                        // MinValue, so this check never hides the warning.
-                        if (CurrentQuote.ProductRuleValues.RestrictivePeriodInd && restrictionPeriodDate != DateTime.MinValue && restrictionPeriodDate.ToString("dd/MM/yyyy") != "01/01/2001")
+                        // flip effective date.
+                        if (CurrentQuote.ProductRuleValues.RestrictivePeriodInd && CurrentQuote.FlipEffectiveDate != DateTime.MinValue && restrictionPeriodDate.ToString("dd/MM/yyyy") != "01/01/2001")
                         {
                             line34.Visible = true;
                             lblWarningHdr.Visible = true;
