@@ -1,7 +1,8 @@
 // Stands in for the report engine's report class (DataDynamics.ActiveReports.ActiveReport, its fields, page
 // settings, style sheet and ReportException). Run() raises ReportStart and DataInitialize, calls FetchData
-// until EOF (binding each row's fields to the text boxes' DataField), prints each section (raising its
-// Format), runs sub-reports in place and keeps, page by page, the text of the visible text boxes and labels.
+// until EOF (binding each row's fields to the text boxes' DataField, names matched regardless of case),
+// prints each section (raising its Format), runs sub-reports in place and keeps, page by page, the text of
+// the visible text boxes and labels.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -24,7 +25,7 @@ namespace DataDynamics.ActiveReports
 
     public class FieldCollection
     {
-        private readonly Dictionary<string, Field> fields = new Dictionary<string, Field>();
+        private readonly Dictionary<string, Field> fields = new Dictionary<string, Field>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Adds an unbound field; adding a name again keeps the one field.</summary>
         public Field Add(string name)
