@@ -139,13 +139,12 @@ namespace Product.Values
         /// Copies the managed Input into the native input. The package, group and benefit codes are
         /// converted to enumerations. String codes go into fixed-length character buffers. Every
         /// slot is copied, including benefits, lives and intermediaries past the occurrence
-        /// counters.
+        /// counters. Returns 1, with the lookup's error in _Error, when a code does not map.
         /// </summary>
-        protected void PopulateComm()
+        protected int PopulateComm(ref ErrorStructure _Error)
         {
             LNDEnum pEXE = new LNDEnum();
-            // One error holder is shared by all the enum lookups, and nothing here reads it
-            // afterwards. A code that does not map leaves the result to the LNDEnum behaviour.
+            // One error holder is shared by all the enum lookups and read once they are all done.
             ErrorStructure error = new ErrorStructure();
             C_Chars chars = new C_Chars();
             pEXE.EnumPackage(this.Input.PackageCode, ref this.input.ePackageCde, ref error);
@@ -219,6 +218,12 @@ namespace Product.Values
                 this.input.IntermediaryInfo[index].liItyAppDte = this.Input.IntermediaryInfo[index].AppointmentDate;
                 chars.Convert(ref this.input.IntermediaryInfo[index].szItySttCde, this.Input.IntermediaryInfo[index].IntermediaryStatusCode, 4, 0);
             }
+            if (error.Code > 0)
+            {
+                _Error = error;
+                return 1;
+            }
+            return 0;
         }
 
         /// <summary>
@@ -314,12 +319,14 @@ namespace Product.Values
 
         /// <summary>
         /// The order matters. The native input must be built from Input before the call, and Output
-        /// is read from the native buffer after it. Output is still populated when the call reports
-        /// an error, so _Error must be checked before trusting Output.
+        /// is read from the native buffer after it. A code the lookups do not know stops before the
+        /// call. Output is still populated when the call reports an error, so _Error must be
+        /// checked before trusting Output.
         /// </summary>
         public void Execute(ref ErrorStructure _Error)
         {
-            PopulateComm();
+            if (PopulateComm(ref _Error) != 0)
+                return;
             Execute_CalculateCommission(ref _Error);
             PopulateOutput();
         }

@@ -158,5 +158,22 @@ namespace DalroRel.Tests.ProductRules
             Assert.Equal(1260.00, reinvested.Output.PolicyCommissionAmount);
             Assert.Equal(15.00, reinvested.Output.TotalAsAndWhenCommissionAmount);      // 5 % of each premium
         }
+
+        [Fact]
+        public void AMisspelledPackageCodeIsTheCommissionCalculationsError()
+        {
+            var rule = new CalculateCommission();
+            rule.Input.PackageGroupCode = "G7E";
+            rule.Input.PackageCode = "7X";
+            rule.Input.BasicBenefitCode = "LV";
+            rule.Input.QuoteDate = QuoteDate;
+            rule.Input.CompanyCode = '1';
+            rule.Input.FrequencyCode = '1';
+            rule.Input.TotalPremiumAmount = 300;
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal("Invalid code", err.Description);
+            Assert.Equal(0.0, rule.Output.PolicyCommissionAmount);
+        }
     }
 }
