@@ -113,9 +113,10 @@ namespace Product.Values
         }
 
         /// <summary>
-        /// Package and group lookup errors go to a discarded local structure and are not reported.
+        /// Returns 1, with the lookup's error in _Error, when the package or group code does not
+        /// map.
         /// </summary>
-        protected void PopulateCPP()
+        protected int PopulateCPP(ref ErrorStructure _Error)
         {
             LNDEnum myEnum = new LNDEnum();
             ErrorStructure eStruct = new ErrorStructure();
@@ -123,6 +124,11 @@ namespace Product.Values
 
             myEnum.EnumPackage(input.Package, ref Input.ePcg, ref eStruct);
             myEnum.EnumPackageGroup(input.PackageGroup, ref Input.ePcgGrp, ref eStruct);
+            if (eStruct.Code > 0)
+            {
+                _Error = eStruct;
+                return 1;
+            }
 
             Input.cSex1 = input.Life1Sex;
             Input.liDOB1 = input.Life1DateOfBirth;
@@ -158,6 +164,7 @@ namespace Product.Values
             // InitializeCPP.
             charHelper.Convert(ref Input.szLfeOneRlnOnrCde, input.Life1RelationOwner, 4, 0);
             Input.cIncBstCde = input.IncBstCde;
+            return 0;
         }
 
 
@@ -168,7 +175,8 @@ namespace Product.Values
 
         public void Execute(ref ErrorStructure _Error)
         {
-            PopulateCPP();
+            if (PopulateCPP(ref _Error) != 0)
+                return;
             if (ExecuteCPP(ref _Error) != 0)
                 return;
         }

@@ -111,9 +111,10 @@ namespace Product.Values
         }
 
         /// <summary>
-        /// Package lookup errors go to a local structure that is then discarded.
+        /// Returns 1, with the lookup's error in _Error, when the package or group code does not
+        /// map.
         /// </summary>
-        protected void PopulateIA()
+        protected int PopulateIA(ref ErrorStructure _Error)
         {
             LNDEnum myEnum = new LNDEnum();
             ErrorStructure eStruct = new ErrorStructure();
@@ -121,6 +122,11 @@ namespace Product.Values
 
             myEnum.EnumPackage(input.Package, ref Input.ePackageCode, ref eStruct);
             myEnum.EnumPackageGroup(input.PackageGroup, ref Input.ePackageGroupCode, ref eStruct);
+            if (eStruct.Code > 0)
+            {
+                _Error = eStruct;
+                return 1;
+            }
 
             Input.cSex1 = input.Life1Sex;
             Input.liDOB1 = input.Life1DateOfBirth;
@@ -151,13 +157,15 @@ namespace Product.Values
             charHelper.Convert(ref Input.szLfeOneRlnOnrCde, input.Life1RelationOwnerCode, 4, 0);
             // The impairment code goes into a 9-char buffer, the size allocated in InitializeIA.
             charHelper.Convert(ref Input.szIprmtCde, input.ImpairmentCode, 9, 0);
+            return 0;
         }
         #endregion
         #region Methods
 
         public void Execute(ref ErrorStructure _Error)
         {
-            PopulateIA();
+            if (PopulateIA(ref _Error) != 0)
+                return;
             if (ExecuteIA(ref _Error) != 0)
                 return;
         }

@@ -175,5 +175,39 @@ namespace DalroRel.Tests.ProductRules
             Assert.Equal("Invalid code", err.Description);
             Assert.Equal(0.0, rule.Output.PolicyCommissionAmount);
         }
+
+        [Fact]
+        public void AMisspelledPackageGroupIsTheAnnuityCalculationsError()
+        {
+            var rule = new CPPAnnuityCalculation();
+            rule.input.PackageGroup = "GLX";
+            rule.input.Package = "L1";
+            rule.input.QuoteDate = QuoteDate;
+            rule.input.CompanyCode = '1';
+            rule.input.Frequency = '1';
+            rule.input.Life1Sex = 'M';
+            rule.input.PurchasePrice = 1000000;
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal("Invalid code", err.Description);
+            Assert.Equal(0.0, rule.Output.GrossIncomeAnnuity);
+        }
+
+        [Fact]
+        public void AMisspelledPackageGroupIsTheImmediateAnnuitysError()
+        {
+            var rule = new ImmediateAnnuityCalculation();
+            rule.input.PackageGroup = "GLX";
+            rule.input.Package = "L1";
+            rule.input.QuoteDate = QuoteDate;
+            rule.input.CompanyCode = '1';
+            rule.input.Frequency = '1';
+            rule.input.Life1Sex = 'M';
+            rule.input.PurchasePrice = 1000000;
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal("Invalid code", err.Description);
+            Assert.Equal(0.0, rule.Output.AnnuityPayment);
+        }
     }
 }
