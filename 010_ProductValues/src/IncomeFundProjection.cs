@@ -237,10 +237,10 @@ namespace Product.Values
         #region Methods
 
         /// <summary>
-        /// Package lookup errors are collected in a local structure that is discarded, so an
-        /// unknown package code does not stop the run.
+        /// Returns 1, with the lookup's error in _Error, when the package or group code does not
+        /// map, so an unknown package code stops the run.
         /// </summary>
-        protected void PopulateUro()
+        protected int PopulateUro(ref ErrorStructure _Error)
         {
             LNDEnum myEnum = new LNDEnum();
             ErrorStructure eStruct = new ErrorStructure();
@@ -248,6 +248,11 @@ namespace Product.Values
 
             myEnum.EnumPackage(input.Package, ref Input.ePcgCde, ref eStruct);
             myEnum.EnumPackageGroup(input.PackageGroup, ref Input.ePcgGrpCde, ref eStruct);
+            if (eStruct.Code > 0)
+            {
+                _Error = eStruct;
+                return 1;
+            }
             Input.cLife1Sex = input.Life1Sex;
             Input.liLife1AgeNext = input.Life1AgeNext;
             Input.dSinglePremium = input.SinglePremium;
@@ -272,7 +277,7 @@ namespace Product.Values
             Input.cCapitalSrc = input.CapitalSource;
             Input.dSelectPct = input.SelectedPercentage;
             Input.cOnrClnTypCde = input.OwnerClienType;
-
+            return 0;
         }
 
         /// <summary>
@@ -281,7 +286,8 @@ namespace Product.Values
         /// </summary>
         public void Execute(ref ErrorStructure _Error)
         {
-            PopulateUro();
+            if (PopulateUro(ref _Error) != 0)
+                return;
             if (ExecuteUro(ref _Error) != 0)
                 return;
         }

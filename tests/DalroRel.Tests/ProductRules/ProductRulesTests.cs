@@ -209,5 +209,21 @@ namespace DalroRel.Tests.ProductRules
             Assert.Equal("Invalid code", err.Description);
             Assert.Equal(0.0, rule.Output.AnnuityPayment);
         }
+
+        [Fact]
+        public void AMisspelledPackageGroupIsTheIncomeFundProjectionsError()
+        {
+            var rule = new IncomeFundProjection();
+            rule.input.PackageGroup = "GURX";
+            rule.input.Package = "URO";
+            rule.input.QuoteDate = QuoteDate;
+            rule.input.CompanyCde = '1';
+            rule.input.SinglePremium = 1000000;
+            rule.input.SelectedPercentage = 5;
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal("Invalid code", err.Description);
+            Assert.Equal(0.0, rule.Output.GrossIncome);
+        }
     }
 }
