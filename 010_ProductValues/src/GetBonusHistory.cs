@@ -84,23 +84,27 @@ namespace Product.Values
         }
 
         /// <summary>
-        /// An unknown package code is not reported because the lookup error structure is a local
-        /// and is dropped.
+        /// Returns 1, with the lookup's error in _Error, when the package code does not map.
         /// </summary>
-        protected void PopulateBonusHistory()
+        protected int PopulateBonusHistory(ref ErrorStructure _Error)
         {
             LNDEnum myEnum = new LNDEnum();
             ErrorStructure eStruct = new ErrorStructure();
             C_Chars charHelper = new C_Chars();
 
             myEnum.EnumPackage(Input.PackageCode, ref input.ePackageCode, ref eStruct);
+            if (eStruct.Code > 0)
+            {
+                _Error = eStruct;
+                return 1;
+            }
             input.cCmpCde = Input.CompanyCode;
             // The bonus code goes into a 3-char buffer, the size allocated in
             // InitializeBonusHistory.
             charHelper.Convert(ref input.szBasBnfInvBnsCde, Input.BasicBenefitInvestmentBonusCode, 3, 0);
             input.liQuoteYear = Input.QuoteYear;
             input.liOutCnt = Input.OutCount;
-
+            return 0;
 
         }
         #endregion
@@ -108,7 +112,8 @@ namespace Product.Values
 
         public void Execute(ref ErrorStructure _Error)
         {
-            PopulateBonusHistory();
+            if (PopulateBonusHistory(ref _Error) != 0)
+                return;
             if (ExecuteBonusHistory(ref _Error) != 0)
                 return;
         }

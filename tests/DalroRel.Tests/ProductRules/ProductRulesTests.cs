@@ -225,5 +225,18 @@ namespace DalroRel.Tests.ProductRules
             Assert.Equal("Invalid code", err.Description);
             Assert.Equal(0.0, rule.Output.GrossIncome);
         }
+
+        [Fact]
+        public void AMisspelledPackageCodeIsTheBonusHistorysError()
+        {
+            var rule = new GetBonusHistory();
+            rule.Input.PackageCode = "FCX";
+            rule.Input.CompanyCode = '1';
+            rule.Input.QuoteYear = 2024;
+            rule.Input.OutCount = 5;
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal("Invalid code", err.Description);
+        }
     }
 }
