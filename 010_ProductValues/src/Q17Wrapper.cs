@@ -792,9 +792,10 @@ namespace Product.Values
 		/// engine input. Only entries below each count are written. Entries above the count keep
 		/// whatever an earlier call left in the reused buffers. A count larger than its array
 		/// throws IndexOutOfRangeException: 30 lives, 25 benefits, 5 loadings per benefit, 30
-		/// movements, 60 benefit movements.
+		/// movements, 60 benefit movements. Returns 1, with the lookup's error in _Err, when a
+		/// benefit, package or package group code does not map.
 		/// </summary>
-		protected void Populate()
+		protected int Populate(ref Product.Rules.ErrorStructure _Err)
 		{
 			Product.Rules.Extern.LNDEnum lndEnum = new Product.Rules.Extern.LNDEnum();
 			Product.Rules.ErrorStructure _Error = new Product.Rules.ErrorStructure();
@@ -1115,6 +1116,12 @@ namespace Product.Values
 				inp.Images[0].Movements[i].liMovementEffectiveDate = Flip_Movement[i].EffectiveDate;
 				chars.Convert(ref inp.Images[0].Movements[i].szMovementTypeCode, Flip_Movement[i].TypeCode, 4, 0);
 			}
+			if (_Error.Code > 0)
+			{
+				_Err = _Error;
+				return 1;
+			}
+			return 0;
 		}
 
 		protected void Pop_Output()

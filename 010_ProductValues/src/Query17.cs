@@ -13,7 +13,8 @@ namespace Product.Values
 
         public void Execute(ref ErrorStructure _Error)
         {
-            Populate();
+            if (Populate(ref _Error) != 0)
+                return;
             if (Execute717(ref _Error) != 0)
                 return;
         }

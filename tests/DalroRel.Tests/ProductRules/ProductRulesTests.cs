@@ -238,5 +238,22 @@ namespace DalroRel.Tests.ProductRules
             rule.Execute(ref err);
             Assert.Equal("Invalid code", err.Description);
         }
+
+        [Fact]
+        public void AMisspelledPackageCodeIsTheValuationsError()
+        {
+            var rule = new Query17();
+            rule.Package.PackageGroupCode = "G7E";
+            rule.Package.PackageCode = "7X";
+            rule.Package.CompanyCode = '1';
+            rule.Package.OriginalTermMonths = 120;
+            rule.Premium.TotalPremium = 300;
+            rule.Premium.Frequency = '1';
+            rule.Commission.PaymentBasisCode = "01";
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal("Invalid code", err.Description);
+            Assert.Null(rule.Output1.TotalPremium);
+        }
     }
 }
