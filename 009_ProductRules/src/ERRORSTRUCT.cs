@@ -36,5 +36,16 @@ namespace Product.Rules
         public char[] szErrorField;	//char[30]
         public uint liErrorFieldSubscript;	//unsigned int
         public uint liErrorResultType;	//unsigned int
+
+        /// <summary>
+        /// Sets the code, description and module as the engine reports an error, each text cut or
+        /// padded with NULs to its buffer's length so that the struct still marshals.
+        /// </summary>
+        public void SetError(uint code, string description, string module)
+        {
+            liReturnCode = code;
+            szErrorDesc = description.PadRight(100, '\0').ToCharArray(0, 100);
+            szErrorModule = module.PadRight(40, '\0').ToCharArray(0, 40);
+        }
     }
 }

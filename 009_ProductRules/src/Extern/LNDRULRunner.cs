@@ -27,8 +27,8 @@ namespace Product.Rules.Extern
         }
 
         /// <summary>
-        /// Every early return leaves cma and _Error unchanged, so the caller is not told that the
-        /// library or entry point was missing.
+        /// Every early return leaves cma unchanged and sets _Error to code 1, "Could not load", so
+        /// the caller is told that the library or entry point was missing.
         /// </summary>
         internal void ExecuteLND011(ref LND999_CMA cma, ref LND999_PRGLOBAL_VRB _LND999_PRGLOBAL_VRB, ref ERRORSTRUCT _Error)
         {
@@ -38,11 +38,16 @@ namespace Product.Rules.Extern
 
             IntPtr handle = NativeMethods.LoadLibrary(m_path);
 
-            if (handle == IntPtr.Zero) return;
+            if (handle == IntPtr.Zero)
+            {
+                _Error.SetError(1, "Could not load " + m_path, "LNDRULRunner.ExecuteLND011");
+                return;
+            }
             IntPtr fnHandle = NativeMethods.GetProcAddress(handle, "LND011");
 
             if (fnHandle == IntPtr.Zero)
             {
+                _Error.SetError(1, "Could not load Process - LND011 from " + m_path, "LNDRULRunner.ExecuteLND011");
                 NativeMethods.FreeLibrary(handle);
                 return;
             }
@@ -61,11 +66,16 @@ namespace Product.Rules.Extern
 
             IntPtr handle = NativeMethods.LoadLibrary(m_path);
 
-            if (handle == IntPtr.Zero) return;
+            if (handle == IntPtr.Zero)
+            {
+                _Error.SetError(1, "Could not load " + m_path, "LNDRULRunner.ExecuteLND012");
+                return;
+            }
             IntPtr fnHandle = NativeMethods.GetProcAddress(handle, "LND012");
 
             if (fnHandle == IntPtr.Zero)
             {
+                _Error.SetError(1, "Could not load Process - LND012 from " + m_path, "LNDRULRunner.ExecuteLND012");
                 NativeMethods.FreeLibrary(handle);
                 return;
             }
@@ -86,11 +96,16 @@ namespace Product.Rules.Extern
 
             IntPtr handle = NativeMethods.LoadLibrary(m_path);
 
-            if (handle == IntPtr.Zero) return;
+            if (handle == IntPtr.Zero)
+            {
+                _Error.SetError(1, "Could not load " + m_path, "LNDRULRunner.ExecuteRule");
+                return;
+            }
             IntPtr fnHandle = NativeMethods.GetProcAddress(handle, Rule);
 
             if (fnHandle == IntPtr.Zero)
             {
+                _Error.SetError(1, "Could not load Process - " + Rule + " from " + m_path, "LNDRULRunner.ExecuteRule");
                 NativeMethods.FreeLibrary(handle);
                 return;
             }

@@ -49,6 +49,16 @@ namespace DalroRel.Tests.ProductRules
         }
 
         [Fact]
+        public void AgeLimitsWithoutTheRulesLibraryAreAnErrorNotAgesOfNought()
+        {
+            var rule = new GetMinMaxAge { PackageCode = "7E", PackageGroupCode = "G7E", QuoteDate = QuoteDate, CompanyCode = '1', CurrentLife = "V01" };
+            var err = new ErrorStructure();
+            rule.Execute(ref err);
+            Assert.Equal(1, err.Code);
+            Assert.StartsWith("Could not load", err.Description);
+        }
+
+        [Fact]
         public void ClientAgeFollowsTheDates()
         {
             var rule = new CalculateClientAge { ClientDateOfBirthDate = 19800615, PolicyPremiumEntryDate = 20240301, QuoteDate = QuoteDate };
