@@ -51,8 +51,7 @@ namespace Product.Values.Extern
         #region UTILITIES 4 ---------------------------------------
 
         /// <summary>
-        /// Returns silently when the library or export cannot be found, leaving ErrStruct
-        /// untouched, so callers cannot tell a missing library from success.
+        /// Sets ErrStruct to code 1, "Could not load", when the library or export cannot be found.
         /// </summary>
         internal void ExecuteMake17DumpFile(ref LND717INP inp, int useDumpMiledex, ref Rules.ERRORSTRUCT ErrStruct)
         {
@@ -63,6 +62,7 @@ namespace Product.Values.Extern
 
             if (libraryHandle == IntPtr.Zero)
             {
+                ErrStruct.SetError(1, "Could not load " + m_path, "LNDCOMNRunner.ExecuteMake17DumpFile");
                 return;
             }
 
@@ -70,6 +70,7 @@ namespace Product.Values.Extern
 
             if (addressOfFunctionToCall == IntPtr.Zero)
             {
+                ErrStruct.SetError(1, "Could not load Process - Make17DumpFile from " + m_path, "LNDCOMNRunner.ExecuteMake17DumpFile");
                 NativeMethods.FreeLibrary(libraryHandle);
                 return;
             }
