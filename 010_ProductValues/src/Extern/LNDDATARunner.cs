@@ -45,7 +45,7 @@ namespace Product.Values.Extern
 
         /// <summary>
         /// The native return value is discarded; the result is reported only through ErrStruct. A
-        /// missing library or export returns without setting an error.
+        /// missing library or export sets ErrStruct to code 1, "Could not load".
         /// </summary>
         internal void ExecuteCheckCRC(ref CRCUser_Input input, ref Rules.ERRORSTRUCT ErrStruct)
          {
@@ -56,6 +56,7 @@ namespace Product.Values.Extern
 
              if (libraryHandle == IntPtr.Zero)
              {
+                 ErrStruct.SetError(1, "Could not load " + m_path, "LNDDATARunner.ExecuteCheckCRC");
                  return;
              }
 
@@ -63,6 +64,7 @@ namespace Product.Values.Extern
 
              if (addressOfFunctionToCall == IntPtr.Zero)
              {
+                 ErrStruct.SetError(1, "Could not load Process - CheckCRC from " + m_path, "LNDDATARunner.ExecuteCheckCRC");
                  NativeMethods.FreeLibrary(libraryHandle);
                  return;
              }

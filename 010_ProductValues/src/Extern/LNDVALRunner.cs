@@ -55,8 +55,8 @@ namespace Product.Values.Extern
            VALSTRUCT _VALSTRUCT = new VALSTRUCT();
 
            // The caller also gets 0.0 when the library or the entry point cannot be found. In
-           // those paths ErrStruct is not touched, so a zero result alone does not show whether
-           // the native call ran.
+           // those paths ErrStruct is set to code 1, "Could not load", so ErrStruct, not a zero
+           // result, shows whether the native call ran.
            double returnValue = 0.0;
 
            // The library is loaded and freed on every call. Native static state does not survive
@@ -66,6 +66,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecutePR_MonthlyPremium");
                return returnValue;
            }
 
@@ -75,6 +76,7 @@ namespace Product.Values.Extern
            // FreeLibrary.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - PR_MonthlyPremium from " + m_path, "LNDVALRunner.ExecutePR_MonthlyPremium");
                NativeMethods.FreeLibrary(_library);
                return returnValue;
            }
@@ -106,15 +108,17 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteCM_CommissionCalc");
                return ;
            }
 
            IntPtr _fsProcAddress = NativeMethods.GetProcAddress(_library, "CM_CommissionCalc");
 
-           // If the entry point is missing, output and ErrStruct are left exactly as the caller
-           // passed them.
+           // If the entry point is missing, output is left exactly as the caller passed it and
+           // ErrStruct is set to code 1.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - CM_CommissionCalc from " + m_path, "LNDVALRunner.ExecuteCM_CommissionCalc");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -141,14 +145,16 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteCPP_AnnuityCalculations");
                return;
            }
 
            IntPtr _fsProcAddress = NativeMethods.GetProcAddress(_library, "CPP_AnnuityCalculations");
 
-           // A missing export leaves Output unchanged and gives no error to the caller.
+           // A missing export leaves Output unchanged and sets ErrStruct to code 1.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - CPP_AnnuityCalculations from " + m_path, "LNDVALRunner.ExecuteCPP_AnnuityCalculations");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -174,14 +180,16 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteCPP_ValuesCalculations");
                return;
            }
 
            IntPtr _fsProcAddress = NativeMethods.GetProcAddress(_library, "CPP_ValuesCalculations");
 
-           // A missing export leaves Output unchanged and gives no error to the caller.
+           // A missing export leaves Output unchanged and sets ErrStruct to code 1.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - CPP_ValuesCalculations from " + m_path, "LNDVALRunner.ExecuteCPP_ValuesCalculations");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -211,6 +219,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecutePR_GRIP_MonthlyPremium");
                return returnValue;
            }
 
@@ -219,6 +228,7 @@ namespace Product.Values.Extern
            // The handle is freed before returning so that loads and frees stay balanced.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - PR_GRIP_MonthlyPremium from " + m_path, "LNDVALRunner.ExecutePR_GRIP_MonthlyPremium");
                NativeMethods.FreeLibrary(_library);
                return returnValue;
            }
@@ -245,6 +255,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteBonusHistory");
                return ;
            }
 
@@ -253,6 +264,7 @@ namespace Product.Values.Extern
            // A missing export leaves Output unchanged.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - BonusHistory from " + m_path, "LNDVALRunner.ExecuteBonusHistory");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -280,6 +292,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteIA_ImmediateAnnuityCalculation");
                return;
            }
 
@@ -288,6 +301,7 @@ namespace Product.Values.Extern
            // A missing export leaves Output and eac_vals unchanged.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - IA_ImmediateAnnuityCalculation from " + m_path, "LNDVALRunner.ExecuteIA_ImmediateAnnuityCalculation");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -315,6 +329,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteURO_IncomeFundProjection");
                return;
            }
 
@@ -323,6 +338,7 @@ namespace Product.Values.Extern
            // A missing export leaves myOutput and eac_vals unchanged.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - URO_IncomeFundProjection from " + m_path, "LNDVALRunner.ExecuteURO_IncomeFundProjection");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -348,6 +364,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteURO_IncomeOptionAmounts");
                return;
            }
 
@@ -356,6 +373,7 @@ namespace Product.Values.Extern
            // A missing export leaves myOutput2 unchanged.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - URO_IncomeOptionAmounts from " + m_path, "LNDVALRunner.ExecuteURO_IncomeOptionAmounts");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -383,6 +401,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteURA_CalculateURAFundValues");
                return;
            }
 
@@ -391,6 +410,7 @@ namespace Product.Values.Extern
            // A missing export leaves Output and iI unchanged.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - URA_CalculateURAFundValues from " + m_path, "LNDVALRunner.ExecuteURA_CalculateURAFundValues");
                NativeMethods.FreeLibrary(_library);
            }
            else
@@ -421,6 +441,7 @@ namespace Product.Values.Extern
 
            if (_library == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load " + m_path, "LNDVALRunner.ExecuteEMV_LND717Q");
                return;
            }
 
@@ -429,6 +450,7 @@ namespace Product.Values.Extern
            // A missing export leaves both outputs and eac_vals unchanged.
            if (_fsProcAddress == IntPtr.Zero)
            {
+               ErrStruct.SetError(1, "Could not load Process - EMV_LND717Q from " + m_path, "LNDVALRunner.ExecuteEMV_LND717Q");
                NativeMethods.FreeLibrary(_library);
            }
            else

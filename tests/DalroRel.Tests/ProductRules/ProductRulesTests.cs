@@ -250,6 +250,15 @@ namespace DalroRel.Tests.ProductRules
         }
 
         [Fact]
+        public void APremiumRateWhoseEngineExportIsMissingIsAnErrorNotARateOfNought()
+        {
+            var err = new ErrorStructure();
+            Assert.Equal(0.0, new FCCO_PremiumRates().Execute(ref err));   // the stand-in has no PR_GRIP_MonthlyPremium
+            Assert.Equal(1, err.Code);
+            Assert.StartsWith("Could not load Process - PR_GRIP_MonthlyPremium", err.Description);
+        }
+
+        [Fact]
         public void AMisspelledPackageCodeIsTheValuationsError()
         {
             var rule = new Query17();
