@@ -24,7 +24,7 @@ namespace Product.Rules.Extern
 
         /// <summary>
         /// The native library is loaded and freed on every call. If loading fails, or the export is
-        /// missing, the method returns without touching _Error or the output.
+        /// missing, the method sets _Error to code 1, "Could not load", and leaves the output.
         /// </summary>
         internal void ExcecuteSPRJ07(ref LND999_CMA cma,
             ePackageGroupCode pgroup,
@@ -43,11 +43,15 @@ namespace Product.Rules.Extern
             IntPtr ptrModule = NativeMethods.LoadLibrary(m_path);
 
             if (ptrModule == IntPtr.Zero)
+            {
+                _Error.SetError(1, "Could not load " + m_path, "IOSRunner.ExcecuteSPRJ07");
                 return;
+            }
             IntPtr ptrFunctionPointer = NativeMethods.GetProcAddress(ptrModule, "SPRJ07");
 
             if (ptrFunctionPointer == IntPtr.Zero) {
                 // The library is freed on this path so a missing export does not leave it loaded.
+                _Error.SetError(1, "Could not load Process - SPRJ07 from " + m_path, "IOSRunner.ExcecuteSPRJ07");
                 NativeMethods.FreeLibrary(ptrModule);
                 return;
             }

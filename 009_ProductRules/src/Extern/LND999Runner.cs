@@ -35,8 +35,9 @@ namespace Product.Rules.Extern
 
         /// <summary>
         /// Returns 0 on success, 1 when the library or its entry point cannot be loaded or the
-        /// library reports a non-zero return code, and 2 when an exception is thrown. The
-        /// not-applicable indicator stays 'N' unless the call completes.
+        /// library reports a non-zero return code, and 2 when an exception is thrown, with the
+        /// error in _Error in each case. The not-applicable indicator stays 'N' unless the call
+        /// completes.
         /// </summary>
         internal int Execute999(ref LND999_CMA cma, ref ErrorStructure _Error, out char nonApplicableIndicator)
         {
@@ -62,6 +63,7 @@ namespace Product.Rules.Extern
 
                 if (hLib == IntPtr.Zero)
                 {
+                    _Error.SetError(1, "Could not load " + m_path, "LND999Runner.Execute999", "", 0, "");
                     return 1;
                 }
                 pAddress = NativeMethods.GetProcAddress(hLib, "LND999");
@@ -69,6 +71,7 @@ namespace Product.Rules.Extern
                 {
                     // The library handle is released before returning so that a missing entry
                     // point does not keep the library loaded.
+                    _Error.SetError(1, "Could not load Process - LND999 from " + m_path, "LND999Runner.Execute999", "", 0, "");
                     NativeMethods.FreeLibrary(hLib);
                     return 1;
                 }
