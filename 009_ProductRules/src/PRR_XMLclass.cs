@@ -9,8 +9,8 @@ namespace Product.Rules
         /// <summary>
         /// Parses the request XML into a CMA_Class record and returns what CMA.DataFetch builds
         /// from it. Malformed XML passed to LoadXml throws to the caller because that call sits
-        /// outside the try block. Any failure after that point is written to the console, and the
-        /// partly filled record is still converted and returned.
+        /// outside the try block. Any failure after that point is written to the console and
+        /// thrown on to the caller, so a partly filled record is never returned.
         /// </summary>
         public LND999_CMA ConvertXML(string XMLdata)
         {
@@ -140,9 +140,9 @@ namespace Product.Rules
                                                     // Only the first character is kept. Empty content
                                                     // makes stypecode[0] throw IndexOutOfRangeException;
                                                     // the general catch then handles it, parsing stops
-                                                    // there, and the fields read so far are still
-                                                    // returned. This applies to every single-character
-                                                    // field below.
+                                                    // there, and the exception reaches the caller.
+                                                    // This applies to every single-character field
+                                                    // below.
                                                     CMA.Life2MMRequiredIndicator = stypecode[0];
                                                     break;
 
@@ -2131,20 +2131,23 @@ namespace Product.Rules
             }
             catch (XmlException e)
             {
-                // The exception is only written to the console and execution continues, so the
-                // caller receives a record built from the fields read before the failure.
+                // The exception is written to the console and thrown on, so the caller never
+                // receives a record built from the fields read before the failure.
                 Console.WriteLine(e.Message);
+                throw;
             }
             catch (XmlSchemaException e)
             {
                 Console.WriteLine(e.Message);
+                throw;
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                throw;
             }
 
-            // This runs on every path that reaches it, including after a caught exception.
+            // This runs only after the whole document has been read without an exception.
             OutData = CMA.DataFetch();
             return OutData;
 

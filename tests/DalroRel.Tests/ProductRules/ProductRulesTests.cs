@@ -59,6 +59,14 @@ namespace DalroRel.Tests.ProductRules
         }
 
         [Fact]
+        public void ARuleRequestWithAFieldThatDoesNotParseIsNotReturnedAsParsed()
+        {
+            var xml = new PRR_XMLclass();
+            Assert.Equal(100.0, xml.ConvertXML("<CMA><Query><TotalPremiumAmount>100</TotalPremiumAmount></Query></CMA>").query.dTotPrmAmt);
+            Assert.ThrowsAny<System.Xml.XmlException>(() => xml.ConvertXML("<CMA><Lives_Count>two</Lives_Count></CMA>"));
+        }
+
+        [Fact]
         public void ClientAgeFollowsTheDates()
         {
             var rule = new CalculateClientAge { ClientDateOfBirthDate = 19800615, PolicyPremiumEntryDate = 20240301, QuoteDate = QuoteDate };
