@@ -34,14 +34,16 @@ namespace Product.Forms.Extern
 			
 			IntPtr hLibModule = NativeMethods.LoadLibrary(m_path);
 			// When the library or its export cannot be found, the method returns without calling
-			// the engine or touching ErrStruct.
+			// the engine, with ErrStruct set to code 1, "Could not load".
 			if (hLibModule == IntPtr.Zero)
 			{
+				ErrStruct.SetError(1, "Could not load " + m_path, "LND998Runner.ExecuteLND998");
 				return;
 			}
 			IntPtr procAddrMethod1 = NativeMethods.GetProcAddress(hLibModule, "LND998");
 			if (procAddrMethod1 == IntPtr.Zero)
 			{
+				ErrStruct.SetError(1, "Could not load Process - LND998 from " + m_path, "LND998Runner.ExecuteLND998");
 				NativeMethods.FreeLibrary(hLibModule);
 				return;
 			}		
