@@ -49,6 +49,11 @@ namespace DalroRel.Util
                 {
                     // Cannot do anything if we can't delete a file that is already not needed by us.
                 }
+                // Nor if it may not be deleted (read-only): this runs on the viewer's exit event
+                // thread, where an exception passed on would end the program.
+                catch (System.UnauthorizedAccessException)
+                {
+                }
                 catch (System.Exception)
                 {
                     throw;

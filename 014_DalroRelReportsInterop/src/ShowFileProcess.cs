@@ -40,13 +40,16 @@ namespace DalroRel.Reports.Interop
 
         /// <summary>
         /// The file is deleted when the viewer process exits; the existence check avoids an error
-        /// if it is already gone.
+        /// if it is already gone. One that cannot be deleted (in use, read-only) is left in place:
+        /// this runs on the exit event's thread, where an exception would end the program.
         /// </summary>
         private void ViewedAppExit(object sender, EventArgs e)
         {
             if (File.Exists(m_FilePath))
             {
-                File.Delete(m_FilePath);
+                try { File.Delete(m_FilePath); }
+                catch (IOException) { }
+                catch (UnauthorizedAccessException) { }
             }
         }
     }
