@@ -38,6 +38,8 @@ namespace DalroRel.Tests.IO
             DalroRel.IO.IO.LoadFullPerson(person.AbsoluteKey, out loaded);
             Assert.Equal("Naidoo", (string)loaded.Surname);
             Assert.Equal("Long Street", (string)loaded.HomeAddress.StreetName);
+            DalroRel.IO.IO.LoadExistingInsurance(loaded);
+            Assert.Equal(100000m, loaded.ExistingInsurance["LIFE"].CoverAmount.Val);
         }
 
         [Fact]
