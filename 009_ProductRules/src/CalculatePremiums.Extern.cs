@@ -555,17 +555,19 @@ namespace Product.Rules
                 Benefit[i].LifeLinkCode2 = _LifeLinkCode.Substring(4, 4);
                 Benefit[i].LifeLinkCode3 = _LifeLinkCode.Substring(8, 4);
                 Benefit[i].CoverOptionTypeCode = CMA.benefits[i].cCvrOptTypCde;
-                // Loading block i is assumed to belong to benefit i here. Output matching instead
-                // searches by benefit number.
-                Benefit[i].LoadDetail_Count = CMA.loadings[i].liLodDetOccCnr;
+                // Loading blocks are packed densely, so benefit i's block is the one whose 1-based
+                // benefit number is i + 1, as in output matching. With none, it has no loadings.
+                int block = 0;
+                while (block < CMA.liLodOccCnr && CMA.loadings[block].liLodSbtNbr != i + 1) block++;
+                Benefit[i].LoadDetail_Count = block < CMA.liLodOccCnr ? CMA.loadings[block].liLodDetOccCnr : 0;
                 for (int j = 0; j < Benefit[i].LoadDetail_Count; j++)
                 {
-                    Benefit[i].Loading[j].LoadingTypeCode = CMA.loadings[i].loading_dtl[j].cLodTypCde;
-                    Benefit[i].Loading[j].CostLoadingCoverAmount = CMA.loadings[i].loading_dtl[j].dCstLodCvrAmt;
-                    Benefit[i].Loading[j].LoadingOfficePremiumAmount = CMA.loadings[i].loading_dtl[j].dLodOfcPrmAmt;
-                    Benefit[i].Loading[j].ExtraLoadingThoRateAmount = CMA.loadings[i].loading_dtl[j].dXtrLodThoRteAmt;
-                    Benefit[i].Loading[j].ExtraMortalityPremiumPercentage = CMA.loadings[i].loading_dtl[j].dXtrMttPrmPct;
-                    Benefit[i].Loading[j].LoadingTermMonth = CMA.loadings[i].loading_dtl[j].liLodTrmMth;
+                    Benefit[i].Loading[j].LoadingTypeCode = CMA.loadings[block].loading_dtl[j].cLodTypCde;
+                    Benefit[i].Loading[j].CostLoadingCoverAmount = CMA.loadings[block].loading_dtl[j].dCstLodCvrAmt;
+                    Benefit[i].Loading[j].LoadingOfficePremiumAmount = CMA.loadings[block].loading_dtl[j].dLodOfcPrmAmt;
+                    Benefit[i].Loading[j].ExtraLoadingThoRateAmount = CMA.loadings[block].loading_dtl[j].dXtrLodThoRteAmt;
+                    Benefit[i].Loading[j].ExtraMortalityPremiumPercentage = CMA.loadings[block].loading_dtl[j].dXtrMttPrmPct;
+                    Benefit[i].Loading[j].LoadingTermMonth = CMA.loadings[block].loading_dtl[j].liLodTrmMth;
                 }
 
             }

@@ -115,6 +115,22 @@ namespace DalroRel.Tests.ProductRules
             Assert.Equal(Exceptions.NO_RECORDS_FOUND, err.Code);
         }
 
+        [Fact]
+        public void ARequotedCaseGivesEachLoadingToTheBenefitItsBlockNames()
+        {
+            var cma = new LNDWrapper().GetCMA();
+            cma.liBnfOccCnr = 2;
+            cma.liLodOccCnr = 1;
+            cma.loadings[0].liLodSbtNbr = 2;                              // the second benefit
+            cma.loadings[0].liLodDetOccCnr = 1;
+            cma.loadings[0].loading_dtl[0].dXtrMttPrmPct = 50;
+            var rule = new CalculatePremiums();
+            rule.CopyData(cma);
+            Assert.Equal(0u, rule.Benefit[0].LoadDetail_Count);
+            Assert.Equal(1u, rule.Benefit[1].LoadDetail_Count);
+            Assert.Equal(50.0, rule.Benefit[1].Loading[0].ExtraMortalityPremiumPercentage);
+        }
+
         static CheckCoverLimitToIncome CoverCheck(uint monthlyIncome)
         {
             var rule = new CheckCoverLimitToIncome
