@@ -1903,13 +1903,15 @@ namespace Product.Rules
         }
 
         /// <summary>
-        /// The result of Populate is ignored, so a failed enum conversion still returns the partly
-        /// filled cma.
+        /// Fills cma by Populate and returns it. A code Populate cannot convert, such as an
+        /// unknown package or benefit code, throws ArgumentException with the error's description
+        /// rather than returning a partly filled cma.
         /// </summary>
         public LND999_CMA DataFetch()
         {
             ErrorStructure _Err = new ErrorStructure();
-            Populate(ref _Err);
+            if (Populate(ref _Err) != 0)
+                throw new ArgumentException(_Err.Description);
             return cma;
         }
 

@@ -67,6 +67,15 @@ namespace DalroRel.Tests.ProductRules
         }
 
         [Fact]
+        public void ARuleRequestWithAnUnknownPackageCodeIsNotReturnedAsParsed()
+        {
+            var xml = new PRR_XMLclass();
+            Assert.Equal(ePackageCode.pc7E, xml.ConvertXML("<CMA><Query><PackageCode>7E</PackageCode></Query></CMA>").query.ePcgCde);
+            var thrown = Assert.Throws<System.ArgumentException>(() => xml.ConvertXML("<CMA><Query><PackageCode>QQ</PackageCode></Query></CMA>"));
+            Assert.Equal("Invalid code", thrown.Message);
+        }
+
+        [Fact]
         public void ClientAgeFollowsTheDates()
         {
             var rule = new CalculateClientAge { ClientDateOfBirthDate = 19800615, PolicyPremiumEntryDate = 20240301, QuoteDate = QuoteDate };
