@@ -5,6 +5,7 @@ using DalroRel.Reports;
 using DalroRel.Reports.Model;
 using DalroRel.Reports.SubReports.Section_A;
 using DalroRel.Reports.SubReports.Section_C;
+using DalroRel.Reports.SubReports.Section_F;
 using DalroRel.Reports.SubReports.Section_P;
 using DataDynamics.ActiveReports;
 using Xunit;
@@ -159,6 +160,23 @@ namespace DalroRel.Tests.Reports
             report.Run();
 
             Assert.Contains(new DateTime(1980, 5, 17).ToString("dd MMMM yyy"), Text(report));
+        }
+
+        /// <summary>The broker advice of an NHP investment policy with no risk benefit whose commission discount term covers the benefit term prints the short as-and-when wording.</summary>
+        [Fact]
+        public void NhpInvestmentPolicyPrintsTheShortAsAndWhenCommissionWording()
+        {
+            Quote quote = BuildQuote("D", "NHP", "G7E", false);
+            quote.IsNewCommissionStructure = true;
+            quote.IsInvestmentPolicyForCommission = true;
+            quote.ProductRuleValues.Commission.CommissionPaymentBasisCode.Set("05", "Basis 05");
+            quote.ProductRuleValues.Commission.AsAndWhenCommission = 25m;
+            quote.ProductRuleValues.Commission.DiscountTerm = 120m;
+
+            F2_BrokerAdviceFee report = new F2_BrokerAdviceFee(quote);
+            report.Run();
+
+            Assert.Contains("C 8 monthly", Text(report));
         }
 
         /// <summary>The cash values of a GH1 quote: the no-claim bonus column prints the surrender value's high value, the loyalty bonus column its low value.</summary>

@@ -916,7 +916,14 @@ namespace DalroRel.Reports.SubReports.Section_F
                         // amount that applies after it.
                         if (this.CurrentQuote.ProductRuleValues.Commission.DiscountTerm >= this.CurrentQuote.Benefits.BasicBenefit.BenefitTerm)
                         {
-                            this.fldBrokerAdvice.Text += Environment.NewLine + Environment.NewLine + string.Format(ReportsRes.F3_C_8, this.CurrentQuote.FrequencyCode.Text.ToLower(), Util.Data.GetUpFrontNewBsnCmmAmt(this.CurrentQuote).ToString("# ### ##0.00").Trim(), this.CurrentQuote.ProductRuleValues.Commission.AsAndWhenCommission.ToString("# ### ##0.00").Trim());
+                            if (this.CurrentQuote.PackageCode.Code == "NHP")
+                            {
+                                this.fldBrokerAdvice2.Text += Environment.NewLine + Environment.NewLine + string.Format(ReportsRes.F3_C_8, this.CurrentQuote.FrequencyCode.Text.ToLower(), Util.Data.GetUpFrontNewBsnCmmAmt(this.CurrentQuote).ToString("# ### ##0.00").Trim(), this.CurrentQuote.ProductRuleValues.Commission.AsAndWhenCommission.ToString("# ### ##0.00").Trim());
+                            }
+                            else
+                            {
+                                this.fldBrokerAdvice.Text += Environment.NewLine + Environment.NewLine + string.Format(ReportsRes.F3_C_8, this.CurrentQuote.FrequencyCode.Text.ToLower(), Util.Data.GetUpFrontNewBsnCmmAmt(this.CurrentQuote).ToString("# ### ##0.00").Trim(), this.CurrentQuote.ProductRuleValues.Commission.AsAndWhenCommission.ToString("# ### ##0.00").Trim());
+                            }
                         }
                         else
                         {
