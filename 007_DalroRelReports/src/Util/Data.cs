@@ -171,7 +171,7 @@ namespace DalroRel.Reports.Util
                     sConverted = sConverted.Replace(sConverted.Substring(pos), sConverted.Substring(pos, 1).ToUpper() + sConverted.Substring(1 + pos));
                     pos = sConverted.IndexOf("-", pos + 1) + 1;
                 }
-                while (pos > 0);
+                while (pos > 0 && pos < sConverted.Length);
 
 
 

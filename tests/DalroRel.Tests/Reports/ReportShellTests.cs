@@ -7,6 +7,7 @@ using DalroRel.Reports.SubReports.Section_A;
 using DalroRel.Reports.SubReports.Section_C;
 using DalroRel.Reports.SubReports.Section_F;
 using DalroRel.Reports.SubReports.Section_P;
+using DalroRel.Reports.Util;
 using DataDynamics.ActiveReports;
 using Xunit;
 
@@ -74,6 +75,14 @@ namespace DalroRel.Tests.Reports
         internal static string Text(ActiveReport report)
         {
             return string.Join("\n", report.Document.Pages.SelectMany(p => p.Strings));
+        }
+
+        /// <summary>A description is capitalised after each space and hyphen; one ending with a hyphen keeps the hyphen.</summary>
+        [Fact]
+        public void LetterStringCapitalisesAfterEachHyphenAndKeepsATrailingOne()
+        {
+            Assert.Equal("Mother-In-Law", Data.ConvertLetterString("mother-in-law"));
+            Assert.Equal("Stand-", Data.ConvertLetterString("stand-"));
         }
 
         [Theory]
