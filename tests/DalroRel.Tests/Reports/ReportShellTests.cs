@@ -4,6 +4,7 @@ using System.Linq;
 using DalroRel.Reports;
 using DalroRel.Reports.Model;
 using DalroRel.Reports.SubReports.Section_A;
+using DalroRel.Reports.SubReports.EAC_Section_G;
 using DalroRel.Reports.SubReports.Section_C;
 using DalroRel.Reports.SubReports.Section_F;
 using DalroRel.Reports.SubReports.Section_P;
@@ -224,6 +225,24 @@ namespace DalroRel.Tests.Reports
             report = new Section_C(quote);
             report.Run();
             Assert.Contains("Warning", Text(report));
+        }
+
+        /// <summary>The EAC surrender section of a FLIP quote (proposal type F) with restriction type P and a set restriction period prints note 10, not note 6.</summary>
+        [Fact]
+        public void EacSurrenderOfAFlipWithRestrictionTypePPrintsNoteTen()
+        {
+            Quote quote = BuildQuote("D", "DLP", "G7E", true);
+            quote.ProposalTypeCode.Set("F", "FLIP");
+            quote.FlipEffectiveDate = new DateTime(2026, 4, 1);
+            quote.ProductRuleValues.RestrictivePeriodInd = true;
+            quote.ProductRuleValues.RestrictedTypeInd = "P";
+
+            G70_Surrender report = new G70_Surrender(quote);
+            report.Run();
+
+            string text = Text(report);
+            Assert.Contains("Note 10", text);
+            Assert.DoesNotContain("Note 6", text);
         }
 
         /// <summary>A hospital-cash package (EHP) quote with its hospital benefit (OM; on the EAC layout HB) listed before the first life's benefits: the hospital row is filled in place and the first life's benefits print.</summary>

@@ -208,7 +208,7 @@ namespace DalroRel.Reports.SubReports.EAC_Section_G
 						sb.Append(string.Format(ReportsRes.L1_Note6, DalroRel.Reports.Util.Data.GetFullDate(RestrictionPeriodDate)) + Environment.NewLine);
 					}
 				}
-				else if ((CurrentQuote.ProductRuleValues.RestrictedTypeInd == "Y") || ((RestrictionPeriodDate != DateTime.MinValue) && (RestrictionPeriodDate.ToString("dd/MM/yyyy") != "01/01/2001")))
+				else if ((CurrentQuote.ProductRuleValues.RestrictedTypeInd == "Y") || (CurrentQuote.ProductRuleValues.RestrictedTypeInd != "P" && (RestrictionPeriodDate != DateTime.MinValue) && (RestrictionPeriodDate.ToString("dd/MM/yyyy") != "01/01/2001")))
 				{
 					sb.Append(string.Format(ReportsRes.L1_Note6, DalroRel.Reports.Util.Data.GetFullDate(RestrictionPeriodDate)) + Environment.NewLine);
 				}
