@@ -206,6 +206,23 @@ namespace DalroRel.Tests.Reports
             Assert.Contains("3000", text);
         }
 
+        /// <summary>The annuity details of a CPP quote: the net annuity is the gross of both claims less the combined tax the report prints.</summary>
+        [Fact]
+        public void CppAnnuityDetailsNetAnnuityIsTheGrossLessTheCombinedTax()
+        {
+            Quote quote = BuildQuote("O", "CPP", "G7E", false);
+            quote.Benefits.BasicBenefit.RecurringClaim = new RecurringClaim { BenefitInstallment = 8000m, TaxDeduction = 1000m };
+            Benefit enhancement = new Benefit { RecurringClaim = new RecurringClaim { BenefitInstallment = 2000m, TaxDeduction = 500m } };
+            enhancement.BenefitCode.Set("EA", "Enhanced Annuity");
+            quote.Benefits.Add(enhancement);
+
+            A8_1_AnnuityDetails report = new A8_1_AnnuityDetails(quote);
+            report.Run();
+
+            string text = Text(report).Replace(",", "").Replace(" ", "").Replace("\u00A0", "");
+            Assert.Contains("ILALessIncomeTax\n:\n1500.00\nILATotalInitialNetAnnuity\n:\n8500.00", text);
+        }
+
         /// <summary>A converted (FLIP) quote with a restrictive period and no flip effective date prints no restriction warning.</summary>
         [Fact]
         public void FlipWithoutAnEffectiveDatePrintsNoRestrictionWarning()

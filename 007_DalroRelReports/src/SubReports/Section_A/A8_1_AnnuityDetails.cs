@@ -1055,17 +1055,17 @@ namespace DalroRel.Reports.SubReports.Section_A
 
 
             decimal deciILATotNetAnn = 0;
-            if (CurrentQuote.PackageCode.Code == "ILA")
+            if (CurrentQuote.PackageCode.Code == "ILA" || CurrentQuote.PackageCode.Code == "CPP" || CurrentQuote.PackageCode.Code == "CPC" || CurrentQuote.PackageCode.Code == "CPV")
 			{
-                // Only for ILA does the net figure subtract the combined tax from both claims;
-                // e.g. (8,000 + 2,000) - 1,500 = 8,500.00.
+                // For these packages the net figure subtracts the combined tax of both claims,
+                // as fldILATax shows it; e.g. (8,000 + 2,000) - 1,500 = 8,500.00.
                 deciILATotNetAnn = ((SecondRecurringClaim.BenefitInstallment + FirstRecurringClaim.BenefitInstallment) - deciILATax);
                 fldILATotNetAnn.Text = deciILATotNetAnn.ToString("n");
 			}
 			else
 			{
-                // Other packages subtract only the basic claim's tax from both instalments, even
-                // when the fldILATax field shows a combined figure for CPP, CPC or CPV.
+                // Other packages subtract only the basic claim's tax from both instalments, the
+                // figure fldILATax shows for them.
                 deciILATotNetAnn = ((SecondRecurringClaim.BenefitInstallment + FirstRecurringClaim.BenefitInstallment) - SecondRecurringClaim.TaxDeduction);
                 fldILATotNetAnn.Text = deciILATotNetAnn.ToString("n");
 			}
