@@ -262,6 +262,24 @@ namespace DalroRel.Tests.Reports
             Assert.DoesNotContain("Note 6", text);
         }
 
+        /// <summary>A converted (FLIP) retirement quote with no retirement annuity amounts prints its retirement values at the age-based retirement year.</summary>
+        [Fact]
+        public void FlipRetirementQuoteWithoutAnnuityAmountsPrintsItsRetirementValues()
+        {
+            Quote quote = BuildQuote("L", "FCL", "G7R", false);
+            quote.QuoteFormType = QuoteFormType.FutureChoice;
+            quote.ProposalTypeCode.Set("F", "FLIP");
+            quote.FLIPValues = new FLIP();
+            quote.FLIPValues.AimTypeCode.Set("1", "AIM");
+            quote.AIMTypeCode.Set("1", "AIM");
+            quote.ProductRuleValues.EarlyRetirementDuration = 19;
+
+            Section_A report = new Section_A(quote);
+            report.Run();
+
+            Assert.Contains("Low Reduced Monthly Pension\n64", Text(report));
+        }
+
         /// <summary>A hospital-cash package (EHP) quote with its hospital benefit (OM; on the EAC layout HB) listed before the first life's benefits: the hospital row is filled in place and the first life's benefits print.</summary>
         [Theory]
         [InlineData(false, "OM")]

@@ -3686,14 +3686,14 @@ namespace DalroRel.Reports.SubReports.Section_A
         /// <summary>
         /// The retirement year is the age next birthday minus one plus the early-retirement
         /// duration. For example, age next birthday 41 with a duration of 24 gives 64. Type "F"
-        /// proposals take the year from the first annuity entry instead. Pension values need at
-        /// least two entries: entry 0 is low and entry 1 is high.
+        /// proposals with annuity entries take the year from the first entry instead. Pension
+        /// values need at least two entries: entry 0 is low and entry 1 is high.
         /// </summary>
         private void InitialiseForIllustrativeRetirementValues()
         {
             int lastBirthdayYear = CurrentQuote.InsuredLives.FirstLife.AgeNextBirthday - 1 + CurrentQuote.ProductRuleValues.EarlyRetirementDuration;
 
-            if (CurrentQuote.ProposalTypeCode.Code == "F")
+            if (CurrentQuote.ProposalTypeCode.Code == "F" && CurrentQuote.ProductRuleValues.RetirementAnnuityAmounts != null && CurrentQuote.ProductRuleValues.RetirementAnnuityAmounts.Count > 0)
             {
                 lastBirthdayYear = CurrentQuote.ProductRuleValues.RetirementAnnuityAmounts[0].LastBirthdayYear;
             }
