@@ -360,14 +360,15 @@ namespace DalroRel.Reports.Util
             return benefitReportCodes;
         }
         /// <summary>
-        /// Strips every ".00" and all spaces before parsing, so "1 234.00" becomes 1234. Parsing
-        /// uses the current thread culture. Throws ArgumentException when the cleaned text is not a
-        /// decimal.
+        /// Strips every decimal separator of the current thread culture followed by "00", and all
+        /// spaces, before parsing, so "1 234.00" becomes 1234 (and "500.000,00" under a culture
+        /// whose decimal separator is "," becomes 500000). Parsing uses the current thread
+        /// culture. Throws ArgumentException when the cleaned text is not a decimal.
         /// </summary>
         public static decimal ConvertFormatStringToDecimal(string value)
         {
             value = value.Trim();
-            value = value.Replace(".00", "");
+            value = value.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator + "00", "");
             value = value.Replace(" ", "");
             decimal ret;
             if (!decimal.TryParse(value, out ret))

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using DalroRel.Reports;
 using DalroRel.Reports.Model;
 using DalroRel.Reports.SubReports.Section_A;
@@ -84,6 +86,24 @@ namespace DalroRel.Tests.Reports
         {
             Assert.Equal("Mother-In-Law", Data.ConvertLetterString("mother-in-law"));
             Assert.Equal("Stand-", Data.ConvertLetterString("stand-"));
+        }
+
+        /// <summary>A sum assured printed with two decimals in the thread culture is read back at its value, under en-US as under de-DE ("500.000,00").</summary>
+        [Fact]
+        public void FormatStringToDecimalReadsASumPrintedInTheThreadCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Assert.Equal(1234m, Data.ConvertFormatStringToDecimal("1 234.00"));
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.Equal(500000m, Data.ConvertFormatStringToDecimal(500000m.ToString("n")));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Theory]
