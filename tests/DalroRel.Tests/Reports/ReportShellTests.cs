@@ -282,11 +282,13 @@ namespace DalroRel.Tests.Reports
             Assert.DoesNotContain("Note 6", text);
         }
 
-        /// <summary>A converted (FLIP) retirement quote with no retirement annuity amounts prints its retirement values at the age-based retirement year.</summary>
-        [Fact]
-        public void FlipRetirementQuoteWithoutAnnuityAmountsPrintsItsRetirementValues()
+        /// <summary>A converted (FLIP) retirement quote with no retirement annuity amounts prints its retirement values at the age-based retirement year, on the standard and the EAC layout.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void FlipRetirementQuoteWithoutAnnuityAmountsPrintsItsRetirementValues(bool eac)
         {
-            Quote quote = BuildQuote("L", "FCL", "G7R", false);
+            Quote quote = BuildQuote("L", "FCL", "G7R", eac);
             quote.QuoteFormType = QuoteFormType.FutureChoice;
             quote.ProposalTypeCode.Set("F", "FLIP");
             quote.FLIPValues = new FLIP();
@@ -294,7 +296,7 @@ namespace DalroRel.Tests.Reports
             quote.AIMTypeCode.Set("1", "AIM");
             quote.ProductRuleValues.EarlyRetirementDuration = 19;
 
-            Section_A report = new Section_A(quote);
+            ActiveReport report = eac ? (ActiveReport)new DalroRel.Reports.SubReports.EAC_Section_A.Section_A(quote) : new Section_A(quote);
             report.Run();
 
             Assert.Contains("Low Reduced Monthly Pension\n64", Text(report));

@@ -3508,9 +3508,9 @@ namespace DalroRel.Reports.SubReports.EAC_Section_A
         private void InitialiseForIllustrativeRetirementValues()
         {
             // Example: age next birthday 45, less 1, plus an early-retirement duration of 20 gives
-            // 64. Type "F" proposals instead take the first annuity entry's year.
+            // 64. Type "F" proposals with annuity entries instead take the first entry's year.
             int retirementAge = this.CurrentQuote.InsuredLives.FirstLife.AgeNextBirthday - 1 + this.CurrentQuote.ProductRuleValues.EarlyRetirementDuration;
-            if (this.CurrentQuote.ProposalTypeCode.Code == "F")
+            if (this.CurrentQuote.ProposalTypeCode.Code == "F" && this.CurrentQuote.ProductRuleValues.RetirementAnnuityAmounts != null && this.CurrentQuote.ProductRuleValues.RetirementAnnuityAmounts.Count > 0)
             {
                 //get the first years retirement age
                 retirementAge = this.CurrentQuote.ProductRuleValues.RetirementAnnuityAmounts[0].LastBirthdayYear;
